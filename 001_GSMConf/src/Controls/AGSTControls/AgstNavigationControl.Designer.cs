@@ -1,0 +1,47 @@
+namespace GSMConf.Controls.AGSTControls
+{
+    partial class AgstNavigationControl
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AgstNavigationControl));
+            this.SuspendLayout();
+            // 
+            // AgstNavigationControl
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "AgstNavigationControl";
+            this.Load += new System.EventHandler(this.AgstNavigationControl_Load);
+            this.VisibleChanged += new System.EventHandler(this.AgstNavigationControl_VisibleChanged);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,6 @@
+namespace GSMConf.Devices;
+
+public class BSVoltageStatus {
+	public string voltage;
+	public bool status;
+}

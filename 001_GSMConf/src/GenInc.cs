@@ -1,0 +1,254 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.Extensions.Logging;
+
+namespace GSMConf
+{
+    /// <summary>Deletes blocked and expired license keys and reports them.</summary>
+    internal class ManagerDeletedLicenseKey
+    {
+        private readonly LicenseKeyManagerList _licenseKeyManagerList;
+        private readonly LicenseKeyManagerUnlimited _licenseKeyManagerUnlimited;
+        private readonly LicenseValidationService _licenseValidationService;
+        private readonly GeneratorMessageDeletedLicenseKey _generatorMessageDeletedLicenseKey;
+        private readonly Func<string, Task> _messageDeletedLicense;
+        private readonly ILogger _logger;
+
+        internal ManagerDeletedLicenseKey(LicenseKeyManagerList licenseKeyManagerList, LicenseKeyManagerUnlimited licenseKeyManagerUnlimited, LicenseValidationService licenseValidationService, GeneratorMessageDeletedLicenseKey generatorMessageDeletedLicenseKey, Func<string, Task> messageDeletedLicense, ILogger logger)
+        {
+            _licenseKeyManagerList = licenseKeyManagerList;
+            _licenseKeyManagerUnlimited = licenseKeyManagerUnlimited;
+            _logger = logger;
+            _messageDeletedLicense = messageDeletedLicense;
+            _licenseValidationService = licenseValidationService;
+            _generatorMessageDeletedLicenseKey = generatorMessageDeletedLicenseKey;
+        }
+
+        /// <summary>Deletes the invalid license keys of both managers and reports the deleted ones.</summary>
+        internal async Task DeleteInvalidLicensesAsync()
+        {
+            // Unlimited keys are validated and deleted before the list keys. The combined list
+            // puts deleted list keys first, then unlimited ones.
+            List<LicenseKeyEntry> invalidUnlimited = _licenseValidationService.GetInvalidUnlimitedLicenses();
+            List<LicenseKeyEntry> deletedUnlimited = DeleteLicenses(invalidUnlimited, _licenseKeyManagerUnlimited);
+            List<LicenseKeyEntry> invalidList = _licenseValidationService.GetInvalidListLicenses();
+            List<LicenseKeyEntry> deleted = DeleteLicenses(invalidList, _licenseKeyManagerList).Concat(deletedUnlimited).ToList();
+            // Only keys the manager actually deleted are reported. If none were deleted, nothing
+            // is logged or sent.
+            if (deleted.Count > 0)
+            {
+                await SendMessageDeletedAsync(deleted);
+            }
+        }
+
+        /// <summary>
+        /// Returns, in input order, the keys for which TryDeleteLicense returned true. Failed
+        /// deletions are dropped without logging, and empty input gives an empty list.
+        /// </summary>
+        private List<LicenseKeyEntry> DeleteLicenses(List<LicenseKeyEntry> licenseKeys, LicenseKeyManager licenseKeyManager)
+        {
+            List<LicenseKeyEntry> deleted = new List<LicenseKeyEntry>();
+            foreach (LicenseKeyEntry licenseKey in licenseKeys)
+            {
+                // The per-key message is built before deletion and passed to the manager together
+                // with the license number.
+                string message = GetMessageDeleted(licenseKey);
+                if (licenseKeyManager.TryDeleteLicense(licenseKey.Key.LicenseNumber, message))
+                {
+                    deleted.Add(licenseKey);
+                }
+            }
+            return deleted;
+        }
+
+        /// <summary>
+        /// Blocked takes precedence: a key that is both blocked and past its renewal date is
+        /// described only as blocked. Returns null when neither check fails.
+        /// </summary>
+        private string GetMessageDeleted(LicenseKeyEntry licenseKey)
+        {
+            int licenseNumber = licenseKey.Key.LicenseNumber;
+            string message = null;
+            if (_licenseValidationService.IsBlocked(licenseKey))
+            {
+                message = _generatorMessageDeletedLicenseKey.GetMessageDeleted(new List<int> { licenseNumber }, new List<int>());
+            }
+            else if (!_licenseValidationService.IsRenewalDateValid(licenseKey))
+            {
+                message = _generatorMessageDeletedLicenseKey.GetMessageDeleted(new List<int>(), new List<int> { licenseNumber });
+            }
+            return message;
+        }
+
+        private async Task SendMessageDeletedAsync(List<LicenseKeyEntry> licenseKeys)
+        {
+            // Unlike the per-key message, this summary checks activation and renewal date
+            // separately, so a key failing both appears in both lists.
+            List<int> licenseNumberBlocked = licenseKeys
+                .Where(x => !_licenseValidationService.IsActivationValid(x))
+                .Select(x => x.Key.LicenseNumber)
+                .ToList();
+            List<int> licenseNumberDateEnding = licenseKeys
+                .Where(x => !_licenseValidationService.IsRenewalDateValid(x))
+                .Select(x => x.Key.LicenseNumber)
+                .ToList();
+
+            string message = _generatorMessageDeletedLicenseKey.GetMessageDeleted(licenseNumberBlocked, licenseNumberDateEnding);
+            // The warning is logged even when no callback was supplied.
+            _logger.LogWarning(message);
+
+            // The callback is optional; without it the summary goes only to the log.
+            if (_messageDeletedLicense == null)
+            {
+                return;
+            }
+            await _messageDeletedLicense(message);
+        }
+    }
+
+    /// <summary>Builds the message about deleted license keys.</summary>
+    public class GeneratorMessageDeletedLicenseKey
+    {
+        /// <summary>
+        /// Generates a message based on the deleted license keys.
+        /// </summary>
+        /// <param name="licenseNumberBlocked">Numbers of the blocked licenses.</param>
+        /// <param name="licenseNubmerDateEnding">Numbers of the licenses whose renewal date has ended.</param>
+        /// <returns>The generated message.</returns>
+        public string GetMessageDeleted(List<int> licenseNumberBlocked, List<int> licenseNubmerDateEnding)
+        {
+            // Both lists must be non-null. One number uses the singular text, several are joined
+            // with separator 5602 into the plural text, and an empty list adds nothing. If both
+            // lists are empty, the result is an empty string.
+            string messageBlocked = null;
+            if (licenseNumberBlocked.Count == 1)
+            {
+                messageBlocked = string.Format(ResourceTextUI.GeneratorMessageDeletedLicenseKey_GetMessageDeleted_Blocked, licenseNumberBlocked.First());
+            }
+            else if (licenseNumberBlocked.Count > 1)
+            {
+                string codes = string.Join(StringTable.Get(5602), licenseNumberBlocked);
+                messageBlocked = string.Format(ResourceTextUI.GeneratorMessageDeletedLicenseKey_GetMessageDeleted_Blocked_multi, codes);
+            }
+
+            string messageDateEnding = null;
+            if (licenseNubmerDateEnding.Count == 1)
+            {
+                messageDateEnding = string.Format(ResourceTextUI.GeneratorMessageDeletedLicenseKey_GetMessageDeleted_dataEnd, licenseNubmerDateEnding.First());
+            }
+            else if (licenseNubmerDateEnding.Count > 1)
+            {
+                string codes = string.Join(StringTable.Get(5602), licenseNubmerDateEnding);
+                messageDateEnding = string.Format(ResourceTextUI.GeneratorMessageDeletedLicenseKey_GetMessageDeleted_dataEnd_multi, codes);
+            }
+
+            string message = string.Empty;
+            if (!string.IsNullOrWhiteSpace(messageBlocked))
+            {
+                message += messageBlocked;
+            }
+            if (!string.IsNullOrWhiteSpace(messageDateEnding))
+            {
+                // The message is empty here only when there was no blocked part.
+                if (string.IsNullOrWhiteSpace(message))
+                {
+                    message += messageDateEnding;
+                }
+                else
+                {
+                    // When both parts are present, the date part is wrapped in texts 5607 and
+                    // 5604. For example, blocked {3} and ending {5, 7} gives the singular blocked
+                    // text, then 5607, then the plural ending text with 5 and 7 joined, then 5604.
+                    message = message + StringTable.Get(5607) + messageDateEnding + StringTable.Get(5604);
+                }
+            }
+            return message;
+        }
+    }
+
+    /// <summary>Builds the license information rows shown to the user.</summary>
+    internal class LicenseInfoGenerator
+    {
+        internal LicenseInfoGenerator()
+        {
+        }
+
+        /// <summary>
+        /// Gets a list of license information based on the provided license keys, date warnings and invalid licenses.
+        /// </summary>
+        /// <param name="licenseKeys">The list of license keys.</param>
+        /// <param name="licenseDateStartWarning">The license keys with start dates after the current date.</param>
+        /// <param name="licenseInvalid">The invalid license keys.</param>
+        /// <returns>The list of license information.</returns>
+        internal List<LicenseInfo> GetLicenseInfoList(List<LicenseKeyEntry> licenseKeys, List<LicenseKeyEntry> licenseDateStartWarning, List<LicenseKeyEntry> licenseInvalid)
+        {
+            // Null or empty input yields an empty list, never null.
+            if (licenseKeys == null || licenseKeys.Count <= 0)
+            {
+                return new List<LicenseInfo>();
+            }
+
+            List<LicenseInfo> result = new List<LicenseInfo>();
+            for (int index = 0; index < licenseKeys.Count; index++)
+            {
+                // Rows are numbered from 1 in input order.
+                LicenseInfo info = GetLicenseInfo(licenseKeys[index], index + 1, licenseDateStartWarning, licenseInvalid);
+                result.Add(info);
+            }
+            return result;
+        }
+
+        private LicenseInfo GetLicenseInfo(LicenseKeyEntry licenseKey, int number, List<LicenseKeyEntry> licenseDateStartWarning, List<LicenseKeyEntry> licenseInvalid)
+        {
+            LicenseInfo info = new LicenseInfo();
+            info.Number = number.ToString();
+            info.LicenseKey = licenseKey.Key;
+            info.LicenseName = licenseKey.Info.LicenseName;
+            info.LicensePath = licenseKey.File.LicensePath;
+            info.HasBackup = licenseKey.File.LicenseBackupPath != null;
+            // Membership is tested with List.Contains, so LicenseKeyEntry equality decides both
+            // flags. A null list leaves its flag false.
+            info.IsStartDateWarning = licenseDateStartWarning != null && licenseDateStartWarning.Contains(licenseKey);
+            info.IsInvalid = licenseInvalid != null && licenseInvalid.Contains(licenseKey);
+
+            List<List<int>> serialGroups = new List<List<int>>();
+            ServerKey.ServerKeyDevices devices = licenseKey.Key.Devices;
+            // Null devices or an empty serial array leave Serials empty.
+            bool hasSerials = devices != null && devices.Serials.Length != 0;
+            if (hasSerials)
+            {
+                // Serials are sorted and split into runs of consecutive numbers, and a duplicate
+                // starts a new run. For example, 9, 3, 5, 4 becomes [3, 4, 5] and [9].
+                List<int> serials = licenseKey.Key.Devices.Serials.ToList();
+                serials.Sort();
+                serialGroups.Add(new List<int>());
+                serialGroups[0].Add(serials[0]);
+                if (serials.Count > 1)
+                {
+                    int groupIndex = 0;
+                    for (int i = 1; i < serials.Count; i++)
+                    {
+                        if (serials[i] != serials[i - 1] + 1)
+                        {
+                            serialGroups.Add(new List<int>());
+                            groupIndex++;
+                        }
+                        serialGroups[groupIndex].Add(serials[i]);
+                    }
+                }
+            }
+
+            // The runs are flattened again, so the row holds every serial in ascending order as
+            // text, for example "3", "4", "5", "9".
+            info.Serials = serialGroups.SelectMany(x => x).Select(x => x.ToString()).ToArray();
+            info.ActivityKind = NetUtils.TranslateLicenseActivityType(licenseKey.ActivityKind);
+            if (licenseKey.Key != null)
+            {
+                info.PreviousActivityKind = NetUtils.TranslateLicenseActivityType(licenseKey.PreviousActivityKind);
+            }
+            return info;
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+class LicenseRefreshManager
+{
+    private const int SuccessBufferSeconds = 13;
+
+    internal readonly List<PcLicenseKey> successList;
+    internal readonly List<PcLicenseKey> failedList;
+    private readonly MyLicenseKeyController myLicenseKeyController;
+
+    internal LicenseRefreshManager(MyLicenseKeyController requestingLicenseForServer)
+    {
+        successList = [];
+        failedList = [];
+        myLicenseKeyController = requestingLicenseForServer;
+    }
+
+    internal void ClearList()
+    {
+        successList.Clear();
+        failedList.Clear();
+    }
+
+    internal async Task CopySuccessListForPublic(List<PcLicenseKey> licenseKeyList)
+    {
+        var currentDateTime = DateTime.Now;
+        CopySuccessList(licenseKeyList, currentDateTime);
+    }
+
+    internal async Task CopySuccessListForInternal(List<PcLicenseKey> licenseKeyList)
+    {
+        var currentDateTime = DateTime.Now;
+        CopySuccessList(licenseKeyList, currentDateTime);
+    }
+
+    /// <summary>
+    /// Appends without clearing, so call ClearList first or keys from an earlier run appear twice.
+    /// Keys with more than 13 days left go in neither list.
+    /// </summary>
+    private void CopySuccessList(List<PcLicenseKey> licenseKeyList, DateTime currentDateTime)
+    {
+        foreach (var keyInfo in licenseKeyList)
+        {
+            var serverKey = keyInfo?.ServerKey;
+            if (serverKey == null) continue;
+
+            // No end date means no expiry, and int.MaxValue keeps such keys out of both lists.
+            if (serverKey.ValidUntil is not { } validUntil)
+            {
+                keyInfo.RemainingDays = int.MaxValue;
+                continue;
+            }
+
+            var remainingDays = CalcRemainingDays(currentDateTime, validUntil);
+            keyInfo.RemainingDays = remainingDays;
+            switch (keyInfo.RemainingDays)
+            {
+                // CalcRemainingDays never returns below 0, so this also catches keys that end
+                // today.
+                case <= 0:
+                    failedList.Add(keyInfo);
+                    continue;
+                case <= SuccessBufferSeconds:
+                    successList.Add(keyInfo);
+                    break;
+            }
+        }
+    }
+
+    internal static int CalcRemainingDays(DateTime currentDateTime, DateTime endDateTime)
+    {
+        // Times of day are dropped, so an end at 00:30 tomorrow, checked at 23:59 today, gives 1.
+        var timeSpan = endDateTime.Date - currentDateTime.Date;
+        var remainingDays = timeSpan.Days;
+        remainingDays = Math.Max(0, remainingDays);
+        return remainingDays;
+    }
+
+}

@@ -1,0 +1,6 @@
+namespace LookUpEditWithHints;
+
+/// <summary>
+/// BeforeShowHintEventHandler
+/// </summary>
+public delegate string? BeforeShowHintEventHandler(object sender, BeforeShowHintEventArgs e);

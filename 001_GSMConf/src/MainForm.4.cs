@@ -1,0 +1,600 @@
+using DevExpress.Skins;
+using DevExpress.Utils;
+using DevExpress.Utils.Svg;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using GSMConf.BaseControls;
+using GSMConf.CustomControl.CollapseRealization;
+using GSMConf.Controls.AGSTControls;
+using GSMConf.Controls.AuxiliaryUserControl;
+using GSMConf.Devices;
+using GSMConf.Domain;
+using GSMConf.Domain.Can;
+using GSMConf.Domain.Configs;
+using GSMConf.Domain.FileSystem;
+using GSMConf.Domain.SecurityDevice;
+using GSMConf.Domain.Session;
+using GSMConf.Domain.UpdateApp;
+using GSMConf.Domain.Version;
+using GSMConf.Domain.Version.ChangeVersionHandler;
+using GSMConf.Forms;
+using GSMConf.Forms.License;
+using GSMConf.Service.Session;
+using Microsoft.Extensions.Logging;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace GSMConf
+{
+    public partial class MainForm : XtraForm
+    {
+        private bool isProfile;
+        internal ResourceLoadManager ResourceLoader
+        {
+            get => ags;
+            private set => ags = value;
+        }
+
+        public static ILogger logger { get; private set; }
+        public IModuleControl Focusctrl { get; set; }
+        public AgstCommunicationControl userCtrl { get; set; }
+        public AgstControlInputs inpCtrl { get; set; }
+
+        public List<string> blockedfunc { get; set; } = new List<string>();
+
+        public event LargeFontHandler BigFontChanged;
+
+        /// <summary>
+        /// This is null when nothing is selected or the selected item is not a ConnectedDeviceItem.
+        /// </summary>
+        public IAGDevice selDev => this.agw.EditValue is ConnectedDeviceItem deviceItem ? deviceItem.agDevice : null;
+
+        internal LicenseLoadForm LicenseForm
+        {
+            get => agv;
+            private set => agv = value;
+        }
+
+        /// <summary>
+        /// Время считывания с устройства параметров конфигурации
+        /// </summary>
+        public bool IsEndLoadConfigRead { get; private set; }
+
+        public static bool IsClosing { get; private set; }
+
+        public SecurityService SecurityService { get; }
+
+        public MainForm()
+        {
+            // This must be the first step because the static SaveAppConfig reads the configuration
+            // through dd.mainForm.
+            dd.mainForm = this;
+            overlay = new Transparent(this);
+            waitControl = overlay.GetWaitControl();
+            InitializeComponent();
+            ProfileManagerSession = new ProfileManagerSession();
+            AppDomain.CurrentDomain.UnhandledException += UnhandledExceptionHandle;
+            // LoadConfig runs before the logger is created, so logger is still null for everything
+            // it calls.
+            LoadConfig();
+            Text = ConfiguratorTypeConstant.MainFormConf + ApplicationParameter.GetApplicationVersionName();
+            logger = CreateLogger();
+            logger.LogInformation(ResourceTextUI.MainForm_Constructor_VersionStarted, ApplicationParameter.GetApplicationFullVersionName());
+            _updateAppSystem = CreateUpdateAppSystem();
+            SecurityService = CreateSecurityService();
+            ResourceLoader = new ResourceLoadManager(agk, logger);
+            ResourceLoader.LoadResource();
+
+            // The registry is cleared after a new version is loaded or when the about form is
+            // flagged to show.
+            if (agk.IsReloadNewVersionParameter ||
+                agk.showAboutForm)
+            {
+                ClearRegistry();
+            }
+            ResourceLoader.UpdateNeedResource();
+
+            Directory.CreateDirectory(agk.sessionPath);
+
+            connectedDevices = new BindingList<ConnectedDeviceItem>
+            {
+                RaiseListChangedEvents = true
+            };
+
+            EndLoadConfigRead += FirstEndLoadConfig;
+            _storageControlUserManipulation = new StorageControlUserManipulation(agk, this);
+            supportForm = new SupportForm(this);
+            canForm = new CanForm(this);
+            _updateAppSystem.DeleteNewest();
+        }
+
+        private void checkFlagState(FlagValue val, BarStaticItem barItem, SvgImageCollection svgImages, string[] hints = null)
+        {
+            if (val.isSupported)
+            {
+                // Out-of-range values fall back to the last image, so with 2 images an iVal of 5
+                // uses index 1. The same index is used into hints, so a hints array must have at
+                // least as many entries as svgImages.
+                int idx = val.iVal < svgImages.Count ? val.iVal : svgImages.Count - 1;
+
+                // The on-board power icon is not set here because OnUpdateBSVoltageStatus picks it
+                // from the measured voltage.
+                if (barItem != barIpwrBS)
+                {
+                    barItem.ImageOptions.SvgImage = svgImages[idx];
+                }
+                barItem.Hint = hints is not null ? hints[idx] : null;
+                barItem.Visibility = BarItemVisibility.Always;
+
+                if (barItem == barLnavState)
+                {
+                    UserControlGns gns = ProfileManagerSession.CommunicationControlSession.GetUserControlGns(dev);
+                    barLnavState.Caption = gns?.config?.Sattelites;                                                     
+                    barLnavState.SuperTip.Items.Clear();
+                    string additionally = string.Format(
+                        ResourceTextUI.MainForm_barNavigation_CountSputnik,
+                        Environment.NewLine,
+                        barLnavState.Caption);
+                    // The satellite count is appended only from index 1 up, which is the "location
+                    // defined" hint; index 0 shows the hint alone.
+                    barLnavState.SuperTip.Items.Add(
+                        hints[idx] + (idx > 0 ? additionally : null));
+
+
+                }
+            }
+            else
+            {
+                barItem.Visibility = BarItemVisibility.Never;
+                barItem.Hint = null;
+            }
+        }
+
+        private void OnUpdateServerStatus(SrvStatus status)
+        {
+            // A null status hides every server item at once.
+            if (status == null)
+            {
+                foreach (BarStaticItem barItem in agj)
+                {
+                    barItem.Visibility = BarItemVisibility.Never;
+                }
+
+                return;
+            }
+
+            // A fatal error hides only this server's item. The other servers keep their last
+            // state.
+            if (status.MaxState == ServerConnectionState.FatalError)
+            {
+                if (agj.Count > 0)
+                    agj[status.srvIndex].Visibility = BarItemVisibility.Never;
+
+                return;
+            }
+
+            ServerConnectionState sstate = status.MaxState;
+            int imageIndex;
+
+            // Each server has three images in agz: srvIndex*3 for normal, +1 for lost session or
+            // not connected, +2 for stopped. Server 1 uses 3, 4 and 5, so agz needs 3 entries per
+            // server.
+            if (sstate == ServerConnectionState.StopMond)
+            {
+                imageIndex = status.srvIndex * 3 + 2;
+            }
+            else if (sstate >= ServerConnectionState.LostSession)
+            {
+                imageIndex = status.srvIndex * 3 + 1;
+            }
+            else
+            {
+                imageIndex = status.srvIndex * 3;
+            }
+
+            // A current state at or below NotConnect always shows the +1 image, even if the
+            // maximum state chose the stopped image. The hint still follows the maximum state.
+            if (status.CurrentState <= ServerConnectionState.NotConnect)
+            {    //force owerride previous value...
+                imageIndex = status.srvIndex * 3 + 1;
+            }
+
+            agj[status.srvIndex].ImageOptions.SvgImage = agz[imageIndex];
+            // The caption shows a 1-based number, so srvIndex 0 is shown as server 1.
+            agj[status.srvIndex].Caption = string.Format(ResourceTextUI.MainForm_barServer_StateServer, status.srvIndex + 1);
+            agj[status.srvIndex].Hint = EnumHelper.GetHint(sstate);
+            agj[status.srvIndex].PaintStyle = BarItemPaintStyle.CaptionGlyph;
+            agj[status.srvIndex].Visibility = BarItemVisibility.Always;
+        }
+
+        private void OnUpdateBSVoltageStatus(BSVoltageStatus status)
+        {
+
+            barIpwrBS.Caption = status.voltage;
+
+            // Invariant culture makes "12.46" parse whatever the system locale is. If parsing
+            // fails, the raw text stays as the caption and the icon is left unchanged.
+            if (float.TryParse(status.voltage, NumberStyles.Float, CultureInfo.InvariantCulture.NumberFormat, out float fval))
+            {
+                // Below 10 V the first image is used. 12.46 is shown as "12.5" followed by the
+                // volt unit.
+                barIpwrBS.ImageOptions.SvgImage = fval < 10 ? svgBortPwr[0] : svgBortPwr[1];
+                barIpwrBS.Caption = fval.ToString("0.0") + GlobalText.Volt;
+            }
+
+            if (status.status)
+            {
+                barIpwrBS.ItemAppearance.Normal.ForeColor = CommonSkins.GetSkin(LookAndFeel).Colors["BarItemText"];
+            }
+            else
+            {
+                barIpwrBS.ItemAppearance.Normal.ForeColor = dd.Instance.Warning;
+            }
+        }
+
+        private void OnUpdateTimeState(TimeStatus status)
+        {
+            bartime.Caption = status.GetStatusString();
+        }
+
+        private void OnUpdateFlagsStatus(FlagsStatus status)
+        {
+            if (!status.isValidData)
+            {
+                barIpwrBS.Visibility = BarItemVisibility.Never;
+                barIpwrUSB.Visibility = BarItemVisibility.Never;
+                barLnavState.Visibility = BarItemVisibility.Never;
+
+                DevConnectIndicator.Visibility = BarItemVisibility.Never;
+                return;
+            }
+
+            checkFlagState(status.USBPwr, barIpwrUSB, svgUSBpwr);
+            checkFlagState(status.GNSstatus, barLnavState, agy,
+                new string[]
+                {
+                    ResourceTextUI.MainForm_barNavigation_LocationDetection, 
+                    ResourceTextUI.MainForm_barNavigation_LocationDefined,
+                }
+           );
+
+            // A missing device or settings gives null, which is treated like false. Only a device
+            // that supports it skips the power and battery updates, and those items keep their
+            // previous state.
+            var isSupported = selDev?.economySettings?.SupportAvPower();
+            if (isSupported != true)
+            {
+                checkFlagState(status.BortPwr, barIpwrBS, svgBortPwr);
+                checkFlagState(status.ReservePwr, barIpwrReserv, svgReservePwr);
+                checkFlagState(status.InternalAKBPwr, lblBattery, svgBattery);
+            }
+            DevConnectIndicator.Visibility = BarItemVisibility.Always;
+            // The indicator cycles every four updates. Update 1 shows image 0, updates 2 and 3
+            // show image 1, and update 4 resets the counter without changing the image.
+            counter++;
+            if (counter < 2)
+            {
+                DevConnectIndicator.ImageOptions.SvgImage = null;
+                DevConnectIndicator.ImageOptions.SvgImage = this.svgConnIndicator[0];
+            }
+            else if (counter < 4)
+            {
+                DevConnectIndicator.ImageOptions.SvgImage = null;
+                DevConnectIndicator.ImageOptions.SvgImage = this.svgConnIndicator[1];
+            }
+            else
+                counter = 0;
+        }
+
+        private void OnUpdateStatusConnection(BaseStatusConnection status, BarStaticItem bar, SvgImageCollection svg)
+        {
+            // Hint and caption are cleared first so that text from an earlier status is not left
+            // behind when ChangeBar does not set them.
+            bar.Hint = "";
+            if (!status.isValidData)
+            {
+                bar.Visibility = BarItemVisibility.Never;
+                return;
+            }
+            bar.Visibility = BarItemVisibility.Always;
+            bar.Caption = "";
+            status.ChangeBar(bar, svg);
+        }
+
+        public void AppConfig_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            SaveAppConfig();
+        }
+
+        /// <summary>
+        /// Сохраняем файл с параметрами
+        /// при сохранении параметров в PropertyForm так же сохраняется и сам файл
+        /// </summary>
+        public static string SaveAppConfig()
+        {
+            // Write errors are only logged and never thrown. The path is returned even when
+            // nothing was written.
+            string file = StoragePath.appDataDir + Path.DirectorySeparatorChar + AppConfigConstant.AppJsonName;
+            try
+            {
+                Directory.CreateDirectory(StoragePath.appDataDir);
+                File.WriteAllText(file, JsonConvert.SerializeObject(dd.mainForm.agk, Formatting.Indented));
+            }
+            catch (Exception e)
+            {
+                logger.LogError(ResourceTextUI.MainForm_SaveAppConfig_exception, e.Message);
+            }
+            return file;
+        }
+
+        private void barParamButton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            // Only one property form is open at a time. The closed handler resets propForm so the
+            // next click creates a new one. The form edits a copy of agk, and changes come back
+            // through SaveConfig.
+            if (propForm == null)
+            {
+                propForm = new PropertyForm(this);
+                propForm.SaveConfig += SaveConfFromPropertyForm;
+                propForm.Conf.CopyFrom(agk);
+                propForm.FormClosed += new FormClosedEventHandler(PropertyForm_ClosedEvent);
+                propForm.Show(this);
+            }
+            else
+            {
+                propForm.Focus();
+            }
+
+        }
+
+        private void barCheckUseLargeIcons_CheckedChanged(object sender, ItemClickEventArgs e)
+        {
+            if (barCheckUseLargeIcons.Checked)
+            {
+                this.barManager.LargeIcons = true;
+                agk.largeImages = true;
+            }
+            else
+            {
+                this.barManager.LargeIcons = false;
+                agk.largeImages = false;
+            }
+
+            // Large icons give 44x24 and small ones 28x14. The new-device button is 4 px bigger:
+            // 48x28 or 32x18.
+            Size size = new Size(agk.largeImages.Value ? 44 : 28,
+                agk.largeImages.Value ? 24 : 14);
+            barBtnNew.Size = new Size(size.Width + 4, size.Height + 4);
+            barBtnNew.ImageOptions.SvgImageSize = size;
+
+            // The width is the height divided by 1.6: 24 gives 15 and 14 gives 9.
+            cbbiBrowser.Size = new Size(Convert.ToInt32(size.Height/1.6f),size.Height);
+            cbbiBrowser.ImageOptions.SvgImageSize = cbbiBrowser.Size;
+        }
+
+        #region Load Config (AppConfig)
+        /// <summary>
+        /// Обработчик чтения Json параметров. Если возникают исключения создается файл с настройками по умолчанию. Для последней версии
+        /// </summary>
+        private void LoadConfig()
+        {
+            agk = ApplicationParameter.ApplicationConfiguration;
+
+            // An empty updatePath selects the built-in update address for the configurator type.
+            // The beta address is always built in.
+            if (string.IsNullOrEmpty(agk.updatePath))
+            {
+                if (ApplicationParameter.TypeConfigurator == TypeConf.Ust)
+                {
+                    UpdateAppSystem.UpdatesUrl = "https://updates.example/ZKA01/download/current";
+                }
+                else
+                {
+                    UpdateAppSystem.UpdatesUrl = "https://updates.example/zdu03/download/current/";
+                }
+            }
+            else
+            {
+                UpdateAppSystem.UpdatesUrl = agk.updatePath;
+            }
+
+            // Ссылка на бета версию
+            if (ApplicationParameter.TypeConfigurator == TypeConf.Ust)
+            {
+                UpdateAppSystem.BetaUrl = "https://updates.example/ZKA01/beta";
+            }
+            else
+            {
+                UpdateAppSystem.BetaUrl = "https://updates.example/zdu03/beta/";
+            }
+
+            //Если в файле настроек не указан размер формы, то задаем размер по умолчанию
+            bool changeApp = AppConfigurationManager.IsUpdated;
+            // The changeApp flag records defaults applied here so they are written back below.
+            if (!agk.formSize.HasValue)
+            {
+                agk.formSize = new Size(1200, 800);
+                changeApp = true;
+            }
+            // Any state other than Maximized or Normal, such as Minimized, is stored as Normal so
+            // the window never opens minimized.
+            if (agk.windowState != (Int32)FormWindowState.Maximized && agk.windowState != (Int32)FormWindowState.Normal)
+            {
+                agk.windowState = (Int32)FormWindowState.Normal;
+                changeApp = true;
+            }
+
+            Task.Run(SettingsMainformControls);
+
+            // After this subscription every property change rewrites the JSON settings file.
+            agk.PropertyChanged += AppConfig_PropertyChanged;
+            CheckAllDirAppConf();
+            if (changeApp)
+            {
+                // Notifying saves the corrected values. IsUpdated is then reset so the same change
+                // is not handled again.
+                agk.NotifyConfigChanged();
+                AppConfigurationManager.IsUpdated = false;
+            }
+        }
+
+        /// <summary>
+        /// Приводим контролы главной формы в соответствие со значениями, определенными в AppConfig
+        /// </summary>
+        private void SettingsMainformControls()
+        {
+            barManager.LargeIcons = agk.largeImages.GetValueOrDefault();
+            barCheckUseLargeIcons.Checked = agk.largeImages.GetValueOrDefault();
+            barCheckUseLargeFont.Checked = agk.largeFont.GetValueOrDefault();
+            chiShowLog.Checked = agk.ShowLog.GetValueOrDefault();
+        }
+
+        private void CheckAllDirAppConf()
+        {
+            agk.devicesConfigsPath = CheckDirectory(agk.devicesConfigsPath, StoragePath.documentsDir + @"configs",
+                ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_Profile);
+            agk.devDbfPath = CheckDirectory(agk.devDbfPath, StoragePath.documentsDir + @"devDbf",
+                ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_Profile);
+            agk.progLogPath = CheckDirectory(agk.progLogPath, StoragePath.appDataDir + @"logs",
+                ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_Log);
+            agk.progDebugLogPath = CheckDirectory(agk.progDebugLogPath, StoragePath.appDataDir + @"debuglogs",
+                ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_DebugLog);
+            agk.devLogsPath = CheckDirectory(agk.devLogsPath, StoragePath.documentsDir + @"devlogs",
+                ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_DeviceLog);
+
+            // The default bin folder depends on the configurator type.
+            defaultPathBin = ApplicationParameter.TypeConfigurator == TypeConf.Ust ?
+                StoragePath.documentsDir + @"bins\ZKA00" :
+                StoragePath.documentsDir + @"bins\AG031";
+
+            agk.devBinDataPath = CheckDirectory(agk.devBinDataPath, defaultPathBin,
+                ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_BinFile);
+
+            agk.PassPath = CheckDirectory(agk.PassPath, StoragePath.documentsDir + @"pass",
+                ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_Password);
+        }
+
+        private string CheckDirectory(string path, string defaultPath, string message)
+        {
+            try
+            {
+                // A null, invalid or inaccessible path throws and falls back to defaultPath. The
+                // default folder itself is not created here, and isUpdate marks the configuration
+                // as changed.
+                if (!Directory.Exists(path))
+                {
+                    Directory.CreateDirectory(path);
+                }
+                return path;
+            }
+            catch (Exception)
+            {
+                agk.isUpdate = true;
+                // The logger is still null when this runs from the constructor.
+                if (logger != null)
+                {
+                    logger.LogWarning(ResourceTextUI.MainForm_CheckDirectory_ExceptionFormat, message);
+                }
+                return defaultPath;
+            }
+        }
+
+        #endregion
+
+        private void PropertyForm_ClosedEvent(object sender, FormClosedEventArgs e)
+        {
+            propForm = null;
+            UpdateButtonShowLogCheck();
+        }
+
+        /// <summary>
+        /// Обновить состояния галочки кнопки для отображения логов
+        ///  Когда закрывается окно с параметрами переменная ShowLog уже описывается значением она могла бы изменится
+        /// Параметр в клиенте обноваляется, а на кнопке не отражается
+        /// </summary>
+        private void UpdateButtonShowLogCheck()
+        {
+            // Equal values mean the panel state no longer matches ShowLog, for example collapsed
+            // while logs should be shown. Only then are the button and panel refreshed.
+            if (cicLog.IsCollapse == agk?.ShowLog)
+            {
+                UpdateLogCheckValue();
+                UpdateCollapse();
+            }
+        }
+
+        /// <summary>
+        /// Явно вызываем смену шрифта, так как ничего не меняется, вызывается func в AppConfig при изменении свойства isBigFont  и update форм не происходит
+        /// </summary>
+        private async void SaveConfFromPropertyForm(AppConfig conf)
+        {
+            agk.NotifyConfigChanged(nameof(agk.largeFont));
+            await agk.DefaultFontSettingsAsync();
+            agk.Save();
+
+            // The font is applied only after the default font settings have been awaited and
+            // saved.
+            this.agw.Font = agk.largeFont.Value ? FontParameter.BigFont : FontParameter.LittleFont;            
+        }
+
+        private void ExecuteChangeVersion()
+        {
+            // The current version must be set first because the version processor compares it with
+            // the last version.
+            UpdateCurrentVersion();
+            UpdateLastVersion();
+        }
+
+        /// <summary>
+        /// Обновляет текущую версия в параметрах
+        /// </summary>
+        private void UpdateCurrentVersion()
+        {
+            // The stored version is re-parsed when it is missing, empty or differs from the
+            // running product version.
+            if (agk.CurrentVersionApplication == null ||
+                agk.CurrentVersionApplication.IsEmpty ||
+                !agk.CurrentVersionApplication.IsVersion(Application.ProductVersion))
+            {
+                agk.CurrentVersionApplication = VersionInformation.Parse(Application.ProductVersion);
+            }
+        }
+
+        /// <summary>
+        /// Определяет последняя запущенная версиии при изменении выполняет преобразование параметров и записывает новую последнюю
+        /// </summary>
+        private void UpdateLastVersion()
+        {
+            ChangeVersionProcessor changeVersionProcessor = new ChangeVersionProcessor(new List<IChangeVersionHandler>
+            {
+                new RemoveGridStyleChangeVersion(StoragePath.appDataDir),
+            }, agk.CurrentVersionApplication, agk.LastVersionApplication);
+            try
+            {
+                changeVersionProcessor.Process();
+                // The last version advances only after every handler succeeds. After a failure it
+                // keeps its previous value.
+                agk.LastVersionApplication = agk.CurrentVersionApplication;
+            }
+            catch (Exception ex)
+            {
+                string strformat = VersionInformation.MessageSwitching(agk.CurrentVersionApplication, agk.LastVersionApplication);
+                string message = string.Format(ResourceTextUI.MainForm_UpdateLastVersion_Exception,
+                    strformat is not null ?
+                    ButtonConstant.HiphenWithSpace + strformat :
+                    string.Empty, ex.Message);
+                // The full exception goes to the debug log, and only the message to the error log.
+                logger.LogDebug(ex, message);
+                logger.LogError(message);
+            }
+
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using GSMConf.Domain.License.Adapters;
+using GSMConf.Domain.License.Models;
+using ServerKey;
+
+namespace GSMConf.Repositories.License
+{
+    /// <summary>
+    /// A service-mode key. Status and Amount keep their default values until set, and with Amount
+    /// at 0 the key counts as having no units left.
+    /// </summary>
+    internal class WorksSataHw : LicenseKeyAsHw
+    {
+        internal const LicenseActivityKind activityKind = LicenseActivityKind.Service;
+
+        private readonly JalvoNorServerKey _serverKey;
+        private LicenseClientStatus _licenseClientStatus;
+        private readonly LicenseFilePath _licenseFilePath;
+        private readonly LicenseReaderData _licenseReaderData;
+        private int _amount;
+
+        internal override JalvoNorServerKey ServerKey => _serverKey;
+
+        internal override LicenseActivityKind ActivityKind => activityKind;
+
+        internal override LicenseClientStatus LicenseClientStatus 
+        { 
+            get => _licenseClientStatus; 
+            set => _licenseClientStatus = value; 
+        }
+
+        internal override LicenseFilePath LicenseFilePath => _licenseFilePath;
+
+        internal override LicenseReaderData LicenseReaderData => _licenseReaderData;
+
+        internal override int Amount 
+        { 
+            get => _amount; 
+            set => _amount = value; 
+        }
+
+        internal WorksSataHw(JalvoNorServerKey key, LicenseFilePath licenseFilePath)
+        {
+            // Rejects any key not issued for service mode, so this type never holds a proxy key.
+            // The message names both the expected and the actual kind.
+            if (key.ActivityKind != ActivityKind)
+                throw new System.ArgumentException(
+                     string.Format(ResourceTextUI.LicenseKey_LicenseKey_doesNotMatch,
+                     EnumHelper.GetDescription((LicenseActivityKind?)ActivityKind),
+                     EnumHelper.GetDescription((LicenseActivityKind?)key.ActivityKind)));
+            _serverKey = key;
+            // Each key gets its own reader data.
+            _licenseReaderData = new LicenseReaderData();
+            _licenseFilePath = licenseFilePath;
+        }
+    }
+}

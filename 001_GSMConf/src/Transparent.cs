@@ -1,0 +1,89 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace GSMConf
+{
+    public class Transparent : XtraForm
+    {
+        public WaitControl WaitControl;
+        [DllImport("dwmapi.dll")]
+        private static extern int DwmSetWindowAttribute(IntPtr hWnd, int attr, ref int value, int attrLen);
+        private const int DWMWA_TRANSITIONS_FORCEDISABLED = 3;
+        public Transparent(MainForm tocover) {
+            CreateWaitControl(tocover);
+            BackColor = System.Drawing.Color.Black;
+            Opacity = 0.3;
+
+            FormBorderStyle = FormBorderStyle.None;
+            ControlBox = false;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.Manual;
+            AutoScaleMode = AutoScaleMode.None;
+            Location = tocover.Location;
+            // With no border the client area is the whole window, so the owner's outer size makes
+            // the overlay cover it exactly.
+            ClientSize = tocover.Size;
+
+            tocover.LocationChanged += Cover_LocationChanged;
+            tocover.ClientSizeChanged += Cover_ClientSizeChanged;
+
+            Visible = false;
+            Owner = tocover;
+
+            // dwmapi.dll exists only from major version 6 onward, so older systems skip the call.
+            if (Environment.OSVersion.Version.Major >= 6) {
+                int policy = 1;
+                DwmSetWindowAttribute(
+                    tocover.Handle, DWMWA_TRANSITIONS_FORCEDISABLED, ref policy, 4);
+            }
+        }
+
+
+        public WaitControl CreateWaitControl(MainForm tocover)
+        {
+            WaitControl = new WaitControl(tocover, this);
+            return WaitControl;
+
+        }
+
+        public WaitControl GetWaitControl()
+        {
+            return WaitControl;
+
+        }
+        private void Cover_LocationChanged(object sender, EventArgs e) {
+            if (Owner != null)
+                Location = Owner.Location;
+        }
+        // What if coverControl changes size while showed:
+        private void Cover_ClientSizeChanged(object sender, EventArgs e) {
+            if (Owner != null)
+                ClientSize = Owner.Size;
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e) {
+            // Detach the handlers so the closed overlay stops following the owner and the owner's
+            // events no longer reference it.
+            Owner.LocationChanged -= Cover_LocationChanged;
+            Owner.ClientSizeChanged -= Cover_ClientSizeChanged;
+            if (!Owner.IsDisposed && Environment.OSVersion.Version.Major >= 6) {
+                int policy = 1;
+                DwmSetWindowAttribute(
+                    Owner.Handle, DWMWA_TRANSITIONS_FORCEDISABLED, ref policy, 4);
+            }
+            base.OnFormClosing(e);
+        }
+
+
+        protected override void OnActivated(EventArgs e) {
+            // Activation is handed back to the owner after the current message is processed, so
+            // the overlay never keeps focus and input stays with the main window.
+            BeginInvoke(new Action(() => {
+                Owner.Activate();
+            }));
+        }
+
+    }
+}
