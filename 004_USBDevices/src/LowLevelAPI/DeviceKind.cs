@@ -1,0 +1,11 @@
+namespace USBDevices
+{
+    /// <summary>
+    /// Технология подключения USB-устройства
+    /// </summary>
+    public enum DeviceKind
+    {
+        AGDevices,
+        USBDeviceFTDI
+    }
+}
