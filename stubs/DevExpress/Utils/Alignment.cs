@@ -16,4 +16,30 @@ namespace DevExpress.Utils
         Center,
         Bottom
     }
+
+    public enum WordWrap
+    {
+        Default,
+        Wrap,
+        NoWrap
+    }
+
+    public enum Trimming
+    {
+        Default,
+        None,
+        Character,
+        Word,
+        EllipsisCharacter,
+        EllipsisWord,
+        EllipsisPath
+    }
+
+    public enum HKeyPrefix
+    {
+        Default,
+        None,
+        Show,
+        Hide
+    }
 }

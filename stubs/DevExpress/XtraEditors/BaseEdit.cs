@@ -1,10 +1,197 @@
 // Stand-in for DevExpress (not served by any registry): the base of all editors, a WinForms
 // control holding an EditValue. Partial so that each part of the stand-in adds the members it needs.
+// The settings live in Properties (a RepositoryItem made from EditorTypeName through
+// EditorRegistrationInfo); EditValueChanging (cancelable) and EditValueChanged are raised on it.
+using System;
+using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Registrator;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public partial class BaseEdit : Control
+    public partial class BaseEdit : Control, ISupportInitialize
     {
+        RepositoryItem properties;
+        object editValue;
+        string toolTip, toolTipTitle;
+        SuperToolTip superTip;
+        ToolTipIconType toolTipIconType;
+        ToolTipController toolTipController;
+        int initCount;
+
+        public BaseEdit()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            SetProperties(CreateRepositoryItem());
+        }
+
+        public virtual string EditorTypeName => "BaseEdit";
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItem Properties => properties;
+
+        public event EventHandler EditValueChanged
+        {
+            add => properties.EditValueChanged += value;
+            remove => properties.EditValueChanged -= value;
+        }
+
+        public event ChangingEventHandler EditValueChanging
+        {
+            add => properties.EditValueChanging += value;
+            remove => properties.EditValueChanging -= value;
+        }
+
+        public event CustomDisplayTextEventHandler CustomDisplayText
+        {
+            add => properties.CustomDisplayText += value;
+            remove => properties.CustomDisplayText -= value;
+        }
+
+        [Bindable(true)]
+        public virtual object EditValue
+        {
+            get => editValue;
+            set
+            {
+                if (Equals(value, editValue))
+                    return;
+                var e = new ChangingEventArgs(editValue, value);
+                properties.RaiseEditValueChanging(e);
+                if (e.Cancel)
+                {
+                    OnEditValueRejected();
+                    return;
+                }
+                OldEditValue = editValue;
+                editValue = e.NewValue;
+                IsModified = true;
+                OnEditValueChanged();
+            }
+        }
+
+        public object OldEditValue { get; private set; }
+
+        public bool IsModified { get; set; }
+
+        public override string Text
+        {
+            get => properties.GetDisplayText(editValue);
+            set => EditValue = value;
+        }
+
+        public string ErrorText { get; set; }
+
+        public BorderStyles BorderStyle { get; set; }
+
+        public ToolTipController ToolTipController
+        {
+            get => toolTipController;
+            set { toolTipController = value; UpdateToolTip(); }
+        }
+
+        public string ToolTip
+        {
+            get => toolTip;
+            set { toolTip = value; UpdateToolTip(); }
+        }
+
+        public string ToolTipTitle
+        {
+            get => toolTipTitle;
+            set { toolTipTitle = value; UpdateToolTip(); }
+        }
+
+        public SuperToolTip SuperTip
+        {
+            get => superTip;
+            set { superTip = value; UpdateToolTip(); }
+        }
+
+        public ToolTipIconType ToolTipIconType
+        {
+            get => toolTipIconType;
+            set { toolTipIconType = value; UpdateToolTip(); }
+        }
+
+        protected override Size DefaultSize => new Size(100, 20);
+
+        public virtual void BeginInit() => initCount++;
+
+        public virtual void EndInit()
+        {
+            if (initCount > 0 && --initCount == 0)
+                OnPropertiesChanged();
+        }
+
+        // Makes the editor use another repository item (in-place editors share the grid's item).
+        internal void SetProperties(RepositoryItem item)
+        {
+            if (properties != null)
+            {
+                properties.PropertiesChanged -= OnRepositoryItemChanged;
+                if (properties.OwnerEdit == this)
+                    properties.OwnerEdit = null;
+            }
+            properties = item;
+            item.OwnerEdit = this;
+            item.PropertiesChanged += OnRepositoryItemChanged;
+            OnPropertiesChanged();
+        }
+
+        protected virtual RepositoryItem CreateRepositoryItem() => EditorRegistrationInfo.Default.CreateRepositoryItem(EditorTypeName);
+
+        void OnRepositoryItemChanged(object sender, EventArgs e) => OnPropertiesChanged();
+
+        // Shows the settings of Properties on the WinForms control.
+        protected virtual void OnPropertiesChanged()
+        {
+            var a = properties.Appearance;
+            if (a.Options.UseBackColor)
+                BackColor = a.BackColor;
+            if (a.Options.UseForeColor)
+                ForeColor = a.ForeColor;
+            if (a.Options.UseFont)
+                Font = a.GetFont();
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            RefreshDisplay();
+            properties.RaiseEditValueChanged(EventArgs.Empty);
+        }
+
+        // A handler cancelled the change: the control shows the old value again.
+        protected virtual void OnEditValueRejected() => RefreshDisplay();
+
+        // Shows EditValue on the WinForms control.
+        protected virtual void RefreshDisplay() => Invalidate();
+
+        public virtual bool DoValidate()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            if (e.Cancel)
+                return false;
+            OnValidated(EventArgs.Empty);
+            return true;
+        }
+
+        public virtual void SelectAll()
+        {
+        }
+
+        void UpdateToolTip()
+        {
+            var controller = toolTipController ?? ToolTipController.DefaultController;
+            controller.SetToolTip(this, toolTip);
+            controller.SetTitle(this, toolTipTitle);
+            controller.SetSuperTip(this, superTip);
+            controller.SetToolTipIconType(this, toolTipIconType);
+        }
     }
 }

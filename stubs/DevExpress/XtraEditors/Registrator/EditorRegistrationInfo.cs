@@ -1,0 +1,97 @@
+// Stand-in for DevExpress (not served by any registry): the table of editor kinds. Each entry ties
+// an editor type name to its editor class and repository item class, so that an editor creates
+// the Properties of its kind and a repository item creates its editor.
+using System;
+using System.Collections.ObjectModel;
+using System.Drawing;
+using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Registrator
+{
+    public class EditorRegistrationInfo
+    {
+        static EditorRegistrationInfo defaultInfo;
+
+        public static EditorRegistrationInfo Default => defaultInfo ?? (defaultInfo = CreateDefault());
+
+        public EditorClassInfoCollection Editors { get; } = new EditorClassInfoCollection();
+
+        static EditorRegistrationInfo CreateDefault()
+        {
+            var info = new EditorRegistrationInfo();
+            var e = info.Editors;
+            e.Add(new EditorClassInfo("BaseEdit", typeof(BaseEdit), typeof(RepositoryItem), null, null, false, null));
+            e.Add(new EditorClassInfo("TextEdit", typeof(TextEdit), typeof(RepositoryItemTextEdit), null, null, true, null));
+            e.Add(new EditorClassInfo("MemoEdit", typeof(MemoEdit), typeof(RepositoryItemMemoEdit), null, null, true, null));
+            e.Add(new EditorClassInfo("ButtonEdit", typeof(ButtonEdit), typeof(RepositoryItemButtonEdit), null, null, true, null));
+            e.Add(new EditorClassInfo("PopupBaseEdit", typeof(PopupBaseEdit), typeof(RepositoryItemPopupBase), null, null, false, null));
+            e.Add(new EditorClassInfo("ComboBoxEdit", typeof(ComboBoxEdit), typeof(RepositoryItemComboBox), null, null, true, null));
+            e.Add(new EditorClassInfo("LookUpEdit", typeof(LookUpEdit), typeof(RepositoryItemLookUpEdit), null, null, true, null));
+            e.Add(new EditorClassInfo("CheckEdit", typeof(CheckEdit), typeof(RepositoryItemCheckEdit), null, null, true, null));
+            e.Add(new EditorClassInfo("SpinEdit", typeof(SpinEdit), typeof(RepositoryItemSpinEdit), null, null, true, null));
+            return info;
+        }
+
+        internal RepositoryItem CreateRepositoryItem(string editorTypeName)
+        {
+            var info = Editors[editorTypeName];
+            return info != null ? (RepositoryItem)Activator.CreateInstance(info.PropertiesType) : new RepositoryItem();
+        }
+    }
+
+    public class EditorClassInfo
+    {
+        public EditorClassInfo(string name, Type editorType, Type propertiesType, Type viewInfoType, BaseEditPainter painter, bool designTimeVisible, Image image)
+        {
+            Name = name;
+            EditorType = editorType;
+            PropertiesType = propertiesType;
+            ViewInfoType = viewInfoType;
+            Painter = painter;
+            DesignTimeVisible = designTimeVisible;
+            Image = image;
+        }
+
+        public string Name { get; }
+
+        public Type EditorType { get; }
+
+        public Type PropertiesType { get; }
+
+        public Type ViewInfoType { get; }
+
+        public BaseEditPainter Painter { get; }
+
+        public bool DesignTimeVisible { get; }
+
+        public Image Image { get; }
+    }
+
+    public class EditorClassInfoCollection : Collection<EditorClassInfo>
+    {
+        // The entry registered last under the name wins, so a re-registration replaces the first.
+        public EditorClassInfo this[string name]
+        {
+            get
+            {
+                for (int i = Count - 1; i >= 0; i--)
+                    if (this[i].Name == name)
+                        return this[i];
+                return null;
+            }
+        }
+    }
+
+    // Marks a repository item class whose static method registers its editor kind.
+    [AttributeUsage(AttributeTargets.Class)]
+    public class UserRepositoryItemAttribute : Attribute
+    {
+        public UserRepositoryItemAttribute(string registerMethodName)
+        {
+            RegisterMethodName = registerMethodName;
+        }
+
+        public string RegisterMethodName { get; }
+    }
+}

@@ -1,0 +1,159 @@
+// Stand-in for DevExpress (not served by any registry): the text editor, a WinForms TextBox host.
+// Typing sets EditValue to the text; setting EditValue shows its display text.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class TextEdit : BaseEdit
+    {
+        readonly TextBox box;
+        bool updatingBox;
+
+        public TextEdit()
+        {
+            box = CreateTextBox();
+            box.Dock = DockStyle.Fill;
+            box.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            box.TextChanged += OnBoxTextChanged;
+            ForwardEvents(box);
+            Controls.Add(box);
+            box.BringToFront();
+            OnPropertiesChanged();
+        }
+
+        public override string EditorTypeName => "TextEdit";
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+
+        // The WinForms text box that does the editing.
+        protected TextBox MaskBox => box;
+
+        public override string Text
+        {
+            get => box?.Text ?? base.Text;
+            set
+            {
+                if (box == null)
+                    return;
+                box.Text = value;
+            }
+        }
+
+        public string SelectedText { get => box.SelectedText; set => box.SelectedText = value; }
+
+        public int SelectionStart { get => box.SelectionStart; set => box.SelectionStart = value; }
+
+        public int SelectionLength { get => box.SelectionLength; set => box.SelectionLength = value; }
+
+        public override void SelectAll() => box.SelectAll();
+
+        public void Copy() => box.Copy();
+
+        public void Paste() => box.Paste();
+
+        protected virtual TextBox CreateTextBox() => new TextBox();
+
+        // The typed text as the edit value (a text editor keeps the string).
+        protected virtual object ParseText(string text) => text;
+
+        // Whether the user types into the box or only picks values through buttons and popups.
+        protected virtual bool TextEditable => Properties.TextEditStyle == TextEditStyles.Standard;
+
+        void OnBoxTextChanged(object sender, EventArgs e)
+        {
+            if (updatingBox)
+                return;
+            EditValue = ParseText(box.Text);
+            OnTextChanged(EventArgs.Empty);
+        }
+
+        protected override void RefreshDisplay()
+        {
+            if (box == null)
+                return;
+            string text = Properties.GetDisplayText(EditValue);
+            if (box.Text == text)
+                return;
+            updatingBox = true;
+            try
+            {
+                box.Text = text;
+            }
+            finally
+            {
+                updatingBox = false;
+            }
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (box == null)
+                return;
+            var p = Properties;
+            box.ReadOnly = p.ReadOnly || !TextEditable;
+            box.Visible = p.TextEditStyle != TextEditStyles.HideTextEditor;
+            box.PasswordChar = p.PasswordChar;
+            box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
+            box.TextAlign = p.Appearance.TextOptions.HAlignment == Utils.HorzAlignment.Center ? HorizontalAlignment.Center
+                : p.Appearance.TextOptions.HAlignment == Utils.HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            if (p.Appearance.Options.UseFont)
+                box.Font = p.Appearance.GetFont();
+            if (p.Appearance.Options.UseBackColor)
+                box.BackColor = p.Appearance.BackColor;
+            if (p.Appearance.Options.UseForeColor)
+                box.ForeColor = p.Appearance.ForeColor;
+            RefreshDisplay();
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            box.Focus();
+        }
+
+        // The inner control's input events are the editor's events.
+        protected void ForwardEvents(Control inner)
+        {
+            inner.Click += (s, e) => OnClick(e);
+            inner.DoubleClick += (s, e) => OnDoubleClick(e);
+            inner.MouseDown += (s, e) => OnMouseDown(e);
+            inner.MouseUp += (s, e) => OnMouseUp(e);
+            inner.MouseMove += (s, e) => OnMouseMove(e);
+            inner.MouseEnter += (s, e) => OnMouseEnter(e);
+            inner.MouseLeave += (s, e) => OnMouseLeave(e);
+            inner.MouseHover += (s, e) => OnMouseHover(e);
+            inner.KeyDown += (s, e) => OnKeyDown(e);
+            inner.KeyUp += (s, e) => OnKeyUp(e);
+            inner.KeyPress += (s, e) => OnKeyPress(e);
+            inner.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        public override string EditorTypeName => "MemoEdit";
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+
+        protected override TextBox CreateTextBox() => new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, WordWrap = true };
+
+        protected override Size DefaultSize => new Size(100, 96);
+
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (MaskBox == null)
+                return;
+            MaskBox.WordWrap = Properties.WordWrap;
+            MaskBox.ScrollBars = Properties.ScrollBars;
+        }
+    }
+}
