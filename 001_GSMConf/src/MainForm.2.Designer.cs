@@ -17,7 +17,6 @@ using Serilog;
 using ServerKey.Client;
 using System.Collections.Generic;
 using System.Net.Http;
-using UIAutomationClient;
 
 
 namespace GSMConf

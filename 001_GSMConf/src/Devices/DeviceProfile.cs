@@ -1,5 +1,4 @@
 using DryIoc;
-using DryIoc.ImTools;
 using GSMConf.BaseControls;
 using GSMConf.Configs.AGST;
 using GSMConf.Domain;

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using Microsoft.Extensions.Logging;
 using DryIoc;
+using Container = DryIoc.Container;
 using System;
 using GSMConf.AuxiliaryUserControl;
 using GSMConf.Configs;

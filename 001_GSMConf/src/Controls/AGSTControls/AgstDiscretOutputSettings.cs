@@ -14,6 +14,7 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using DryIoc;
+using Container = DryIoc.Container;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using DryIoc;
+using Container = DryIoc.Container;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;

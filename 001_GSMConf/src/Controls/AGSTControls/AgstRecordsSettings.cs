@@ -11,6 +11,7 @@ using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
 using DryIoc;
+using Container = DryIoc.Container;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;

@@ -26,6 +26,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DryIoc;
+using IContainer = System.ComponentModel.IContainer;
 using ImTools;
 using LookUpEditWithHints;
 

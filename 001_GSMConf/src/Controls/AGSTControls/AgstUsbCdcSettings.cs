@@ -4,6 +4,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
 using DryIoc;
+using IContainer = System.ComponentModel.IContainer;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;

@@ -13,6 +13,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading.Tasks;
 using DryIoc;
+using Container = System.ComponentModel.Container;
+using IContainer = System.ComponentModel.IContainer;
 using DevExpress.Utils;
 using Microsoft.Extensions.Configuration;
 using GSMConf.Helpers;
@@ -96,7 +98,7 @@ namespace GSMConf.Controls.AGSTControls
             return null;
         }
 
-        public static void RegisterInterfaces(Container dc)
+        public static void RegisterInterfaces(DryIoc.Container dc)
         {
         }
 
