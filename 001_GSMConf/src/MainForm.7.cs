@@ -116,13 +116,13 @@ namespace GSMConf
 
         /// <summary>
         /// Adds every module of the tree, recursively, as an id/text pair. The text comes from the
-        /// GsmResources entry named by description.
+        /// ResourceTextUI entry named by description.
         /// </summary>
         private static void SetModulesData(List<ConfigModule> modules, List<LueDataType<int>> modulesdata)
         {
             modules.ForEach(m =>
             {
-                modulesdata.Add(new LueDataType<int>() { Id = m.id, Value = GSMConf.Resources.GsmResources.ResourceManager.GetString(m.description ?? "") });
+                modulesdata.Add(new LueDataType<int>() { Id = m.id, Value = ResourceTextUI.ResourceManager.GetString(m.description ?? "") });
                 if (m?.children is not null)
                     SetModulesData(m.children, modulesdata);
             });

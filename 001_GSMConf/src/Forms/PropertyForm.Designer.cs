@@ -356,7 +356,7 @@ namespace GSMConf.Forms
             // 
             this.rowUpdateRemotedResource.Name = "rowUpdateRemotedResource";
             this.rowUpdateRemotedResource.Properties.Caption = resources.GetString("rowUpdateRemotedResource.Properties.Caption");
-            this.rowUpdateRemotedResource.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowUpdateRemotedResource.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowUpdateRemotedResource.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);            
             this.rowUpdateRemotedResource.Properties.RowEdit = this.rieCheck;
             this.rowUpdateRemotedResource.Properties.ToolTip = resources.GetString("rowUpdateRemotedResource.Properties.ToolTip");

@@ -133,7 +133,7 @@ namespace GSMConf.Controls.AGSTControls
             this.gcCamPeriod.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gcCamPeriod, "gcCamPeriod");
             this.gcCamPeriod.FieldName = "camPeriod";
-            this.gcCamPeriod.ImageOptions.SvgImage = GSMConf.Properties.Resources.about;
+            this.gcCamPeriod.ImageOptions.SvgImage = GSMConf.Resources.about;
             this.gcCamPeriod.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcCamPeriod.MaxWidth = 120;
             this.gcCamPeriod.Name = "gcCamPeriod";
@@ -177,7 +177,7 @@ namespace GSMConf.Controls.AGSTControls
             this.gcCompression.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gcCompression, "gcCompression");
             this.gcCompression.FieldName = "compression";
-            this.gcCompression.ImageOptions.SvgImage = GSMConf.Properties.Resources.about;
+            this.gcCompression.ImageOptions.SvgImage = GSMConf.Resources.about;
             this.gcCompression.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcCompression.MaxWidth = 75;
             this.gcCompression.Name = "gcCompression";
@@ -223,7 +223,7 @@ namespace GSMConf.Controls.AGSTControls
             resources.ApplyResources(this.gcCamSet, "gcCamSet");
             this.gcCamSet.ColumnEdit = this.rieCamSet;
             this.gcCamSet.FieldName = "gcCamSet";
-            this.gcCamSet.ImageOptions.SvgImage = GSMConf.Properties.Resources.about;
+            this.gcCamSet.ImageOptions.SvgImage = GSMConf.Resources.about;
             this.gcCamSet.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcCamSet.MaxWidth = 84;
             this.gcCamSet.Name = "gcCamSet";

@@ -895,7 +895,7 @@ namespace GSMConf.Controls.AGSTControls
             // sbRaiseConfiguredRow
             // 
             this.tablePanel2.SetColumn(this.sbRaiseConfiguredRow, 2);
-            this.sbRaiseConfiguredRow.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.sbRaiseConfiguredRow.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.sbRaiseConfiguredRow.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             resources.ApplyResources(this.sbRaiseConfiguredRow, "sbRaiseConfiguredRow");
             this.sbRaiseConfiguredRow.Name = "sbRaiseConfiguredRow";

@@ -401,7 +401,7 @@ namespace GSMConf.Controls.AGSTControls
             // ItemForIsCanExt
             // 
             this.ItemForIsCanExt.Control = this.IsCanExtCheckEdit;
-            this.ItemForIsCanExt.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.ItemForIsCanExt.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.ItemForIsCanExt.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.ItemForIsCanExt.Location = new System.Drawing.Point(254, 0);
             this.ItemForIsCanExt.Name = "ItemForIsCanExt";
@@ -413,7 +413,7 @@ namespace GSMConf.Controls.AGSTControls
             // ItemForIsCanErSave
             // 
             this.ItemForIsCanErSave.Control = this.IsCanErSaveCheckEdit;
-            this.ItemForIsCanErSave.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.ItemForIsCanErSave.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.ItemForIsCanErSave.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.ItemForIsCanErSave.Location = new System.Drawing.Point(0, 0);
             this.ItemForIsCanErSave.Name = "ItemForIsCanErSave";
@@ -529,7 +529,7 @@ namespace GSMConf.Controls.AGSTControls
             this.gcMil.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gcMil, "gcMil");
             this.gcMil.FieldName = "MIL";
-            this.gcMil.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.gcMil.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.gcMil.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcMil.MinWidth = 80;
             this.gcMil.Name = "gcMil";
@@ -544,7 +544,7 @@ namespace GSMConf.Controls.AGSTControls
             this.gcRSL.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gcRSL, "gcRSL");
             this.gcRSL.FieldName = "RSL";
-            this.gcRSL.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.gcRSL.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.gcRSL.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcRSL.MinWidth = 80;
             this.gcRSL.Name = "gcRSL";
@@ -559,7 +559,7 @@ namespace GSMConf.Controls.AGSTControls
             this.gcAWL.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gcAWL, "gcAWL");
             this.gcAWL.FieldName = "AWL";
-            this.gcAWL.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.gcAWL.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.gcAWL.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcAWL.MinWidth = 80;
             this.gcAWL.Name = "gcAWL";
@@ -574,7 +574,7 @@ namespace GSMConf.Controls.AGSTControls
             this.gcPL.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gcPL, "gcPL");
             this.gcPL.FieldName = "PL";
-            this.gcPL.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.gcPL.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.gcPL.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcPL.MinWidth = 80;
             this.gcPL.Name = "gcPL";

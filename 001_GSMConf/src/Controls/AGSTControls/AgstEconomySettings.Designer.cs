@@ -90,7 +90,7 @@ namespace GSMConf.Controls.AGSTControls
             // 
             this.tablePanel1.SetColumn(this.btnRecomendationSettings, 0);
             this.btnRecomendationSettings.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnRecomendationSettings.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.btnRecomendationSettings.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.btnRecomendationSettings.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             resources.ApplyResources(this.btnRecomendationSettings, "btnRecomendationSettings");
             this.btnRecomendationSettings.Name = "btnRecomendationSettings";
@@ -366,7 +366,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowBatPeriod.OptionsRow.AllowSize = false;
             this.rowBatPeriod.Properties.Caption = resources.GetString("rowBatPeriod.Properties.Caption");
             this.rowBatPeriod.Properties.FieldName = "intBatPer";
-            this.rowBatPeriod.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowBatPeriod.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowBatPeriod.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(15, 15);
             this.rowBatPeriod.Properties.RowEdit = this.txtTime3600;
             this.rowBatPeriod.Properties.ToolTip = resources.GetString("rowBatPeriod.Properties.ToolTip");
@@ -377,7 +377,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowIndication.Name = "rowIndication";
             this.rowIndication.Properties.Caption = resources.GetString("rowIndication.Properties.Caption");
             this.rowIndication.Properties.FieldName = "indication";
-            this.rowIndication.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowIndication.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowIndication.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(15, 15);
             this.rowIndication.Properties.RowEdit = this.rieCheck;
             this.rowIndication.Properties.ToolTip = resources.GetString("rowIndication.Properties.ToolTip");
@@ -386,7 +386,7 @@ namespace GSMConf.Controls.AGSTControls
             // 
             this.rowProhibitingPowerOffThroughButton.Name = "rowProhibitingPowerOffThroughButton";
             this.rowProhibitingPowerOffThroughButton.Properties.Caption = resources.GetString("rowProhibitingPowerOffThroughButton.Properties.Caption");
-            this.rowProhibitingPowerOffThroughButton.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowProhibitingPowerOffThroughButton.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowProhibitingPowerOffThroughButton.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowProhibitingPowerOffThroughButton.Properties.RowEdit = this.richeBoolCheck;
             this.rowProhibitingPowerOffThroughButton.Properties.ToolTip = resources.GetString("rowProhibitingPowerOffThroughButton.Properties.ToolTip");

@@ -160,7 +160,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowTid.Name = "rowTid";
             this.rowTid.Properties.Caption = resources.GetString("rowTid.Properties.Caption");
             this.rowTid.Properties.FieldName = "tid";
-            this.rowTid.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowTid.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowTid.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowTid.Properties.ToolTip = resources.GetString("rowTid.Properties.ToolTip");
             // 
@@ -192,7 +192,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowVin.Name = "rowVin";
             this.rowVin.Properties.Caption = resources.GetString("rowVin.Properties.Caption");
             this.rowVin.Properties.FieldName = "vin";
-            this.rowVin.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowVin.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowVin.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowVin.Properties.RowEdit = this.rieTeVin;
             this.rowVin.Properties.ToolTip = resources.GetString("rowVin.Properties.ToolTip");
@@ -211,7 +211,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowAlarmInput.Name = "rowAlarmInput";
             this.rowAlarmInput.Properties.Caption = resources.GetString("rowAlarmInput.Properties.Caption");
             this.rowAlarmInput.Properties.FieldName = "alarmInp";
-            this.rowAlarmInput.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowAlarmInput.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowAlarmInput.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowAlarmInput.Properties.RowEdit = this.rieLuDiscrInputs;
             this.rowAlarmInput.Properties.ToolTip = resources.GetString("rowAlarmInput.Properties.ToolTip");
@@ -247,7 +247,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowFixPeriod.Name = "rowFixPeriod";
             this.rowFixPeriod.Properties.Caption = resources.GetString("rowFixPeriod.Properties.Caption");
             this.rowFixPeriod.Properties.FieldName = "fixPeriod";
-            this.rowFixPeriod.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowFixPeriod.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowFixPeriod.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowFixPeriod.Properties.RowEdit = this.rieCheck;
             this.rowFixPeriod.Properties.ToolTip = resources.GetString("rowFixPeriod.Properties.ToolTip");

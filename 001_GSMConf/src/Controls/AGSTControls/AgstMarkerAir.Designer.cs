@@ -182,7 +182,7 @@ namespace GSMConf.Controls.AGSTControls {
             this.tpParameterRight.SetColumn(this.labelControl4, 0);
             resources.ApplyResources(this.labelControl4, "labelControl4");
             this.labelControl4.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl4.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl4.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl4.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl4.Name = "labelControl4";
             this.tpParameterRight.SetRow(this.labelControl4, 1);
@@ -193,7 +193,7 @@ namespace GSMConf.Controls.AGSTControls {
             this.tpParameterRight.SetColumn(this.labelControl3, 0);
             resources.ApplyResources(this.labelControl3, "labelControl3");
             this.labelControl3.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl3.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl3.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl3.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl3.Name = "labelControl3";
             this.tpParameterRight.SetRow(this.labelControl3, 0);
@@ -204,7 +204,7 @@ namespace GSMConf.Controls.AGSTControls {
             this.tpParameterLeft.SetColumn(this.labelControl2, 0);
             resources.ApplyResources(this.labelControl2, "labelControl2");
             this.labelControl2.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl2.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl2.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl2.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl2.Name = "labelControl2";
             this.tpParameterLeft.SetRow(this.labelControl2, 1);
@@ -352,7 +352,7 @@ namespace GSMConf.Controls.AGSTControls {
             this.tpParameterRight.SetColumn(this.labelControl5, 0);
             resources.ApplyResources(this.labelControl5, "labelControl5");
             this.labelControl5.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl5.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl5.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl5.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl5.Name = "labelControl5";
             this.tpParameterRight.SetRow(this.labelControl5, 2);
@@ -409,7 +409,7 @@ namespace GSMConf.Controls.AGSTControls {
             this.tablePanel2.SetColumn(this.labelControl6, 0);
             resources.ApplyResources(this.labelControl6, "labelControl6");
             this.labelControl6.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl6.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl6.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl6.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl6.Name = "labelControl6";
             this.tablePanel2.SetRow(this.labelControl6, 0);
@@ -462,7 +462,7 @@ namespace GSMConf.Controls.AGSTControls {
             this.gcBlackListSerialNumber.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.gcBlackListSerialNumber.ColumnEdit = this.repositoryItemSpinEdit1;
             resources.ApplyResources(this.gcBlackListSerialNumber, "gcBlackListSerialNumber");
-            this.gcBlackListSerialNumber.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.gcBlackListSerialNumber.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.gcBlackListSerialNumber.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcBlackListSerialNumber.Name = "gcBlackListSerialNumber";
             this.gcBlackListSerialNumber.OptionsColumn.AllowShowHide = false;

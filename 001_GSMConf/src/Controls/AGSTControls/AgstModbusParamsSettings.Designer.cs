@@ -161,7 +161,7 @@ namespace GSMConf.Controls.AGSTControls {
             resources.ApplyResources(this.gcAddr, "gcAddr");
             this.gcAddr.ColumnEdit = this.rieAddrTe;
             this.gcAddr.FieldName = "addr";
-            this.gcAddr.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.gcAddr.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.gcAddr.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcAddr.MaxWidth = 140;
             this.gcAddr.Name = "gcAddr";
@@ -185,7 +185,7 @@ namespace GSMConf.Controls.AGSTControls {
             this.gcReg.DisplayFormat.FormatString = "X";
             this.gcReg.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gcReg.FieldName = "reg";
-            this.gcReg.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.gcReg.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.gcReg.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcReg.MaxWidth = 110;
             this.gcReg.Name = "gcReg";
@@ -235,7 +235,7 @@ namespace GSMConf.Controls.AGSTControls {
             resources.ApplyResources(this.gcLen, "gcLen");
             this.gcLen.ColumnEdit = this.rieLenTe;
             this.gcLen.FieldName = "len";
-            this.gcLen.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.gcLen.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.gcLen.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcLen.MaxWidth = 125;
             this.gcLen.Name = "gcLen";
@@ -434,7 +434,7 @@ namespace GSMConf.Controls.AGSTControls {
             // ItemForperiod
             // 
             this.ItemForperiod.Control = this.periodTextEdit;
-            this.ItemForperiod.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.ItemForperiod.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.ItemForperiod.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.ItemForperiod.Location = new System.Drawing.Point(0, 0);
             this.ItemForperiod.Name = "ItemForperiod";

@@ -743,7 +743,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowServ.Name = "rowServ";
             this.rowServ.Properties.Caption = resources.GetString("rowServ.Properties.Caption");
             this.rowServ.Properties.FieldName = "fullserv";
-            this.rowServ.Properties.ImageOptions.SvgImage = GSMConf.Properties.Resources.about;
+            this.rowServ.Properties.ImageOptions.SvgImage = GSMConf.Resources.about;
             this.rowServ.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowServ.Properties.RowEdit = this.rieServ;
             this.rowServ.Properties.ToolTip = resources.GetString("rowServ.Properties.ToolTip");
@@ -798,7 +798,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowGGA.Name = "rowGGA";
             this.rowGGA.Properties.Caption = resources.GetString("rowGGA.Properties.Caption");
             this.rowGGA.Properties.FieldName = "GGA";
-            this.rowGGA.Properties.ImageOptions.SvgImage = GSMConf.Properties.Resources.about;
+            this.rowGGA.Properties.ImageOptions.SvgImage = GSMConf.Resources.about;
             this.rowGGA.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowGGA.Properties.ToolTip = resources.GetString("rowGGA.Properties.ToolTip");
             // 
@@ -905,7 +905,7 @@ namespace GSMConf.Controls.AGSTControls
             this.tablePanel3.SetColumn(this.labelControl2, 0);
             resources.ApplyResources(this.labelControl2, "labelControl2");
             this.labelControl2.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl2.ImageOptions.SvgImage = GSMConf.Properties.Resources.about;
+            this.labelControl2.ImageOptions.SvgImage = GSMConf.Resources.about;
             this.labelControl2.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl2.Name = "labelControl2";
             this.tablePanel3.SetRow(this.labelControl2, 0);

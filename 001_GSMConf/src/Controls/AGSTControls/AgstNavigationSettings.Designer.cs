@@ -355,7 +355,7 @@ namespace GSMConf.Controls.AGSTControls
             // 
             this.rowNavMode.Name = "rowNavMode";
             this.rowNavMode.Properties.Caption = resources.GetString("rowNavMode.Properties.Caption");
-            this.rowNavMode.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowNavMode.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowNavMode.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowNavMode.Properties.RowEdit = this.rieNavMode;
             this.rowNavMode.Properties.ToolTip = resources.GetString("rowNavMode.Properties.ToolTip");
@@ -366,7 +366,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowGeoid.Name = "rowGeoid";
             this.rowGeoid.Properties.Caption = resources.GetString("rowGeoid.Properties.Caption");
             this.rowGeoid.Properties.FieldName = "navGeoId";
-            this.rowGeoid.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowGeoid.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowGeoid.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowGeoid.Properties.RowEdit = this.rieCheckString;
             this.rowGeoid.Properties.ToolTip = resources.GetString("rowGeoid.Properties.ToolTip");
@@ -415,7 +415,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowfSn.Name = "rowfSn";
             this.rowfSn.Properties.Caption = resources.GetString("rowfSn.Properties.Caption");
             this.rowfSn.Properties.FieldName = "filterSN";
-            this.rowfSn.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowfSn.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowfSn.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowfSn.Properties.RowEdit = this.rieOnlyNum;
             this.rowfSn.Properties.ToolTip = resources.GetString("rowfSn.Properties.ToolTip");
@@ -426,7 +426,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowfHDOP.Name = "rowfHDOP";
             this.rowfHDOP.Properties.Caption = resources.GetString("rowfHDOP.Properties.Caption");
             this.rowfHDOP.Properties.FieldName = "filterHDOP";
-            this.rowfHDOP.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowfHDOP.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowfHDOP.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowfHDOP.Properties.RowEdit = this.riedouble;
             this.rowfHDOP.Properties.ToolTip = resources.GetString("rowfHDOP.Properties.ToolTip");
@@ -436,7 +436,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowfSpeed.Name = "rowfSpeed";
             this.rowfSpeed.Properties.Caption = resources.GetString("rowfSpeed.Properties.Caption");
             this.rowfSpeed.Properties.FieldName = "filterSpeed";
-            this.rowfSpeed.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowfSpeed.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowfSpeed.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowfSpeed.Properties.RowEdit = this.riedouble;
             this.rowfSpeed.Properties.ToolTip = resources.GetString("rowfSpeed.Properties.ToolTip");
@@ -447,7 +447,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowfAccel.Name = "rowfAccel";
             this.rowfAccel.Properties.Caption = resources.GetString("rowfAccel.Properties.Caption");
             this.rowfAccel.Properties.FieldName = "filterAccel";
-            this.rowfAccel.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowfAccel.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowfAccel.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowfAccel.Properties.RowEdit = this.riedouble;
             this.rowfAccel.Properties.ToolTip = resources.GetString("rowfAccel.Properties.ToolTip");
@@ -458,7 +458,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowfDist.Name = "rowfDist";
             this.rowfDist.Properties.Caption = resources.GetString("rowfDist.Properties.Caption");
             this.rowfDist.Properties.FieldName = "filterDist";
-            this.rowfDist.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowfDist.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowfDist.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowfDist.Properties.RowEdit = this.riedouble;
             this.rowfDist.Properties.ToolTip = resources.GetString("rowfDist.Properties.ToolTip");
@@ -468,7 +468,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowfBack.Name = "rowfBack";
             this.rowfBack.Properties.Caption = resources.GetString("rowfBack.Properties.Caption");
             this.rowfBack.Properties.FieldName = "filterBack";
-            this.rowfBack.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowfBack.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowfBack.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowfBack.Properties.RowEdit = this.rieOnlyNum;
             this.rowfBack.Properties.ToolTip = resources.GetString("rowfBack.Properties.ToolTip");
@@ -478,7 +478,7 @@ namespace GSMConf.Controls.AGSTControls
             this.rowfStick.Name = "rowfStick";
             this.rowfStick.Properties.Caption = resources.GetString("rowfStick.Properties.Caption");
             this.rowfStick.Properties.FieldName = "filterStick";
-            this.rowfStick.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowfStick.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowfStick.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowfStick.Properties.RowEdit = this.rieOnlyNum;
             this.rowfStick.Properties.ToolTip = resources.GetString("rowfStick.Properties.ToolTip");
@@ -487,7 +487,7 @@ namespace GSMConf.Controls.AGSTControls
             // 
             this.rowFilterMinLengthVation.Name = "rowFilterMinLengthVation";
             this.rowFilterMinLengthVation.Properties.Caption = resources.GetString("rowFilterMinLengthVation.Properties.Caption");
-            this.rowFilterMinLengthVation.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowFilterMinLengthVation.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowFilterMinLengthVation.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowFilterMinLengthVation.Properties.RowEdit = this.riseMinNavigationLimit;
             this.rowFilterMinLengthVation.Properties.ToolTip = resources.GetString("rowFilterMinLengthVation.Properties.ToolTip");
@@ -497,7 +497,7 @@ namespace GSMConf.Controls.AGSTControls
             resources.ApplyResources(this.rowFilterMaxLengthVation, "rowFilterMaxLengthVation");
             this.rowFilterMaxLengthVation.Name = "rowFilterMaxLengthVation";
             this.rowFilterMaxLengthVation.Properties.Caption = resources.GetString("rowFilterMaxLengthVation.Properties.Caption");
-            this.rowFilterMaxLengthVation.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowFilterMaxLengthVation.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowFilterMaxLengthVation.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowFilterMaxLengthVation.Properties.RowEdit = this.riseMaxNavigationLimit;
             this.rowFilterMaxLengthVation.Properties.ToolTip = resources.GetString("rowFilterMaxLengthVation.Properties.ToolTip");
@@ -506,7 +506,7 @@ namespace GSMConf.Controls.AGSTControls
             // 
             this.rowAcceptableTimeDifference.Name = "rowAcceptableTimeDifference";
             this.rowAcceptableTimeDifference.Properties.Caption = resources.GetString("rowAcceptableTimeDifference.Properties.Caption");
-            this.rowAcceptableTimeDifference.Properties.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.rowAcceptableTimeDifference.Properties.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.rowAcceptableTimeDifference.Properties.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.rowAcceptableTimeDifference.Properties.RowEdit = this.riseAcceptableTimeDifference;
             this.rowAcceptableTimeDifference.Properties.ToolTip = resources.GetString("rowAcceptableTimeDifference.Properties.ToolTip");
@@ -543,7 +543,7 @@ namespace GSMConf.Controls.AGSTControls
             resources.ApplyResources(this.gcLocator, "gcLocator");
             this.tpMain.SetColumn(this.gcLocator, 0);
             this.gcLocator.Controls.Add(this.tpLocator);
-            buttonImageOptions1.SvgImage = global::GSMConf.Properties.Resources.about;
+            buttonImageOptions1.SvgImage = global::GSMConf.Resources.about;
             buttonImageOptions1.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcLocator.CustomHeaderButtons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] {
             new DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButton(resources.GetString("gcLocator.CustomHeaderButtons"), ((bool)(resources.GetObject("gcLocator.CustomHeaderButtons1"))), buttonImageOptions1, ((DevExpress.XtraBars.Docking2010.ButtonStyle)(resources.GetObject("gcLocator.CustomHeaderButtons2"))), resources.GetString("gcLocator.CustomHeaderButtons3"), ((int)(resources.GetObject("gcLocator.CustomHeaderButtons4"))), ((bool)(resources.GetObject("gcLocator.CustomHeaderButtons5"))), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("gcLocator.CustomHeaderButtons6"))), ((bool)(resources.GetObject("gcLocator.CustomHeaderButtons7"))), ((bool)(resources.GetObject("gcLocator.CustomHeaderButtons8"))), ((bool)(resources.GetObject("gcLocator.CustomHeaderButtons9"))), ((object)(resources.GetObject("gcLocator.CustomHeaderButtons10"))), ((int)(resources.GetObject("gcLocator.CustomHeaderButtons11"))))});
@@ -597,7 +597,7 @@ namespace GSMConf.Controls.AGSTControls
             this.tpLocator.SetColumn(this.labelControl8, 0);
             resources.ApplyResources(this.labelControl8, "labelControl8");
             this.labelControl8.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl8.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl8.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl8.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl8.Name = "labelControl8";
             this.tpLocator.SetRow(this.labelControl8, 7);
@@ -617,7 +617,7 @@ namespace GSMConf.Controls.AGSTControls
             this.tpLocator.SetColumn(this.lcLocatorMedia, 0);
             resources.ApplyResources(this.lcLocatorMedia, "lcLocatorMedia");
             this.lcLocatorMedia.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.lcLocatorMedia.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.lcLocatorMedia.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.lcLocatorMedia.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.lcLocatorMedia.Name = "lcLocatorMedia";
             this.tpLocator.SetRow(this.lcLocatorMedia, 3);
@@ -642,7 +642,7 @@ namespace GSMConf.Controls.AGSTControls
             this.tpLocatorGsmType.SetColumn(this.lcLocatorGsmType, 0);
             resources.ApplyResources(this.lcLocatorGsmType, "lcLocatorGsmType");
             this.lcLocatorGsmType.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.lcLocatorGsmType.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.lcLocatorGsmType.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.lcLocatorGsmType.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.lcLocatorGsmType.Name = "lcLocatorGsmType";
             this.tpLocatorGsmType.SetRow(this.lcLocatorGsmType, 0);
@@ -683,7 +683,7 @@ namespace GSMConf.Controls.AGSTControls
             this.tpLocator.SetColumn(this.labelControl6, 0);
             resources.ApplyResources(this.labelControl6, "labelControl6");
             this.labelControl6.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl6.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl6.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl6.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl6.Name = "labelControl6";
             this.tpLocator.SetRow(this.labelControl6, 2);
@@ -745,7 +745,7 @@ namespace GSMConf.Controls.AGSTControls
             this.tpLocator.SetColumn(this.labelControl5, 0);
             resources.ApplyResources(this.labelControl5, "labelControl5");
             this.labelControl5.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl5.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl5.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl5.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl5.Name = "labelControl5";
             this.tpLocator.SetRow(this.labelControl5, 6);
@@ -756,7 +756,7 @@ namespace GSMConf.Controls.AGSTControls
             this.tpLocator.SetColumn(this.labelControl4, 0);
             resources.ApplyResources(this.labelControl4, "labelControl4");
             this.labelControl4.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.labelControl4.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl4.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl4.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.labelControl4.Name = "labelControl4";
             this.tpLocator.SetRow(this.labelControl4, 5);
@@ -970,7 +970,7 @@ namespace GSMConf.Controls.AGSTControls
             this.tablePanel1.SetColumn(this.lcTimeLastCoordinate, 0);
             resources.ApplyResources(this.lcTimeLastCoordinate, "lcTimeLastCoordinate");
             this.lcTimeLastCoordinate.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.lcTimeLastCoordinate.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.lcTimeLastCoordinate.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.lcTimeLastCoordinate.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             this.lcTimeLastCoordinate.Name = "lcTimeLastCoordinate";
             this.tablePanel1.SetRow(this.lcTimeLastCoordinate, 0);
@@ -981,7 +981,7 @@ namespace GSMConf.Controls.AGSTControls
             resources.ApplyResources(this.gcNavigationStatus, "gcNavigationStatus");
             this.tpControlStatus.SetColumn(this.gcNavigationStatus, 0);
             this.gcNavigationStatus.Controls.Add(this.tablePanel2);
-            buttonImageOptions2.SvgImage = global::GSMConf.Properties.Resources.about;
+            buttonImageOptions2.SvgImage = global::GSMConf.Resources.about;
             buttonImageOptions2.SvgImageSize = new System.Drawing.Size(13, 13);
             this.gcNavigationStatus.CustomHeaderButtons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] {
             new DevExpress.XtraEditors.ButtonsPanelControl.GroupBoxButton(resources.GetString("gcNavigationStatus.CustomHeaderButtons"), ((bool)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons1"))), buttonImageOptions2, ((DevExpress.XtraBars.Docking2010.ButtonStyle)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons2"))), resources.GetString("gcNavigationStatus.CustomHeaderButtons3"), ((int)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons4"))), ((bool)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons5"))), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons6"))), ((bool)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons7"))), ((bool)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons8"))), ((bool)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons9"))), ((object)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons10"))), ((int)(resources.GetObject("gcNavigationStatus.CustomHeaderButtons11"))))});

@@ -564,14 +564,14 @@ namespace GSMConf.Controls.AGSTControls
                         CommandEntry reply = await agDevice.chat.ProcessCommandBlocked($"MODEM{i}UPDATEFW;", 10, new ChatContext());
                         if (reply != null && reply.reply?.status == CommandResult.Ok)
                         {
-                            logger.LogInformation(Resources.ResourceTextUI.AgstVoiceSettings_updateModem_Click_CommandOk, i);
+                            logger.LogInformation(ResourceTextUI.AgstVoiceSettings_updateModem_Click_CommandOk, i);
                             // Polling of this modem's status starts on the next timer tick, and
                             // only if an auto-answer number is set.
                             m.startUpdate = true;
                         }
                         else
                         {
-                            logger.LogWarning(Resources.ResourceTextUI.AgstVoiceSettings_updateModem_Click_CommandNotOk, i, reply?.reply?.status);
+                            logger.LogWarning(ResourceTextUI.AgstVoiceSettings_updateModem_Click_CommandNotOk, i, reply?.reply?.status);
                         }
                     }
                     catch (Exception e)
@@ -1048,7 +1048,7 @@ namespace GSMConf.Controls.AGSTControls
             // 
             this.tablePanel3.SetColumn(this.lblDelay, 0);
             this.lblDelay.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            this.lblDelay.ImageOptions.SvgImage = GSMConf.Properties.Resources.about;
+            this.lblDelay.ImageOptions.SvgImage = GSMConf.Resources.about;
             this.lblDelay.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             resources.ApplyResources(this.lblDelay, "lblDelay");
             this.lblDelay.Name = "lblDelay";

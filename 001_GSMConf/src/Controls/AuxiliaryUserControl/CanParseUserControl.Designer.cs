@@ -113,7 +113,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl
             // 
             this.tablePanel1.SetColumn(this.lblMessage, 0);
             this.lblMessage.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftBottom;
-            this.lblMessage.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.lblMessage.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.lblMessage.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             resources.ApplyResources(this.lblMessage, "lblMessage");
             this.lblMessage.Name = "lblMessage";
@@ -129,7 +129,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl
             // 
             this.tablePanel1.SetColumn(this.labelControl1, 0);
             this.labelControl1.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftBottom;
-            this.labelControl1.ImageOptions.SvgImage = global::GSMConf.Properties.Resources.about;
+            this.labelControl1.ImageOptions.SvgImage = global::GSMConf.Resources.about;
             this.labelControl1.ImageOptions.SvgImageSize = new System.Drawing.Size(13, 13);
             resources.ApplyResources(this.labelControl1, "labelControl1");
             this.labelControl1.Name = "labelControl1";
