@@ -21,7 +21,6 @@ using GSMConf.Services;
 using GSMConf.BaseControls;
 using GSMConf.FormHelper;
 
-using static GSMConf.ResourceTextEnums;
 using System.Globalization;
  
 namespace GSMConf.Controls.AGSTControls
