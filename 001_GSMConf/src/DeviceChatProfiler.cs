@@ -69,6 +69,28 @@ namespace GSMConf
             return Task.FromResult<bool>(commands.All(cmd => cmd.reply.status == CommandResult.Ok));
         }
 
+        protected override Task<bool> SendCommand(CommandEntry command, int timeoutSec, CancellationToken cancToken, ChatContext chatContext)
+        {
+            command.cmdSource = CommandSource.Chat;
+            this.AnswerFromProfile(command, cancToken);
+            return Task.FromResult<bool>(command.reply.status == CommandResult.Ok);
+        }
+
+        /// <summary>
+        /// A profile holds no files: the transfer ends at once as not done.
+        /// </summary>
+        protected override Task<bool> SendFile(SendFileTaskEntry task)
+        {
+            task.cancToken.Cancel();
+            return Task.FromResult<bool>(false);
+        }
+
+        protected override Task<bool> DownloadAllFilesFromPath(GetAllFilesFromPathTaskEntry task)
+        {
+            invoker.mainForm.Invoke(new Action(() => task.onFinished?.Invoke(new List<TkFile>())));
+            return Task.FromResult<bool>(false);
+        }
+
         private void AnswerFromProfile(CommandEntry cmd, CancellationToken cancToken)
         {
             DeviceProfileContent deviceProfileContent = this.GetProfileContent();

@@ -30,6 +30,7 @@ namespace GSMConf.Devices
 
             maxInpFrameSize = BitConverter.ToInt32(pkt.body, 4) < (4096 - 1) ? BitConverter.ToInt32(pkt.body, 4) : (4096 - 1);
             maxInpFrameSize = 350;
+            currentVersion = new AgtpInfoPacket(pkt.body);
 
             return true;
         }
@@ -68,6 +69,8 @@ namespace GSMConf.Devices
         #region Private fields
 
         ushort UID = 0;
+
+        public AgtpInfoPacket currentVersion { get; private set; }
 
         byte packIndex = 0;
 

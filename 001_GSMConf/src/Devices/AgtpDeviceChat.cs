@@ -190,7 +190,7 @@ namespace GSMConf.Devices
             return false;
         }
 
-        public async Task<bool> GetAllFilesFromPath(GetAllFilesFromPathTaskEntry taskEntry)
+        protected override async Task<bool> DownloadAllFilesFromPath(GetAllFilesFromPathTaskEntry taskEntry)
         {
             await Task.Yield();
             var sendTime = DateTime.UtcNow;
@@ -223,7 +223,7 @@ namespace GSMConf.Devices
             return retVal;
         }
 
-        public async Task<IEnumerable<HardModule>> GetModules(HashSet<int> supportedModules)
+        public override async Task<IEnumerable<HardModule>> GetModulesListAsync(HashSet<int> supportedModules)
         {
             if (isModulesRequested)
                 return new List<HardModule>();

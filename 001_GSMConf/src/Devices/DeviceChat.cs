@@ -58,6 +58,8 @@ namespace GSMConf.Devices
 
 		protected abstract Task<bool> SendFile(SendFileTaskEntry task);
 
+		public abstract Task<IEnumerable<HardModule>> GetModulesListAsync(HashSet<int> supModules);
+
 		internal ConcurrentQueue<ChatTask> chatQueue = new ConcurrentQueue<ChatTask>();
 		private EventWaitHandle ProcTasksFinishEvt;
 
