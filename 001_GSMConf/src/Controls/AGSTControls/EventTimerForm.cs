@@ -1,4 +1,3 @@
-using dd;
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;
 using DevExpress.Utils.Layout;

@@ -1,6 +1,5 @@
 #region using
 
-using dd = GSMConf.MainForm;
 
 using System;
 using System.Collections.Generic;
