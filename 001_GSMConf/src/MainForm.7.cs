@@ -122,7 +122,7 @@ namespace GSMConf
         {
             modules.ForEach(m =>
             {
-                modulesdata.Add(new LueDataType<int>() { Id = m.id, Value = ResourceTextUI.ResourceManager.GetString(m.description ?? "") });
+                modulesdata.Add(new LueDataType<int>() { id = m.id, name = ResourceTextUI.ResourceManager.GetString(m.description ?? "") });
                 if (m?.children is not null)
                     SetModulesData(m.children, modulesdata);
             });

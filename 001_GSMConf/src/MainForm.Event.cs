@@ -86,12 +86,12 @@ namespace GSMConf
                     var request = new DialogRequest(kind: DialogKind.Question,
 ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogTitile,
 ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
-                    var handlerResult = await Program.DialogManager.DialogEnqueueSingleDetachedAsync(request);
+                    var handlerResult = await GlobalParams.DialogManager.DialogEnqueueSingleDetachedAsync(request);
                     if(handlerResult.DialogResult == DialogResult.Yes)
                     {
-                        // The new format is set on Program.Instance before InvokeReadSettings, so
+                        // The new format is set on GlobalParams.Instance before InvokeReadSettings, so
                         // the re-read uses it.
-                        Program.Instance.formatHEX = conf.formatHEX;
+                        GlobalParams.Instance.formatHEX = conf.formatHEX;
                         BringToFront();
                         InvokeReadSettings();
                     } else
@@ -183,7 +183,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
                         DialogRequest rq = new DialogRequest(DialogKind.QuestionFullScreen,
                                                              ResourceTextUI.MainForm_Attention,
                                                              ResourceTextUI.MainForm_barButtonClrRecords_DialogMessage);
-                        DialogHandlerResult rs = await Program.DialogManager.DialogEnqueueSingleDetachedAsync(rq);
+                        DialogHandlerResult rs = await GlobalParams.DialogManager.DialogEnqueueSingleDetachedAsync(rq);
                         if(rs.DialogResult == DialogResult.Yes)
                         {
                             barButtonClrRecords.Caption = ResourceTextUI.MainForm_barButtonClrRecords_ErasingBinData;
@@ -242,7 +242,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
                         DialogRequest rq = new DialogRequest(DialogKind.QuestionFullScreen,
                                                              ResourceTextUI.MainForm_Attention,
                                                              ResourceTextUI.MainForm_barButtonFlashFormat_DialogMessage);
-                        DialogHandlerResult rs = await Program.DialogManager.DialogEnqueueSingleDetachedAsync(rq);
+                        DialogHandlerResult rs = await GlobalParams.DialogManager.DialogEnqueueSingleDetachedAsync(rq);
                         if(rs.DialogResult == DialogResult.Yes)
                         {
                             barButtonClrRecords.Caption = ResourceTextUI.MainForm_barButtonFlashFormat_DeletingFiles;

@@ -24,13 +24,13 @@ namespace GSMConf.Devices {
 			}
 			bar.Hint = ResourceTextUI.GsmStatus_ChangeBar_HintGRPSActive;
 
-			if (state.HasFlag(GsmState.Roaming) && bar == Program.mainForm.lblGsm)
+			if (state.HasFlag(GsmState.Roaming) && bar == GlobalParams.mainForm.lblGsm)
 				isRoaming = true;
 
 			var siganlAverage = signalQuality + (isRoaming ? 3 * 2 : 0);
 			var imgIndex = MathC.Clamp(siganlAverage, 0, svg.Count - 1);
 			if (siganlAverage != imgIndex) {
-				var msg = string.Format(ResourceTextUI.GsmStatus_ChangeBar_Warning, (bar == Program.mainForm.lblGsm ? "GSM" : "ASN"));
+				var msg = string.Format(ResourceTextUI.GsmStatus_ChangeBar_Warning, (bar == GlobalParams.mainForm.lblGsm ? "GSM" : "ASN"));
                 MainForm.LoggerOnce("GsmStatus.ChangeBar")?.LogWarning(msg);
 				MainForm.logger.LogDebug("{message} {isRoaming} {signalQuality} {rssi} {svg.Count}", msg, isRoaming, signalQuality, rssi, svg.Count);
 			}

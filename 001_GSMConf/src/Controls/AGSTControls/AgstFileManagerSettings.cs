@@ -999,7 +999,7 @@ namespace GSMConf.Controls.AGSTControls
         private async Task FormatFlashMemory(string directory, string direcotryMassage)
         {
             //---------------------------- Защита кода ---------------------------------------------
-            string data = new string(Program.mainForm.LicenseManager.GetMessage(agDevice).Reverse().ToArray());
+            string data = new string(GlobalParams.mainForm.LicenseManager.GetMessage(agDevice).Reverse().ToArray());
             var messageBytes = Convert.FromBase64String(data);
             for (int i = 0; i < messageBytes.Length; i++)
             {
