@@ -17,14 +17,12 @@ namespace DevExpress.XtraEditors
     {
         RepositoryItem properties;
         object editValue;
-        string toolTip, toolTipTitle;
-        SuperToolTip superTip;
-        ToolTipIconType toolTipIconType;
-        ToolTipController toolTipController;
+        readonly ControlToolTip toolTip;
         int initCount;
 
         public BaseEdit()
         {
+            toolTip = new ControlToolTip(this);
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             SetProperties(CreateRepositoryItem());
         }
@@ -88,35 +86,15 @@ namespace DevExpress.XtraEditors
 
         public BorderStyles BorderStyle { get; set; }
 
-        public ToolTipController ToolTipController
-        {
-            get => toolTipController;
-            set { toolTipController = value; UpdateToolTip(); }
-        }
+        public ToolTipController ToolTipController { get => toolTip.Controller; set => toolTip.Controller = value; }
 
-        public string ToolTip
-        {
-            get => toolTip;
-            set { toolTip = value; UpdateToolTip(); }
-        }
+        public string ToolTip { get => toolTip.Text; set => toolTip.Text = value; }
 
-        public string ToolTipTitle
-        {
-            get => toolTipTitle;
-            set { toolTipTitle = value; UpdateToolTip(); }
-        }
+        public string ToolTipTitle { get => toolTip.Title; set => toolTip.Title = value; }
 
-        public SuperToolTip SuperTip
-        {
-            get => superTip;
-            set { superTip = value; UpdateToolTip(); }
-        }
+        public SuperToolTip SuperTip { get => toolTip.SuperTip; set => toolTip.SuperTip = value; }
 
-        public ToolTipIconType ToolTipIconType
-        {
-            get => toolTipIconType;
-            set { toolTipIconType = value; UpdateToolTip(); }
-        }
+        public ToolTipIconType ToolTipIconType { get => toolTip.IconType; set => toolTip.IconType = value; }
 
         protected override Size DefaultSize => new Size(100, 20);
 
@@ -183,15 +161,6 @@ namespace DevExpress.XtraEditors
 
         public virtual void SelectAll()
         {
-        }
-
-        void UpdateToolTip()
-        {
-            var controller = toolTipController ?? ToolTipController.DefaultController;
-            controller.SetToolTip(this, toolTip);
-            controller.SetTitle(this, toolTipTitle);
-            controller.SetSuperTip(this, superTip);
-            controller.SetToolTipIconType(this, toolTipIconType);
         }
     }
 }

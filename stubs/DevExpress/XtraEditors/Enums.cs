@@ -20,4 +20,81 @@ namespace DevExpress.XtraEditors
         NullValue = 8,
         NoPrompt = 16
     }
+
+    public enum ImageAlignToText
+    {
+        None,
+        LeftTop,
+        LeftCenter,
+        LeftBottom,
+        RightTop,
+        RightCenter,
+        RightBottom,
+        TopLeft,
+        TopCenter,
+        TopRight,
+        BottomLeft,
+        BottomCenter,
+        BottomRight
+    }
+
+    public enum ImageLocation
+    {
+        Default,
+        TopCenter,
+        TopLeft,
+        TopRight,
+        MiddleCenter,
+        MiddleLeft,
+        MiddleRight,
+        BottomCenter,
+        BottomLeft,
+        BottomRight,
+        AboveText
+    }
+
+    public enum LabelAutoSizeMode
+    {
+        Default,
+        None,
+        Horizontal,
+        Vertical
+    }
+
+    public enum LabelLineOrientation
+    {
+        Default,
+        Horizontal,
+        Vertical
+    }
+
+    public enum Alignment
+    {
+        Auto,
+        Near,
+        Center,
+        Far
+    }
+
+    public enum SplitFixedPanel
+    {
+        None,
+        Panel1,
+        Panel2
+    }
+
+    public enum SplitPanelVisibility
+    {
+        Both,
+        Panel1,
+        Panel2
+    }
+
+    public enum SvgImageSizeMode
+    {
+        Clip,
+        Stretch,
+        Zoom,
+        Squeeze
+    }
 }

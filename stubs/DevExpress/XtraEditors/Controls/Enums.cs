@@ -47,4 +47,10 @@ namespace DevExpress.XtraEditors.Controls
         OnlyInPopup,
         AutoSearch
     }
+
+    public enum ProgressKind
+    {
+        Horizontal,
+        Vertical
+    }
 }

@@ -1,0 +1,421 @@
+// Stand-in for DevExpress (not served by any registry): a panel that lays its controls out in a
+// grid of rows and columns. A row or column is Absolute (its size in pixels), AutoSize (as large as
+// its largest control) or Relative/Percent (a share, by its size value, of the space left). Each
+// control sits in the cell given by SetRow/SetColumn (spanning SetRowSpan/SetColumnSpan cells);
+// a control docked Fill, or left at the default anchor and not auto-sized, fills its cell,
+// otherwise it keeps its size and is placed by its Anchor. Hidden rows and columns take no space
+// and hide their controls.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils.Layout
+{
+    public enum TablePanelEntityStyle
+    {
+        Absolute,
+        AutoSize,
+        Relative,
+        Percent
+    }
+
+    public class TablePanel : Panel, ISupportInitialize
+    {
+        readonly Dictionary<Control, Cell> cells = new Dictionary<Control, Cell>();
+        readonly ControlToolTip toolTip;
+        int initCount;
+
+        public TablePanel()
+        {
+            toolTip = new ControlToolTip(this);
+            Rows = new TablePanelRowCollection(this);
+            Columns = new TablePanelColumnCollection(this);
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TablePanelRowCollection Rows { get; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public TablePanelColumnCollection Columns { get; }
+
+        public ToolTipController ToolTipController { get => toolTip.Controller; set => toolTip.Controller = value; }
+
+        public string ToolTip { get => toolTip.Text; set => toolTip.Text = value; }
+
+        public SuperToolTip SuperTip { get => toolTip.SuperTip; set => toolTip.SuperTip = value; }
+
+        public void BeginInit() => initCount++;
+
+        public void EndInit()
+        {
+            if (initCount > 0 && --initCount == 0)
+                PerformLayout();
+        }
+
+        public void SetRow(Control control, int row) => Update(control, c => c.Row = Math.Max(0, row));
+
+        public void SetColumn(Control control, int column) => Update(control, c => c.Column = Math.Max(0, column));
+
+        public void SetRowSpan(Control control, int span) => Update(control, c => c.RowSpan = Math.Max(1, span));
+
+        public void SetColumnSpan(Control control, int span) => Update(control, c => c.ColumnSpan = Math.Max(1, span));
+
+        public void SetCell(Control control, int row, int column) => Update(control, c => { c.Row = Math.Max(0, row); c.Column = Math.Max(0, column); });
+
+        public int GetRow(Control control) => cells.TryGetValue(control, out var c) ? c.Row : 0;
+
+        public int GetColumn(Control control) => cells.TryGetValue(control, out var c) ? c.Column : 0;
+
+        public int GetRowSpan(Control control) => cells.TryGetValue(control, out var c) ? c.RowSpan : 1;
+
+        public int GetColumnSpan(Control control) => cells.TryGetValue(control, out var c) ? c.ColumnSpan : 1;
+
+        // Shows or hides the row that holds the control.
+        public void SetRowVisible(Control control, bool visible)
+        {
+            int row = GetRow(control);
+            if (row < Rows.Count)
+                Rows[row].Visible = visible;
+        }
+
+        public void SetColumnVisible(Control control, bool visible)
+        {
+            int column = GetColumn(control);
+            if (column < Columns.Count)
+                Columns[column].Visible = visible;
+        }
+
+        public void SetColumnVisible(Control[] controls, bool visible)
+        {
+            foreach (var c in controls)
+                SetColumnVisible(c, visible);
+        }
+
+        public bool IsRowVisible(Control control)
+        {
+            int row = GetRow(control);
+            return row >= Rows.Count || Rows[row].Visible;
+        }
+
+        void Update(Control control, Action<Cell> change)
+        {
+            if (control == null)
+                return;
+            if (!cells.TryGetValue(control, out var cell))
+                cells[control] = cell = new Cell();
+            change(cell);
+            PerformLayout();
+        }
+
+        internal void OnEntitiesChanged()
+        {
+            if (initCount == 0)
+                PerformLayout();
+        }
+
+        Cell CellOf(Control control) => cells.TryGetValue(control, out var c) ? c : Cell.Default;
+
+        // The size a control asks for in its cell, with its margins.
+        static Size Wanted(Control c)
+        {
+            var size = c.AutoSize ? c.GetPreferredSize(Size.Empty) : c.Size;
+            return new Size(size.Width + c.Margin.Horizontal, size.Height + c.Margin.Vertical);
+        }
+
+        // The pixel sizes of rows (or columns) for the available length; relative entries share what
+        // is left, or take their content's size when measuring the preferred size.
+        int[] Measure(bool rows, int available, bool preferred)
+        {
+            int n = rows ? Rows.Count : Columns.Count;
+            var sizes = new int[n];
+            var content = new int[n];
+            foreach (Control c in Controls)
+            {
+                var cell = CellOf(c);
+                int index = rows ? cell.Row : cell.Column;
+                int span = rows ? cell.RowSpan : cell.ColumnSpan;
+                if (index >= n || span != 1)
+                    continue;
+                var w = Wanted(c);
+                content[index] = Math.Max(content[index], rows ? w.Height : w.Width);
+            }
+            int fixedTotal = 0;
+            float relTotal = 0;
+            for (int i = 0; i < n; i++)
+            {
+                var e = rows ? (TablePanelEntity)Rows[i] : Columns[i];
+                if (!e.Visible)
+                    continue;
+                switch (e.Style)
+                {
+                    case TablePanelEntityStyle.Absolute:
+                        sizes[i] = (int)Math.Round(e.Size);
+                        fixedTotal += sizes[i];
+                        break;
+                    case TablePanelEntityStyle.AutoSize:
+                        sizes[i] = content[i];
+                        fixedTotal += sizes[i];
+                        break;
+                    default:
+                        if (preferred)
+                        {
+                            sizes[i] = content[i];
+                            fixedTotal += sizes[i];
+                        }
+                        else
+                            relTotal += Math.Max(0f, e.Size);
+                        break;
+                }
+            }
+            if (preferred)
+                return sizes;
+            int left = Math.Max(0, available - fixedTotal);
+            int given = 0, last = -1;
+            for (int i = 0; i < n; i++)
+            {
+                var e = rows ? (TablePanelEntity)Rows[i] : Columns[i];
+                if (!e.Visible || e.Style == TablePanelEntityStyle.Absolute || e.Style == TablePanelEntityStyle.AutoSize)
+                    continue;
+                sizes[i] = relTotal > 0 ? (int)(left * Math.Max(0f, e.Size) / relTotal) : 0;
+                given += sizes[i];
+                last = i;
+            }
+            if (last >= 0)
+                sizes[last] += left - given;
+            return sizes;
+        }
+
+        bool IsHiddenByEntity(Control c)
+        {
+            var cell = CellOf(c);
+            return (cell.Row < Rows.Count && !Rows[cell.Row].Visible) || (cell.Column < Columns.Count && !Columns[cell.Column].Visible);
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            var widths = Measure(false, 0, true);
+            var heights = Measure(true, 0, true);
+            int w = Padding.Horizontal, h = Padding.Vertical;
+            foreach (var x in widths)
+                w += x;
+            foreach (var y in heights)
+                h += y;
+            return new Size(w, h);
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (Rows == null || Columns == null || initCount > 0)
+                return;
+            var area = DisplayRectangle;
+            var widths = Measure(false, area.Width, false);
+            var heights = Measure(true, area.Height, false);
+            var xs = Offsets(widths, area.Left);
+            var ys = Offsets(heights, area.Top);
+            foreach (Control c in Controls)
+            {
+                var cell = CellOf(c);
+                bool inTable = cell.Row < Rows.Count && cell.Column < Columns.Count;
+                bool hidden = inTable && IsHiddenByEntity(c);
+                if (hidden)
+                {
+                    if (c.Visible)
+                        c.Visible = false;
+                    hiddenByTable.Add(c);
+                    continue;
+                }
+                if (hiddenByTable.Remove(c))
+                    c.Visible = true;
+                if (!inTable)
+                    continue;
+                int r2 = Math.Min(Rows.Count, cell.Row + cell.RowSpan), c2 = Math.Min(Columns.Count, cell.Column + cell.ColumnSpan);
+                var bounds = Rectangle.FromLTRB(xs[cell.Column], ys[cell.Row], xs[c2], ys[r2]);
+                Place(c, bounds);
+            }
+        }
+
+        readonly HashSet<Control> hiddenByTable = new HashSet<Control>();
+
+        static int[] Offsets(int[] sizes, int start)
+        {
+            var at = new int[sizes.Length + 1];
+            at[0] = start;
+            for (int i = 0; i < sizes.Length; i++)
+                at[i + 1] = at[i] + sizes[i];
+            return at;
+        }
+
+        static void Place(Control c, Rectangle cell)
+        {
+            var m = c.Margin;
+            var inner = new Rectangle(cell.Left + m.Left, cell.Top + m.Top, Math.Max(0, cell.Width - m.Horizontal), Math.Max(0, cell.Height - m.Vertical));
+            const AnchorStyles defaultAnchor = AnchorStyles.Top | AnchorStyles.Left;
+            if (c.Dock == DockStyle.Fill || (c.Dock == DockStyle.None && c.Anchor == defaultAnchor && !c.AutoSize))
+            {
+                c.Bounds = inner;
+                return;
+            }
+            var size = c.AutoSize ? c.GetPreferredSize(Size.Empty) : c.Size;
+            var a = c.Anchor;
+            int w = (a & (AnchorStyles.Left | AnchorStyles.Right)) == (AnchorStyles.Left | AnchorStyles.Right) || c.Dock == DockStyle.Top || c.Dock == DockStyle.Bottom
+                ? inner.Width : Math.Min(size.Width, inner.Width);
+            int h = (a & (AnchorStyles.Top | AnchorStyles.Bottom)) == (AnchorStyles.Top | AnchorStyles.Bottom) || c.Dock == DockStyle.Left || c.Dock == DockStyle.Right
+                ? inner.Height : Math.Min(size.Height, inner.Height);
+            int x = (a & AnchorStyles.Left) != 0 ? inner.Left : (a & AnchorStyles.Right) != 0 ? inner.Right - w : inner.Left + (inner.Width - w) / 2;
+            // An auto-sized control at the default anchor (a label) is centred in its row.
+            bool top = (a & AnchorStyles.Top) != 0 && (a & AnchorStyles.Bottom) == 0 && !(c.AutoSize && a == defaultAnchor);
+            bool bottom = (a & AnchorStyles.Bottom) != 0 && (a & AnchorStyles.Top) == 0;
+            int y = top ? inner.Top : bottom ? inner.Bottom - h : inner.Top + (inner.Height - h) / 2;
+            c.Bounds = new Rectangle(x, y, w, h);
+        }
+
+        sealed class Cell
+        {
+            public static readonly Cell Default = new Cell();
+            public int Row, Column, RowSpan = 1, ColumnSpan = 1;
+        }
+    }
+
+    // A row or column of a TablePanel.
+    public abstract class TablePanelEntity
+    {
+        TablePanelEntityStyle style;
+        float size;
+        bool visible = true;
+
+        protected TablePanelEntity(TablePanelEntityStyle style, float size, bool visible)
+        {
+            this.style = style;
+            this.size = size;
+            this.visible = visible;
+        }
+
+        internal TablePanel Owner { get; set; }
+
+        public TablePanelEntityStyle Style { get => style; set { style = value; Owner?.OnEntitiesChanged(); } }
+
+        public bool Visible { get => visible; set { visible = value; Owner?.OnEntitiesChanged(); } }
+
+        internal float Size { get => size; set { size = value; Owner?.OnEntitiesChanged(); } }
+    }
+
+    public class TablePanelRow : TablePanelEntity
+    {
+        public TablePanelRow()
+            : this(TablePanelEntityStyle.Relative, 1f)
+        {
+        }
+
+        public TablePanelRow(TablePanelEntityStyle style, float height)
+            : this(style, height, true)
+        {
+        }
+
+        public TablePanelRow(TablePanelEntityStyle style, float height, bool visible)
+            : base(style, height, visible)
+        {
+        }
+
+        public float Height { get => Size; set => Size = value; }
+    }
+
+    public class TablePanelColumn : TablePanelEntity
+    {
+        public TablePanelColumn()
+            : this(TablePanelEntityStyle.Relative, 1f)
+        {
+        }
+
+        public TablePanelColumn(TablePanelEntityStyle style, float width)
+            : this(style, width, true)
+        {
+        }
+
+        public TablePanelColumn(TablePanelEntityStyle style, float width, bool visible)
+            : base(style, width, visible)
+        {
+        }
+
+        public float Width { get => Size; set => Size = value; }
+    }
+
+    public class TablePanelEntityCollection<T> : System.Collections.ObjectModel.Collection<T> where T : TablePanelEntity
+    {
+        readonly TablePanel owner;
+
+        internal TablePanelEntityCollection(TablePanel owner)
+        {
+            this.owner = owner;
+        }
+
+        public void AddRange(T[] items)
+        {
+            foreach (var item in items)
+                Items.Add(Own(item));
+            owner.OnEntitiesChanged();
+        }
+
+        T Own(T item)
+        {
+            item.Owner = owner;
+            return item;
+        }
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, Own(item));
+            owner.OnEntitiesChanged();
+        }
+
+        protected override void SetItem(int index, T item)
+        {
+            base.SetItem(index, Own(item));
+            owner.OnEntitiesChanged();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            owner.OnEntitiesChanged();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            owner.OnEntitiesChanged();
+        }
+    }
+
+    public class TablePanelRowCollection : TablePanelEntityCollection<TablePanelRow>
+    {
+        internal TablePanelRowCollection(TablePanel owner)
+            : base(owner)
+        {
+        }
+    }
+
+    public class TablePanelColumnCollection : TablePanelEntityCollection<TablePanelColumn>
+    {
+        internal TablePanelColumnCollection(TablePanel owner)
+            : base(owner)
+        {
+        }
+    }
+
+    // A panel that stacks its controls one after another (top to bottom, or left to right).
+    public class StackPanel : FlowLayoutPanel, ISupportInitialize
+    {
+        public StackPanel()
+        {
+            FlowDirection = FlowDirection.TopDown;
+            WrapContents = false;
+        }
+
+        public void BeginInit() => SuspendLayout();
+
+        public void EndInit() => ResumeLayout();
+    }
+}
