@@ -65,6 +65,15 @@ namespace DevExpress.Utils
             Add(key, manager.GetObject(resourceName) as SvgImage);
         }
 
+        public void Clear()
+        {
+            keys.Clear();
+            images.Clear();
+        }
+
+        // The image of the key as a bitmap of the size; SVG images are not drawn, so it is blank.
+        public Image GetImage(string key, Size size) => this[key] == null ? null : new Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height));
+
         public void BeginInit()
         {
         }

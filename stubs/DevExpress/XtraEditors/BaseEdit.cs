@@ -6,7 +6,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
@@ -83,6 +85,21 @@ namespace DevExpress.XtraEditors
         }
 
         public string ErrorText { get; set; }
+
+        public bool ReadOnly
+        {
+            get => properties.ReadOnly;
+            set => properties.ReadOnly = value;
+        }
+
+        public IStyleController StyleController { get; set; }
+
+        public bool ShowToolTips { get; set; } = true;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel => lookAndFeel ?? (lookAndFeel = new UserLookAndFeel(this));
+
+        UserLookAndFeel lookAndFeel;
 
         public BorderStyles BorderStyle { get; set; }
 
@@ -161,6 +178,51 @@ namespace DevExpress.XtraEditors
 
         public virtual void SelectAll()
         {
+        }
+
+        // Where the parts of the editor lie, for hit tests.
+        public virtual BaseEditViewInfo GetViewInfo() => new BaseEditViewInfo(this);
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            properties.RaiseClick(this, e);
+        }
+
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            properties.RaiseDoubleClick(this, e);
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            properties.RaiseEnter(this, e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            properties.RaiseLeave(this, e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            properties.RaiseKeyPress(this, e);
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            properties.RaiseMouseMove(this, e);
+        }
+
+        protected override void OnMouseHover(EventArgs e)
+        {
+            base.OnMouseHover(e);
+            properties.RaiseMouseHover(this, e);
         }
     }
 }

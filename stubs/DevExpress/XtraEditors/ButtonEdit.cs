@@ -37,6 +37,8 @@ namespace DevExpress.XtraEditors
             remove => Properties.ButtonPressed -= value;
         }
 
+        public override ViewInfo.BaseEditViewInfo GetViewInfo() => new ViewInfo.ButtonEditViewInfo(this);
+
         // Presses the button from code, as a click would.
         public void PerformClick(EditorButton button)
         {

@@ -72,6 +72,8 @@ namespace DevExpress.XtraEditors
 
         protected override Size DefaultSize => new Size(75, 19);
 
+        public override ViewInfo.BaseEditViewInfo GetViewInfo() => new ViewInfo.CheckEditViewInfo(this);
+
         void OnBoxCheckStateChanged(object sender, EventArgs e)
         {
             if (updatingBox)

@@ -37,6 +37,18 @@ namespace DevExpress.XtraEditors
 
         public Padding ItemPadding { get; set; }
 
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get => borderStyle;
+            set
+            {
+                borderStyle = value;
+                base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+            }
+        }
+
+        DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
+
         public new event ListBoxDrawItemEventHandler DrawItem
         {
             add => drawItem += value;

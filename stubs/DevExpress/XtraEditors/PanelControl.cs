@@ -33,6 +33,9 @@ namespace DevExpress.XtraEditors
 
         public ToolTipController ToolTipController { get => toolTip.Controller; set => toolTip.Controller = value; }
 
+        // Whether a focused child scrolls into view (the panel scrolls when AutoScroll is on).
+        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
+
         public string ToolTip { get => toolTip.Text; set => toolTip.Text = value; }
 
         public SuperToolTip SuperTip { get => toolTip.SuperTip; set => toolTip.SuperTip = value; }

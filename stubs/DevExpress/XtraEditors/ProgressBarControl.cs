@@ -29,6 +29,12 @@ namespace DevExpress.XtraEditors
 
         public IDXMenuManager MenuManager { get; set; }
 
+        public int Position
+        {
+            get => Properties.ToPosition(EditValue);
+            set => EditValue = Math.Max(Properties.Minimum, Math.Min(Properties.Maximum, value));
+        }
+
         protected override Size DefaultSize => new Size(100, 18);
 
         protected override void RefreshDisplay()

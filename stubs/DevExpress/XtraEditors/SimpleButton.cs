@@ -42,7 +42,12 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SimpleButtonImageOptions ImageOptions { get; }
 
-        public bool AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel => lookAndFeel ?? (lookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel(this));
+
+        DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel;
 
         public bool AutoWidthInLayoutControl { get; set; }
 

@@ -68,6 +68,9 @@ namespace DevExpress.XtraEditors
 
         public bool IsSplitterFixed { get; set; }
 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
         public DefaultBoolean ShowSplitGlyph { get; set; }
 
         protected override Size DefaultSize => new Size(400, 200);

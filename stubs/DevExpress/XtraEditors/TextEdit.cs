@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors
 {
     public class TextEdit : BaseEdit
     {
-        readonly TextBox box;
+        readonly TextBoxBase box;
         bool updatingBox;
 
         public TextEdit()
@@ -32,7 +32,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
 
         // The WinForms text box that does the editing.
-        protected TextBox MaskBox => box;
+        protected TextBoxBase MaskBox => box;
 
         public override string Text
         {
@@ -57,7 +57,7 @@ namespace DevExpress.XtraEditors
 
         public void Paste() => box.Paste();
 
-        protected virtual TextBox CreateTextBox() => new TextBox();
+        protected virtual TextBoxBase CreateTextBox() => new TextBox();
 
         // The typed text as the edit value (a text editor keeps the string).
         protected virtual object ParseText(string text) => text;
@@ -99,10 +99,15 @@ namespace DevExpress.XtraEditors
             var p = Properties;
             box.ReadOnly = p.ReadOnly || !TextEditable;
             box.Visible = p.TextEditStyle != TextEditStyles.HideTextEditor;
-            box.PasswordChar = p.PasswordChar;
             box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
-            box.TextAlign = p.Appearance.TextOptions.HAlignment == Utils.HorzAlignment.Center ? HorizontalAlignment.Center
-                : p.Appearance.TextOptions.HAlignment == Utils.HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            box.HideSelection = p.HideSelection;
+            box.ContextMenu = p.ContextMenu;
+            if (box is TextBox tb)
+            {
+                tb.PasswordChar = p.PasswordChar;
+                tb.TextAlign = p.Appearance.TextOptions.HAlignment == Utils.HorzAlignment.Center ? HorizontalAlignment.Center
+                    : p.Appearance.TextOptions.HAlignment == Utils.HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            }
             if (p.Appearance.Options.UseFont)
                 box.Font = p.Appearance.GetFont();
             if (p.Appearance.Options.UseBackColor)
@@ -143,17 +148,104 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
 
-        protected override TextBox CreateTextBox() => new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, WordWrap = true };
+        // Text ranges the program colours through CustomHighlightText (see UpdateTextHighlight).
+        public event EventHandler<TextEditCustomHighlightTextEventArgs> CustomHighlightText;
+
+        public string[] Lines
+        {
+            get => MaskBox.Lines;
+            set => Text = value == null ? string.Empty : string.Join(Environment.NewLine, value);
+        }
+
+        public void ScrollToCaret() => MaskBox.ScrollToCaret();
+
+        // Asks CustomHighlightText for the ranges to colour and colours them.
+        public void UpdateTextHighlight()
+        {
+            if (!(MaskBox is RichTextBox rich))
+                return;
+            var e = new TextEditCustomHighlightTextEventArgs(rich.Text);
+            CustomHighlightText?.Invoke(this, e);
+            int start = rich.SelectionStart, length = rich.SelectionLength;
+            rich.SuspendLayout();
+            rich.SelectAll();
+            rich.SelectionBackColor = rich.BackColor;
+            rich.SelectionColor = rich.ForeColor;
+            foreach (var r in e.Ranges)
+            {
+                if (r.Start < 0 || r.Start >= rich.TextLength)
+                    continue;
+                rich.Select(r.Start, Math.Min(r.Length, rich.TextLength - r.Start));
+                if (!r.BackColor.IsEmpty)
+                    rich.SelectionBackColor = r.BackColor;
+                if (!r.ForeColor.IsEmpty)
+                    rich.SelectionColor = r.ForeColor;
+            }
+            rich.Select(start, length);
+            rich.ResumeLayout();
+        }
+
+        protected override TextBoxBase CreateTextBox() => new RichTextBox { Multiline = true, ScrollBars = RichTextBoxScrollBars.Vertical, WordWrap = true, DetectUrls = false };
 
         protected override Size DefaultSize => new Size(100, 96);
 
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            if (MaskBox == null)
-                return;
-            MaskBox.WordWrap = Properties.WordWrap;
-            MaskBox.ScrollBars = Properties.ScrollBars;
+            if (MaskBox is RichTextBox rich)
+            {
+                rich.WordWrap = Properties.WordWrap;
+                rich.ScrollBars = Properties.ScrollBars == ScrollBars.Both ? RichTextBoxScrollBars.Both
+                    : Properties.ScrollBars == ScrollBars.Horizontal ? RichTextBoxScrollBars.Horizontal
+                    : Properties.ScrollBars == ScrollBars.None ? RichTextBoxScrollBars.None : RichTextBoxScrollBars.Vertical;
+            }
         }
+    }
+
+    // The ranges of a memo's text to colour.
+    public class TextEditCustomHighlightTextEventArgs : EventArgs
+    {
+        internal readonly System.Collections.Generic.List<TextHighlightBlock> Ranges = new System.Collections.Generic.List<TextHighlightBlock>();
+
+        internal TextEditCustomHighlightTextEventArgs(string text)
+        {
+            Text = text ?? string.Empty;
+        }
+
+        public string Text { get; }
+
+        public void HighlightRange(int start, int length, Color foreColor, Color backColor) =>
+            Ranges.Add(new TextHighlightBlock(start, length) { ForeColor = foreColor, BackColor = backColor });
+
+        // Colours every occurrence of text, each set up by setup.
+        public void HighlightRanges(string text, Action<TextHighlightBlock> setup, System.Globalization.CompareOptions options)
+        {
+            if (string.IsNullOrEmpty(text))
+                return;
+            var compare = System.Globalization.CultureInfo.CurrentCulture.CompareInfo;
+            for (int at = compare.IndexOf(Text, text, 0, options); at >= 0; at = at + text.Length < Text.Length ? compare.IndexOf(Text, text, at + text.Length, options) : -1)
+            {
+                var block = new TextHighlightBlock(at, text.Length);
+                setup?.Invoke(block);
+                Ranges.Add(block);
+            }
+        }
+    }
+
+    public class TextHighlightBlock
+    {
+        internal TextHighlightBlock(int start, int length)
+        {
+            Start = start;
+            Length = length;
+        }
+
+        public int Start { get; }
+
+        public int Length { get; }
+
+        public Color ForeColor { get; set; }
+
+        public Color BackColor { get; set; }
     }
 }

@@ -9,9 +9,12 @@ namespace DevExpress.Utils.Drawing
         public GraphicsCache(Graphics graphics)
         {
             Graphics = graphics;
+            ClipInfo = new GraphicsClipInfo(graphics);
         }
 
         public Graphics Graphics { get; }
+
+        public GraphicsClipInfo ClipInfo { get; }
 
         public void FillRectangle(Brush brush, Rectangle rect) => Graphics.FillRectangle(brush, rect);
     }

@@ -51,6 +51,15 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButtonImageOptions : ImageOptions
     {
+        public bool EnableTransparency { get; set; } = true;
+
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
+
+        public ImageLocation Location { get; set; }
+    }
+
+    public class ContextButtonImageOptions : ImageOptions
+    {
     }
 
     public class EditorButton
@@ -121,6 +130,12 @@ namespace DevExpress.XtraEditors.Controls
 
         public EditorButtonImageOptions ImageOptions { get; }
 
+        public Image Image
+        {
+            get => ImageOptions.Image;
+            set { ImageOptions.Image = value; OnChanged(); }
+        }
+
         public KeyShortcut Shortcut { get; set; }
 
         public SerializableAppearanceObject Appearance { get; }
@@ -175,7 +190,7 @@ namespace DevExpress.XtraEditors.Controls
         internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
     }
 
-    public class EditorButtonCollection : CollectionBase
+    public class EditorButtonCollection : CollectionBase, IEnumerable<EditorButton>
     {
         public event CollectionChangeEventHandler CollectionChanged;
 
@@ -196,6 +211,12 @@ namespace DevExpress.XtraEditors.Controls
         public int IndexOf(EditorButton button) => List.IndexOf(button);
 
         public bool Contains(EditorButton button) => List.Contains(button);
+
+        IEnumerator<EditorButton> IEnumerable<EditorButton>.GetEnumerator()
+        {
+            foreach (EditorButton b in List)
+                yield return b;
+        }
 
         public int VisibleCount
         {

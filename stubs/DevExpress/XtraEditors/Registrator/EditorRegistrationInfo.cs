@@ -30,6 +30,12 @@ namespace DevExpress.XtraEditors.Registrator
             e.Add(new EditorClassInfo("LookUpEdit", typeof(LookUpEdit), typeof(RepositoryItemLookUpEdit), null, null, true, null));
             e.Add(new EditorClassInfo("CheckEdit", typeof(CheckEdit), typeof(RepositoryItemCheckEdit), null, null, true, null));
             e.Add(new EditorClassInfo("SpinEdit", typeof(SpinEdit), typeof(RepositoryItemSpinEdit), null, null, true, null));
+            e.Add(new EditorClassInfo("SearchControl", typeof(SearchControl), typeof(RepositoryItemSearchControl), null, null, true, null));
+            e.Add(new EditorClassInfo("ProgressBarControl", typeof(ProgressBarControl), typeof(RepositoryItemProgressBar), null, null, true, null));
+            e.Add(new EditorClassInfo("TrackBarControl", typeof(TrackBarControl), typeof(RepositoryItemTrackBar), typeof(ViewInfo.TrackBarViewInfo), null, true, null));
+            e.Add(new EditorClassInfo("PictureEdit", typeof(PictureEdit), typeof(RepositoryItemPictureEdit), null, null, true, null));
+            e.Add(new EditorClassInfo("ToggleSwitch", typeof(ToggleSwitch), typeof(RepositoryItemToggleSwitch), null, null, true, null));
+            e.Add(new EditorClassInfo("RadioGroup", typeof(RadioGroup), typeof(RepositoryItemRadioGroup), null, null, true, null));
             return info;
         }
 

@@ -8,6 +8,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Registrator;
@@ -19,6 +20,13 @@ namespace DevExpress.XtraEditors.Repository
         static readonly object editValueChanged = new object();
         static readonly object editValueChanging = new object();
         static readonly object customDisplayText = new object();
+        static readonly object click = new object();
+        static readonly object doubleClick = new object();
+        static readonly object enter = new object();
+        static readonly object leave = new object();
+        static readonly object keyPress = new object();
+        static readonly object mouseMove = new object();
+        static readonly object mouseHover = new object();
 
         bool readOnly;
         int lockUpdate;
@@ -55,10 +63,42 @@ namespace DevExpress.XtraEditors.Repository
             remove => Events.RemoveHandler(customDisplayText, value);
         }
 
+        // Input events of the editors that use this item, raised with the editor as sender.
+        public event EventHandler Click { add => Events.AddHandler(click, value); remove => Events.RemoveHandler(click, value); }
+
+        public event EventHandler DoubleClick { add => Events.AddHandler(doubleClick, value); remove => Events.RemoveHandler(doubleClick, value); }
+
+        public event EventHandler Enter { add => Events.AddHandler(enter, value); remove => Events.RemoveHandler(enter, value); }
+
+        public event EventHandler Leave { add => Events.AddHandler(leave, value); remove => Events.RemoveHandler(leave, value); }
+
+        public event KeyPressEventHandler KeyPress { add => Events.AddHandler(keyPress, value); remove => Events.RemoveHandler(keyPress, value); }
+
+        public event MouseEventHandler MouseMove { add => Events.AddHandler(mouseMove, value); remove => Events.RemoveHandler(mouseMove, value); }
+
+        public event EventHandler MouseHover { add => Events.AddHandler(mouseHover, value); remove => Events.RemoveHandler(mouseHover, value); }
+
+        internal void RaiseClick(BaseEdit sender, EventArgs e) => ((EventHandler)Events[click])?.Invoke(sender, e);
+
+        internal void RaiseDoubleClick(BaseEdit sender, EventArgs e) => ((EventHandler)Events[doubleClick])?.Invoke(sender, e);
+
+        internal void RaiseEnter(BaseEdit sender, EventArgs e) => ((EventHandler)Events[enter])?.Invoke(sender, e);
+
+        internal void RaiseLeave(BaseEdit sender, EventArgs e) => ((EventHandler)Events[leave])?.Invoke(sender, e);
+
+        internal void RaiseKeyPress(BaseEdit sender, KeyPressEventArgs e) => ((KeyPressEventHandler)Events[keyPress])?.Invoke(sender, e);
+
+        internal void RaiseMouseMove(BaseEdit sender, MouseEventArgs e) => ((MouseEventHandler)Events[mouseMove])?.Invoke(sender, e);
+
+        internal void RaiseMouseHover(BaseEdit sender, EventArgs e) => ((EventHandler)Events[mouseHover])?.Invoke(sender, e);
+
         // The name under which the editor kind is registered in EditorRegistrationInfo.
         public virtual string EditorTypeName => string.Empty;
 
         public string Name { get; set; }
+
+        // The item itself: a repository item is the Properties of its editors.
+        public RepositoryItem Properties => this;
 
         public object Tag { get; set; }
 
@@ -176,7 +216,7 @@ namespace DevExpress.XtraEditors.Repository
 
         void CopyProperty(PropertyInfo p, RepositoryItem item)
         {
-            if (p.GetIndexParameters().Length > 0 || p.Name == nameof(Name) || p.Name == nameof(OwnerEdit) || !p.CanRead)
+            if (p.GetIndexParameters().Length > 0 || p.Name == nameof(Name) || p.Name == nameof(OwnerEdit) || p.Name == nameof(Properties) || !p.CanRead)
                 return;
             object value = p.GetValue(item);
             if (p.CanWrite && p.GetSetMethod() != null)

@@ -22,6 +22,9 @@ namespace DevExpress.XtraEditors.Repository
 
         public BorderStyles ButtonsStyle { get; set; }
 
+        // The image shown before the text.
+        public ContextButtonImageOptions ContextImageOptions { get; } = new ContextButtonImageOptions();
+
         public event ButtonPressedEventHandler ButtonClick
         {
             add => Events.AddHandler(buttonClick, value);

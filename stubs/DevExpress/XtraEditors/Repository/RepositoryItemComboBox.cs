@@ -20,6 +20,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public int DropDownRows { get; set; } = 7;
 
+        public bool AutoComplete { get; set; } = true;
+
         public event EventHandler SelectedIndexChanged
         {
             add => Events.AddHandler(selectedIndexChanged, value);

@@ -111,5 +111,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowHeader { get; set; } = true;
 
         public bool ShowFooter { get; set; } = true;
+
+        public bool ShowNullValuePromptWhenFocused { get; set; }
     }
 }

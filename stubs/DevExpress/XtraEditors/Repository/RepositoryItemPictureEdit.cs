@@ -17,6 +17,9 @@ namespace DevExpress.XtraEditors.Repository
         public Size SvgImageSize { get; set; }
 
         public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
+
+        // The image shown while the editor has no value.
+        public ImageOptions InitialImageOptions { get; } = new ImageOptions();
     }
 
     public class RepositoryItemToggleSwitch : RepositoryItem

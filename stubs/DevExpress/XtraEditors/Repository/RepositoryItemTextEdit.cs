@@ -40,6 +40,18 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool UseMaskAsDisplayFormat { get; set; }
 
+        public bool HideSelection { get => hideSelection; set { hideSelection = value; OnPropertiesChanged(); } }
+
+        bool hideSelection = true;
+
+        public ContextMenu ContextMenu { get => contextMenu; set { contextMenu = value; OnPropertiesChanged(); } }
+
+        ContextMenu contextMenu;
+
+        public DefaultBoolean AllowHtmlDraw { get; set; }
+
+        public Padding Padding { get; set; }
+
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
             if ((editValue == null || editValue is System.DBNull) && !string.IsNullOrEmpty(NullText))
@@ -50,6 +62,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
+        public DefaultBoolean UseAdvancedMode { get; set; }
+
         bool wordWrap = true;
         ScrollBars scrollBars = ScrollBars.Vertical;
 

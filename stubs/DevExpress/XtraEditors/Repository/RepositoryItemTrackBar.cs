@@ -32,6 +32,11 @@ namespace DevExpress.XtraEditors.Repository
 
         public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
 
+        public AccessibleRole AccessibleRole { get; set; }
+
+        // Where the track lies in the editor's height.
+        public VertAlignment Alignment { get; set; }
+
         // Whether the track is drawn without its filled part (nothing between minimum and value).
         protected internal bool DrawEmptyTrackBar => minimum == maximum;
 
