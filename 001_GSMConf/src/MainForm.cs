@@ -105,7 +105,6 @@ namespace GSMConf
     using GSMConf.Controls.TransferBrowserAssistant;
     using GSMConf.Controls.TransferBrowserAssistant.Script;
     using GSMConf.Domain.Command;
-    using DevExpress.XtraVerticalGrid.ViewInfo;
     using GSMConf.Domain.Utility.Parsing;
     using GSMConf.Forms.MainFormRealization.MainAssistant;
     using GSMConf.Domain.Timer;

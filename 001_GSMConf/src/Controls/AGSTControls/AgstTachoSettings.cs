@@ -3,7 +3,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraVerticalGrid.Rows;
 using GSMConf.BaseControls;
 using GSMConf.Configs;

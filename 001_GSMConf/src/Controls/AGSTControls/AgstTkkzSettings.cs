@@ -24,10 +24,8 @@ using DevExpress.Utils;
 using DevExpress.Utils.Behaviors;
 using DevExpress.Utils.Layout;
 using DevExpress.XtraGrid.Columns;
-using static DevExpress.XtraGrid.CustomEditorViewInfo;
 using GSMConf.Devices.AG;
 using Newtonsoft.Json.Linq;
-using DevExpress.XtraGrid.Blending;
 
 namespace GSMConf.Controls.AGSTControls
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraVerticalGrid;
 
 namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress (not served by any registry): one cell of a view: a row handle and a column.
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class GridCell
+    {
+        public GridCell(int rowHandle, GridColumn column)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+        }
+
+        public int RowHandle { get; }
+
+        public GridColumn Column { get; }
+    }
+}

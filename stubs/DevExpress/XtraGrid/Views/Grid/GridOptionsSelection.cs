@@ -1,0 +1,17 @@
+// Stand-in for DevExpress (not served by any registry): how rows and cells of a grid view are selected.
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsSelection : DevExpress.XtraGrid.Views.Base.ColumnViewOptionsSelection
+    {
+        public GridMultiSelectMode MultiSelectMode { get; set; }
+
+        /// <summary>The boolean field a check box selector column is bound to, if any.</summary>
+        public string CheckBoxSelectorField { get; set; } = string.Empty;
+
+        public int CheckBoxSelectorColumnWidth { get; set; }
+
+        public bool ShowCheckBoxSelectorInColumnHeader { get; set; } = true;
+
+        public bool EnableAppearanceHotTrackedRow { get; set; }
+    }
+}

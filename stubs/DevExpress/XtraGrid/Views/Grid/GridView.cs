@@ -1,0 +1,779 @@
+// Stand-in for DevExpress (not served by any registry): the table view of a GridControl. It shows
+// its rows and visible columns in the grid control's hosted WinForms grid, raises the style,
+// custom-draw, click and editing events there, and opens the columns' repository item editors
+// over the cells.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridView : ColumnView
+    {
+        private GridDisplay display;
+        private bool syncing;
+        private int rowHeight = -1;
+
+        public GridView()
+        {
+        }
+
+        public GridView(GridControl ownerGrid)
+            : this()
+        {
+            GridControl = ownerGrid;
+        }
+
+        #region options and appearance
+
+        public new GridOptionsView OptionsView { get; } = new GridOptionsView();
+
+        public new GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
+        public new GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+
+        internal override ColumnViewOptionsView GetOptionsView() => OptionsView;
+
+        internal override ColumnViewOptionsSelection GetOptionsSelection() => OptionsSelection;
+
+        internal override ColumnViewOptionsBehavior GetOptionsBehavior() => OptionsBehavior;
+
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+
+        public GridOptionsClipboard OptionsClipboard { get; } = new GridOptionsClipboard();
+
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+
+        public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
+
+        public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
+
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+
+        /// <summary>The appearance the view paints with.</summary>
+        public GridViewAppearances PaintAppearance => Appearance;
+
+        public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
+
+        public ScrollStyleFlags ScrollStyle { get; set; } = ScrollStyleFlags.LiveVertScroll | ScrollStyleFlags.LiveHorzScroll;
+
+        public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
+
+        public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
+
+        public Rectangle CustomizationFormBounds { get; set; }
+
+        public int DetailHeight { get; set; } = 350;
+
+        public string NewItemRowText { get; set; } = string.Empty;
+
+        public string ViewCaption { get; set; } = string.Empty;
+
+        public int RowHeight
+        {
+            get => rowHeight;
+            set
+            {
+                rowHeight = value;
+                LayoutChanged();
+            }
+        }
+
+        internal override bool IsCellSelection => OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect;
+
+        #endregion
+
+        #region events
+
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+
+        public event RowStyleEventHandler RowStyle;
+
+        public event RowCellStyleEventHandler RowCellStyle;
+
+        public event RowCellClickEventHandler RowCellClick;
+
+        public event RowClickEventHandler RowClick;
+
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+
+        public event CellMergeEventHandler CellMerge;
+
+        public event ClipboardRowCopyingEventHandler ClipboardRowCopying;
+
+        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
+
+        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationDisplayCaption;
+
+        public event MasterRowGetLevelDefaultViewEventHandler MasterRowGetLevelDefaultView;
+
+        public event EventHandler<ScrollBarCustomDrawEventArgs> CustomDrawScroll;
+
+        #endregion
+
+        #region master-detail
+
+        public void ExpandMasterRow(int rowHandle)
+        {
+            if (!IsDataRow(rowHandle) || GridControl == null || GridControl.LevelTree.Nodes.Count == 0)
+                return;
+            var level = GridControl.LevelTree.Nodes[0];
+            var name = new MasterRowGetRelationNameEventArgs(rowHandle, 0, level.RelationName);
+            MasterRowGetRelationName?.Invoke(this, name);
+            var view = new MasterRowGetLevelDefaultViewEventArgs(rowHandle, 0, level.LevelTemplate);
+            MasterRowGetLevelDefaultView?.Invoke(this, view);
+        }
+
+        public void CollapseAllDetails()
+        {
+        }
+
+        #endregion
+
+        #region display
+
+        internal override void Attach(GridDisplay d)
+        {
+            display = d;
+            display.CellValueNeeded += OnCellValueNeeded;
+            display.CellPainting += OnCellPainting;
+            display.CurrentCellChanged += OnCurrentCellChanged;
+            display.SelectionChanged += OnDisplaySelectionChanged;
+            display.CellMouseClick += OnCellMouseClick;
+            display.MouseUp += OnDisplayMouseUp;
+            display.ColumnWidthChanged += OnColumnWidthChanged;
+            display.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
+            display.Scroll += OnDisplayScroll;
+            display.KeyHook = OnDisplayKey;
+            LayoutChanged();
+        }
+
+        internal override void Detach()
+        {
+            if (display == null)
+                return;
+            HideEditor();
+            display.CellValueNeeded -= OnCellValueNeeded;
+            display.CellPainting -= OnCellPainting;
+            display.CurrentCellChanged -= OnCurrentCellChanged;
+            display.SelectionChanged -= OnDisplaySelectionChanged;
+            display.CellMouseClick -= OnCellMouseClick;
+            display.MouseUp -= OnDisplayMouseUp;
+            display.ColumnWidthChanged -= OnColumnWidthChanged;
+            display.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
+            display.Scroll -= OnDisplayScroll;
+            display.KeyHook = null;
+            display.RowCount = 0;
+            display.Columns.Clear();
+            display = null;
+        }
+
+        private GridColumn ColumnAt(int displayColumnIndex) =>
+            display != null && displayColumnIndex >= 0 && displayColumnIndex < display.Columns.Count ? display.Columns[displayColumnIndex].Tag as GridColumn : null;
+
+        private int DisplayIndexOf(GridColumn column)
+        {
+            if (display == null || column == null)
+                return -1;
+            for (int i = 0; i < display.Columns.Count; i++)
+                if (display.Columns[i].Tag == column)
+                    return i;
+            return -1;
+        }
+
+        private static bool IsCheckColumn(GridColumn column)
+        {
+            var type = Nullable.GetUnderlyingType(column.ColumnType) ?? column.ColumnType;
+            return column.ColumnEdit is RepositoryItemCheckEdit || (column.ColumnEdit == null && type == typeof(bool));
+        }
+
+        /// <summary>Builds the hosted grid's columns and rows from the view's settings.</summary>
+        public override void LayoutChanged()
+        {
+            if (display == null || IsUpdating)
+                return;
+            syncing = true;
+            try
+            {
+                HideEditor();
+                display.SuspendLayout();
+                display.CurrentCell = null;
+                display.RowCount = 0;
+                display.Columns.Clear();
+                display.MultiSelect = OptionsSelection.MultiSelect;
+                display.SelectionMode = IsCellSelection || !OptionsSelection.MultiSelect && FocusRectStyle == DrawFocusRectStyle.CellFocus
+                    ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+                display.RowHeadersVisible = OptionsView.ShowIndicator;
+                display.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+                display.StandardTab = !OptionsNavigation.UseTabKey;
+                display.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                display.ScrollBars = HorzScrollVisibility == ScrollVisibility.Never
+                    ? (VertScrollVisibility == ScrollVisibility.Never ? ScrollBars.None : ScrollBars.Vertical)
+                    : (VertScrollVisibility == ScrollVisibility.Never ? ScrollBars.Horizontal : ScrollBars.Both);
+                if (rowHeight > 0)
+                    display.RowTemplate.Height = rowHeight;
+                foreach (var column in VisibleColumns)
+                {
+                    DataGridViewColumn target = IsCheckColumn(column) ? new DataGridViewCheckBoxColumn { ThreeState = false } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    target.Tag = column;
+                    target.Name = column.Name;
+                    target.HeaderText = column.GetCaption();
+                    target.ToolTipText = column.ToolTip ?? string.Empty;
+                    target.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    target.MinimumWidth = Math.Max(2, column.MinWidth);
+                    target.Width = Math.Max(target.MinimumWidth, column.MaxWidth > 0 ? Math.Min(column.Width, column.MaxWidth) : column.Width);
+                    target.FillWeight = Math.Max(1, column.Width);
+                    target.Resizable = column.OptionsColumn.FixedWidth || !column.OptionsColumn.AllowSize ? DataGridViewTriState.False : DataGridViewTriState.True;
+                    if (column.OptionsColumn.FixedWidth)
+                        target.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                    target.HeaderCell.SortGlyphDirection = column.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? SortOrder.Ascending
+                        : column.SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+                    if (column.AppearanceHeader.Options.UseTextOptions)
+                        target.HeaderCell.Style.Alignment = ToAlignment(column.AppearanceHeader.TextOptions.HAlignment);
+                    if (column.AppearanceHeader.Options.UseFont)
+                        target.HeaderCell.Style.Font = column.AppearanceHeader.Font;
+                    display.Columns.Add(target);
+                }
+                display.RowCount = RowCount;
+                display.ResumeLayout();
+            }
+            finally
+            {
+                syncing = false;
+            }
+            ShowFocusedCell();
+            OnSelectionShown();
+        }
+
+        protected override void OnDataChanged()
+        {
+            if (display == null || IsUpdating)
+                return;
+            if (display.Columns.Count != VisibleColumns.Count
+                || display.Columns.Cast<DataGridViewColumn>().Any(c => c.Tag is GridColumn column && IsCheckColumn(column) != c is DataGridViewCheckBoxColumn))
+            {
+                LayoutChanged();
+                return;
+            }
+            syncing = true;
+            try
+            {
+                HideEditor();
+                display.CurrentCell = null;
+                display.RowCount = 0;
+                display.RowCount = RowCount;
+            }
+            finally
+            {
+                syncing = false;
+            }
+            ShowFocusedCell();
+            OnSelectionShown();
+            display.Invalidate();
+        }
+
+        public override void RefreshRow(int rowHandle)
+        {
+            if (display != null && rowHandle >= 0 && rowHandle < display.RowCount)
+                display.InvalidateRow(rowHandle);
+        }
+
+        public override void RefreshRowCell(int rowHandle, GridColumn column)
+        {
+            int index = DisplayIndexOf(column);
+            if (index >= 0 && rowHandle >= 0 && rowHandle < display.RowCount)
+                display.InvalidateCell(index, rowHandle);
+        }
+
+        public override void Invalidate() => display?.Invalidate();
+
+        protected override void OnFocusedCellMoved() => ShowFocusedCell();
+
+        private void ShowFocusedCell()
+        {
+            if (display == null || syncing)
+                return;
+            syncing = true;
+            try
+            {
+                int row = FocusedRowHandle;
+                int col = DisplayIndexOf(FocusedColumn);
+                if (row >= 0 && row < display.RowCount && col >= 0)
+                {
+                    if (display.CurrentCell == null || display.CurrentCell.RowIndex != row || display.CurrentCell.ColumnIndex != col)
+                        display.CurrentCell = display[col, row];
+                }
+                else if (display.RowCount == 0)
+                    display.CurrentCell = null;
+            }
+            catch (Exception ex) when (ex is InvalidOperationException || ex is ArgumentOutOfRangeException)
+            {
+            }
+            finally
+            {
+                syncing = false;
+            }
+        }
+
+        protected override void OnSelectionShown()
+        {
+            if (display == null || syncing)
+                return;
+            syncing = true;
+            try
+            {
+                display.ClearSelection();
+                if (IsCellSelectMode)
+                {
+                    foreach (var cell in GetSelectedCells())
+                    {
+                        int col = DisplayIndexOf(cell.Column);
+                        if (col >= 0 && cell.RowHandle < display.RowCount)
+                            display[col, cell.RowHandle].Selected = true;
+                    }
+                }
+                else
+                {
+                    foreach (int row in GetSelectedRows())
+                        if (row < display.RowCount)
+                        {
+                            if (display.SelectionMode == DataGridViewSelectionMode.FullRowSelect)
+                                display.Rows[row].Selected = true;
+                            else
+                            {
+                                int col = Math.Max(0, DisplayIndexOf(FocusedColumn));
+                                if (col < display.ColumnCount)
+                                    display[col, row].Selected = true;
+                            }
+                        }
+                }
+            }
+            finally
+            {
+                syncing = false;
+            }
+        }
+
+        private void OnCurrentCellChanged(object sender, EventArgs e)
+        {
+            if (syncing || display.CurrentCell == null)
+                return;
+            // The hosted grid moves its current cell by itself when it is first shown; only the
+            // user's moves (the grid has the focus then) move the view's focus.
+            if (!display.ContainsFocus)
+            {
+                ShowFocusedCell();
+                OnSelectionShown();
+                return;
+            }
+            syncing = true;
+            try
+            {
+                FocusedColumn = ColumnAt(display.CurrentCell.ColumnIndex);
+                FocusedRowHandle = display.CurrentCell.RowIndex;
+            }
+            finally
+            {
+                syncing = false;
+            }
+        }
+
+        private void OnDisplaySelectionChanged(object sender, EventArgs e)
+        {
+            if (syncing)
+                return;
+            var rows = new SortedSet<int>();
+            var cells = new List<GridCell>();
+            foreach (DataGridViewCell cell in display.SelectedCells)
+            {
+                rows.Add(cell.RowIndex);
+                var column = ColumnAt(cell.ColumnIndex);
+                if (column != null)
+                    cells.Add(new GridCell(cell.RowIndex, column));
+            }
+            if (OptionsSelection.MultiSelect)
+                SetSelectionFromDisplay(rows, IsCellSelection ? cells : new List<GridCell>());
+        }
+
+        private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            var column = ColumnAt(e.ColumnIndex);
+            if (column == null || !IsDataRow(e.RowIndex))
+                return;
+            if (display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            {
+                var value = GetRowCellValue(e.RowIndex, column);
+                e.Value = column.ColumnEdit is RepositoryItemCheckEdit check ? check.GetCheckState(value) == CheckState.Checked : value is bool b && b;
+                return;
+            }
+            e.Value = GetRowCellDisplayText(e.RowIndex, column);
+        }
+
+        /// <summary>The appearance of a cell after the column, row and cell style events.</summary>
+        private AppearanceObject GetCellAppearance(int rowHandle, GridColumn column, object value)
+        {
+            var appearance = new AppearanceObject();
+            appearance.Assign(Appearance.Row);
+            Merge(appearance, column.AppearanceCell);
+            if (RowStyle != null)
+            {
+                var rowAppearance = new AppearanceObject();
+                rowAppearance.Assign(appearance);
+                var e = new RowStyleEventArgs(rowHandle, rowAppearance);
+                RowStyle(this, e);
+                appearance = rowAppearance;
+                if (e.HighPriority)
+                    appearance.Options.HighPriority = true;
+            }
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, column, value, appearance));
+            return appearance;
+        }
+
+        private static void Merge(AppearanceObject target, AppearanceObject source)
+        {
+            if (source.Options.UseBackColor)
+                target.BackColor = source.BackColor;
+            if (source.Options.UseForeColor)
+                target.ForeColor = source.ForeColor;
+            if (source.Options.UseFont)
+                target.Font = source.Font;
+            if (source.Options.UseBorderColor)
+                target.BorderColor = source.BorderColor;
+            if (source.Options.UseTextOptions)
+            {
+                target.TextOptions.HAlignment = source.TextOptions.HAlignment;
+                target.TextOptions.VAlignment = source.TextOptions.VAlignment;
+                target.TextOptions.WordWrap = source.TextOptions.WordWrap;
+                target.Options.UseTextOptions = true;
+            }
+        }
+
+        private static DataGridViewContentAlignment ToAlignment(HorzAlignment alignment)
+        {
+            switch (alignment)
+            {
+                case HorzAlignment.Center:
+                    return DataGridViewContentAlignment.MiddleCenter;
+                case HorzAlignment.Far:
+                    return DataGridViewContentAlignment.MiddleRight;
+                default:
+                    return DataGridViewContentAlignment.MiddleLeft;
+            }
+        }
+
+        private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
+            var column = ColumnAt(e.ColumnIndex);
+            if (column == null || !IsDataRow(e.RowIndex))
+                return;
+            object value = GetRowCellValue(e.RowIndex, column);
+            string text = GetRowCellDisplayText(e.RowIndex, column);
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            var appearance = GetCellAppearance(e.RowIndex, column, value);
+            bool isCheck = display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn;
+            var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, appearance, e.RowIndex, column, value, text,
+                a => DrawCell(e, a, selected, isCheck && a.DisplayText == text));
+            CustomDrawCell?.Invoke(this, args);
+            if (!args.Handled)
+                DrawCell(e, args, selected, isCheck && args.DisplayText == text);
+            e.Handled = true;
+        }
+
+        private void DrawCell(DataGridViewCellPaintingEventArgs e, RowCellCustomDrawEventArgs a, bool selected, bool asCheck)
+        {
+            var appearance = a.Appearance;
+            bool showSelection = selected && !(appearance.Options.HighPriority && appearance.Options.UseBackColor);
+            var back = showSelection ? e.CellStyle.SelectionBackColor : appearance.Options.UseBackColor ? appearance.BackColor : e.CellStyle.BackColor;
+            var fore = showSelection ? e.CellStyle.SelectionForeColor : appearance.Options.UseForeColor ? appearance.ForeColor : e.CellStyle.ForeColor;
+            using (var brush = new SolidBrush(back))
+                e.Graphics.FillRectangle(brush, e.CellBounds);
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+            if (asCheck)
+            {
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentForeground);
+                return;
+            }
+            var font = appearance.Options.UseFont ? appearance.Font : e.CellStyle.Font;
+            var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix;
+            var alignment = appearance.Options.UseTextOptions ? appearance.TextOptions.HAlignment : HorzAlignment.Default;
+            if (alignment == HorzAlignment.Default && IsNumber(a.CellValue))
+                alignment = HorzAlignment.Far;
+            flags |= alignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : alignment == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
+            var bounds = Rectangle.Inflate(e.CellBounds, -2, 0);
+            TextRenderer.DrawText(e.Graphics, a.DisplayText ?? string.Empty, font, bounds, fore, flags);
+        }
+
+        private static bool IsNumber(object value) =>
+            value is int || value is long || value is short || value is byte || value is uint || value is ulong || value is ushort
+            || value is sbyte || value is float || value is double || value is decimal;
+
+        private void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            var column = ColumnAt(e.ColumnIndex);
+            var bounds = e.ColumnIndex >= 0 ? display.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false) : display.GetRowDisplayRectangle(e.RowIndex, false);
+            var mouse = new MouseEventArgs(e.Button, e.Clicks, bounds.X + e.X, bounds.Y + e.Y, e.Delta);
+            if (column != null)
+            {
+                var cellClick = new RowCellClickEventArgs(mouse, e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
+                RowCellClick?.Invoke(this, cellClick);
+            }
+            RowClick?.Invoke(this, new RowClickEventArgs(mouse, e.RowIndex));
+            if (e.Button == MouseButtons.Left && column != null && ActiveEditor == null && FocusedRowHandle == e.RowIndex && FocusedColumn == column)
+                ShowEditor();
+        }
+
+        private void OnDisplayMouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right || PopupMenuShowing == null)
+                return;
+            var hitInfo = CalcHitInfo(e.Location);
+            if (hitInfo.InRow && hitInfo.RowHandle != FocusedRowHandle)
+                FocusedRowHandle = hitInfo.RowHandle;
+            var menu = new DXPopupMenu();
+            var args = new PopupMenuShowingEventArgs(menu, hitInfo, e.Location);
+            PopupMenuShowing(this, args);
+            if (!args.Allow || args.Menu == null || args.Menu.Items.Count == 0)
+                return;
+            MenuManagerHelper.ShowMenu(args.Menu, GridControl.MenuManager, GridControl, e.Location);
+        }
+
+        private void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
+        {
+            if (syncing || !(e.Column.Tag is GridColumn column) || display.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill)
+                return;
+            syncing = true;
+            try
+            {
+                column.Width = e.Column.Width;
+            }
+            finally
+            {
+                syncing = false;
+            }
+        }
+
+        private void OnColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            var column = ColumnAt(e.ColumnIndex);
+            if (e.Button != MouseButtons.Left || column == null || !OptionsCustomization.AllowSort || column.OptionsColumn.AllowSort == DefaultBoolean.False)
+                return;
+            bool keep = (Control.ModifierKeys & Keys.Shift) != 0;
+            var order = column.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending ? DevExpress.Data.ColumnSortOrder.Descending : DevExpress.Data.ColumnSortOrder.Ascending;
+            BeginUpdate();
+            if (!keep)
+                SortInfo.Clear();
+            column.SortOrder = order;
+            EndUpdate();
+            RefreshData();
+        }
+
+        private void OnDisplayScroll(object sender, ScrollEventArgs e) => CloseEditor();
+
+        /// <summary>Keys the view handles: F2 and Enter open the editor, Ctrl+C copies, Escape cancels.</summary>
+        private bool OnDisplayKey(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2 || e.KeyCode == Keys.Enter && !e.Control && !e.Shift && ActiveEditor == null && CanEditCell(FocusedRowHandle, FocusedColumn))
+            {
+                ShowEditor();
+                return ActiveEditor != null;
+            }
+            if (e.Control && e.KeyCode == Keys.C && OptionsClipboard.AllowCopy != DefaultBoolean.False)
+            {
+                CopyToClipboard();
+                return true;
+            }
+            return false;
+        }
+
+        #endregion
+
+        #region hit test, bounds, scrolling
+
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            if (display == null)
+                return new GridHitInfo(this, pt, GridHitTest.None, GridControl.InvalidRowHandle, null);
+            var hit = display.HitTest(pt.X, pt.Y);
+            switch (hit.Type)
+            {
+                case DataGridViewHitTestType.Cell:
+                    return new GridHitInfo(this, pt, GridHitTest.RowCell, hit.RowIndex, ColumnAt(hit.ColumnIndex));
+                case DataGridViewHitTestType.RowHeader:
+                    return new GridHitInfo(this, pt, GridHitTest.RowIndicator, hit.RowIndex, null);
+                case DataGridViewHitTestType.ColumnHeader:
+                    return new GridHitInfo(this, pt, GridHitTest.Column, GridControl.InvalidRowHandle, ColumnAt(hit.ColumnIndex));
+                case DataGridViewHitTestType.TopLeftHeader:
+                    return new GridHitInfo(this, pt, GridHitTest.ColumnPanel, GridControl.InvalidRowHandle, null);
+                case DataGridViewHitTestType.VerticalScrollBar:
+                    return new GridHitInfo(this, pt, GridHitTest.VScrollBar, GridControl.InvalidRowHandle, null);
+                case DataGridViewHitTestType.HorizontalScrollBar:
+                    return new GridHitInfo(this, pt, GridHitTest.HScrollBar, GridControl.InvalidRowHandle, null);
+                default:
+                    return new GridHitInfo(this, pt, display.ClientRectangle.Contains(pt) ? GridHitTest.EmptyRow : GridHitTest.None, GridControl.InvalidRowHandle, null);
+            }
+        }
+
+        public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
+
+        public GridViewInfo GetViewInfo() => new GridViewInfo(this);
+
+        internal Rectangle GetCellBounds(int rowHandle, GridColumn column)
+        {
+            int col = DisplayIndexOf(column);
+            if (col < 0 || rowHandle < 0 || rowHandle >= display.RowCount)
+                return Rectangle.Empty;
+            return display.GetCellDisplayRectangle(col, rowHandle, false);
+        }
+
+        public int TopRowIndex
+        {
+            get => display == null || display.RowCount == 0 ? 0 : Math.Max(0, display.FirstDisplayedScrollingRowIndex);
+            set
+            {
+                if (display == null || display.RowCount == 0)
+                    return;
+                int index = Math.Max(0, Math.Min(value, display.RowCount - 1));
+                if (display.FirstDisplayedScrollingRowIndex != index)
+                {
+                    CloseEditor();
+                    display.FirstDisplayedScrollingRowIndex = index;
+                }
+            }
+        }
+
+        public void MakeRowVisible(int rowHandle)
+        {
+            if (display == null || rowHandle < 0 || rowHandle >= display.RowCount)
+                return;
+            if (!display.Rows[rowHandle].Displayed)
+                display.FirstDisplayedScrollingRowIndex = rowHandle;
+        }
+
+        private void MakeColumnVisible(GridColumn column)
+        {
+            int col = DisplayIndexOf(column);
+            if (col >= 0 && !display.Columns[col].Displayed && !display.Columns[col].Frozen)
+                display.FirstDisplayedScrollingColumnIndex = col;
+        }
+
+        #endregion
+
+        #region editing
+
+        internal override RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
+        {
+            var item = base.GetRowCellRepositoryItem(rowHandle, column);
+            if (CustomRowCellEdit == null)
+                return item;
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, item);
+            CustomRowCellEdit(this, e);
+            return e.RepositoryItem ?? item;
+        }
+
+        internal override bool PlaceEditor(BaseEdit editor, int rowHandle, GridColumn column)
+        {
+            if (display == null)
+                return false;
+            MakeRowVisible(rowHandle);
+            MakeColumnVisible(column);
+            var bounds = GetCellBounds(rowHandle, column);
+            if (bounds.Width <= 0 || bounds.Height <= 0)
+                return false;
+            editor.Bounds = bounds;
+            editor.KeyDown += OnEditorKeyDown;
+            editor.Leave += OnEditorLeave;
+            display.Controls.Add(editor);
+            editor.Focus();
+            return true;
+        }
+
+        internal override void RemoveEditor(BaseEdit editor)
+        {
+            editor.KeyDown -= OnEditorKeyDown;
+            editor.Leave -= OnEditorLeave;
+            bool hadFocus = editor.ContainsFocus;
+            display?.Controls.Remove(editor);
+            editor.Dispose();
+            if (hadFocus)
+                display?.Focus();
+        }
+
+        private void OnEditorKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                HideEditor();
+                e.Handled = true;
+            }
+            else if (e.KeyCode == Keys.Enter)
+            {
+                CloseEditor();
+                e.Handled = true;
+            }
+        }
+
+        private void OnEditorLeave(object sender, EventArgs e)
+        {
+            if (ActiveEditor == sender)
+                CloseEditor();
+        }
+
+        /// <summary>Opens a dialog with the editors of the focused row's edit-form columns.</summary>
+        public void ShowEditForm()
+        {
+            if (!IsDataRow(FocusedRowHandle) || GridControl == null)
+                return;
+            CloseEditor();
+            using (var form = new EditFormDialog(this, FocusedRowHandle))
+                form.ShowDialog(GridControl.FindForm());
+        }
+
+        #endregion
+
+        #region clipboard
+
+        /// <summary>Copies the selected rows' visible cells as tab-separated text.</summary>
+        public void CopyToClipboard()
+        {
+            var columns = VisibleColumns.ToList();
+            var lines = new List<string>();
+            if (OptionsClipboard.CopyColumnHeaders != DefaultBoolean.False)
+                lines.Add(string.Join("\t", columns.Select(c => c.GetCaption())));
+            foreach (int row in GetSelectedRows())
+            {
+                var selected = IsCellSelectMode ? GetSelectedCells(row) : columns.ToArray();
+                var values = new Dictionary<GridColumn, object>();
+                foreach (var column in columns.Where(c => selected.Contains(c)))
+                    values[column] = GetRowCellDisplayText(row, column);
+                var e = new ClipboardRowCopyingEventArgs(row, values);
+                ClipboardRowCopying?.Invoke(this, e);
+                if (!e.Cancel)
+                    lines.Add(string.Join("\t", values.Values.Select(v => v?.ToString() ?? string.Empty)));
+            }
+            if (lines.Count > 0)
+                Clipboard.SetText(string.Join(Environment.NewLine, lines));
+        }
+
+        #endregion
+    }
+}

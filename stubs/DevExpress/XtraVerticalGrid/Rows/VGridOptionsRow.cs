@@ -1,0 +1,18 @@
+// Stand-in for DevExpress (not served by any registry): what a user may do with a vertical grid row.
+namespace DevExpress.XtraVerticalGrid.Rows
+{
+    public class VGridOptionsRow
+    {
+        public bool AllowFocus { get; set; } = true;
+
+        public bool AllowMove { get; set; } = true;
+
+        public bool AllowSize { get; set; } = true;
+
+        public bool AllowHtmlText { get; set; }
+
+        public bool AllowMoveToCustomizationForm { get; set; } = true;
+
+        public bool ShowInCustomizationForm { get; set; } = true;
+    }
+}
