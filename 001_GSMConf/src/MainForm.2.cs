@@ -20,7 +20,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
@@ -35,7 +34,6 @@ using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.DeviceAccounting;
 using GSMConf.Domain.Utils;
 using GSMConf.Controls.AGSTControls.V1;
-using DevExpress.XtraCharts.Native;
 using GSMConf.Infrastructure.Data;
 
 

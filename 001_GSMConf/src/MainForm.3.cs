@@ -10,7 +10,6 @@ namespace GSMConf
     using DevExpress.Utils.Drawing;
     using DevExpress.Utils.Extensions;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraBars.FluentDesignSystem;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraEditors.ViewInfo;

@@ -8,7 +8,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using System.IO;
 using System.Drawing;
-using DevExpress.XtraBars.ToolbarForm;
 using GSMConf.CustomAuthorisation;
 using GSMConf.Domain.USB;
 using GSMConf.Domain.Authorisation;

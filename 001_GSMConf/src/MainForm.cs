@@ -18,7 +18,6 @@ namespace GSMConf
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraRichEdit;
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Nodes;
     using DevExpress.Utils.Layout;
@@ -85,7 +84,6 @@ namespace GSMConf
     using USBDevices;
     using Language;
     using GSMConf.Forms.MainFormRealization.MainAssistant.Event;
-    using DevExpress.XtraBars.Ribbon;
     using GSMConf.Controls;
     using GSMConf.Forms.MainFormRealization.BrowserContentMainForm;
     using GSMConf.Configs.AGST;

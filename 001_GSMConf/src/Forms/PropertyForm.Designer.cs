@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.Utils.Layout;
-using DevExpress.XtraBars.Localization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

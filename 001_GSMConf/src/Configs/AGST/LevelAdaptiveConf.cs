@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using DevExpress.XtraCharts.Native;
 using GSMConf.Controls.ControlAssistant;
 using GSMConf.Domain;
 

@@ -18,7 +18,6 @@ using GSMConf.Helpers;
 using System;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPdfViewer.Commands;
 
 namespace GSMConf.Controls.AGSTControls
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using DevExpress.XtraRichEdit.Model;
 using Microsoft.Extensions.Logging;
 using System.Windows.Forms;
 using CsvHelper.Configuration;

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraRichEdit.Model;
 using DryIoc;
 using GSMConf.BaseControls;
 using GSMConf.Configs;

@@ -1,0 +1,76 @@
+// Stand-in for DevExpress (not served by any registry): DevExpress.XtraBars.PopupMenu, a context
+// menu of bar item links, shown as a WinForms ContextMenuStrip.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public class PopupMenu : Component, ISupportInitialize
+    {
+        private ContextMenuStrip menu;
+
+        public PopupMenu()
+        {
+            ItemLinks = new BarItemLinkCollection(Refill);
+            LinksPersistInfo = new LinksInfo(ItemLinks);
+        }
+
+        public PopupMenu(IContainer container) : this()
+        {
+            container.Add(this);
+        }
+
+        public string Name { get; set; }
+
+        public BarManager Manager { get; set; }
+
+        public BarItemLinkCollection ItemLinks { get; }
+
+        public LinksInfo LinksPersistInfo { get; }
+
+        public int MinWidth { get; set; }
+
+        public PopupMenuOptionsMultiColumn OptionsMultiColumn { get; } = new PopupMenuOptionsMultiColumn();
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        /// <summary>Shows the menu at a point of the screen.</summary>
+        public void ShowPopup(Point point)
+        {
+            ShowPopup(Manager, point);
+        }
+
+        public void ShowPopup(BarManager manager, Point point)
+        {
+            if (menu == null)
+                menu = new ContextMenuStrip();
+            BarMenuBuilder.Fill(menu.Items, ItemLinks);
+            menu.MinimumSize = new Size(MinWidth, 0);
+            var owner = manager?.Form;
+            if (owner != null && owner.IsHandleCreated)
+                menu.Show(owner, owner.PointToClient(point));
+            else
+                menu.Show(point);
+        }
+
+        private void Refill()
+        {
+            if (menu != null && menu.Visible)
+                BarMenuBuilder.Fill(menu.Items, ItemLinks);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                menu?.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
