@@ -73,7 +73,7 @@ namespace DevExpress.XtraBars
                         strip.AutoSize = false;
                         if (vertical)
                             strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
-                        var preferred = strip.GetPreferredSize(Size.Empty);
+                        var preferred = PreferredSize(strip, vertical);
                         var room = vertical ? ClientSize.Height : ClientSize.Width;
                         var length = Math.Max(0, bar.UsesWholeRow ? room - along : Math.Min(vertical ? preferred.Height : preferred.Width, room - along));
                         var start = bar.UsesWholeRow ? along : Math.Max(along, Math.Min(bar.Offset, room - length));
@@ -96,6 +96,27 @@ namespace DevExpress.XtraBars
             {
                 arranging = false;
             }
+        }
+
+        // The size the strip's shown items need in one line (the strip's own measure depends on the
+        // size it has at the moment).
+        private static Size PreferredSize(ToolStrip strip, bool vertical)
+        {
+            var along = 0;
+            var thickness = 0;
+            foreach (ToolStripItem item in strip.Items)
+            {
+                if (!item.Available)
+                    continue;
+                var size = item.AutoSize ? item.GetPreferredSize(Size.Empty) : item.Size;
+                size += item.Margin.Size;
+                along += vertical ? size.Height : size.Width;
+                thickness = Math.Max(thickness, vertical ? size.Width : size.Height);
+            }
+            var padding = strip.Padding;
+            return vertical
+                ? new Size(thickness + padding.Horizontal, along + padding.Vertical)
+                : new Size(along + padding.Horizontal, thickness + padding.Vertical);
         }
 
         protected override void OnResize(EventArgs e)

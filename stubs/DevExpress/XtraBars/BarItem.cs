@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraBars
 {
@@ -45,6 +46,8 @@ namespace DevExpress.XtraBars
         public bool AllowRightClickInMenu { get; set; } = true;
 
         public DefaultBoolean AllowHtmlText { get; set; } = DefaultBoolean.Default;
+
+        public BorderStyles Border { get; set; } = BorderStyles.Default;
 
         public BarItemImageOptions ImageOptions { get; }
 
@@ -156,11 +159,9 @@ namespace DevExpress.XtraBars
         /// <summary>Copies the item's state onto one of its shown strip items.</summary>
         internal virtual void UpdateStripItem(BarItemLink link, ToolStripItem stripItem, bool inMenu)
         {
+            UpdateStripItemState(link, stripItem);
             stripItem.Text = link.DisplayCaption;
-            stripItem.Enabled = enabled;
-            stripItem.Visible = IsShown && link.Visible;
-            stripItem.ToolTipText = ToolTipText;
-            stripItem.Alignment = alignment == BarItemLinkAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
+            ItemAppearance.ApplyTo(stripItem);
             stripItem.Image = ImageOptions.ImageFor(Manager?.LargeIcons == true);
             stripItem.DisplayStyle = DisplayStyle(link, inMenu, stripItem.Image != null);
             if (!inMenu && !size.IsEmpty)
@@ -168,6 +169,15 @@ namespace DevExpress.XtraBars
                 stripItem.AutoSize = false;
                 stripItem.Size = size;
             }
+        }
+
+        /// <summary>The state every kind of strip item shows: enabled, visible, tool tip and side.</summary>
+        internal void UpdateStripItemState(BarItemLink link, ToolStripItem stripItem)
+        {
+            stripItem.Enabled = enabled;
+            stripItem.Visible = IsShown && link.Visible;
+            stripItem.ToolTipText = ToolTipText;
+            stripItem.Alignment = alignment == BarItemLinkAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
         }
 
         private ToolStripItemDisplayStyle DisplayStyle(BarItemLink link, bool inMenu, bool hasImage)
@@ -187,7 +197,7 @@ namespace DevExpress.XtraBars
             }
         }
 
-        private string ToolTipText => hint;
+        internal string ToolTipText => string.IsNullOrEmpty(hint) ? superTip?.ToString() : hint;
 
         /// <summary>Shows the current state on every strip item of every link.</summary>
         protected internal void Refresh()

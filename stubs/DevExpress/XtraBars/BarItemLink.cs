@@ -45,6 +45,8 @@ namespace DevExpress.XtraBars
             stripItems.Add(entry);
             stripItem.Disposed += (s, e) => stripItems.Remove(entry);
             stripItem.Click += (s, e) => Item.OnClick(this);
+            // The super tip's items may change without the item knowing: read it when shown.
+            stripItem.MouseEnter += (s, e) => stripItem.ToolTipText = Item.ToolTipText;
             Item.UpdateStripItem(this, stripItem, inMenu);
             if (!inMenu && UserWidth > 0)
             {

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using Microsoft.Win32;
 
 namespace DevExpress.XtraBars
@@ -49,6 +50,9 @@ namespace DevExpress.XtraBars
         public bool AutoSaveInRegistry { get; set; }
 
         public string RegistryPath { get; set; }
+
+        /// <summary>The controller of the bar items' tool tips; the strips show the tool tips themselves.</summary>
+        public ToolTipController ToolTipController { get; set; }
 
         public BarManagerOptionsStubGlyphs OptionsStubGlyphs { get; } = new BarManagerOptionsStubGlyphs();
 

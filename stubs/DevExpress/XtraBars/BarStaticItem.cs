@@ -2,6 +2,7 @@
 // (with glyph) shown on a bar, a status bar label.
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraBars
 {
@@ -44,6 +45,8 @@ namespace DevExpress.XtraBars
             base.UpdateStripItem(link, stripItem, inMenu);
             stripItem.TextAlign = textAlignment == StringAlignment.Far ? ContentAlignment.MiddleRight
                 : textAlignment == StringAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
+            if (stripItem is ToolStripStatusLabel label)
+                label.BorderSides = Border == BorderStyles.NoBorder || Border == BorderStyles.Default ? ToolStripStatusLabelBorderSides.None : ToolStripStatusLabelBorderSides.All;
             stripItem.TextImageRelation = ImageToTextAlignment == BarItemImageToTextAlignment.AfterText ? TextImageRelation.TextBeforeImage : TextImageRelation.ImageBeforeText;
             if (!inMenu && Size.IsEmpty && link.UserWidth <= 0)
             {

@@ -44,7 +44,7 @@ namespace DevExpress.XtraBars.Docking2010.Customization
             if (content != null)
                 layout.Controls.Add(content);
 
-            var buttons = new FlowLayoutPanel { AutoSize = true, WrapContents = true, MaximumSize = new Size(textWidth, 0), Margin = new Padding(3, 12, 3, 3) };
+            var buttons = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = new Padding(3, 12, 3, 3) };
             for (var i = 0; i < action.Commands.Count; i++)
             {
                 var command = action.Commands[i];
