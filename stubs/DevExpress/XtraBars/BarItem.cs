@@ -27,7 +27,8 @@ namespace DevExpress.XtraBars
 
         public BarItem()
         {
-            ImageOptions = new BarItemImageOptions(Refresh);
+            ImageOptions = new BarItemImageOptions();
+            ImageOptions.Changed += (s, e) => Refresh();
             ItemAppearance = new BarItemAppearances(Refresh);
         }
 
