@@ -824,11 +824,11 @@ namespace GSMConf.Configs
                 var cmdIdAttr = f.GetCustomAttribute<CommandIdAttribute>();
                 if (CheckGetCommand(isProfile, isStatusCommands, confModuleVer, cmdIdAttr, isLoaded, allCommands))
                 {
-                    // OverrideGetCmd lets the method build its own read text with the Read action;
+                    // OverrideGetCmd lets the method build its own read text with the Get action;
                     // otherwise DecorateGetCommand wraps the attribute's command. Null or empty
                     // text drops the entry.
                     var command = cmdIdAttr.OverrideGetCmd
-                        ? f.Invoke(this, new object[] { confModuleVer, null, CommandWorkActions.Read, isStatusCommands }) as string
+                        ? f.Invoke(this, new object[] { confModuleVer, null, CommandWorkActions.Get, isStatusCommands }) as string
                         : DecorateGetCommand(cmdIdAttr.Command);
 
                     if (string.IsNullOrEmpty(command) || !Filter_Commands(cmdIdAttr.Filter, cmdIdAttr.StopList)) continue; // Не проходим по фильтру девайса
@@ -1016,7 +1016,7 @@ namespace GSMConf.Configs
                     {
                         // The override runs on list1[i], so the list must already hold
                         // listCountChild items.
-                        var cmdOverride = f.Invoke(list1[i], new object[] { confModuleVer, null, CommandWorkActions.Read, isStatusCommands }) as string;
+                        var cmdOverride = f.Invoke(list1[i], new object[] { confModuleVer, null, CommandWorkActions.Get, isStatusCommands }) as string;
                         command = MakeIndexedCommandIfNeed(i, cmdOverride, cmdIdAttr.NoFirstIndex, cmdIdAttr.CmdIndexMinLen, cmdIdAttr.IdFromZero);
                     }
 

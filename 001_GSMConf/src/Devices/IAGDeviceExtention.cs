@@ -8,6 +8,7 @@ namespace GSMConf.Devices {
 	using System;
 	using System.Linq;
 	using System.Reflection;
+	using Device = GSMConf.Domain.Device;
 
 	public static class IAGDeviceExtention {
 		public static BaseControl GetControl<T>(this IAGDevice agDevice) => agDevice.viewInfo.moduleTree.FirstOrDefault(

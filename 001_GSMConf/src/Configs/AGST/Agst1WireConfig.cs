@@ -74,7 +74,7 @@ namespace GSMConf.Configs.AGST
         {
             // The reply lists sensor addresses comma-separated in sensor order, and field i goes
             // to temps[i].
-            if (action == CommandWorkActions.Set && reply != null)
+            if (action == CommandWorkActions.Parse && reply != null)
             {
                 var str = reply.reply.Split(',');
                 for (var i = 0; i < temps.Count - 1; i++)

@@ -2,6 +2,7 @@ using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using System;
 using System.ComponentModel;
+using Command = GSMConf.Domain.Command;
 
 namespace GSMConf.Configs.AGST
 {

@@ -5,6 +5,7 @@ using System.Linq;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using Microsoft.Extensions.Logging;
+using Command = GSMConf.Domain.Command;
 
 namespace GSMConf.Configs.AGST
 {
@@ -223,7 +224,7 @@ namespace GSMConf.Configs.AGST
 					}
 				}
 			}
-			else if (action == Command.CommandWorkActions.GetCmd)
+			else if (action == Command.CommandWorkActions.Get)
 			{
 				// With nmb "2" this gives "GBLESCAN2=" followed by pin.
 				return "GBLESCAN" + this.nmb + "=" + pin;

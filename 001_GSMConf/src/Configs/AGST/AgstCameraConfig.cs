@@ -84,7 +84,7 @@ namespace GSMConf.Configs.AGST
         [CommandId("CAMERASTATUS<id>", ConfModuleMinVer = 3, CmdIndexMinLen = 2, StatusCmd = true)]
         public string CamStatus(int confModuleVer, CommandReplyEntry reply = null, CommandWorkActions action = CommandWorkActions.None, bool isStatusCmd = false)
         {
-            if (action == CommandWorkActions.Set && reply != null)
+            if (action == CommandWorkActions.Parse && reply != null)
             {
                 var arr = reply?.reply?.Split(',');
 

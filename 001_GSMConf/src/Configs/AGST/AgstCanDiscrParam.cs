@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Globalization;
 using GSMConf.Domain;
 using GSMConf.Domain.Configs;
+using Command = GSMConf.Domain.Command;
+using Device = GSMConf.Domain.Device;
 
 namespace GSMConf.Configs.AGST
 {

@@ -118,7 +118,7 @@ namespace GSMConf.Configs.AGST
             {
                 return string.Format("INPUT{0}", nmbr);
             }
-            else if (action == CommandWorkActions.SET && reply != null)
+            else if (action == CommandWorkActions.PARSE && reply != null)
             {
                 var replyLst = reply.reply.Split(',');
                 // The highlight is cleared on every reply and set again only for logic 1.
@@ -195,7 +195,7 @@ namespace GSMConf.Configs.AGST
             {
                 return string.Format("INPUTMODE0{0}", nmbr);
             }
-            else if (action == CommandWorkActions.SET && reply != null)
+            else if (action == CommandWorkActions.PARSE && reply != null)
             {
                 // Keeps only the first character of the reply. An empty reply gives '\0', which
                 // modeCmd reads as the default mode.

@@ -256,7 +256,7 @@ namespace GSMConf.Configs.AGST
                     }
                 }
             }
-            else if (action == CommandWorkActions.SET && reply != null)
+            else if (action == CommandWorkActions.PARSE && reply != null)
             {
                 int periodWrVal = 0;
                 if (int.TryParse(reply.reply, out periodWrVal))

@@ -173,7 +173,7 @@ namespace GSMConf.Configs.AGST
         public string AlarmButton(int moduleVersion, CommandReplyEntry reply = null,
             CommandWorkActions action = CommandWorkActions.SmartUpdate, bool isStatusCmd = false)
         {
-            if (action == CommandWorkActions.Get && reply != null)
+            if (action == CommandWorkActions.Parse && reply != null)
             {
                 string[] parms = reply.reply.Split(',');
                 if (parms.Length >= 3)

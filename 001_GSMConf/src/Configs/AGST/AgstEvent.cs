@@ -5,7 +5,7 @@ using GSMConf.Domain.MyExtention;
 using GSMConf.Domain.Session;
 using System;
 using System.ComponentModel;
-using static GSMConf.Domain.Command;
+using GSMConf.Domain.Command;
 
 namespace GSMConf.Configs.AGST
 {

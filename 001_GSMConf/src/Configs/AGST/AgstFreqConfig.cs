@@ -3,6 +3,7 @@ using System.Globalization;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using Microsoft.Extensions.Logging;
+using Command = GSMConf.Domain.Command;
 
 namespace GSMConf.Configs.AGST
 {

@@ -7,7 +7,6 @@ using GSMConf.Configs.Validators;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.HardModule;
 using Microsoft.Extensions.Logging;
 
 namespace GSMConf.Configs.AGST

@@ -173,8 +173,8 @@ namespace GSMConf.Configs.AGST
         public string pin { get; set; }
 
         /// <summary>
-        /// A pin of "*" is not sent. Get stores the raw reply and needs a non-null reply. Any
-        /// action other than Set or Get throws.
+        /// A pin of "*" is not sent. Parse stores the raw reply and needs a non-null reply. Any
+        /// action other than Set or Parse throws.
         /// </summary>
         [CommandId("LLSPIN<id>", ConfModuleMinVer = 2), DefaultValue("0")]
         public string PinCmd(int confModuleVer, CommandReplyEntry reply = null, CommandWorkActions action = CommandWorkActions.SmartUpdate, bool isStatusCmd = false)
@@ -187,7 +187,7 @@ namespace GSMConf.Configs.AGST
                         return "LLSPIN<id>=" + pin + ";";
                     }
                     break;
-                case CommandWorkActions.Get:
+                case CommandWorkActions.Parse:
                     pin = reply.reply;
                     break;
                 default:
@@ -215,7 +215,7 @@ namespace GSMConf.Configs.AGST
             {
                 return null;
             }
-            if (action == CommandWorkActions.Get && reply != null)
+            if (action == CommandWorkActions.Parse && reply != null)
             {
                 string[] array = reply.reply.Split(new char[]
                 {
@@ -263,13 +263,13 @@ namespace GSMConf.Configs.AGST
         public string UnsequreState { get; set; }
 
         /// <summary>
-        /// addr is kept in the format selected by formatHEX. Get and Set apply opposite
+        /// addr is kept in the format selected by formatHEX. Parse and Set apply opposite
         /// conversions, so a read followed by a write sends back the device's form.
         /// </summary>
         [CommandId("LLSADDRES<id>"), DefaultValue("")]
         public string ConvertLLSAddress(int confModuleVer, CommandReplyEntry reply = null, CommandWorkActions action = CommandWorkActions.SmartUpdate, bool isStatusCmd = false)
         {
-            if (action == CommandWorkActions.Get && reply != null)
+            if (action == CommandWorkActions.Parse && reply != null)
             {
                 this.addr = (dd.Instance.formatHEX != 1) ? reply.reply : ConvertDecimalToHexIfNeed(reply.reply);
             }
@@ -319,7 +319,7 @@ namespace GSMConf.Configs.AGST
         [CommandId("LLSPARAMS<id>", StatusCmd = true)]
         public string CommandWork(int moduleVersion, CommandReplyEntry reply = null, CommandWorkActions action = CommandWorkActions.SmartUpdate, bool isStatusCmd = false)
         {
-            if (action == CommandWorkActions.Get && reply != null)
+            if (action == CommandWorkActions.Parse && reply != null)
             {
                 string[] array = reply.reply.Split(new char[]
                 {

@@ -4,6 +4,7 @@ using GSMConf.Domain.Device;
 using Microsoft.Extensions.Logging;
 using System;
 using System.ComponentModel;
+using Command = GSMConf.Domain.Command;
 
 namespace GSMConf.Configs.AGST
 {

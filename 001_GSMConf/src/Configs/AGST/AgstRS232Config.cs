@@ -5,6 +5,7 @@ using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using ImTools;
 using Microsoft.Extensions.Logging;
+using Command = GSMConf.Domain.Command;
 
 namespace GSMConf.Configs.AGST
 {

@@ -49,7 +49,7 @@ namespace GSMConf.Configs.AGST
 					}
 				}
 			}
-			else if (action == CommandWorkActions.GetCmd)
+			else if (action == CommandWorkActions.GetCommand)
 			{
 				return "TACHOTRANSFER;";
 			}
@@ -120,7 +120,7 @@ namespace GSMConf.Configs.AGST
 				}
 			}
 			else
-			if (action == CommandWorkActions.GetCmd)
+			if (action == CommandWorkActions.GetCommand)
 			{
 				// A single-bit sourceDI of 1, 2, 4 … 64 maps to index 0 … 6. A value of 7 or one
 				// at or below 0 resends the stored index only when it is positive. Any other value
@@ -235,7 +235,7 @@ namespace GSMConf.Configs.AGST
 					}
 				}
 			}else
-			if(action == CommandWorkActions.GetCmd)
+			if(action == CommandWorkActions.GetCommand)
 			{
 				// A single-bit sourceTCO of 1, 2, 4 or 8 maps to index 0-3. A value of 3 or one at
 				// or below 0 falls back to the stored index when it is positive.
@@ -280,7 +280,7 @@ namespace GSMConf.Configs.AGST
 
 
 		/// <summary>
-		/// -1 marks that no index has been chosen. The fallback branches in GetCmd send only a
+		/// -1 marks that no index has been chosen. The fallback branches in GetCommand send only a
 		/// positive stored index.
 		/// </summary>
 		public int getDriverID { get; set; } = -1;

@@ -1,6 +1,7 @@
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using System.ComponentModel;
+using Command = GSMConf.Domain.Command;
 
 
 namespace GSMConf.Configs.AGST

@@ -105,14 +105,14 @@ namespace GSMConf.Configs.AGST
         public string ParseCommand(int confModuleVer, CommandReplyEntry reply = null, CommandWorkActions action = CommandWorkActions.None, bool isStatusCmd = false)
         {
             // отдаем команду
-            if (action == CommandWorkActions.Get)
+            if (action == CommandWorkActions.Write)
             {
                 // The body is the channel type followed by the mode's own fields. In off mode the
                 // tail is just "0".
                 return $"ADAPTIVE<id>={(int)channelType},{adaptiveConf.GetCmdSting(confModuleVer)};";
             }
             // принимаем команду
-            else if (action == CommandWorkActions.Set && reply != null)
+            else if (action == CommandWorkActions.Parse && reply != null)
             {
                 // The first reply field is the channel type. The mode must switch before parsing
                 // so the reply lands in the matching settings object.
@@ -131,7 +131,7 @@ namespace GSMConf.Configs.AGST
             }
             else
             {
-                // Only Get, and Set with a reply, are handled.
+                // Only Write, and Parse with a reply, are handled.
                 throw new ArgumentOutOfRangeException();
             }
 
@@ -150,7 +150,7 @@ namespace GSMConf.Configs.AGST
         {
             // Reply fields are id, status, hex flags, value. A negative or unparsable status
             // leaves everything unchanged.
-            if (action == CommandWorkActions.Set && reply != null)
+            if (action == CommandWorkActions.Parse && reply != null)
             {
                 string[] messageArray;
                 messageArray = reply.reply.Split(new char[] { ',' });

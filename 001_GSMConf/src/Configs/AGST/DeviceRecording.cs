@@ -2,6 +2,7 @@ using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using System;
 using System.ComponentModel;
+using Command = GSMConf.Domain.Command;
 
 namespace GSMConf.Configs.AGST
 {
@@ -33,7 +34,7 @@ namespace GSMConf.Configs.AGST
             {
                 case Command.CommandWorkActions.Write:
                     break;
-                case Command.CommandWorkActions.Status:
+                case Command.CommandWorkActions.GetBaseCommand:
                     // The interpolated {0} is always the literal 0, so index 3 gives "GID=0,3;".
                     return $"GID={0},{_indexElement};";
                 case Command.CommandWorkActions.Get:

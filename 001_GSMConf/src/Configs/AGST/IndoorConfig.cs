@@ -5,6 +5,7 @@ using GSMConf.Domain.Navigation;
 using Microsoft.Extensions.Logging;
 using System;
 using System.ComponentModel;
+using Command = GSMConf.Domain.Command;
 
 namespace GSMConf.Configs.AGST
 {

@@ -3,15 +3,15 @@ using System.ComponentModel;
 using System.Globalization;
 using Microsoft.Extensions.Logging;
 using GSMConf.Domain;
-using static GSMConf.Domain.Device;
+using GSMConf.Domain.Device;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.MyExtention;
 
-namespace GSMConf.Configs.TELREVEX
+namespace GSMConf.Configs.AGST
 {
-    public class TelrevexAnalogInputsConfig : TelrevexBaseConfig
+    public class AgstAnalogInputsConfig : AgstBaseConfig
     {
-        private readonly ILogger<TelrevexAnalogInputsConfig> logger;
+        private readonly ILogger<AgstAnalogInputsConfig> logger;
 
         [CommandList( InBlockCommand = CmdInBlockIndex.Control, ControlParamType = HardModuleParamType.Localization)]
         public BindingList<AnalogInput> analogInputs { get; set; }
@@ -19,7 +19,7 @@ namespace GSMConf.Configs.TELREVEX
         [CommandId("PERIODANALOG"), DefaultValue(3600)]
         public int period { get; set; }
 
-        public TelrevexAnalogInputsConfig(ILogger<TelrevexAnalogInputsConfig> logger) : base(logger)
+        public AgstAnalogInputsConfig(ILogger<AgstAnalogInputsConfig> logger) : base(logger)
         {
             this.logger = logger;
         }
@@ -95,7 +95,7 @@ namespace GSMConf.Configs.TELREVEX
                 string val = lastValue;
                 // val starts as the old lastValue, so a malformed reply keeps it while isValid
                 // turns false.
-                isValid = TelrevexBaseConfig.ParseControlReply(reply.reply, ref val);
+                isValid = AgstBaseConfig.ParseControlReply(reply.reply, ref val);
                 double result;
                 if (double.TryParse(val, NumberStyles.Any, CultureInfo.InvariantCulture, out result))
                 {

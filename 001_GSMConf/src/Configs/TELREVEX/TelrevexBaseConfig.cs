@@ -4,14 +4,15 @@ using System.ComponentModel;
 using System.Linq;
 using GSMConf.Domain;
 using Microsoft.Extensions.Logging;
+using Device = GSMConf.Domain.Device;
 
-namespace GSMConf.Configs.TELREVEX
+namespace GSMConf.Configs.AGST
 {
     /// <summary>
     /// Shared base for these settings models. It supplies the 'G' read form and the reply and
     /// bit-field helpers.
     /// </summary>
-    public class TelrevexBaseConfig : BaseConfig
+    public class AgstBaseConfig : BaseConfig
     {
         protected ILogger fry;
 
@@ -24,7 +25,7 @@ namespace GSMConf.Configs.TELREVEX
 
         public LueDataType<int>[] ListParam;
         public List<int> supportedParams = new List<int>();
-        public TelrevexBaseConfig(ILogger logger) : base(logger)
+        public AgstBaseConfig(ILogger logger) : base(logger)
         {
             fry = logger;
         }

@@ -1,28 +1,28 @@
 using System.ComponentModel;
 using GSMConf.Domain;
-using static GSMConf.Domain.Device;
+using GSMConf.Domain.Device;
 using GSMConf.Domain.Command;
 using Microsoft.Extensions.Logging;
 
-namespace GSMConf.Configs.TELREVEX
+namespace GSMConf.Configs.AGST
 {
     /// <summary>
     /// dbParams has no initializer and is not created in the constructor, so it stays null until
     /// something assigns it.
     /// </summary>
-    public class TelrevexCanDBConf : TelrevexBaseConfig
+    public class AgstCanDBConf : AgstBaseConfig
     {
         [CommandListAttribute( InBlockCommand = CmdInBlockIndex.Control, ControlParamType = HardModuleParamType.Localization)]
-        public BindingList<TelrevexCanServiceParam> dbParams { get; set; }
+        public BindingList<AgstCanServiceParam> dbParams { get; set; }
 
-        public TelrevexCanDBConf(ILogger<TelrevexCanDBConf> logger) : base(logger)
+        public AgstCanDBConf(ILogger<AgstCanDBConf> logger) : base(logger)
         {
         }
     }
     /// <summary>
     /// One row of the CAN parameter service, addressed by the &lt;id&gt; of CANPARAMSERVICE.
     /// </summary>
-    public class TelrevexCanServiceParam : CustomConfClass
+    public class AgstCanServiceParam : CustomConfClass
     {
         private const string command = "CANDISCRPARAM<id>=";
         public string nmb { get; set; }

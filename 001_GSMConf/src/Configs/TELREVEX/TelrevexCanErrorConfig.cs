@@ -2,17 +2,17 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.Extensions.Logging;
 using GSMConf.Domain;
-using static GSMConf.Domain.Device;
+using GSMConf.Domain.Device;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.MyExtention;
 
-namespace GSMConf.Configs.TELREVEX
+namespace GSMConf.Configs.AGST
 {
     /// <summary>
     /// Holds the unit's CAN error diagnostics. The two flags are bound in code, and the errors rows
     /// are filled from the CANDIAGNOSTICCONTROL reply.
     /// </summary>
-    public class TelrevexCanErrorConfig : TelrevexBaseConfig
+    public class AgstCanErrorConfig : AgstBaseConfig
     {
         [CommandId("CANERRRECEXT", ConfModuleMinVer = 2), DefaultValue(0)]
         public int canExt { get => IsCanExt.ToInt32(); set => IsCanExt = value.ToBoolean(); }
@@ -22,12 +22,12 @@ namespace GSMConf.Configs.TELREVEX
         public string canErSave { get => IsCanErSave.ToIntToString(); set => IsCanErSave = value.ToIntToBoolean();  }
         public bool IsCanErSave { get; set; }
 
-        public BindingList<TelrevexCanErrorPart> errors { get; set; }
-        public TelrevexCanErrorConfig(ILogger<TelrevexCanErrorConfig> logger) : base(logger)
+        public BindingList<AgstCanErrorPart> errors { get; set; }
+        public AgstCanErrorConfig(ILogger<AgstCanErrorConfig> logger) : base(logger)
         {
             // The list starts empty. 16 is only the initial capacity; rows are added as reply
             // groups arrive.
-            errors = new BindingList<TelrevexCanErrorPart>(new List<TelrevexCanErrorPart>(16));
+            errors = new BindingList<AgstCanErrorPart>(new List<AgstCanErrorPart>(16));
         }
         [CommandId("CANDIAGNOSTICCONTROL", ConfModuleMinVer = 3, StatusCmd = true)]
         public string Freqcheck(int moduleVersion, CommandReplyEntry reply = null, CommandWorkActions action = CommandWorkActions.ReadControl, bool isStatusCmd = false)
@@ -47,7 +47,7 @@ namespace GSMConf.Configs.TELREVEX
                     {
                         if (errors.Count < i + 1)
                         {
-                            errors.Add(new TelrevexCanErrorPart());
+                            errors.Add(new AgstCanErrorPart());
                         }
                         errors[i].SetErorr(i, items);
                     }
@@ -58,7 +58,7 @@ namespace GSMConf.Configs.TELREVEX
         }
     }
 
-    public class TelrevexCanErrorPart
+    public class AgstCanErrorPart
     {
         public const string Can = "can";
         public int nmb { get; set; }

@@ -1,20 +1,20 @@
 using System.ComponentModel;
 using GSMConf.Domain;
-using static GSMConf.Domain.Device;
+using GSMConf.Domain.Device;
 using GSMConf.Domain.Command;
 using Microsoft.Extensions.Logging;
 
-namespace GSMConf.Configs.TELREVEX
+namespace GSMConf.Configs.AGST
 {
     /// <summary>
     /// Periodic CAN requests, one row per CANREQUEST&lt;id&gt;.
     /// </summary>
-    public class TelrevexCanReqConfig : TelrevexBaseConfig
+    public class AgstCanReqConfig : AgstBaseConfig
     {
         [CommandListAttribute(InBlockCommand = CmdInBlockIndex.Control, ControlParamType = HardModuleParamType.Localization)]
-        public BindingList<TelrevexCanReq> reqParams { get; set; } = new BindingList<TelrevexCanReq>();
+        public BindingList<AgstCanReq> reqParams { get; set; } = new BindingList<AgstCanReq>();
 
-        public TelrevexCanReqConfig(ILogger<TelrevexCanReqConfig> logger) : base(logger)
+        public AgstCanReqConfig(ILogger<AgstCanReqConfig> logger) : base(logger)
         {
         }
 
@@ -78,7 +78,7 @@ namespace GSMConf.Configs.TELREVEX
         }
     }
 
-    public class TelrevexCanReq
+    public class AgstCanReq
     {
         public CanReqType type { get; set; }
         public string nmb { get; set; }

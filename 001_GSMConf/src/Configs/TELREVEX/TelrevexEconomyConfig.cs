@@ -1,4 +1,4 @@
-namespace GSMConf.Configs.TELREVEX {
+namespace GSMConf.Configs.AGST {
     using GSMConf.Domain.Device;
     using GSMConf.Domain;
     using GSMConf.Service;
@@ -17,13 +17,13 @@ namespace GSMConf.Configs.TELREVEX {
     /// device command, and POWERSRCAVL and POWERSRCUSED fill the read-only power fields from status
     /// replies.
     /// </summary>
-    public class TelrevexEconomyConfig : TelrevexBaseConfig {
+    public class AgstEconomyConfig : AgstBaseConfig {
         internal IAGDeviceBase _deviceBase;
         public bool IsSupportedInternalBatPeriod;
         public Dictionary<PowerSrc, PowerItem> itemsPower = new Dictionary<PowerSrc, PowerItem>();
         private readonly Array values = Enum.GetValues(typeof(PowerSrc));
 
-        public TelrevexEconomyConfig(ILogger<TelrevexEconomyConfig> logger) : base(logger) {
+        public AgstEconomyConfig(ILogger<AgstEconomyConfig> logger) : base(logger) {
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace GSMConf.Configs.TELREVEX {
     /// Time-sync settings: which sources may set the clock, three NTP servers, and the NTPCONTROL
     /// request and reply.
     /// </summary>
-    public class TelrevexNtpConfig : TelrevexBaseConfig {
+    public class AgstNtpConfig : AgstBaseConfig {
         public bool nav { get; set; }
         public bool ntpGsm { get; set; }
         public bool ntpWifi { get; set; }
@@ -305,18 +305,18 @@ namespace GSMConf.Configs.TELREVEX {
         /// </summary>
         public (int type, string message) ParseNTPCONTROL(CommandReplyEntry reply) {
             List<string> splitList = reply?.reply?.Split(',')?.ToList();
-            (int type, string message) tr = (3, ResourceTextConfig.TelrevexNtpConfig_stateControl_3);
+            (int type, string message) tr = (3, ResourceTextConfig.AgstNtpConfig_stateControl_3);
 
             if (splitList != null && typeAddressControl + 1 < splitList.Count) {
                 if (splitList[0] == "0") {
                     tr = (2, EnumHelper.ParseReplyToEnumDescription<ConnectionStatus>(splitList[typeAddressControl + 1]));
                 } else {
-                    tr = (1, ResourceTextConfig.TelrevexNtpConfig_stateControl_1);
+                    tr = (1, ResourceTextConfig.AgstNtpConfig_stateControl_1);
                 }
             } else if (reply?.reply == "0") {
-                tr = (3, ResourceTextConfig.TelrevexNtpConfig_stateControl_Reply0);
+                tr = (3, ResourceTextConfig.AgstNtpConfig_stateControl_Reply0);
             } else {
-                logger.LogWarning(ResourceTextConfig.TelrevexNtpConfig_ParseNTPCONTROL_ParseNTPCONTROL_OutOfRange);
+                logger.LogWarning(ResourceTextConfig.AgstNtpConfig_ParseNTPCONTROL_ParseNTPCONTROL_OutOfRange);
             }
             stateControl = tr.Item2;
 
@@ -336,8 +336,8 @@ namespace GSMConf.Configs.TELREVEX {
         /// </summary>
         public int typeAddressControl { get; set; } = 1;
         public string addresValue { get; set; } = "";
-        public string stateControl { get; set; } = ResourceTextConfig.TelrevexNtpConfig_stateControl_Defualt;
-        public TelrevexNtpConfig(ILogger<TelrevexNtpConfig> logger) : base(logger) {
+        public string stateControl { get; set; } = ResourceTextConfig.AgstNtpConfig_stateControl_Defualt;
+        public AgstNtpConfig(ILogger<AgstNtpConfig> logger) : base(logger) {
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace GSMConf.Configs.TELREVEX {
+namespace GSMConf.Configs.AGST {
     using GSMConf.Domain;
     using System;
     using System.Globalization;
@@ -10,7 +10,7 @@ namespace GSMConf.Configs.TELREVEX {
     /// <summary>
     /// One passenger-flow counter. Commands holding &lt;id&gt; are sent per entry.
     /// </summary>
-    public class TelrevexPassenger {
+    public class AgstPassenger {
         [Domain.CommandId("PASSFLOWADDR<id>", CmdIndexMinLen = 2, HEX = true)]
         [System.ComponentModel.DefaultValueAttribute("FF")]
         public string addr { get; set; }
@@ -101,9 +101,9 @@ namespace GSMConf.Configs.TELREVEX {
 
         private void SetState(string vl) {
             // Anything but "1", including null, shows as closed.
-            state = vl == "1" ? ResourceTextConfig.TelrevexPassenger_SetState_Open : ResourceTextConfig.TelrevexPassenger_SetState_Close;
+            state = vl == "1" ? ResourceTextConfig.AgstPassenger_SetState_Open : ResourceTextConfig.AgstPassenger_SetState_Close;
         }
-        public string state { get; set; } = ResourceTextConfig.TelrevexPassenger_state_DefualtName;
+        public string state { get; set; } = ResourceTextConfig.AgstPassenger_state_DefualtName;
 
         [FlagsAttribute]
         public enum PassFlowErr {

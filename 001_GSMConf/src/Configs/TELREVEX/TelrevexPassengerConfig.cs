@@ -1,4 +1,4 @@
-namespace GSMConf.Configs.TELREVEX {
+namespace GSMConf.Configs.AGST {
     using System.ComponentModel;
     using GSMConf.Domain;
     using Microsoft.Extensions.Logging;
@@ -7,7 +7,7 @@ namespace GSMConf.Configs.TELREVEX {
     /// Passenger-flow counter settings. Each passengers entry is one counter with its own indexed
     /// commands.
     /// </summary>
-    public class TelrevexPassengerConfig : TelrevexBaseConfig {
+    public class AgstPassengerConfig : AgstBaseConfig {
         [CommandIdAttribute("PASSFLOWSYSTEM")]
         [DefaultValue("2B")]
         public string system { get; set; }
@@ -29,8 +29,8 @@ namespace GSMConf.Configs.TELREVEX {
         public string timeOut { get; set; }
 
         [Domain.CommandList(HardModuleParamType.PARAM_HEADER, HardModuleParamType.PARAM_END)]
-        public BindingList<TelrevexPassenger> passengers { get; set; } = new BindingList<TelrevexPassenger>();
-        public TelrevexPassengerConfig(ILogger<TelrevexPassengerConfig> logger) : base(logger) {
+        public BindingList<AgstPassenger> passengers { get; set; } = new BindingList<AgstPassenger>();
+        public AgstPassengerConfig(ILogger<AgstPassengerConfig> logger) : base(logger) {
         }
     }
 }

@@ -1,25 +1,25 @@
 using System;
 using System.ComponentModel;
 using GSMConf.Domain;
-using static GSMConf.Domain.Device;
+using GSMConf.Domain.Device;
 using GSMConf.Domain.Command;
 using Microsoft.Extensions.Logging;
 
-namespace GSMConf.Configs.TELREVEX
+namespace GSMConf.Configs.AGST
 {
     /// <summary>
     /// Fuel level sensor chain: one period plus 16 rows, each holding an address and a 16-bit
     /// channel mask.
     /// </summary>
-    public class TelrevexStrunaConfig : TelrevexBaseConfig
+    public class AgstStrunaConfig : AgstBaseConfig
     {
         [CommandList( InBlockCommand = CmdInBlockIndex.Control, ControlParamType = HardModuleParamType.Localization, CustomCount = 16)]
-        public BindingList<TelrevexStruna> strunaConf { get; set; } = new BindingList<TelrevexStruna>();
+        public BindingList<AgstStruna> strunaConf { get; set; } = new BindingList<AgstStruna>();
 
         public string period { get; set; }
         public bool showParams;
 
-        public TelrevexStrunaConfig(ILogger<TelrevexStrunaConfig> logger) : base(logger)
+        public AgstStrunaConfig(ILogger<AgstStrunaConfig> logger) : base(logger)
         {
         }
 
@@ -52,7 +52,7 @@ namespace GSMConf.Configs.TELREVEX
                 string data = "";
                 // Every row is written as ":addr,mask". For period "60" and one row with addr "1"
                 // and d0 = d1 = "1", the result is "STRUNACONF=60:1,03;".
-                foreach (TelrevexStruna stru in strunaConf)
+                foreach (AgstStruna stru in strunaConf)
                 {
                     string addr = FormatHEX == 2 ? ConvertDecimalToHexIfNeed(stru.addr) : stru.addr;
                     string line = $":{addr},";
@@ -65,7 +65,7 @@ namespace GSMConf.Configs.TELREVEX
         }
     }
 
-    public class TelrevexStruna
+    public class AgstStruna
     {
         public bool clear { get; set; }
         public int chanel { get; set; }

@@ -1,23 +1,23 @@
 using System.ComponentModel;
 using GSMConf.Domain;
-using static GSMConf.Domain.Device;
+using GSMConf.Domain.Device;
 using GSMConf.Domain.Command;
 using Microsoft.Extensions.Logging;
 
-namespace GSMConf.Configs.TELREVEX
+namespace GSMConf.Configs.AGST
 {
     /// <summary>
     /// Fuel dispenser addresses. Row 0 is a placeholder, and rows 1–16 map in order to the TRKADDR
     /// fields.
     /// </summary>
-    public class TelrevexTKFCConfig : TelrevexBaseConfig
+    public class AgstTKFCConfig : AgstBaseConfig
     {
         public string freqperiod { get; set; }
 
         [CommandList( InBlockCommand = CmdInBlockIndex.Control, ControlParamType = HardModuleParamType.Localization, CustomCount = 17)]
-        public BindingList<TelrevexAGFC> AGFCconf { get; set; } = new BindingList<TelrevexAGFC>();
+        public BindingList<AgstAGFC> AGFCconf { get; set; } = new BindingList<AgstAGFC>();
 
-        public TelrevexTKFCConfig(ILogger<TelrevexTKFCConfig> logger) : base(logger)
+        public AgstTKFCConfig(ILogger<AgstTKFCConfig> logger) : base(logger)
         {
         }
 
@@ -31,7 +31,7 @@ namespace GSMConf.Configs.TELREVEX
                 // address field i lands in row i + 1. The list must hold at least one more row
                 // than the reply has fields.
                 if (AGFCconf.Count < 17)
-                    AGFCconf.Insert(0, new TelrevexAGFC());
+                    AGFCconf.Insert(0, new AgstAGFC());
                 for (int i = 0; i < parts.Length; i++)
                 {
                     if (parts.Length > i)
@@ -60,7 +60,7 @@ namespace GSMConf.Configs.TELREVEX
         }
     }
 
-    public class TelrevexAGFC
+    public class AgstAGFC
     {
         public string nmb { get; set; }
         public string addr { get; set; }

@@ -1,9 +1,9 @@
-namespace GSMConf.Configs.TELREVEX {
+namespace GSMConf.Configs.AGST {
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
-    using GSMConf.Configs.TELREVEX.ModuleUwb;
+    using GSMConf.Configs.AGST.ModuleUwb;
     using GSMConf.Domain;
     using GSMConf.Domain.Command;
     using GSMConf.Domain.Device;
@@ -13,7 +13,7 @@ namespace GSMConf.Configs.TELREVEX {
     /// <summary>
     /// UWB and Bluetooth settings, plus a live list of visible tags built from UWBSTATUS replies.
     /// </summary>
-    public class TelrevexUwbConfig : TelrevexBaseConfig {
+    public class AgstUwbConfig : AgstBaseConfig {
         [CommandIdAttribute("UWBTAGSENDPERIOD")]
         [DefaultValue("0")]
         public string uwbSendPeriod { get; set; }
@@ -180,7 +180,7 @@ namespace GSMConf.Configs.TELREVEX {
             }
             return UniqueUwbDevs.Count; // the device isn't in the list
         }
-        public TelrevexUwbConfig(ILogger<TelrevexUwbConfig> logger) : base(logger) {
+        public AgstUwbConfig(ILogger<AgstUwbConfig> logger) : base(logger) {
             _bluetoothGroup = new BluetoothGroup();
         }
     }

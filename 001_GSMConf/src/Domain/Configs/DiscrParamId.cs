@@ -1,0 +1,58 @@
+namespace GSMConf.Domain.Configs
+{
+    /// <summary>
+    /// Id of a discrete CAN parameter, as the device numbers them in CANDISCRPARAM and in the
+    /// module's list of supported ids.
+    /// </summary>
+    public enum DiscrParamId
+    {
+        BrakeLightSw = 1,
+        CruiseControlOn = 2,
+        IgnSense = 3,
+        EngineRpmSw = 4,
+        FuelLevelLow = 5,
+        OilLevelLow = 6,
+        EngineRpm = 7,
+        OilLevel = 8,
+        CoolLevel = 9,
+        EbpActive = 10,
+        PtoEngaged = 11,
+        PbsActive = 12,
+        SbsActive = 13,
+        BkbActive = 14,
+        EthrottleActive = 15,
+        ATCActive = 16,
+        ASRActive = 17,
+        RetarderActive = 18,
+        CruiseCtActive = 19,
+        ParkBrakeActive = 20,
+        TrxPtoActive = 21,
+        PrkPtoActive = 22,
+        ASGActive = 23,
+        AsrOffActive = 24,
+        AcAmsEcs = 25,
+        RetarderEnable = 26,
+        F2FHardContact = 27,
+        F2FSoftContact = 28,
+        DpfRegenMode1 = 29,
+        DpfRegenMode2 = 30,
+        DpfRegenRequest = 31,
+        DpfRegenStationaryInhibit = 32,
+        DpfRegenCritInhibit = 33,
+        DpfRegenInhibit = 34,
+        DpfRegenInhibitByDriver = 35,
+        DpfRegenStatus = 36,
+        DpfRegenAutomatic = 37,
+        DpfRegenPtoActive = 38,
+        DpfRegenParkingLock = 39,
+        DpfRegenElHeatLock = 40,
+        HatchAdjustPossible = 41,
+        HatchOpen = 42,
+        HatchAdjustActive = 43,
+        DoorPosition = 44,
+        RampPosition = 45,
+        DoorStatus = 46,
+        CurrentGear = 47,
+        GearReverse = 48,
+    }
+}
