@@ -513,8 +513,8 @@ public partial class MainForm : XtraForm
     /// <summary>
     /// Scans this assembly for IModuleControl types, skipping MyLeftControlUpdate by name. Only
     /// types with a ControlIdAttribute are registered, keyed by the first attribute's id.
-    /// ProcessCmdKey and FormRegister are invoked with a null target, so they must be public static
-    /// methods taking the container.
+    /// RegisterInterfaces and FormRegister are invoked with a null target, so they must be public
+    /// static methods taking the container.
     /// </summary>
     private void RegisterModuleControls()
     {
@@ -549,10 +549,10 @@ public partial class MainForm : XtraForm
                     container.Register(typeof(BaseControls.IModuleControl), t, Reuse.Scoped, serviceKey: attribute.First().id);
                 }
 
-                var processMethod = t.GetMethod("ProcessCmdKey");
+                var processMethod = t.GetMethod("RegisterInterfaces");
                 if (processMethod == null)
                 {
-                    logger.LogDebug(@"Класс {controlName} не может быть зарегистрирован, отсутствует метод ProcessCmdKey", t.Name);
+                    logger.LogDebug(@"Класс {controlName} не может быть зарегистрирован, отсутствует метод RegisterInterfaces", t.Name);
                 }
                 else
                 {

@@ -5,7 +5,6 @@ namespace GSMConf.Domain
     /// <summary>
     /// Values that count as "not set" for a member; the first one is the value it is cleared to.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public class EmptyValueAttribute : Attribute
     {
         public EmptyValueAttribute(params object[] emptyValues)

@@ -1,6 +1,5 @@
 using Polly;
 using System.ComponentModel;
-using GSMConf.Configs.MiniPlayers.ClassForCurrentConfig;
 using System.Windows.Forms;
 using GSMConf.Configs;
 using GSMConf.Domain;
@@ -8,10 +7,8 @@ using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
 using GSMConf.Domain.Utility;
 using GSMConf.Helpers;
-using GSMConf.Protocols;
 using Microsoft.Extensions.Logging;
 using GSMConf.Devices;
-using GSMConf.Parsers;
 
 namespace GSMConf.Configs.AGST
 {

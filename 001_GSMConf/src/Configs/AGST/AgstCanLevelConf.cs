@@ -1,4 +1,3 @@
-using GSMConf.Configs.AGS;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Configs;

@@ -6,8 +6,6 @@ using GSMConf.Domain.Command;
 using GSMConf.Domain.Configs;
 using GSMConf.Domain.Configs.Enums;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Exceptions;
-using GSMConf.Domain.Exceptions.Components;
 using Microsoft.Extensions.Logging;
 
 namespace GSMConf.Configs.AGST

@@ -1,5 +1,3 @@
-using ElmeliaCommon;
-using ElmeliaCommon.Helpers;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;

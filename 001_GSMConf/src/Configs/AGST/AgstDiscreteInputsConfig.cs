@@ -1,7 +1,6 @@
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
-using GSMConf.GlobalNS;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
@@ -78,7 +77,7 @@ namespace GSMConf.Configs.AGST
             }
         }
 
-        [CommandList(arg1Type: HardModuleParamType.FIX, arg2Type: HardModuleParamType.EMPTY)]
+        [CommandList(HardModuleParamType.FIX, HardModuleParamType.EMPTY)]
         public BindingList<AgstDiscrInput> inputs { get; set; } = new BindingList<AgstDiscrInput>();
         #endregion
         #region public_fields

@@ -1,6 +1,5 @@
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.GlobalNS;
 using System;
 using Microsoft.Extensions.Logging;
 using System.ComponentModel;
@@ -14,7 +13,7 @@ namespace GSMConf.Configs.AGST
 	{
         public bool configReaded = false;
 
-        [CommandList(arg1Type: HardModuleParamType.FIX, arg2Type: HardModuleParamType.EMPTY)]
+        [CommandList(HardModuleParamType.FIX, HardModuleParamType.EMPTY)]
 		public BindingList<AgstDiscrOutput> outputs { get; set; } = new BindingList<AgstDiscrOutput>();
 
 		public AgstDiscreteOutputsConfig(ILogger<AgstDiscreteOutputsConfig> logger) : base(logger)

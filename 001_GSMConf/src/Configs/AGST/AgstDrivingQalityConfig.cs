@@ -1,10 +1,8 @@
-using GSMConf.Controls.Config;
 using GSMConf.Domain;
 using Microsoft.Extensions.Logging;
 using System;
 using System.ComponentModel;
 using System.Globalization;
-using static GSMConf.Controls.Config.ConfigControl;
 
 namespace GSMConf.Configs.AGST
 {

@@ -1,4 +1,3 @@
-using GSMConf.Controls.Config;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
@@ -8,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static GSMConf.Controls.Config.ConfigControl;
 
 namespace GSMConf.Configs.AGST
 {

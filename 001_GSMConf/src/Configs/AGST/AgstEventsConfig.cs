@@ -28,7 +28,7 @@ namespace GSMConf.Configs.AGST
 
         public bool IsZoneEntryOnStartup { get; set; }
 
-        [CommandList(source: HardModuleParamType.Send, target: HardModuleParamType.Receive)]
+        [CommandList(HardModuleParamType.Send, HardModuleParamType.Receive)]
         public BindingList<AgstEvent> events { get; set; } = new BindingList<AgstEvent>();
         #endregion
 

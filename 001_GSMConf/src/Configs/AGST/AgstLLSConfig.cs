@@ -1,7 +1,6 @@
 using DevExpress.Data.Extensions;
 using DevExpress.XtraGrid.Views.Grid;
 using GSMConf.Controls.ControlAssistant;
-using GSMConf.Controls.Dialogs;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
@@ -95,7 +94,7 @@ namespace GSMConf.Configs.AGST
 
         public bool IsWriteName { get; set; }
 
-        [CommandList(source: HardModuleParamType.Send, target: HardModuleParamType.Receive)]
+        [CommandList(HardModuleParamType.Send, HardModuleParamType.Receive)]
         public BindingList<AgstLLS> lls { get; set; } = new BindingList<AgstLLS>();
 
         #endregion Свойства/команды 

@@ -30,7 +30,7 @@ namespace GSMConf.Configs.AGST
         }
         public bool IsRepeatZeroId { get; set; }
 
-        [CommandList(source: HardModuleParamType.Send, target: HardModuleParamType.Receive)]
+        [CommandList(HardModuleParamType.Send, HardModuleParamType.Receive)]
         public BindingList<AgstModbusCR> cr { get; set; } = new BindingList<AgstModbusCR>();
         #endregion
 

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using DevExpress.Utils.Extensions;
-using GSMConf.Configs.AGST.Navigation;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
-using GSMConf.Domain.Navigation;
 using Microsoft.Extensions.Logging;
 
 namespace GSMConf.Configs.AGST

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using GSMConf.Configs.Validators;
 using GSMConf.Domain;
 using Microsoft.Extensions.Logging;
 

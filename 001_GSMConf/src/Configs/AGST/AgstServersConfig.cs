@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
-using GSMConf.Configs.Validators;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;

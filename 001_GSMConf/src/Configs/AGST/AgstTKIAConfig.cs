@@ -1,4 +1,3 @@
-using ElmeliaCommon;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;

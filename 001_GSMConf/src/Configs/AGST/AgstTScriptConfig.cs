@@ -6,9 +6,7 @@ using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
-using GSMConf.Domain.TextFormating;
 using Microsoft.Extensions.Logging;
-using static GSMConf.Domain.Command.CommandDictionary;
 
 namespace GSMConf.Configs.AGST
 {

@@ -1,6 +1,5 @@
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Xml;
 using Microsoft.Extensions.Logging;
 
 using System.ComponentModel;

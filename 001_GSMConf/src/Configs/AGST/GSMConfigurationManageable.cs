@@ -1,5 +1,4 @@
 using GSMConf.Domain;
-using GSMConf.Domain.Properties;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
-using GSMConf.Domain.Navigation;
 using Microsoft.Extensions.Logging;
 using System;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 namespace GSMConf.Configs.AGST {
     using GSMConf.Domain.Device;
     using GSMConf.Domain;
-    using GSMConf.Service;
     using System;
     using System.Collections.Generic;
     using System.Globalization;

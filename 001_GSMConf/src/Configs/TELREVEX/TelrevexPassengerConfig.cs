@@ -1,6 +1,7 @@
 namespace GSMConf.Configs.AGST {
     using System.ComponentModel;
     using GSMConf.Domain;
+    using GSMConf.Domain.Device;
     using Microsoft.Extensions.Logging;
 
     /// <summary>

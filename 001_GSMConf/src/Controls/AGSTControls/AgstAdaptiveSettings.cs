@@ -800,14 +800,14 @@ namespace GSMConf.Controls.AGSTControls
         public override void StatusConfigReaded(IEnumerable<CommandEntry> commands)
         {
             // Status replies are parsed raw, unlike full config replies.
-            config.ParseCommandReplies(commands, parseRawCmd: true);
+            config.ParseCommandReplies(commands, true);
             config.NotifyConfigChanged();
             gcAdaptive.RefreshDataSource();
         }
 
         public void ConfigReaded(IEnumerable<CommandEntry> commands)
         {
-            config.ParseCommandReplies(commands, parseRawCmd: false);
+            config.ParseCommandReplies(commands, false);
             config.NotifyConfigChanged();
             gcAdaptive.RefreshDataSource();
             // The generic list is rebuilt before filtering so RefreshDataForGeneric works on the
@@ -863,13 +863,14 @@ namespace GSMConf.Controls.AGSTControls
 
         public override IEnumerable<CommandEntry> GetStatusCommands()
         {
-            return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice, agDevice.DeviceReadType.Type == DeviceReadType.Flash, statusReq: true);
+            return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice, agDevice.DeviceReadType.Type == DeviceReadType.Flash, true);
         }
 
         public static void RegisterInterfaces(DryIoc.Container dc)
         {
             // One AgstAdaptiveConfig per scope, shared by every control resolved in that scope.
             dc.Register<AgstAdaptiveConfig>(DryIoc.Reuse.Scoped);
+            dc.Register<AgstTScriptConfig>(DryIoc.Reuse.Scoped);
         }
 
         public void CloseControl()

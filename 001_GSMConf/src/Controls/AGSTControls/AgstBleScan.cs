@@ -346,13 +346,13 @@ public partial class AgstBleScan : BaseControl, IModuleControl
     public override IEnumerable<CommandEntry> GetStatusCommands()
     {
         return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice,
-                                         agDevice.DeviceReadType.Type == DeviceReadType.Net, qsStatus: true);
+                                         agDevice.DeviceReadType.Type == DeviceReadType.Net, true);
     }
 
 
     public override void StatusConfigReaded(IEnumerable<CommandEntry> commands)
     {
-        config.ParseCommandReplies(commands, qsStatus: true);
+        config.ParseCommandReplies(commands, true);
         // The snapshot is taken before any row is appended. New rows only go on the end, so an
         // index found in the snapshot is also valid in UniqueBleDevs.
         var temp = new List<BleDev>(config.UniqueBleDevs);

@@ -123,7 +123,7 @@ namespace GSMConf.Controls.AGSTControls
         {
             // The same parser handles status replies when the status flag is set. The top-level
             // editors and event labels are refreshed afterwards.
-            config.ParseCommandReplies(commands, isStatus: true);
+            config.ParseCommandReplies(commands, true);
             config.NotifyConfigChanged();
 
             riephotoServer.EditValue = config.photoServer;

@@ -457,12 +457,12 @@ namespace GSMConf.Controls.AGSTControls
 		public override IEnumerable<CommandEntry> GetStatusCommands()
 		{
 			// Same read list as GetReadCommands, but marked as a status block request.
-			return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice, agDevice.DeviceReadType.Type == DeviceReadType.StatusBlock, IsStatusBlock: true);
+			return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice, agDevice.DeviceReadType.Type == DeviceReadType.StatusBlock, true);
 		}
 
 		public override void StatusConfigReaded(IEnumerable<CommandEntry> commands)
 		{
-			config.ParseCommandReplies(commands, IsStatusBlock: true);
+			config.ParseCommandReplies(commands, true);
 			config.NotifyConfigChanged();
 			gcCanDiscr.RefreshDataSource();
 		}

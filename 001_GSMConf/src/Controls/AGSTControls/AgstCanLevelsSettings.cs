@@ -508,12 +508,12 @@ namespace GSMConf.Controls.AGSTControls
             // Status reads follow the device's current read type and ask only for status data.
             return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice,
                                              agDevice.DeviceReadType.Type == DeviceReadType.Memory,
-                                             statusRequest: true);
+                                             true);
         }
 
         public override void StatusConfigReaded(IEnumerable<CommandEntry> commands)
         {
-            config.ParseCommandReplies(commands, statusRequest: true);
+            config.ParseCommandReplies(commands, true);
             config.NotifyConfigChanged();
             gcCanLevels.RefreshDataSource();
         }

@@ -185,14 +185,14 @@ namespace GSMConf.Controls.AGSTControls
         public IEnumerable<CommandEntry> GetReadCommands(DeviceReadType readFromDevType)
         {
             // новое устройство надо всегда получать полную конфигурацию
-            return config.GetReadCommandList(GetModuleConfig(), alwaysReadSettings: isLoaded, agDevice: agDevice, fullRead: readFromDevType == DeviceReadType.ReadDatFile, saveInDAT: false);
+            return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice, readFromDevType == DeviceReadType.ReadDatFile, false);
         }
 
         public void ConfigReaded(IEnumerable<CommandEntry> commands)
         {
             // The replies are parsed first, then the grid is refreshed and focus is moved so the
             // images redraw. Only then is the config marked as read.
-            config.ParseCommandReplies(commands, readOptional: false); // передаём ответы 
+            config.ParseCommandReplies(commands, false); // передаём ответы 
             config.NotifyConfigChanged(); // Обновляем ConfigChanged
             gcDiscrOutputs.RefreshDataSource(); // Обновить DataSource, что-бы не перезагружать конфигурацию
             invoker.mainForm.agw.Focus(); // Переставляем фокус на другой элемент для того-бы обновить рисунки

@@ -344,7 +344,9 @@ public partial class AgstLLSBleSettings : BaseControl, IModuleControl
   
    
    public static void RegisterInterfaces(DryIoc.Container dc)
-   {}
+   {
+      dc.Register<AgstLLSConfig>(DryIoc.Reuse.Scoped);
+   }
 
    #region Статус прибора
 

@@ -83,7 +83,7 @@ namespace GSMConf.Controls.AGSTControls
 
         public IEnumerable<CommandEntry> GetReadCommands(DeviceReadType readFromDevType)
         {
-            return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice, readFromDevType == DeviceReadType.Cache, isSilent: false);
+            return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice, readFromDevType == DeviceReadType.Cache, false);
         }
 
         public void ConfigReaded(IEnumerable<CommandEntry> commands)
@@ -145,7 +145,7 @@ namespace GSMConf.Controls.AGSTControls
 
         public override IEnumerable<CommandEntry> GetStatusCommands()
         {
-            return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice, agDevice.DeviceReadType.Type == DeviceReadType.Cache, isSilent: true);
+            return config.GetReadCommandList(GetModuleConfig(), isLoaded, agDevice, agDevice.DeviceReadType.Type == DeviceReadType.Cache, true);
         }
 
         public void CloseControl()

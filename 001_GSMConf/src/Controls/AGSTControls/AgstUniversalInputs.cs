@@ -27,7 +27,6 @@ using GSMConf.Domain.Constants;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
 using GSMConf.FormHelper;
-using GSMConf.Modules;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;

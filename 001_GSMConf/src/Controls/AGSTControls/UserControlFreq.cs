@@ -77,7 +77,7 @@ public partial class UserControlFreq : BaseControl, IModuleControl
 
     public static void RegisterInterfaces(Container dc)
     {
-
+        dc.Register<AgstFreqConfig>(Reuse.Scoped);
     }
 
     public override void StatusConfigReaded(IEnumerable<CommandEntry> commands)

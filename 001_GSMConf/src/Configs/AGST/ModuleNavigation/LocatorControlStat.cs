@@ -3,7 +3,6 @@ using System.Linq;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
-using GSMConf.Domain.Navigation;
 
 namespace GSMConf.Configs.AGST.ModuleNavigation
 {

@@ -1,8 +1,4 @@
-using GSMConf.Domain.Config;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.DomainCategories;
-using GSMConf.Domain.DomainCategories.DeviceCategories;
-using GSMConf.Domain.Report;
 using System;
 using System.Collections.Generic;
 using System.Linq;
