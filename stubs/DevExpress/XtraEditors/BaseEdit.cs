@@ -6,7 +6,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
@@ -17,14 +19,12 @@ namespace DevExpress.XtraEditors
     {
         RepositoryItem properties;
         object editValue;
-        string toolTip, toolTipTitle;
-        SuperToolTip superTip;
-        ToolTipIconType toolTipIconType;
-        ToolTipController toolTipController;
+        readonly ControlToolTip toolTip;
         int initCount;
 
         public BaseEdit()
         {
+            toolTip = new ControlToolTip(this);
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             SetProperties(CreateRepositoryItem());
         }
@@ -86,37 +86,32 @@ namespace DevExpress.XtraEditors
 
         public string ErrorText { get; set; }
 
+        public bool ReadOnly
+        {
+            get => properties.ReadOnly;
+            set => properties.ReadOnly = value;
+        }
+
+        public IStyleController StyleController { get; set; }
+
+        public bool ShowToolTips { get; set; } = true;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel => lookAndFeel ?? (lookAndFeel = new UserLookAndFeel(this));
+
+        UserLookAndFeel lookAndFeel;
+
         public BorderStyles BorderStyle { get; set; }
 
-        public ToolTipController ToolTipController
-        {
-            get => toolTipController;
-            set { toolTipController = value; UpdateToolTip(); }
-        }
+        public ToolTipController ToolTipController { get => toolTip.Controller; set => toolTip.Controller = value; }
 
-        public string ToolTip
-        {
-            get => toolTip;
-            set { toolTip = value; UpdateToolTip(); }
-        }
+        public string ToolTip { get => toolTip.Text; set => toolTip.Text = value; }
 
-        public string ToolTipTitle
-        {
-            get => toolTipTitle;
-            set { toolTipTitle = value; UpdateToolTip(); }
-        }
+        public string ToolTipTitle { get => toolTip.Title; set => toolTip.Title = value; }
 
-        public SuperToolTip SuperTip
-        {
-            get => superTip;
-            set { superTip = value; UpdateToolTip(); }
-        }
+        public SuperToolTip SuperTip { get => toolTip.SuperTip; set => toolTip.SuperTip = value; }
 
-        public ToolTipIconType ToolTipIconType
-        {
-            get => toolTipIconType;
-            set { toolTipIconType = value; UpdateToolTip(); }
-        }
+        public ToolTipIconType ToolTipIconType { get => toolTip.IconType; set => toolTip.IconType = value; }
 
         protected override Size DefaultSize => new Size(100, 20);
 
@@ -185,13 +180,49 @@ namespace DevExpress.XtraEditors
         {
         }
 
-        void UpdateToolTip()
+        // Where the parts of the editor lie, for hit tests.
+        public virtual BaseEditViewInfo GetViewInfo() => new BaseEditViewInfo(this);
+
+        protected override void OnClick(EventArgs e)
         {
-            var controller = toolTipController ?? ToolTipController.DefaultController;
-            controller.SetToolTip(this, toolTip);
-            controller.SetTitle(this, toolTipTitle);
-            controller.SetSuperTip(this, superTip);
-            controller.SetToolTipIconType(this, toolTipIconType);
+            base.OnClick(e);
+            properties.RaiseClick(this, e);
+        }
+
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            properties.RaiseDoubleClick(this, e);
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            properties.RaiseEnter(this, e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            properties.RaiseLeave(this, e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            properties.RaiseKeyPress(this, e);
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            properties.RaiseMouseMove(this, e);
+        }
+
+        protected override void OnMouseHover(EventArgs e)
+        {
+            base.OnMouseHover(e);
+            properties.RaiseMouseHover(this, e);
         }
     }
 }

@@ -1,4 +1,3 @@
-using GSMConf.Controls.Config;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
@@ -8,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static GSMConf.Controls.Config.ConfigControl;
 
 namespace GSMConf.Configs.AGST
 {
@@ -173,7 +171,7 @@ namespace GSMConf.Configs.AGST
         public string AlarmButton(int moduleVersion, CommandReplyEntry reply = null,
             CommandWorkActions action = CommandWorkActions.SmartUpdate, bool isStatusCmd = false)
         {
-            if (action == CommandWorkActions.Get && reply != null)
+            if (action == CommandWorkActions.Parse && reply != null)
             {
                 string[] parms = reply.reply.Split(',');
                 if (parms.Length >= 3)

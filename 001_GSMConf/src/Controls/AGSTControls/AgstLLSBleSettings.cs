@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using DevExpress.XtraRichEdit.Model;
 using Microsoft.Extensions.Logging;
 using System.Windows.Forms;
 using CsvHelper.Configuration;
@@ -344,7 +343,9 @@ public partial class AgstLLSBleSettings : BaseControl, IModuleControl
   
    
    public static void RegisterInterfaces(DryIoc.Container dc)
-   {}
+   {
+      dc.Register<AgstLLSConfig>(DryIoc.Reuse.Scoped);
+   }
 
    #region Статус прибора
 
