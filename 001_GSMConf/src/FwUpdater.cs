@@ -87,10 +87,9 @@ namespace GSMConf
                 // Both servers are tested only once. If stable is unreachable, the loop never
                 // starts and no later sync happens for the life of this object.
                 bool IsConnectedBetta = await GetServer(UpdatesType.BETA_FW).TryConnectToServer();
-                ApplicationParameter applicationParameter = Session.ApplicationParameter;
                 // The beta channel is used only when the beta server answered and the application
                 // is in beta mode. This is decided once, before the loop.
-                bool betaConnection = IsConnectedBetta && applicationParameter.IsBeta;
+                bool betaConnection = IsConnectedBetta && Session.ApplicationParameter.IsBeta;
                 if (await GetServer(UpdatesType.STABLE_FW).TryConnectToServer())
                 {
                     while (!cancToken.IsCancellationRequested)
@@ -118,9 +117,8 @@ namespace GSMConf
 
         private async Task SyncUpdates(UpdatesType typeFw)
         {
-            ApplicationParameter applicationParameter = Session.ApplicationParameter;
 
-			if (applicationParameter.TypeConfigurator != TypeConf.AGSynotro)
+			if (Session.ApplicationParameter.TypeConfigurator != TypeConf.AGSynotro)
 			{
                 await SyncUpdatesAuthograph(typeFw);
 			}

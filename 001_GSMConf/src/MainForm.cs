@@ -185,6 +185,13 @@ namespace GSMConf
         public readonly BindingList<ConnectedDeviceItem> connectedDevices = new BindingList<ConnectedDeviceItem>();
 
         internal AppConfig appConfig;
+        // The other names the files give the settings object.
+        internal AppConfig agk { get => appConfig; set => appConfig = value; }
+        internal AppConfig config => appConfig;
+        internal AppConfig modulesConf => appConfig;
+        internal AppConfig appSettings => appConfig;
+        internal AppConfig AppSettingsManager => appConfig;
+        internal AppConfig Settings => appConfig;
 
         internal GSMConf.View.IV mainView;
 

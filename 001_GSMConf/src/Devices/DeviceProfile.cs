@@ -325,11 +325,11 @@ namespace GSMConf.Devices
 			return verinfo;
 		}
 
-		public static void CheckEnd(byte[] content, out DebugExpansion.DebugMessage debugMessage)
+		public static void CheckEnd(byte[] content, out Domain.DebugExpansion.DebugMessage debugMessage)
 		{
 			string endCmdContent = CheckTypeNextLine(content, END_CMD_CONTENT);
 			if (FindSubArray(content, EncodingDevice.Base.GetBytes(endCmdContent)) < 0)
-				debugMessage = new DebugExpansion.DebugMessage(string.Format(
+				debugMessage = new Domain.DebugExpansion.DebugMessage(string.Format(
 					ResourceTextUI.DeviceProfile_CheckEnd_NotFindEndFile,
 					endCmdContent
 						.TrimStart(new[] { '\r', '\n' })

@@ -6,7 +6,6 @@ using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
 using GSMConf.Domain.Utility;
-using GSMConf.Helpers;
 using Microsoft.Extensions.Logging;
 using GSMConf.Devices;
 

@@ -3,7 +3,6 @@ using GSMConf.Configs.AGST;
 using GSMConf.Domain;
 using GSMConf.Domain.MyExtention;
 using GSMConf.Domain.Utility;
-using GSMConf.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

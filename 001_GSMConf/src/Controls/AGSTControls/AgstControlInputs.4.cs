@@ -14,7 +14,6 @@ using GSMConf.Domain.Configs;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Output.AGST;
 using GSMConf.FormHelper;
-using GSMConf.Helpers;
 using System;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;

@@ -18,7 +18,6 @@ using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Extentions;
 using GSMConf.FormHelper;
 using GSMConf.Services;
 

@@ -15,7 +15,6 @@ using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
-using GSMConf.Logger;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 

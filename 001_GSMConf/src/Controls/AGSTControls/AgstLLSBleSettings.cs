@@ -22,8 +22,6 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
-using GSMConf.Logger;
-using LoggerAnalyzer;
 using System.Resources;
 
 namespace GSMConf.Controls.AGSTControls;

@@ -22,7 +22,6 @@ using GSMConf.Configs;
 using GSMConf.Configs.AGST;
 using GSMConf.Devices;
 using GSMConf.Domain.Device;
-using GSMConf.Helpers;
 
 namespace GSMConf.Controls.AGSTControls
 {

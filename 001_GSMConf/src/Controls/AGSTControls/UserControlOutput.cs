@@ -17,7 +17,6 @@ using Container = System.ComponentModel.Container;
 using IContainer = System.ComponentModel.IContainer;
 using DevExpress.Utils;
 using Microsoft.Extensions.Configuration;
-using GSMConf.Helpers;
 
 namespace GSMConf.Controls.AGSTControls
 {
