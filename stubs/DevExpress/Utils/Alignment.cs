@@ -42,4 +42,22 @@ namespace DevExpress.Utils
         Show,
         Hide
     }
+
+    // Where an element sits relative to a caption's text.
+    public enum GroupElementLocation
+    {
+        Default,
+        BeforeText,
+        AfterText
+    }
+
+    // When a cell's editor opens: on mouse down, on mouse up, or on a click.
+    public enum EditorShowMode
+    {
+        Default,
+        MouseDown,
+        MouseUp,
+        Click,
+        MouseDownFocused
+    }
 }

@@ -97,7 +97,7 @@ namespace DevExpress.XtraEditors
             MaskBox?.BringToFront();
         }
 
-        protected virtual bool ShowsButton(EditorButton button) => button.Visible;
+        protected virtual bool ShowsButton(EditorButton button) => button.Visible && Properties.ShowButtons;
 
         bool TextEditHidden => Properties.TextEditStyle == TextEditStyles.HideTextEditor;
 

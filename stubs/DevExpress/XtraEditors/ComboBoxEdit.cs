@@ -24,8 +24,8 @@ namespace DevExpress.XtraEditors
 
         public int SelectedIndex
         {
-            get => Properties.Items.IndexOf(EditValue);
-            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
+            get => EditValue == null ? -1 : Properties.ChoiceValues.IndexOf(EditValue);
+            set => EditValue = value >= 0 && value < Properties.ChoiceValues.Count ? Properties.ChoiceValues[value] : null;
         }
 
         public object SelectedItem
@@ -33,7 +33,7 @@ namespace DevExpress.XtraEditors
             get
             {
                 int i = SelectedIndex;
-                return i >= 0 ? Properties.Items[i] : null;
+                return i >= 0 ? Properties.ChoiceValues[i] : null;
             }
             set => EditValue = value;
         }
@@ -51,22 +51,23 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
+            var values = Properties.ChoiceValues;
             var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None, Font = Font };
-            foreach (var item in Properties.Items)
+            foreach (var item in values)
                 list.Items.Add(Properties.GetDisplayText(item));
-            int rows = Math.Max(1, Math.Min(Properties.DropDownRows, Math.Max(1, Properties.Items.Count)));
+            int rows = Math.Max(1, Math.Min(Properties.DropDownRows, Math.Max(1, values.Count)));
             list.Height = rows * list.ItemHeight + 4;
             list.SelectedIndex = SelectedIndex;
             list.MouseClick += (s, e) =>
             {
                 int i = list.IndexFromPoint(e.Location);
                 if (i >= 0)
-                    AcceptPopupValue(Properties.Items[i]);
+                    AcceptPopupValue(values[i]);
             };
             list.KeyDown += (s, e) =>
             {
                 if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0)
-                    AcceptPopupValue(Properties.Items[list.SelectedIndex]);
+                    AcceptPopupValue(values[list.SelectedIndex]);
                 else if (e.KeyCode == Keys.Escape)
                     CancelPopup();
             };

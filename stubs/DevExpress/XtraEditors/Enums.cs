@@ -97,4 +97,18 @@ namespace DevExpress.XtraEditors
         Zoom,
         Squeeze
     }
+
+    public enum RadioItemHorzAlignment
+    {
+        Center,
+        Near,
+        Far
+    }
+
+    public enum RadioItemVertAlignment
+    {
+        Center,
+        Top,
+        Bottom
+    }
 }

@@ -87,6 +87,7 @@ namespace DevExpress.XtraEditors
     // A panel with a caption (Text) drawn in a bar along its top.
     public class GroupControl : PanelControl
     {
+        readonly System.Collections.Generic.List<Button> headerButtons = new System.Collections.Generic.List<Button>();
         bool showCaption = true;
 
         public GroupControl()
@@ -94,6 +95,76 @@ namespace DevExpress.XtraEditors
             AppearanceCaption = new AppearanceObject();
             AppearanceCaption.Changed += (s, e) => { PerformLayout(); Invalidate(); };
             CaptionImageOptions = new ImageOptions();
+            CustomHeaderButtons = new ButtonPanel.BaseButtonCollection();
+            CustomHeaderButtons.CollectionChanged += (s, e) => RebuildHeaderButtons();
+        }
+
+        // Buttons in the caption bar; a click raises CustomButtonClick.
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public ButtonPanel.BaseButtonCollection CustomHeaderButtons { get; }
+
+        public GroupElementLocation CustomHeaderButtonsLocation
+        {
+            get => customHeaderButtonsLocation;
+            set { customHeaderButtonsLocation = value; RebuildHeaderButtons(); }
+        }
+
+        GroupElementLocation customHeaderButtonsLocation;
+
+        // A header button was clicked.
+        protected virtual void OnCustomButtonClick(ButtonPanel.IBaseButton button)
+        {
+        }
+
+        void RebuildHeaderButtons()
+        {
+            foreach (var b in headerButtons)
+            {
+                Controls.Remove(b);
+                b.Dispose();
+            }
+            headerButtons.Clear();
+            if (!showCaption)
+                return;
+            int h = CaptionHeight - 4;
+            int x = customHeaderButtonsLocation == GroupElementLocation.AfterText
+                ? 10 + TextRenderer.MeasureText(Text ?? string.Empty, CaptionFont).Width
+                : Width - 4;
+            foreach (var item in CustomHeaderButtons)
+            {
+                var p = item.Properties;
+                if (!p.Visible)
+                    continue;
+                var b = new Button
+                {
+                    Text = p.Caption,
+                    AutoSize = true,
+                    Height = h,
+                    Enabled = p.Enabled,
+                    FlatStyle = p.Checked ? FlatStyle.Flat : FlatStyle.Standard,
+                    TabStop = false,
+                    Tag = item
+                };
+                int w = Math.Max(h, TextRenderer.MeasureText(p.Caption ?? string.Empty, Font).Width + 12);
+                if (customHeaderButtonsLocation == GroupElementLocation.AfterText)
+                {
+                    b.Location = new Point(x, 2);
+                    x += w + 2;
+                }
+                else
+                {
+                    x -= w;
+                    b.Location = new Point(x, 2);
+                    b.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+                    x -= 2;
+                }
+                b.Size = new Size(w, h);
+                b.Click += (s, e) => OnCustomButtonClick((ButtonPanel.IBaseButton)((Control)s).Tag);
+                headerButtons.Add(b);
+                Controls.Add(b);
+                if (!string.IsNullOrEmpty(p.ToolTip))
+                    ToolTipController.DefaultController.SetToolTip(b, p.ToolTip);
+            }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -105,7 +176,7 @@ namespace DevExpress.XtraEditors
         public bool ShowCaption
         {
             get => showCaption;
-            set { showCaption = value; PerformLayout(); Invalidate(); }
+            set { showCaption = value; PerformLayout(); Invalidate(); RebuildHeaderButtons(); }
         }
 
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
@@ -148,6 +219,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             Invalidate();
+            if (customHeaderButtonsLocation == GroupElementLocation.AfterText)
+                RebuildHeaderButtons();
         }
     }
 

@@ -159,27 +159,34 @@ namespace DevExpress.XtraEditors
 
         public void ScrollToCaret() => MaskBox.ScrollToCaret();
 
-        // Asks CustomHighlightText for the ranges to colour and colours them.
+        // Asks CustomHighlightText, line by line, for the ranges to colour and colours them.
         public void UpdateTextHighlight()
         {
             if (!(MaskBox is RichTextBox rich))
                 return;
-            var e = new TextEditCustomHighlightTextEventArgs(rich.Text);
-            CustomHighlightText?.Invoke(this, e);
             int start = rich.SelectionStart, length = rich.SelectionLength;
             rich.SuspendLayout();
             rich.SelectAll();
             rich.SelectionBackColor = rich.BackColor;
             rich.SelectionColor = rich.ForeColor;
-            foreach (var r in e.Ranges)
+            var lines = rich.Lines;
+            for (int i = 0; i < lines.Length && CustomHighlightText != null; i++)
             {
-                if (r.Start < 0 || r.Start >= rich.TextLength)
+                var e = new TextEditCustomHighlightTextEventArgs(i, lines[i]);
+                CustomHighlightText(this, e);
+                int lineStart = rich.GetFirstCharIndexFromLine(i);
+                if (lineStart < 0)
                     continue;
-                rich.Select(r.Start, Math.Min(r.Length, rich.TextLength - r.Start));
-                if (!r.BackColor.IsEmpty)
-                    rich.SelectionBackColor = r.BackColor;
-                if (!r.ForeColor.IsEmpty)
-                    rich.SelectionColor = r.ForeColor;
+                foreach (var r in e.Ranges)
+                {
+                    if (r.Start < 0 || r.Start >= lines[i].Length)
+                        continue;
+                    rich.Select(lineStart + r.Start, Math.Min(r.Length, lines[i].Length - r.Start));
+                    if (!r.BackColor.IsEmpty)
+                        rich.SelectionBackColor = r.BackColor;
+                    if (!r.ForeColor.IsEmpty)
+                        rich.SelectionColor = r.ForeColor;
+                }
             }
             rich.Select(start, length);
             rich.ResumeLayout();
@@ -202,15 +209,18 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    // The ranges of a memo's text to colour.
+    // The ranges of one line of a memo's text to colour (positions within the line).
     public class TextEditCustomHighlightTextEventArgs : EventArgs
     {
         internal readonly System.Collections.Generic.List<TextHighlightBlock> Ranges = new System.Collections.Generic.List<TextHighlightBlock>();
 
-        internal TextEditCustomHighlightTextEventArgs(string text)
+        internal TextEditCustomHighlightTextEventArgs(int lineIndex, string text)
         {
+            LineIndex = lineIndex;
             Text = text ?? string.Empty;
         }
+
+        public int LineIndex { get; }
 
         public string Text { get; }
 

@@ -131,6 +131,7 @@ namespace DevExpress.XtraTab
                         Text = page.Text,
                         Checked = page == selected,
                         Enabled = page.PageEnabled,
+                        Font = page.Appearance.Header.Options.UseFont ? page.Appearance.Header.Font : Font,
                         Tag = page,
                         Margin = new Padding(0, 0, 1, 0)
                     };
@@ -150,6 +151,13 @@ namespace DevExpress.XtraTab
     public class XtraTabPage : Panel
     {
         bool pageVisible = true, pageEnabled = true;
+
+        public XtraTabPage()
+        {
+            Appearance.Header.Changed += (s, e) => Owner?.UpdatePages();
+        }
+
+        public PageAppearance Appearance { get; } = new PageAppearance();
 
         internal XtraTabControl Owner { get; set; }
 
@@ -181,6 +189,12 @@ namespace DevExpress.XtraTab
                 Owner?.UpdatePages();
             }
         }
+    }
+
+    // The appearance of a tab page's parts.
+    public class PageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
     }
 
     public class XtraTabPageCollection : Collection<XtraTabPage>

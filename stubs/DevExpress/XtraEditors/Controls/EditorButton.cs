@@ -208,6 +208,14 @@ namespace DevExpress.XtraEditors.Controls
 
         public void Remove(EditorButton button) => List.Remove(button);
 
+        // Removes every button that matches.
+        public void Remove(Predicate<EditorButton> match)
+        {
+            for (int i = List.Count - 1; i >= 0; i--)
+                if (match((EditorButton)List[i]))
+                    List.RemoveAt(i);
+        }
+
         public int IndexOf(EditorButton button) => List.IndexOf(button);
 
         public bool Contains(EditorButton button) => List.Contains(button);

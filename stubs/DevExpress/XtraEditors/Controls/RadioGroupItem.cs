@@ -63,20 +63,6 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    public enum RadioItemHorzAlignment
-    {
-        Center,
-        Near,
-        Far
-    }
-
-    public enum RadioItemVertAlignment
-    {
-        Center,
-        Top,
-        Bottom
-    }
-
     public enum CameraMenuItemVisibility
     {
         Auto,

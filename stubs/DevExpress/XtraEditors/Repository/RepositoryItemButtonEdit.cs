@@ -22,6 +22,10 @@ namespace DevExpress.XtraEditors.Repository
 
         public BorderStyles ButtonsStyle { get; set; }
 
+        public bool ShowButtons { get => showButtons; set { showButtons = value; OnPropertiesChanged(); } }
+
+        bool showButtons = true;
+
         // The image shown before the text.
         public ContextButtonImageOptions ContextImageOptions { get; } = new ContextButtonImageOptions();
 

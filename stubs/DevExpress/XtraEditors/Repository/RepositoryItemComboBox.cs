@@ -22,6 +22,9 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool AutoComplete { get; set; } = true;
 
+        // The values the drop-down offers.
+        internal virtual System.Collections.IList ChoiceValues => Items;
+
         public event EventHandler SelectedIndexChanged
         {
             add => Events.AddHandler(selectedIndexChanged, value);

@@ -50,6 +50,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public DefaultBoolean AllowHtmlDraw { get; set; }
 
+        public DefaultBoolean ShowToolTipForTrimmedText { get; set; }
+
         public Padding Padding { get; set; }
 
         public override string GetDisplayText(FormatInfo format, object editValue)
