@@ -1,10 +1,10 @@
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
-using GSMConf.Domain.Navigation;
 using Microsoft.Extensions.Logging;
 using System;
 using System.ComponentModel;
+using Command = GSMConf.Domain.Command;
 
 namespace GSMConf.Configs.AGST
 {
