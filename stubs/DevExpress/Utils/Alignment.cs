@@ -50,14 +50,4 @@ namespace DevExpress.Utils
         BeforeText,
         AfterText
     }
-
-    // When a cell's editor opens: on mouse down, on mouse up, or on a click.
-    public enum EditorShowMode
-    {
-        Default,
-        MouseDown,
-        MouseUp,
-        Click,
-        MouseDownFocused
-    }
 }

@@ -3,22 +3,19 @@
 using System.ComponentModel;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
-using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public class FormatConditionRuleExpression
+    public class FormatConditionRuleExpression : FormatConditionRuleBase
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-
         public string Expression { get; set; } = string.Empty;
 
         // Whether the record meets the expression (an empty expression: no record does).
-        internal bool Fits(object record)
+        internal override bool IsFit(object value, object row)
         {
-            if (record == null || string.IsNullOrWhiteSpace(Expression))
+            if (row == null || string.IsNullOrWhiteSpace(Expression))
                 return false;
-            return new ExpressionEvaluator(TypeDescriptor.GetProperties(record), CriteriaOperator.Parse(Expression)).Fit(record);
+            return new ExpressionEvaluator(TypeDescriptor.GetProperties(row), CriteriaOperator.Parse(Expression)).Fit(row);
         }
     }
 }

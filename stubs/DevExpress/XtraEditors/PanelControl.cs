@@ -111,9 +111,22 @@ namespace DevExpress.XtraEditors
 
         GroupElementLocation customHeaderButtonsLocation;
 
-        // A header button was clicked.
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+
+        // A header button was clicked: a check button toggles (alone in its group), then
+        // CustomButtonClick is raised.
         protected virtual void OnCustomButtonClick(ButtonPanel.IBaseButton button)
         {
+            if (button is ButtonsPanelControl.GroupBoxButton b && b.Style == DevExpress.XtraBars.Docking2010.ButtonStyle.CheckButton)
+            {
+                bool check = !b.Checked;
+                if (check && b.GroupIndex > 0)
+                    foreach (var other in CustomHeaderButtons)
+                        if (other != b && other.Properties.GroupIndex == b.GroupIndex)
+                            other.Properties.Checked = false;
+                b.Checked = check;
+            }
+            CustomButtonClick?.Invoke(this, new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(button));
         }
 
         void RebuildHeaderButtons()
