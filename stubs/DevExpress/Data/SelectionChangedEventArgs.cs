@@ -1,4 +1,5 @@
-// Stand-in for DevExpress (not served by any registry): the selection of a grid view changed.
+// Stand-in for DevExpress (not served by any registry): the event of a view whose selected rows
+// changed.
 using System;
 using System.ComponentModel;
 
@@ -8,6 +9,11 @@ namespace DevExpress.Data
 
     public class SelectionChangedEventArgs : EventArgs
     {
+        public SelectionChangedEventArgs()
+            : this(CollectionChangeAction.Refresh, int.MinValue)
+        {
+        }
+
         public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow)
         {
             Action = action;
@@ -16,7 +22,7 @@ namespace DevExpress.Data
 
         public CollectionChangeAction Action { get; }
 
-        /// <summary>The row handle added or removed; InvalidRowHandle when many changed.</summary>
+        // The row handle that was selected or unselected (int.MinValue for many rows at once).
         public int ControllerRow { get; }
     }
 }
