@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using GSMConf.Configs.Validators;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.HardModule;
 using Microsoft.Extensions.Logging;
 
 namespace GSMConf.Configs.AGST

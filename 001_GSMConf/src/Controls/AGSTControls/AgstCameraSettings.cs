@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraFilterEditor;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -123,7 +122,7 @@ namespace GSMConf.Controls.AGSTControls
         {
             // The same parser handles status replies when the status flag is set. The top-level
             // editors and event labels are refreshed afterwards.
-            config.ParseCommandReplies(commands, isStatus: true);
+            config.ParseCommandReplies(commands, true);
             config.NotifyConfigChanged();
 
             riephotoServer.EditValue = config.photoServer;
