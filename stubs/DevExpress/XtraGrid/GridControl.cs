@@ -193,6 +193,23 @@ namespace DevExpress.XtraGrid
                 mainView?.RaiseKeyPress(e);
         }
 
+        // Drags over the hosted grid are the grid control's.
+        internal void RaiseDragEnterFromDisplay(DragEventArgs e) => OnDragEnter(e);
+
+        internal void RaiseDragOverFromDisplay(DragEventArgs e) => OnDragOver(e);
+
+        internal void RaiseDragDropFromDisplay(DragEventArgs e) => OnDragDrop(e);
+
+        public override bool AllowDrop
+        {
+            get => base.AllowDrop;
+            set
+            {
+                base.AllowDrop = value;
+                display.AllowDrop = value;
+            }
+        }
+
         #endregion
     }
 }

@@ -90,6 +90,24 @@ namespace DevExpress.XtraGrid
         /// <summary>The view's keyboard handling; true when the key was used.</summary>
         public System.Func<KeyEventArgs, bool> KeyHook { get; set; }
 
+        protected override void OnDragEnter(DragEventArgs e)
+        {
+            base.OnDragEnter(e);
+            owner.RaiseDragEnterFromDisplay(e);
+        }
+
+        protected override void OnDragOver(DragEventArgs e)
+        {
+            base.OnDragOver(e);
+            owner.RaiseDragOverFromDisplay(e);
+        }
+
+        protected override void OnDragDrop(DragEventArgs e)
+        {
+            base.OnDragDrop(e);
+            owner.RaiseDragDropFromDisplay(e);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             owner.RaiseKeyPressFromDisplay(e);

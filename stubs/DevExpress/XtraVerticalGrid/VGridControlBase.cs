@@ -42,6 +42,7 @@ namespace DevExpress.XtraVerticalGrid
         private int focusedRecordCellIndex;
         private int rowHeaderWidth = 100;
         private int recordWidth = 100;
+        private readonly List<DevExpress.Utils.Behaviors.Common.DisabledCellBehavior> disabledCellBehaviors = new List<DevExpress.Utils.Behaviors.Common.DisabledCellBehavior>();
 
         protected VGridControlBase()
         {
@@ -54,7 +55,8 @@ namespace DevExpress.XtraVerticalGrid
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false,
-                RowHeadersVisible = false,
+                RowHeadersVisible = true,
+                RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing,
                 ColumnHeadersVisible = false,
                 BorderStyle = System.Windows.Forms.BorderStyle.None,
                 BackgroundColor = SystemColors.Window,
@@ -77,7 +79,6 @@ namespace DevExpress.XtraVerticalGrid
             display.MouseHover += (s, e) => OnMouseHover(e);
             display.Click += (s, e) => OnClick(e);
             display.DoubleClick += (s, e) => OnDoubleClick(e);
-            display.ColumnWidthChanged += OnColumnWidthChanged;
             Controls.Add(display);
         }
 
@@ -154,6 +155,27 @@ namespace DevExpress.XtraVerticalGrid
         protected abstract object GetRecordObject(int recordIndex);
 
         internal object GetRecord(int recordIndex) => GetRecordObject(recordIndex);
+
+        internal void AddDisabledCellBehavior(DevExpress.Utils.Behaviors.Common.DisabledCellBehavior behavior)
+        {
+            disabledCellBehaviors.Add(behavior);
+            display.Invalidate();
+        }
+
+        internal void RemoveDisabledCellBehavior(DevExpress.Utils.Behaviors.Common.DisabledCellBehavior behavior)
+        {
+            disabledCellBehaviors.Remove(behavior);
+            display.Invalidate();
+        }
+
+        /// <summary>The disabled-cell behavior that disables the cell, or null.</summary>
+        private DevExpress.Utils.Behaviors.Common.DisabledCellBehavior DisablingBehavior(RowProperties properties, int recordIndex)
+        {
+            if (disabledCellBehaviors.Count == 0 || !properties.IsBound)
+                return null;
+            var record = GetRecordObject(recordIndex);
+            return disabledCellBehaviors.FirstOrDefault(b => b.IsCellDisabled(record, properties.FieldName));
+        }
 
         public object GetCellValue(BaseRow row, int recordIndex) => row == null ? null : GetCellValue(row.Properties, recordIndex);
 
@@ -318,17 +340,17 @@ namespace DevExpress.XtraVerticalGrid
                 display.CurrentCell = null;
                 display.RowCount = 0;
                 int records = RecordCount;
-                if (display.ColumnCount != records + 1)
+                // Row captions are the hosted grid's row headers, so they stay when records scroll.
+                // Without records one empty column keeps the captions shown.
+                if (display.ColumnCount != Math.Max(records, 1))
                 {
                     display.Columns.Clear();
-                    display.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = string.Empty, SortMode = DataGridViewColumnSortMode.NotSortable });
-                    for (int i = 0; i < records; i++)
+                    for (int i = 0; i < Math.Max(records, 1); i++)
                         display.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = (i + 1).ToString(), SortMode = DataGridViewColumnSortMode.NotSortable });
                 }
-                display.Columns[0].Width = rowHeaderWidth;
-                display.Columns[0].Frozen = records > 0;
+                display.RowHeadersWidth = Math.Max(rowHeaderWidth, 4);
                 bool fill = records <= 1 || OptionsView.AutoScaleBands;
-                for (int i = 1; i < display.ColumnCount; i++)
+                for (int i = 0; i < display.ColumnCount; i++)
                 {
                     display.Columns[i].AutoSizeMode = fill ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet;
                     if (!fill)
@@ -399,12 +421,12 @@ namespace DevExpress.XtraVerticalGrid
             if (syncing)
                 return;
             int line = LineOf(focusedRow, focusedRecordCellIndex);
-            int column = focusedRecord + 1;
+            int column = focusedRecord;
             syncing = true;
             try
             {
                 if (line >= 0 && column < display.ColumnCount)
-                    display.CurrentCell = display[column, line];
+                    DevExpress.XtraGrid.CurrentCellMover.Move(display, column, line);
             }
             catch (Exception ex) when (ex is InvalidOperationException || ex is ArgumentOutOfRangeException)
             {
@@ -430,8 +452,7 @@ namespace DevExpress.XtraVerticalGrid
             syncing = true;
             try
             {
-                if (display.CurrentCell.ColumnIndex > 0)
-                    FocusedRecord = display.CurrentCell.ColumnIndex - 1;
+                FocusedRecord = display.CurrentCell.ColumnIndex;
                 focusedRecordCellIndex = line.CellIndex;
                 FocusedRow = line.Row;
             }
@@ -441,21 +462,13 @@ namespace DevExpress.XtraVerticalGrid
             }
         }
 
-        private void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
-        {
-            if (!syncing && e.Column.Index == 0)
-                rowHeaderWidth = e.Column.Width;
-        }
-
         private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             var line = LineAt(e.RowIndex);
             if (line == null)
                 return;
-            if (e.ColumnIndex == 0)
-                e.Value = line.Properties.GetCaption();
-            else if (!(line.Row is CategoryRow))
-                e.Value = GetDisplayText(line.Properties, e.ColumnIndex - 1, GetCellValue(line.Properties, e.ColumnIndex - 1));
+            if (!(line.Row is CategoryRow) && e.ColumnIndex < RecordCount)
+                e.Value = GetDisplayText(line.Properties, e.ColumnIndex, GetCellValue(line.Properties, e.ColumnIndex));
         }
 
         private AppearanceObject HeaderAppearance(Line line)
@@ -476,6 +489,9 @@ namespace DevExpress.XtraVerticalGrid
             if (!line.Row.Enabled)
                 Merge(appearance, Appearance.DisabledRow);
             Merge(appearance, line.Row.AppearanceCell);
+            var disabling = DisablingBehavior(line.Properties, recordIndex);
+            if (disabling != null)
+                Merge(appearance, disabling.Appearance);
             foreach (var rule in FormatRules)
                 rule.Apply(this, line.Properties, recordIndex, appearance);
             RecordCellStyle?.Invoke(this, new GetCustomRowCellStyleEventArgs(line.Row, recordIndex, line.CellIndex, appearance));
@@ -502,10 +518,10 @@ namespace DevExpress.XtraVerticalGrid
         private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             var line = LineAt(e.RowIndex);
-            if (line == null || e.ColumnIndex < 0)
+            if (line == null || e.ColumnIndex < -1)
                 return;
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == -1)
             {
                 var appearance = HeaderAppearance(line);
                 CustomDrawRowHeaderIndent?.Invoke(this, new CustomDrawRowHeaderIndentEventArgs(appearance, line.Row));
@@ -521,11 +537,11 @@ namespace DevExpress.XtraVerticalGrid
                 e.Handled = true;
                 return;
             }
-            int record = e.ColumnIndex - 1;
-            if (line.Row is CategoryRow)
+            int record = e.ColumnIndex;
+            if (line.Row is CategoryRow || record >= RecordCount)
             {
                 var appearance = HeaderAppearance(line);
-                var back = appearance.Options.UseBackColor ? appearance.BackColor : SystemColors.ControlLight;
+                var back = line.Row is CategoryRow ? (appearance.Options.UseBackColor ? appearance.BackColor : SystemColors.ControlLight) : SystemColors.Window;
                 DrawText(e, appearance, string.Empty, back, SystemColors.ControlText, false, HorzAlignment.Near);
                 e.Handled = true;
                 return;
@@ -581,13 +597,13 @@ namespace DevExpress.XtraVerticalGrid
             var line = LineAt(e.RowIndex);
             if (line == null || e.Button != MouseButtons.Left)
                 return;
-            if (line.Row.HasChildren && e.ColumnIndex == 0 && line.Row.AllowCollapse != DefaultBoolean.False
+            if (line.Row.HasChildren && e.ColumnIndex == -1 && line.Row.AllowCollapse != DefaultBoolean.False
                 && !(line.Row is CategoryRow category && !category.ShowCollapseButton))
             {
                 line.Row.Expanded = !line.Row.Expanded;
                 return;
             }
-            if (e.ColumnIndex > 0 && line.Row == focusedRow && e.ColumnIndex - 1 == focusedRecord && ActiveEditor == null)
+            if (e.ColumnIndex >= 0 && line.Row == focusedRow && e.ColumnIndex == focusedRecord && ActiveEditor == null)
                 ShowEditor();
         }
 
@@ -611,8 +627,8 @@ namespace DevExpress.XtraVerticalGrid
             foreach (DataGridViewCell cell in display.SelectedCells)
             {
                 var line = LineAt(cell.RowIndex);
-                if (line != null && cell.ColumnIndex > 0)
-                    selectedCells.Add(new VGridCell(line.Row, cell.ColumnIndex - 1, line.CellIndex));
+                if (line != null && cell.ColumnIndex >= 0)
+                    selectedCells.Add(new VGridCell(line.Row, cell.ColumnIndex, line.CellIndex));
             }
             SelectedChanged?.Invoke(this, new SelectedChangedEventArgs());
         }
@@ -658,8 +674,8 @@ namespace DevExpress.XtraVerticalGrid
                 foreach (var cell in selectedCells)
                 {
                     int line = LineOf(cell.Row, cell.CellIndex);
-                    if (line >= 0 && cell.RecordIndex + 1 < display.ColumnCount)
-                        display[cell.RecordIndex + 1, line].Selected = true;
+                    if (line >= 0 && cell.RecordIndex < display.ColumnCount)
+                        display[cell.RecordIndex, line].Selected = true;
                 }
             }
             finally
@@ -675,12 +691,12 @@ namespace DevExpress.XtraVerticalGrid
         public VGridHitInfo CalcHitInfo(Point point)
         {
             var hit = display.HitTest(point.X, point.Y);
-            var line = hit.Type == DataGridViewHitTestType.Cell ? LineAt(hit.RowIndex) : null;
+            var line = hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader ? LineAt(hit.RowIndex) : null;
             if (line == null)
                 return new VGridHitInfo(point, null, -1, -1, HitInfoTypeEnum.None);
-            if (hit.ColumnIndex == 0)
+            if (hit.Type == DataGridViewHitTestType.RowHeader)
                 return new VGridHitInfo(point, line.Row, -1, -1, HitInfoTypeEnum.HeaderCell);
-            return new VGridHitInfo(point, line.Row, hit.ColumnIndex - 1, line.CellIndex, HitInfoTypeEnum.ValueCell);
+            return new VGridHitInfo(point, line.Row, hit.ColumnIndex, line.CellIndex, HitInfoTypeEnum.ValueCell);
         }
 
         #endregion
@@ -731,6 +747,8 @@ namespace DevExpress.XtraVerticalGrid
                 return false;
             if (!line.Properties.IsBound)
                 return true;
+            if (DisablingBehavior(line.Properties, recordIndex) != null)
+                return false;
             var record = GetRecordObject(recordIndex);
             var property = record == null ? null : TypeDescriptor.GetProperties(record).Find(line.Properties.FieldName, false);
             return property == null || !property.IsReadOnly;
@@ -756,7 +774,7 @@ namespace DevExpress.XtraVerticalGrid
                 if (ActiveEditor == editor)
                     CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(properties.Row, record, line.CellIndex, editor.EditValue));
             };
-            var bounds = display.GetCellDisplayRectangle(record + 1, lineIndex, false);
+            var bounds = display.GetCellDisplayRectangle(record, lineIndex, false);
             if (bounds.Width <= 0 || bounds.Height <= 0)
             {
                 editor.Dispose();

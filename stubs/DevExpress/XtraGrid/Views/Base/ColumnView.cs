@@ -243,7 +243,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int GetVisibleIndex(int rowHandle) => IsDataRow(rowHandle) ? rowHandle : -1;
 
-        public object GetRow(int rowHandle) => IsDataRow(rowHandle) ? list[rows[rowHandle]] : null;
+        public object GetRow(int rowHandle)
+        {
+            if (rowHandle == GridControl.NewItemRowHandle)
+                return newItemRow;
+            return IsDataRow(rowHandle) ? list[rows[rowHandle]] : null;
+        }
+
+        /// <summary>The view shows a row where the user types a new row.</summary>
+        internal virtual bool HasNewItemRow => false;
+
+        // The row being added through the new-item row, until it is in the list.
+        private object newItemRow;
 
         public object GetFocusedRow() => GetRow(focusedRowHandle);
 
@@ -263,12 +274,57 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes a value into the row's field and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
+            if (column != null && rowHandle == GridControl.NewItemRowHandle && HasNewItemRow)
+            {
+                AddNewRow(column, value);
+                return;
+            }
             if (column == null || !IsDataRow(rowHandle))
                 return;
             if (!ListSourceAccess.SetValue(GetRow(rowHandle), column.FieldName, value))
                 return;
             RefreshRow(rowHandle);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        /// <summary>A value typed into the new-item row makes a new row of the list with that value.</summary>
+        private void AddNewRow(GridColumn column, object value)
+        {
+            if (list == null || list.IsFixedSize || list.IsReadOnly)
+                return;
+            object row;
+            if (boundList != null && boundList.AllowNew)
+            {
+                boundList.ListChanged -= OnListChanged;
+                try
+                {
+                    row = boundList.AddNew();
+                }
+                finally
+                {
+                    boundList.ListChanged += OnListChanged;
+                }
+            }
+            else
+            {
+                var itemType = list.GetType().GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>))
+                    .Select(i => i.GetGenericArguments()[0]).FirstOrDefault();
+                if (itemType == null || itemType.IsAbstract || itemType.GetConstructor(Type.EmptyTypes) == null)
+                    return;
+                row = Activator.CreateInstance(itemType);
+                list.Add(row);
+            }
+            newItemRow = row;
+            try
+            {
+                ListSourceAccess.SetValue(row, column.FieldName, value);
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(GridControl.NewItemRowHandle, column, value));
+            }
+            finally
+            {
+                newItemRow = null;
+            }
+            RefreshData();
         }
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
@@ -451,7 +507,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal bool CanEditCell(int rowHandle, GridColumn column)
         {
-            return column != null && IsDataRow(rowHandle) && Editable && column.OptionsColumn.AllowEdit
+            return column != null && (IsDataRow(rowHandle) || rowHandle == GridControl.NewItemRowHandle && HasNewItemRow) && Editable && column.OptionsColumn.AllowEdit
                 && !column.OptionsColumn.ReadOnly;
         }
 

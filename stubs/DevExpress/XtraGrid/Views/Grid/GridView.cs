@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.Utils.DragDrop;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -18,7 +19,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridView : ColumnView
+    public class GridView : ColumnView, IDragDropBehaviorTarget
     {
         private GridDisplay display;
         private bool syncing;
@@ -197,6 +198,35 @@ namespace DevExpress.XtraGrid.Views.Grid
             return -1;
         }
 
+        internal override bool HasNewItemRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+
+        /// <summary>The row handle a line of the hosted grid shows; the new-item row is at the top or bottom.</summary>
+        private int HandleAt(int displayRow)
+        {
+            if (!HasNewItemRow)
+                return displayRow;
+            if (OptionsView.NewItemRowPosition == NewItemRowPosition.Top)
+                return displayRow == 0 ? GridControl.NewItemRowHandle : displayRow - 1;
+            return displayRow == RowCount ? GridControl.NewItemRowHandle : displayRow;
+        }
+
+        /// <summary>The line of the hosted grid that shows a row handle, or -1.</summary>
+        private int DisplayRowOf(int rowHandle)
+        {
+            int row;
+            if (rowHandle == GridControl.NewItemRowHandle)
+                row = !HasNewItemRow ? -1 : OptionsView.NewItemRowPosition == NewItemRowPosition.Top ? 0 : RowCount;
+            else if (!IsDataRow(rowHandle))
+                row = -1;
+            else
+                row = HasNewItemRow && OptionsView.NewItemRowPosition == NewItemRowPosition.Top ? rowHandle + 1 : rowHandle;
+            return display != null && row < display.RowCount ? row : -1;
+        }
+
+        private int DisplayRowCount => RowCount + (HasNewItemRow ? 1 : 0);
+
+        private bool IsShownRow(int rowHandle) => IsDataRow(rowHandle) || rowHandle == GridControl.NewItemRowHandle && HasNewItemRow;
+
         private static bool IsCheckColumn(GridColumn column)
         {
             var type = Nullable.GetUnderlyingType(column.ColumnType) ?? column.ColumnType;
@@ -250,7 +280,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         target.HeaderCell.Style.Font = column.AppearanceHeader.Font;
                     display.Columns.Add(target);
                 }
-                display.RowCount = RowCount;
+                display.RowCount = DisplayRowCount;
                 display.ResumeLayout();
             }
             finally
@@ -277,7 +307,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 HideEditor();
                 display.CurrentCell = null;
                 display.RowCount = 0;
-                display.RowCount = RowCount;
+                display.RowCount = DisplayRowCount;
             }
             finally
             {
@@ -290,15 +320,17 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public override void RefreshRow(int rowHandle)
         {
-            if (display != null && rowHandle >= 0 && rowHandle < display.RowCount)
-                display.InvalidateRow(rowHandle);
+            int row = DisplayRowOf(rowHandle);
+            if (row >= 0)
+                display.InvalidateRow(row);
         }
 
         public override void RefreshRowCell(int rowHandle, GridColumn column)
         {
             int index = DisplayIndexOf(column);
-            if (index >= 0 && rowHandle >= 0 && rowHandle < display.RowCount)
-                display.InvalidateCell(index, rowHandle);
+            int row = DisplayRowOf(rowHandle);
+            if (index >= 0 && row >= 0)
+                display.InvalidateCell(index, row);
         }
 
         public override void Invalidate() => display?.Invalidate();
@@ -312,12 +344,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             syncing = true;
             try
             {
-                int row = FocusedRowHandle;
+                int row = DisplayRowOf(FocusedRowHandle);
                 int col = DisplayIndexOf(FocusedColumn);
-                if (row >= 0 && row < display.RowCount && col >= 0)
+                if (row >= 0 && col >= 0)
                 {
                     if (display.CurrentCell == null || display.CurrentCell.RowIndex != row || display.CurrentCell.ColumnIndex != col)
-                        display.CurrentCell = display[col, row];
+                        CurrentCellMover.Move(display, col, row);
                 }
                 else if (display.RowCount == 0)
                     display.CurrentCell = null;
@@ -344,14 +376,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                     foreach (var cell in GetSelectedCells())
                     {
                         int col = DisplayIndexOf(cell.Column);
-                        if (col >= 0 && cell.RowHandle < display.RowCount)
-                            display[col, cell.RowHandle].Selected = true;
+                        int row = DisplayRowOf(cell.RowHandle);
+                        if (col >= 0 && row >= 0)
+                            display[col, row].Selected = true;
                     }
                 }
                 else
                 {
-                    foreach (int row in GetSelectedRows())
-                        if (row < display.RowCount)
+                    foreach (int row in GetSelectedRows().Select(DisplayRowOf).Where(r => r >= 0))
                         {
                             if (display.SelectionMode == DataGridViewSelectionMode.FullRowSelect)
                                 display.Rows[row].Selected = true;
@@ -386,7 +418,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 FocusedColumn = ColumnAt(display.CurrentCell.ColumnIndex);
-                FocusedRowHandle = display.CurrentCell.RowIndex;
+                FocusedRowHandle = HandleAt(display.CurrentCell.RowIndex);
             }
             finally
             {
@@ -402,10 +434,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             var cells = new List<GridCell>();
             foreach (DataGridViewCell cell in display.SelectedCells)
             {
-                rows.Add(cell.RowIndex);
+                int handle = HandleAt(cell.RowIndex);
+                if (!IsDataRow(handle))
+                    continue;
+                rows.Add(handle);
                 var column = ColumnAt(cell.ColumnIndex);
                 if (column != null)
-                    cells.Add(new GridCell(cell.RowIndex, column));
+                    cells.Add(new GridCell(handle, column));
             }
             if (OptionsSelection.MultiSelect)
                 SetSelectionFromDisplay(rows, IsCellSelection ? cells : new List<GridCell>());
@@ -414,15 +449,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             var column = ColumnAt(e.ColumnIndex);
-            if (column == null || !IsDataRow(e.RowIndex))
+            int handle = HandleAt(e.RowIndex);
+            if (column == null || !IsShownRow(handle))
                 return;
             if (display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
-                var value = GetRowCellValue(e.RowIndex, column);
+                var value = GetRowCellValue(handle, column);
                 e.Value = column.ColumnEdit is RepositoryItemCheckEdit check ? check.GetCheckState(value) == CheckState.Checked : value is bool b && b;
                 return;
             }
-            e.Value = GetRowCellDisplayText(e.RowIndex, column);
+            e.Value = GetRowCellDisplayText(handle, column);
         }
 
         /// <summary>The appearance of a cell after the column, row and cell style events.</summary>
@@ -482,14 +518,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
             var column = ColumnAt(e.ColumnIndex);
-            if (column == null || !IsDataRow(e.RowIndex))
+            int handle = HandleAt(e.RowIndex);
+            if (column == null || !IsShownRow(handle))
                 return;
-            object value = GetRowCellValue(e.RowIndex, column);
-            string text = GetRowCellDisplayText(e.RowIndex, column);
+            object value = GetRowCellValue(handle, column);
+            string text = GetRowCellDisplayText(handle, column);
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
-            var appearance = GetCellAppearance(e.RowIndex, column, value);
+            var appearance = GetCellAppearance(handle, column, value);
             bool isCheck = display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn;
-            var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, appearance, e.RowIndex, column, value, text,
+            var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, appearance, handle, column, value, text,
                 a => DrawCell(e, a, selected, isCheck && a.DisplayText == text));
             CustomDrawCell?.Invoke(this, args);
             if (!args.Handled)
@@ -532,13 +569,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             var column = ColumnAt(e.ColumnIndex);
             var bounds = e.ColumnIndex >= 0 ? display.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false) : display.GetRowDisplayRectangle(e.RowIndex, false);
             var mouse = new MouseEventArgs(e.Button, e.Clicks, bounds.X + e.X, bounds.Y + e.Y, e.Delta);
+            int handle = HandleAt(e.RowIndex);
             if (column != null)
             {
-                var cellClick = new RowCellClickEventArgs(mouse, e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
+                var cellClick = new RowCellClickEventArgs(mouse, handle, column, GetRowCellValue(handle, column));
                 RowCellClick?.Invoke(this, cellClick);
             }
-            RowClick?.Invoke(this, new RowClickEventArgs(mouse, e.RowIndex));
-            if (e.Button == MouseButtons.Left && column != null && ActiveEditor == null && FocusedRowHandle == e.RowIndex && FocusedColumn == column)
+            RowClick?.Invoke(this, new RowClickEventArgs(mouse, handle));
+            if (e.Button == MouseButtons.Left && column != null && ActiveEditor == null && FocusedRowHandle == handle && FocusedColumn == column)
                 ShowEditor();
         }
 
@@ -617,9 +655,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             switch (hit.Type)
             {
                 case DataGridViewHitTestType.Cell:
-                    return new GridHitInfo(this, pt, GridHitTest.RowCell, hit.RowIndex, ColumnAt(hit.ColumnIndex));
+                    return new GridHitInfo(this, pt, GridHitTest.RowCell, HandleAt(hit.RowIndex), ColumnAt(hit.ColumnIndex));
                 case DataGridViewHitTestType.RowHeader:
-                    return new GridHitInfo(this, pt, GridHitTest.RowIndicator, hit.RowIndex, null);
+                    return new GridHitInfo(this, pt, GridHitTest.RowIndicator, HandleAt(hit.RowIndex), null);
                 case DataGridViewHitTestType.ColumnHeader:
                     return new GridHitInfo(this, pt, GridHitTest.Column, GridControl.InvalidRowHandle, ColumnAt(hit.ColumnIndex));
                 case DataGridViewHitTestType.TopLeftHeader:
@@ -640,9 +678,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal Rectangle GetCellBounds(int rowHandle, GridColumn column)
         {
             int col = DisplayIndexOf(column);
-            if (col < 0 || rowHandle < 0 || rowHandle >= display.RowCount)
+            int row = DisplayRowOf(rowHandle);
+            if (col < 0 || row < 0)
                 return Rectangle.Empty;
-            return display.GetCellDisplayRectangle(col, rowHandle, false);
+            return display.GetCellDisplayRectangle(col, row, false);
         }
 
         public int TopRowIndex
@@ -663,10 +702,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void MakeRowVisible(int rowHandle)
         {
-            if (display == null || rowHandle < 0 || rowHandle >= display.RowCount)
+            int row = DisplayRowOf(rowHandle);
+            if (row < 0)
                 return;
-            if (!display.Rows[rowHandle].Displayed)
-                display.FirstDisplayedScrollingRowIndex = rowHandle;
+            if (!display.Rows[row].Displayed)
+                display.FirstDisplayedScrollingRowIndex = row;
         }
 
         private void MakeColumnVisible(GridColumn column)
@@ -746,6 +786,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             CloseEditor();
             using (var form = new EditFormDialog(this, FocusedRowHandle))
                 form.ShowDialog(GridControl.FindForm());
+        }
+
+        #endregion
+
+        #region drag and drop
+
+        Control IDragDropBehaviorTarget.Control => GridControl;
+
+        /// <summary>The rows a drag from the point takes: the selected rows when the point is on one, else the row there.</summary>
+        object IDragDropBehaviorTarget.GetDragData(Point location)
+        {
+            var hit = CalcHitInfo(location);
+            if (!hit.InDataRow)
+                return null;
+            var handles = IsRowSelected(hit.RowHandle) ? GetSelectedRows() : new[] { hit.RowHandle };
+            return handles.Select(GetRow).Where(r => r != null).ToArray();
         }
 
         #endregion
