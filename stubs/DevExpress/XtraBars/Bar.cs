@@ -134,6 +134,11 @@ namespace DevExpress.XtraBars
         {
             if (Manager == null || !Manager.IsReady)
                 return;
+            if (strip != null && strip.IsHandleCreated && strip.InvokeRequired)
+            {
+                strip.BeginInvoke(new System.Action(Rebuild));
+                return;
+            }
             if (strip == null)
             {
                 strip = IsMain ? new MenuStrip() : IsStatusBar ? new StatusStrip { SizingGrip = false } : new ToolStrip();
