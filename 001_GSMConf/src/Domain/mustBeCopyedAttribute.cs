@@ -1,0 +1,11 @@
+using System;
+
+namespace GSMConf.Domain
+{
+    /// <summary>
+    /// Property copied by CustomConfClass.CustomCopyTo.
+    /// </summary>
+    public class mustBeCopyedAttribute : Attribute
+    {
+    }
+}
