@@ -708,8 +708,8 @@ namespace GSMConf
                     Invoke(new Action(() => {
                         // A reply must be longer than three characters and parse as an int. For
                         // example, "250" hides the bar, while "0250" shows 250.
-                        if (task?.reply?.Response != null && task.reply.Response.Length > 3 &&
-                                int.TryParse(task.reply.Response, out var current))
+                        if (task?.reply?.reply != null && task.reply.reply.Length > 3 &&
+                                int.TryParse(task.reply.reply, out var current))
                         {
                             item.Value = current;
                             var intensity = Domain.Configs.SystemNumber.ConvertAnalagValueToMeasured((Domain.Configs.TypeConfigNumber)(int)item.Type, current);

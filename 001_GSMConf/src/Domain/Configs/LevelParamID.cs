@@ -142,5 +142,8 @@ namespace GSMConf.Domain.Configs
         SpeedVehicle = 133,
         PovarBatteryVoltMillivolts = 134,
         PovarMobileBattery = 135,
+        PovarExtPowerVoltMillivolts = 136,
+        PovarExtBat1VoltMillivolts = 137,
+        PovarExtBat2VoltMillivolts = 138,
     }
 }
