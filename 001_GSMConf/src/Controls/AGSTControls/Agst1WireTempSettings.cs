@@ -21,6 +21,7 @@ using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
+using GSMConf.Configs;
 
 namespace GSMConf.Controls.AGSTControls
 {

@@ -7,9 +7,6 @@ using GSMConf.Domain.Can;
 using GSMConf.Domain.Configs;
 using GSMConf.Domain.Configs.Enums;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Device.Commands;
-using GSMConf.Domain.Device.Commands.StowingEquipment;
-using GSMConf.Domain.Device.Commands.Tunes;
 using GSMConf.Domain.Protocol;
 using System;
 using System.Collections.Generic;
@@ -35,8 +32,6 @@ using GSMConf.Configs.ST;
 using GSMConf.Controls.AGSTControls.ControlsForProfiles;
 using GSMConf.Devices;
 using GSMConf.Domain.Configs.Profiles;
-using GSMConf.Domain.Device.Commands.Settings;
-using GSMConf.Domain.Device.Commands.STSettings;
 using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
@@ -44,7 +39,6 @@ using GSMConf.Controls.AGSTControls.ControlsForProfiles.GSMDevice;
 using GSMConf.CustomControl;
 using GSMConf.CustomControl.SettingControls;
 using GSMConf.DeviceProfiles;
-using GSMConf.Domain.Device.Commands.SecurityConfigurations;
 
 namespace GSMConf.Controls.AGSTControls
 {

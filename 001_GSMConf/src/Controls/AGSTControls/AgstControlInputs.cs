@@ -19,6 +19,7 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using UserControlVolt = GSMConf.CustomControl.UserControlVolt;
+using GSMConf.Configs;
 
 namespace GSMConf.Controls.AGSTControls;
 

@@ -36,6 +36,7 @@ using GSMConf.Domain.MyExtention;
 using GSMConf.Domain.Utility;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
+using GSMConf.Configs;
 
 #endregion
 

@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ClassLibrary.Devices;
 using Microsoft.Extensions.Logging;
+using GSMConf.Configs;
 
 #endregion
 

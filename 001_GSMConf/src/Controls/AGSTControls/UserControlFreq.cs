@@ -9,6 +9,7 @@ using GSMConf.Controls.Utility;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using Microsoft.Extensions.Logging;
+using GSMConf.Configs;
 
 namespace GSMConf.Controls.AGSTControls;
 

@@ -24,6 +24,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using GSMConf.Configs;
 
 namespace GSMConf.Controls.AGSTControls
 {
