@@ -7,7 +7,7 @@ namespace GSMConf;
 /// </summary>
 public static class ClipboardExtension
 {
-    public static void Clipboard(string text) => System.Windows.Forms.Clipboard.SetText(text);
+    public static void Clipboard(this string text) => System.Windows.Forms.Clipboard.SetText(text);
 
     public static void Clipboard(string text, TextDataFormat textDataFormat) => System.Windows.Forms.Clipboard.SetText(text: text, format: textDataFormat);
 

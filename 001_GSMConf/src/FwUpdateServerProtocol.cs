@@ -15,7 +15,7 @@ internal static class FwUpdateServerProtocol
             (byte)0x2B,
             ..BitConverter.GetBytes(28),
             ..BitConverter.GetBytes(sn),
-            (byte)((type == UpdatesType.StableFw) ? FwUpdateModes.queryPieceStableFW :
+            (byte)((type == UpdatesType.STABLE_FW) ? FwUpdateModes.queryPieceStableFW :
             FwUpdateModes.queryPieceBetaFW),
             ..EncodingDevice.ASCII.GetBytes(fwHeader.fwVersion.sourceVersion),
             ..new byte[fwHeader?.fwVersion?.sourceVersion?.Length > 16 ? 16 :
@@ -36,7 +36,7 @@ internal static class FwUpdateServerProtocol
         query.Add(0x2B);
         query.AddRange(BitConverter.GetBytes(16));
         query.AddRange(BitConverter.GetBytes(sn));
-        query.Add((type == UpdatesType.StableFw) ? (byte)FwUpdateModes.queryStableFW : (byte)FwUpdateModes.queryBetaFw);
+        query.Add((type == UpdatesType.STABLE_FW) ? (byte)FwUpdateModes.queryStableFW : (byte)FwUpdateModes.queryBetaFw);
         query.AddRange(EncodingDevice.ASCII.GetBytes(fwPref));
         query.AddRange(new byte[12]);
         query.Add(CRC.CRC1Wire(query.ToArray(), 0, 26));
@@ -49,8 +49,8 @@ internal static class FwUpdateServerProtocol
     {
         if (ans.Length >= (41) && ans[0] == 0x2b)
         {
-            if ((type == UpdatesType.StableFw && ans[9] == (int)FwUpdateModes.ansPieceStableFW) ||
-                (type != UpdatesType.StableFw && ans[9] == (int)FwUpdateModes.ansPieceBetaFW))
+            if ((type == UpdatesType.STABLE_FW && ans[9] == (int)FwUpdateModes.ansPieceStableFW) ||
+                (type != UpdatesType.STABLE_FW && ans[9] == (int)FwUpdateModes.ansPieceBetaFW))
             {
                 int dataLen = BitConverter.ToInt32(ans, 1) - (8 + 16 + 4);
                 if (dataLen > 0 && dataLen < (2 * 1024 * 1024) && ans.Length == (dataLen + 41))
@@ -81,8 +81,8 @@ internal static class FwUpdateServerProtocol
         if (ans.Length == (41) && ans[0] == 0x2b && ans[38] == CRC.CRC1Wire(ans, 0, 38) &&
             BitConverter.ToInt32(ans, 5) == sn)
         {
-            if ((type == UpdatesType.StableFw && ans[9] == (int)FwUpdateModes.ansStableVerFW) ||
-                (type != UpdatesType.StableFw && ans[9] == (int)FwUpdateModes.ansBetaVerFw))
+            if ((type == UpdatesType.STABLE_FW && ans[9] == (int)FwUpdateModes.ansStableVerFW) ||
+                (type != UpdatesType.STABLE_FW && ans[9] == (int)FwUpdateModes.ansBetaVerFw))
             {
                 fwHeaderAvailable = new(null, EncodingDevice.ASCII.GetString(ans, 10, 16).Trim((char)0x00),
                     BitConverter.ToInt32(ans, 26), type, BitConverter.ToUInt32(ans, 34));

@@ -48,7 +48,6 @@ using System.Security.Policy;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using USBDevices;
-using WindowsCommunicationTools.Clients;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace GSMConf

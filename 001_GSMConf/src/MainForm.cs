@@ -97,8 +97,6 @@ namespace GSMConf
     using GSMConf.CustomControl.AuxiliaryControls;
     using LicenseServerLibrary;
     using System.Net.Http;
-    using ServersDataBase.SortDeviceData;
-    using ServersDataBase.RequestserverData.ModelData;
     using GSMConf.Domain.Config;
     using GSMConf.Domain.Logger;
     using DevExpress.XtraBars.Docking2010.Customization;
@@ -213,7 +211,7 @@ namespace GSMConf
 
         string autoLoadedProfilePath = null;
 
-        public GSMConf.Forms.ServerSettings serverForm = null;
+        public GSMConf.ServerSettings serverForm = null;
 
         GSMConf.Forms.PropertyForm propForm = null;
 

@@ -33,7 +33,6 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Resources;
 
 namespace GSMConf;
 
@@ -249,19 +248,19 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
 
             if (countCommandSuccess > 0)
             {
-                dev.state = 1;
+                dev.state = UnitState.Wait;
             }
             else if (countCommandError > 0)
             {
-                dev.state = 3;
+                dev.state = UnitState.Complete;
             }
             else if (dev.fullCommands.Count > 0)
             {
-                dev.state = 2;
+                dev.state = UnitState.NoConnect;
             }
             else if (dev.fullCommands.Count == 0)
             {
-                dev.state = 0;
+                dev.state = UnitState.Server;
             }
         }
         remoteSelectDeviceControl1.UpdateColor();

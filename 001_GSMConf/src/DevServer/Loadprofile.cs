@@ -3,8 +3,6 @@ using DevExpress.XtraEditors.Controls;
 using GSMConf.Domain.DevServer;
 using GSMConf.Forms;
 using GSMConf.Forms.RemoteDeviceConfiguration.SelectingRemoteDevice;
-using GSMConf.Forms.RemoteDeviceConfiguration.Utility;
-using GSMConf.Services.EventAggregator;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
@@ -428,7 +426,7 @@ namespace GSMConf.DevServer
             }
 
             // i is the visible index that HighlightPosition expects; rows that are not data rows
-            // are skipped. Connection and Success are marked yellow, Fault red, and every other
+            // are skipped. Pending and InsufficientRights are marked yellow, Error red, and every other
             // state gets no mark.
             for (int i = 0; i < gvDevices.DataRowCount; i++)
             {
@@ -445,11 +443,11 @@ namespace GSMConf.DevServer
 	                continue;
                 }
 
-                if (row.StateConnection is StateConnection.Connection or StateConnection.Success)
+                if ((EnumStateDevice)row.StateConnection is EnumStateDevice.Pending or EnumStateDevice.InsufficientRights)
                 {
                     e.HighlightPosition(i, ServerSettings.IndicatorYellow, DevExpress.XtraEditors.Alignment.Auto);
                 }
-                else if (row.StateConnection == StateConnection.Fault)
+                else if (row.StateConnection == (int)EnumStateDevice.Error)
                 {
                     e.HighlightPosition(i, ServerSettings.IndicatorRed, DevExpress.XtraEditors.Alignment.Auto);
                 }
@@ -466,24 +464,24 @@ namespace GSMConf.DevServer
 				rectangle.X += e.Bounds.Width / 2 - rectangle.Width / 2;
 				// The text is cleared so the enum name does not show under the icon.
 				e.DisplayText = "";
-				// Connection and Success share image 1, and Waiting and Check share image 2.
-				switch ((StateConnection)e.CellValue) {
-					case StateConnection.NotInNetwork:
+				// Pending and InsufficientRights share image 1, and Offline and InsufficientRightsManufacturer share image 2.
+				switch ((EnumStateDevice)e.CellValue) {
+					case EnumStateDevice.Online:
 						e.Graphics.DrawImage(this.collorCollection.Images[0], rectangle);
 						break;
-					case StateConnection.Connection:
+					case EnumStateDevice.Pending:
 						e.Graphics.DrawImage(this.collorCollection.Images[1], rectangle);
 						break;
-					case StateConnection.Waiting:
+					case EnumStateDevice.Offline:
 						e.Graphics.DrawImage(this.collorCollection.Images[2], rectangle);
 						break;
-					case StateConnection.Fault:
+					case EnumStateDevice.Error:
 						e.Graphics.DrawImage(this.collorCollection.Images[3], rectangle);
 						break;
-					case StateConnection.Success:
+					case EnumStateDevice.InsufficientRights:
 						e.Graphics.DrawImage(this.collorCollection.Images[1], rectangle);
 						break;
-					case StateConnection.Check:
+					case EnumStateDevice.InsufficientRightsManufacturer:
 						e.Graphics.DrawImage(this.collorCollection.Images[2], rectangle);
 						break;
 					default:

@@ -15,7 +15,6 @@ using GSMConf.Domain.Device;
 using GSMConf.Domain.Utility;
 using GSMConf.Servise;
 using GSMConf.Servises;
-using Dispatcher.Model;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;

@@ -8,13 +8,13 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration
     public static class RemoteDeviceRequestExtension
     {
 
-        public static bool IsRunningCommand(this OnlineCommands command) => command.state == StateCommand.RUNING;
+        public static bool IsRunningCommand(this OnlineCommands command) => command.state == (int)OnlineCommands.OnlineCmdStates.Running;
 
         /// <summary>
-        /// A running command still waits until its response is Recived.
+        /// A running command still waits until the device has received it (processing).
         /// </summary>
         public static bool IsWaitingDeviceCommand(this OnlineCommands command)
-         => command.state == StateCommand.RUNING && command.StatusResponce != StatusResponce.Recived;
+         => command.state == (int)OnlineCommands.OnlineCmdStates.Running && command.StatusResponce != StatusResponce.processing;
 
         /// <summary>
         /// False for a device with no commands.

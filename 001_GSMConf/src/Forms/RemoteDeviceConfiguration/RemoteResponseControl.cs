@@ -9,12 +9,8 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using GSMConf.Domain.DevServer;
 using GSMConf.Domain.FileManager;
-using GSMConf.Domain.FuncProcess;
 using GSMConf.Domain.MyExtension;
-using GSMConf.Forms.ReadingForm;
 using Microsoft.Extensions.Logging;
-using GSMConf.Domain.Log;
-using GSMConf.Domain.Log.Extensions;
 
 namespace GSMConf.Forms.RemoteDeviceConfiguration
 {

@@ -244,21 +244,21 @@ public class SessionRemoteDeviceService
                         respCommands = c.reply,
                     };
                     command.StatusResponce = c.status;
-                    if (c.status == StatusResponce.В_ОЧЕРЕДИ)
+                    if (c.status == StatusResponce.waiting)
                     {
-                        command.state = (int)CommandState.СТАТУС_В_ОЧЕРЕДИ;
+                        command.state = (int)OnlineCommands.OnlineCmdStates.Running;
                         command.responce = ResourceTextUI.ServerSettings_CommandResponse_WaitingForDevice;
                     }
-                    else if (c.status == StatusResponce.ПРОЦЕСС_ОБРАБОТКИ)
+                    else if (c.status == StatusResponce.processing)
                     {
                         // Commands still in processing keep the queued state but get their own
                         // text.
-                        command.state = (int)CommandState.СТАТУС_В_ОЧЕРЕДИ;
+                        command.state = (int)OnlineCommands.OnlineCmdStates.Running;
                         command.responce = ResourceTextUI.ServerSettings_CommandResponse_Processing;
                     }
-                    else if (c.status == StatusResponce.ИСПОЛНЕНО && c.result == StateResponce.OK)
+                    else if (c.status == StatusResponce.done && c.result == StateResponce.success)
                     {
-                        command.state = (int)CommandState.СТАТУС_OK;
+                        command.state = (int)OnlineCommands.OnlineCmdStates.Success;
                         command.responce = c.reply;
                         command.respCommands = c.reply;
                         // DateTime.Parse uses the current culture and throws on a null or
@@ -266,30 +266,30 @@ public class SessionRemoteDeviceService
                         // fails. A parsed time with no zone is treated as UTC by ToLocalTime.
                         command.timeRes = DateTime.Parse(c.reply_date).ToLocalTime().ToFormatString();
                     }
-                    else if (c.status == StatusResponce.ИСПОЛНЕНО)
+                    else if (c.status == StatusResponce.done)
                     {
-                        command.state = (int)CommandState.СТАТУС_НЕ_ОК;
+                        command.state = (int)OnlineCommands.OnlineCmdStates.Error;
                         command.timeRes = DateTime.Parse(c.reply_date).ToLocalTime().ToFormatString();
-                        if (c.result == StateResponce.ОШИБКА_НЕЛЬЗЯ_ВЫПОЛНИТЬ_КОМАНДУ)
+                        if (c.result == StateResponce.unsupportederror)
                         {
                             command.responce = ResourceTextUI.ServerSettings_CommandResponse_Unsupported;
                         }
-                        else if (c.result == StateResponce.ЗАБЛОКИРОВАНО)
+                        else if (c.result == StateResponce.notauthorized)
                         {
                             command.responce = ResourceTextUI.ServerSettings_CommandResponse_Locked;
                         }
 
-                        if (c.result != StateResponce.OK)
+                        if (c.result != StateResponce.success)
                         {
                             command.responce = c.reply;
                             command.respCommands = c.reply;
                             command.responce += string.Format(ResourceTextUI.ServerSettings_CommandResponse_CommandError,
                                 c.result.GetDescription());
-                            if (c.result == StateResponce.DEVICE_UNLOCKED)
+                            if (c.result == StateResponce.serversideerror)
                             {
-                                // For DEVICE_UNLOCKED, the reply and error suffix built just above
+                                // For serversideerror, the reply and error suffix built just above
                                 // are replaced by that result's description.
-                                command.responce = StateResponce.DEVICE_UNLOCKED.GetDescription();
+                                command.responce = StateResponce.serversideerror.GetDescription();
                             }
                         }
                     }

@@ -29,8 +29,6 @@ using GSMConf.Domain.Session;
 using GSMConf.Forms.RemoteDeviceConfiguration;
 using GSMConf.Interface;
 using GSMConf.Service;
-using ServerKey.Grpc.Service;
-using ServerKey.Grpc.Service.EF.Domain;
 
 namespace GSMConf.Forms.RemoteDeviceConfiguration.RemoteFile;
 

@@ -161,31 +161,31 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration.SelectingRemoteDevice
                 // Blanked so the numeric state is not drawn under the icon.
                 e.DisplayText = ""; 
 
-                // AddedInQueue and Complite share image 1, InProgress and Warning share image 2.
+                // Pending and InsufficientRights share image 1, Offline and InsufficientRightsManufacturer share image 2.
                 // Any other value leaves the cell empty.
                 switch (e.CellValue)
                 {
-                    case (int)StateConnection.NotStarted:
+                    case (int)EnumStateDevice.Online:
                         e.Graphics.DrawImage(collorCollection.Images[0], bounds);
                         break;
 
-                    case (int)StateConnection.AddedInQueue:
+                    case (int)EnumStateDevice.Pending:
                         e.Graphics.DrawImage(collorCollection.Images[1], bounds);
                         break;
 
-                    case (int)StateConnection.InProgress:
+                    case (int)EnumStateDevice.Offline:
                         e.Graphics.DrawImage(collorCollection.Images[2], bounds);
                         break;
 
-                    case (int)StateConnection.Error:
+                    case (int)EnumStateDevice.Error:
                         e.Graphics.DrawImage(collorCollection.Images[3], bounds);
                         break;
 
-                    case (int)StateConnection.Complite:
+                    case (int)EnumStateDevice.InsufficientRights:
                         e.Graphics.DrawImage(collorCollection.Images[1], bounds);
                         break;
 
-                    case (int)StateConnection.Warning:
+                    case (int)EnumStateDevice.InsufficientRightsManufacturer:
                         e.Graphics.DrawImage(collorCollection.Images[2], bounds);
                         break;
                 }
