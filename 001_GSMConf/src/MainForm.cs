@@ -101,7 +101,6 @@ namespace GSMConf
     using GSMConf.Controls.TransferBrowserAssistant;
     using GSMConf.Controls.TransferBrowserAssistant.Script;
     using GSMConf.Domain.Command;
-    using GSMConf.Domain.Utility.Parsing;
     using GSMConf.Forms.MainFormRealization.MainAssistant;
     using GSMConf.Domain.Timer;
     using GSMConf.Domain.Process;

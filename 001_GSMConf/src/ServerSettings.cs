@@ -7,7 +7,7 @@ using GSMConf.CustomControl.FileDialogCustom;
 using GSMConf.CustomControl.LogRealization;
 using GSMConf.DevServer;
 using GSMConf.Domain;
-using GSMConf.Domain.Device.EncodingDevice;
+using static GSMConf.Domain.Device.EncodingDevice;
 using GSMConf.Domain.DevServer;
 using GSMConf.Domain.DialogSystem;
 using GSMConf.Domain.License.Models;

@@ -12,7 +12,6 @@ using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
-using GSMConf.FormHelper.DeviceCommandHelpers;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;

@@ -133,10 +133,9 @@ namespace GSMConf.Controls.AGSTControls
             // A delegate is passed rather than the value, so the logger reads the current cdcMode
             // each time, including after edits or a device read.
             loggingSettings.Initialize(GetCdcMode);
-            var storageDataDir = Session.StoragePath;
 
             // инициализируем модуль основных настроек нашими настройка цсда и важными параметрами
-            comLoggingUserControl1.Initialize(loggingSettings, agDevice, logger, storageDataDir.appDataDir, true);
+            comLoggingUserControl1.Initialize(loggingSettings, agDevice, logger, Session.StoragePath.appDataDir, true);
             comLoggingUserControl1.ChangeFullScreen += a => ChangeFullScrean(a);
 
             // The live log group stays visible only when the device read type is None.

@@ -270,7 +270,7 @@ public partial class UserControlASN : BaseControl, IModuleControl
         var indent = 2;
         // The signal level is shifted down by 2 and clamped to the icon range. With six icons,
         // level 4 gives index 2, level 2 or less gives 0, and level 7 or more gives 5.
-        sibSignal.SvgImage = sicSignal[Utility.MathC.Clamp(config.signalLevel2 - indent, 0, sicSignal.Count-1)];
+        sibSignal.SvgImage = sicSignal[Domain.Utility.MathC.Clamp(config.signalLevel2 - indent, 0, sicSignal.Count-1)];
     }
     
     private async void cmdRestartFinished(CommandEntry command)

@@ -185,7 +185,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl
         /// <param name="column">column with invalid value / column with invalid value</param>
         /// <param name="isNeedMessageBox">need to call a message box / need to call a message box</param>
         /// <param name="srvModule">module that doesn't provide any info / instance which doesn't provide any info</param>
-        public static void ShowErrorMsgAndSetFocus(string msg, InvokeContainer invoker, DevExpress.XtraGrid.Views.Grid.GridView gv, int strNmb, DevExpress.XtraGrid.Columns.GridColumn column, bool isNeedMessageBox, GSMConf.Domain.Device.ConfigModule srvModule, GSMConf.Devices.IAGDevice agDevice)
+        public static void ShowErrorMsgAndSetFocus(this string msg, InvokeContainer invoker, DevExpress.XtraGrid.Views.Grid.GridView gv, int strNmb, DevExpress.XtraGrid.Columns.GridColumn column, bool isNeedMessageBox, GSMConf.Domain.Device.ConfigModule srvModule, GSMConf.Devices.IAGDevice agDevice)
         {
             // Same sequence as the field-name overload, but the column is given directly and skips
             // the name lookup.

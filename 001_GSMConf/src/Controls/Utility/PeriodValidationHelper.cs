@@ -5,7 +5,7 @@ namespace GSMConf.Controls.Utility
 {
     public static class PeriodValidationHelper
     {
-        public static string GetVerifiedPeriodValueInt(string period, int min, string message, int max,
+        public static string GetVerifiedPeriodValueInt(this string period, int min, string message, int max,
             bool isAllowZero = true)
         {
             // Zero skips the range check even when min exceeds it; unparsable text still goes to
