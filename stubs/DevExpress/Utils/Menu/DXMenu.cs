@@ -112,7 +112,7 @@ namespace DevExpress.Utils.Menu
             strip.Show(control, pos);
         }
 
-        static void Fill(ToolStripItemCollection target, DXMenuItemCollection items)
+        internal static void Fill(ToolStripItemCollection target, DXMenuItemCollection items)
         {
             foreach (var item in items)
             {
