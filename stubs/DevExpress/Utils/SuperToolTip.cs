@@ -59,6 +59,13 @@ namespace DevExpress.Utils
 
     public class ToolTipItemCollection : List<BaseToolTipItem>
     {
+        // Adds a text item.
+        public ToolTipItem Add(string text)
+        {
+            var item = new ToolTipItem { Text = text };
+            Add(item);
+            return item;
+        }
     }
 
     // The parts a SuperToolTip is set up from.

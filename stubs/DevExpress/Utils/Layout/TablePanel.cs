@@ -117,11 +117,29 @@ namespace DevExpress.Utils.Layout
 
         Cell CellOf(Control control) => cells.TryGetValue(control, out var c) ? c : Cell.Default;
 
-        // The size a control asks for in its cell, with its margins.
-        static Size Wanted(Control c)
+        // The size a control asks for in its cell, with its margins: its preferred size when
+        // auto-sized, else its own size (not the size this panel stretched it to).
+        Size Wanted(Control c)
         {
-            var size = c.AutoSize ? c.GetPreferredSize(Size.Empty) : c.Size;
+            var size = c.AutoSize ? c.GetPreferredSize(Size.Empty) : NaturalSize(c);
             return new Size(size.Width + c.Margin.Horizontal, size.Height + c.Margin.Vertical);
+        }
+
+        readonly Dictionary<Control, (Size Natural, Size Placed)> sizes = new Dictionary<Control, (Size, Size)>();
+
+        Size NaturalSize(Control c)
+        {
+            if (sizes.TryGetValue(c, out var s) && c.Size == s.Placed)
+                return s.Natural;
+            sizes[c] = (c.Size, Size.Empty);
+            return c.Size;
+        }
+
+        void SetBounds(Control c, Rectangle bounds)
+        {
+            var natural = NaturalSize(c);
+            c.Bounds = bounds;
+            sizes[c] = (natural, c.Size);
         }
 
         // The pixel sizes of rows (or columns) for the available length; relative entries share what
@@ -233,7 +251,7 @@ namespace DevExpress.Utils.Layout
                     continue;
                 int r2 = Math.Min(Rows.Count, cell.Row + cell.RowSpan), c2 = Math.Min(Columns.Count, cell.Column + cell.ColumnSpan);
                 var bounds = Rectangle.FromLTRB(xs[cell.Column], ys[cell.Row], xs[c2], ys[r2]);
-                Place(c, bounds);
+                Place(c, bounds, SetBounds);
             }
         }
 
@@ -248,14 +266,14 @@ namespace DevExpress.Utils.Layout
             return at;
         }
 
-        static void Place(Control c, Rectangle cell)
+        static void Place(Control c, Rectangle cell, Action<Control, Rectangle> setBounds)
         {
             var m = c.Margin;
             var inner = new Rectangle(cell.Left + m.Left, cell.Top + m.Top, Math.Max(0, cell.Width - m.Horizontal), Math.Max(0, cell.Height - m.Vertical));
             const AnchorStyles defaultAnchor = AnchorStyles.Top | AnchorStyles.Left;
             if (c.Dock == DockStyle.Fill || (c.Dock == DockStyle.None && c.Anchor == defaultAnchor && !c.AutoSize))
             {
-                c.Bounds = inner;
+                setBounds(c, inner);
                 return;
             }
             var size = c.AutoSize ? c.GetPreferredSize(Size.Empty) : c.Size;
@@ -269,7 +287,7 @@ namespace DevExpress.Utils.Layout
             bool top = (a & AnchorStyles.Top) != 0 && (a & AnchorStyles.Bottom) == 0 && !(c.AutoSize && a == defaultAnchor);
             bool bottom = (a & AnchorStyles.Bottom) != 0 && (a & AnchorStyles.Top) == 0;
             int y = top ? inner.Top : bottom ? inner.Bottom - h : inner.Top + (inner.Height - h) / 2;
-            c.Bounds = new Rectangle(x, y, w, h);
+            setBounds(c, new Rectangle(x, y, w, h));
         }
 
         sealed class Cell

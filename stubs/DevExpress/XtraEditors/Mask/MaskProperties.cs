@@ -49,6 +49,19 @@ namespace DevExpress.XtraEditors.Mask
         public AutoCompleteType AutoComplete { get; set; }
 
         public CultureInfo Culture { get; set; }
+
+        internal void Assign(MaskProperties source)
+        {
+            MaskType = source.MaskType;
+            EditMask = source.EditMask;
+            ShowPlaceHolders = source.ShowPlaceHolders;
+            UseMaskAsDisplayFormat = source.UseMaskAsDisplayFormat;
+            IgnoreMaskBlank = source.IgnoreMaskBlank;
+            SaveLiteral = source.SaveLiteral;
+            PlaceHolder = source.PlaceHolder;
+            AutoComplete = source.AutoComplete;
+            Culture = source.Culture;
+        }
     }
 
     public class MaskSettings

@@ -233,6 +233,9 @@ namespace DevExpress.XtraEditors.Repository
                 case FormatInfo f:
                     f.Assign((FormatInfo)value);
                     break;
+                case Mask.MaskProperties m:
+                    m.Assign((Mask.MaskProperties)value);
+                    break;
                 case IList list when value is IList source && !list.IsReadOnly && !list.IsFixedSize:
                     list.Clear();
                     foreach (var x in source)

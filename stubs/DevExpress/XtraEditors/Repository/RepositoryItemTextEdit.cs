@@ -34,9 +34,16 @@ namespace DevExpress.XtraEditors.Repository
 
         public DefaultBoolean AllowNullInput { get; set; }
 
-        public MaskProperties Mask { get; }
+        public MaskProperties Mask { get; private set; }
 
-        public MaskSettings MaskSettings { get; }
+        public MaskSettings MaskSettings { get; private set; }
+
+        // Clears the input mask: no mask type, no expression, default options.
+        public void ResetMaskSettings()
+        {
+            Mask = new MaskProperties();
+            MaskSettings = new MaskSettings(Mask);
+        }
 
         public bool UseMaskAsDisplayFormat { get; set; }
 
