@@ -66,11 +66,17 @@ namespace DevExpress.XtraEditors
                 columns.Add(new LookUpColumnInfo(p.DisplayMember, p.DisplayMember));
             foreach (var c in columns)
                 list.Columns.Add(c.Caption ?? c.FieldName, -2);
+            // In AutoSearch mode, text typed that names no row filters the rows.
+            LookUpEditAutoSearchEventArgs search = null;
+            if (p.SearchMode == SearchMode.AutoSearch && !string.IsNullOrEmpty(MaskBox.Text) && p.GetKeyValueByDisplayText(MaskBox.Text) == null)
+                search = p.RaiseAutoSearch(MaskBox.Text);
             if (rows != null)
             {
                 int selected = ItemIndex;
                 for (int i = 0; i < rows.Count; i++)
                 {
+                    if (search != null && !search.Matches(Convert.ToString(p.GetField(rows[i], p.DisplayMember))))
+                        continue;
                     var texts = new string[columns.Count];
                     for (int k = 0; k < columns.Count; k++)
                         texts[k] = Convert.ToString(p.GetField(rows[i], columns[k].FieldName));

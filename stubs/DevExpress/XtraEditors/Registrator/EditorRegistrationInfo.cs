@@ -37,6 +37,7 @@ namespace DevExpress.XtraEditors.Registrator
             e.Add(new EditorClassInfo("ToggleSwitch", typeof(ToggleSwitch), typeof(RepositoryItemToggleSwitch), null, null, true, null));
             e.Add(new EditorClassInfo("CheckedComboBoxEdit", typeof(CheckedComboBoxEdit), typeof(RepositoryItemCheckedComboBoxEdit), null, null, true, null));
             e.Add(new EditorClassInfo("ImageComboBoxEdit", typeof(ComboBoxEdit), typeof(RepositoryItemImageComboBox), null, null, true, null));
+            e.Add(new EditorClassInfo("GridLookUpEdit", typeof(GridLookUpEdit), typeof(RepositoryItemGridLookUpEdit), null, null, true, null));
             e.Add(new EditorClassInfo("RadioGroup", typeof(RadioGroup), typeof(RepositoryItemRadioGroup), null, null, true, null));
             return info;
         }

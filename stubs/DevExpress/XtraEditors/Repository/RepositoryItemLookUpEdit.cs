@@ -113,5 +113,15 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; } = true;
 
         public bool ShowNullValuePromptWhenFocused { get; set; }
+
+        // Raised in AutoSearch mode when the drop-down opens on typed text.
+        public event EventHandler<LookUpEditAutoSearchEventArgs> AutoSearch;
+
+        internal LookUpEditAutoSearchEventArgs RaiseAutoSearch(string text)
+        {
+            var e = new LookUpEditAutoSearchEventArgs(text);
+            AutoSearch?.Invoke((object)OwnerEdit ?? this, e);
+            return e;
+        }
     }
 }
