@@ -11,7 +11,6 @@ using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
-using ServerKey.LicenseManager.Services;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -122,7 +121,7 @@ namespace GSMConf
         {
             modules.ForEach(m =>
             {
-                modulesdata.Add(new LueDataType<int>() { Id = m.id, Value = ResourceTextUI.ResourceManager.GetString(m.description ?? "") });
+                modulesdata.Add(new LueDataType<int>() { id = m.id, name = ResourceTextUI.ResourceManager.GetString(m.description ?? "") });
                 if (m?.children is not null)
                     SetModulesData(m.children, modulesdata);
             });
