@@ -1,4 +1,3 @@
-using DevExpress.Data.Extensions;
 using DevExpress.XtraGrid;
 using System;
 using System.ComponentModel;

@@ -6,10 +6,7 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.Utils.Menu;
-using DevExpress.Utils.Drawing.Helpers;
-using DevExpress.XtraEditors.Styles;
 
 namespace GSMConf.Controls.AGSTControls
 {

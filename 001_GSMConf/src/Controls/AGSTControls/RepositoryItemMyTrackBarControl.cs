@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Registrator;
 using DevExpress.Utils.Design;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 
 namespace GSMConf.Controls.AGSTControls

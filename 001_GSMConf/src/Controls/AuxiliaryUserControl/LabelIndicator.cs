@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using System.Drawing;
 using System.ComponentModel;
 using GSMConf.CustomControl;
-using DevExpress.Utils.Win;
 using System.Threading.Tasks;
 using DevExpress.XtraEditors.Controls;
 
