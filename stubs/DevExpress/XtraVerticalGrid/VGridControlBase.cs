@@ -874,9 +874,9 @@ namespace DevExpress.XtraVerticalGrid
         }
 
         /// <summary>Shows the editor's value again from the cell.</summary>
-        public void RefreshEditor(bool updateEditorValue)
+        public void RefreshEditor()
         {
-            if (ActiveEditor != null && updateEditorValue)
+            if (ActiveEditor != null)
                 ActiveEditor.EditValue = GetCellValue(editingProperties, editingRecord);
         }
 

@@ -1247,7 +1247,7 @@ namespace GSMConf.Controls.AGSTControls
             this.pgAutoFilling.Cursor = Cursors.Default;
             resources.ApplyResources(this.pgAutoFilling, "pgAutoFilling");
             this.pgAutoFilling.Name = "pgAutoFilling";
-            this.pgAutoFilling.OptionsBehavior.PropertySort = PropertySort.NoSort;
+            this.pgAutoFilling.OptionsBehavior.PropertySort = DevExpress.XtraVerticalGrid.PropertySort.NoSort;
             this.pgAutoFilling.OptionsBehavior.UseTabKey = false;
             this.pgAutoFilling.OptionsView.AllowReadOnlyRowAppearance = DefaultBoolean.True;
             this.tpMainA.SetRow(this.pgAutoFilling, 0);

@@ -509,7 +509,7 @@ namespace GSMConf.Controls.AGSTControls
             tablePanel3.SetColumn(pgShorts, 1);
             pgShorts.Cursor = Cursors.Default;
             pgShorts.Name = "pgShorts";
-            pgShorts.OptionsBehavior.PropertySort = PropertySort.NoSort;
+            pgShorts.OptionsBehavior.PropertySort = DevExpress.XtraVerticalGrid.PropertySort.NoSort;
             pgShorts.OptionsView.AllowReadOnlyRowAppearance = DefaultBoolean.True;
             pgShorts.RepositoryItems.AddRange(new RepositoryItem[] { rieTwoDigits, rieMinutes });
             tablePanel3.SetRow(pgShorts, 0);

@@ -40,7 +40,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumn Column { get; }
 
-        public object CellValue { get; }
+        public object CellValue { get; set; }
 
         public string DisplayText { get; set; }
 
