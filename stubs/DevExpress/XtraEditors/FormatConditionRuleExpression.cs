@@ -1,5 +1,5 @@
-// Stand-in for DevExpress (not served by any registry): a format rule whose condition is a filter expression on the
-// row's fields, such as "[changed] = True".
+// Stand-in for DevExpress (not served by any registry): a conditional-format rule: records that
+// meet Expression (criteria text such as "[changed] = True") are shown with Appearance.
 using System.ComponentModel;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
@@ -10,9 +10,10 @@ namespace DevExpress.XtraEditors
     {
         public string Expression { get; set; } = string.Empty;
 
+        // Whether the record meets the expression (an empty expression: no record does).
         internal override bool IsFit(object value, object row)
         {
-            if (row == null || string.IsNullOrEmpty(Expression))
+            if (row == null || string.IsNullOrWhiteSpace(Expression))
                 return false;
             return new ExpressionEvaluator(TypeDescriptor.GetProperties(row), CriteriaOperator.Parse(Expression)).Fit(row);
         }
