@@ -526,23 +526,44 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             var appearance = GetCellAppearance(handle, column, value);
             bool isCheck = display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn;
+            // A cell merged with the cell above continues it: no text and no line between them.
+            bool mergedUp = IsDataRow(handle) && handle > 0 && CellsMerge(handle - 1, handle, column);
             var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, appearance, handle, column, value, text,
-                a => DrawCell(e, a, selected, isCheck && a.DisplayText == text));
+                a => DrawCell(e, a, selected, isCheck && a.DisplayText == text, mergedUp));
             CustomDrawCell?.Invoke(this, args);
             if (!args.Handled)
-                DrawCell(e, args, selected, isCheck && args.DisplayText == text);
+                DrawCell(e, args, selected, isCheck && args.DisplayText == text, mergedUp);
             e.Handled = true;
         }
 
-        private void DrawCell(DataGridViewCellPaintingEventArgs e, RowCellCustomDrawEventArgs a, bool selected, bool asCheck)
+        /// <summary>Whether two vertically adjacent cells merge: equal values, or as CellMerge decides.</summary>
+        private bool CellsMerge(int rowHandle1, int rowHandle2, GridColumn column)
+        {
+            if (!OptionsView.AllowCellMerge || column.OptionsColumn.AllowMerge == DefaultBoolean.False)
+                return false;
+            var value1 = GetRowCellValue(rowHandle1, column);
+            var value2 = GetRowCellValue(rowHandle2, column);
+            var e = new CellMergeEventArgs(rowHandle1, rowHandle2, column, value1, value2) { Merge = Equals(value1, value2) };
+            CellMerge?.Invoke(this, e);
+            return e.Merge;
+        }
+
+        private void DrawCell(DataGridViewCellPaintingEventArgs e, RowCellCustomDrawEventArgs a, bool selected, bool asCheck, bool mergedUp)
         {
             var appearance = a.Appearance;
             bool showSelection = selected && !(appearance.Options.HighPriority && appearance.Options.UseBackColor);
             var back = showSelection ? e.CellStyle.SelectionBackColor : appearance.Options.UseBackColor ? appearance.BackColor : e.CellStyle.BackColor;
             var fore = showSelection ? e.CellStyle.SelectionForeColor : appearance.Options.UseForeColor ? appearance.ForeColor : e.CellStyle.ForeColor;
             using (var brush = new SolidBrush(back))
+            {
                 e.Graphics.FillRectangle(brush, e.CellBounds);
-            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+                if (mergedUp)
+                {
+                    e.Graphics.FillRectangle(brush, e.CellBounds.X, e.CellBounds.Y - 1, e.CellBounds.Width - 1, 2);
+                    return;
+                }
+            }
             if (asCheck)
             {
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentForeground);
