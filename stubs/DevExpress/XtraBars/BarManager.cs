@@ -7,11 +7,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
 using Microsoft.Win32;
 
 namespace DevExpress.XtraBars
 {
-    public class BarManager : Component, ISupportInitialize
+    public class BarManager : Component, ISupportInitialize, IDXMenuManager
     {
         private int initLevel;
         private bool largeIcons;
@@ -53,6 +55,9 @@ namespace DevExpress.XtraBars
 
         /// <summary>The controller of the bar items' tool tips; the strips show the tool tips themselves.</summary>
         public ToolTipController ToolTipController { get; set; }
+
+        /// <summary>The repository items of the manager's edit items.</summary>
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
         public BarManagerOptionsStubGlyphs OptionsStubGlyphs { get; } = new BarManagerOptionsStubGlyphs();
 
@@ -106,6 +111,30 @@ namespace DevExpress.XtraBars
             foreach (var bar in Bars)
                 bar.Rebuild();
             ArrangeBars();
+        }
+
+        /// <summary>Shows a menu of a control (a grid's or an editor's) at a point of that control.</summary>
+        public void ShowPopupMenu(DXPopupMenu menu, Control control, Point pos)
+        {
+            var strip = new ContextMenuStrip();
+            Fill(strip.Items, menu.Items);
+            strip.Closed += (s, e) => control.BeginInvoke(new System.Action(strip.Dispose));
+            strip.Show(control, pos);
+        }
+
+        private static void Fill(ToolStripItemCollection target, DXMenuItemCollection items)
+        {
+            foreach (var item in items.Where(i => i.Visible))
+            {
+                if (item.BeginGroup && target.Count > 0)
+                    target.Add(new ToolStripSeparator());
+                var stripItem = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled, Image = item.ImageOptions.GetImage() };
+                if (item is DXSubMenuItem sub && !(item is DXPopupMenu) && sub.Items.Count > 0)
+                    Fill(stripItem.DropDownItems, sub.Items);
+                else
+                    stripItem.Click += (s, e) => item.OnClick();
+                target.Add(stripItem);
+            }
         }
 
         public void SaveLayoutToRegistry()

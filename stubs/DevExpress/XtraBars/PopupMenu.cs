@@ -3,10 +3,11 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component, ISupportInitialize
+    public class PopupMenu : Component, ISupportInitialize, IDXDropDownControl
     {
         private ContextMenuStrip menu;
 
@@ -42,22 +43,40 @@ namespace DevExpress.XtraBars
         }
 
         /// <summary>Shows the menu at a point of the screen.</summary>
-        public void ShowPopup(Point point)
+        public void ShowPopup(BarManager manager, Point point)
         {
-            ShowPopup(Manager, point);
+            var owner = manager?.Form;
+            if (owner != null && owner.IsHandleCreated)
+                Show(owner, owner.PointToClient(point));
+            else
+                Prepare().Show(point);
         }
 
-        public void ShowPopup(BarManager manager, Point point)
+        bool IDXDropDownControl.Visible => menu != null && menu.Visible;
+
+        /// <summary>Opens the menu at a point of a control (a drop-down button opens it below itself).</summary>
+        void IDXDropDownControl.Show(IDXMenuManager manager, Control control, Point pos)
+        {
+            Show(control, pos);
+        }
+
+        void IDXDropDownControl.Hide()
+        {
+            menu?.Close();
+        }
+
+        private void Show(Control control, Point pos)
+        {
+            Prepare().Show(control, pos);
+        }
+
+        private ContextMenuStrip Prepare()
         {
             if (menu == null)
                 menu = new ContextMenuStrip();
             BarMenuBuilder.Fill(menu.Items, ItemLinks);
             menu.MinimumSize = new Size(MinWidth, 0);
-            var owner = manager?.Form;
-            if (owner != null && owner.IsHandleCreated)
-                menu.Show(owner, owner.PointToClient(point));
-            else
-                menu.Show(point);
+            return menu;
         }
 
         private void Refill()
