@@ -101,7 +101,7 @@ namespace GSMConf.Configs.AGST
         {
             canPeriod = "60";
             CANBuses[index].FirstCanOBD2();
-            fry.LogInformation(ResourceTextConfig.AgstCanConfig_SetOBD2Settings_successfully);
+            log.LogInformation(ResourceTextConfig.AgstCanConfig_SetOBD2Settings_successfully);
         }
 
         public int GetMaxCan()

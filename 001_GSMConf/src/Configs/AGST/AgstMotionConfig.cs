@@ -247,8 +247,8 @@ namespace GSMConf.Configs.AGST
                                     }
                                     catch (Exception ex)
                                     {
-                                        fry.LogWarning(ResourceTextConfig.AgstMotionConfig_GetParams_Exception, reply);
-                                        fry.LogDebug(ex, ResourceTextConfig.AgstMotionConfig_GetParams_Exception, reply);
+                                        log.LogWarning(ResourceTextConfig.AgstMotionConfig_GetParams_Exception, reply);
+                                        log.LogDebug(ex, ResourceTextConfig.AgstMotionConfig_GetParams_Exception, reply);
                                     }
                                 }
                                 degree += "0";

@@ -157,7 +157,7 @@ namespace GSMConf.Configs.AGST
 									}
 									catch (Exception ex)
 									{
-										fry.LogDebug(ex, @"Exception in RS232.GetCameraParams1 {cameraState} {mask}", cameraState, mask);
+										log.LogDebug(ex, @"Exception in RS232.GetCameraParams1 {cameraState} {mask}", cameraState, mask);
 									}
 								}
 							}
@@ -183,7 +183,7 @@ namespace GSMConf.Configs.AGST
 									}
 									catch (Exception ex)
 									{
-										fry.LogDebug(ex, @"Exception in RS232.GetCameraParams2 {cameraState} {mask}", cameraState, mask);
+										log.LogDebug(ex, @"Exception in RS232.GetCameraParams2 {cameraState} {mask}", cameraState, mask);
 									}
 								}
 							}

@@ -14,7 +14,7 @@ namespace GSMConf.Configs.AGST
     /// </summary>
     public class AgstBaseConfig : BaseConfig
     {
-        protected ILogger fry;
+        protected ILogger log;
 
         public delegate void ConfigReadHandle(IEnumerable<Device.CommandEntry> commands);
         public event ConfigReadHandle ConfigReaded;
@@ -27,7 +27,7 @@ namespace GSMConf.Configs.AGST
         public List<int> supportedParams = new List<int>();
         public AgstBaseConfig(ILogger logger) : base(logger)
         {
-            fry = logger;
+            log = logger;
         }
 
         /// <summary>
