@@ -12,22 +12,16 @@ namespace GSMConf.Domain
         public static ushort auchCRC(byte[] data, int offset, int length, ushort init)
         {
             // The register of the bitwise form holds the two table bytes swapped.
-            ushort crc = (ushort)((init >> 8) | (init << 8));
-            for (int i = offset; i < offset + length; i++)
-            {
-                crc ^= data[i];
-                for (int bit = 0; bit < 8; bit++)
-                    crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
-            }
+            var crc = Crc16((ushort)((init >> 8) | (init << 8)), data, offset, length);
             return (ushort)((crc >> 8) | (crc << 8));
         }
 
         /// <summary>
-        /// Checksum of a whole file as the device compares it when a file is sent.
+        /// CRC-16/MODBUS of a whole file, as the device compares it when a file is sent.
         /// </summary>
         public static ushort GetCheckSum(byte[] data)
         {
-            return auchCRC(data, 0, data.Length, 0xFFFF);
+            return Crc16(0xFFFF, data, 0, data.Length);
         }
 
         /// <summary>
@@ -35,7 +29,18 @@ namespace GSMConf.Domain
         /// </summary>
         public static ushort cheksumm(byte[] data, ushort len)
         {
-            return auchCRC(data, 0, len, 0xFFFF);
+            return Crc16(0xFFFF, data, 0, len);
+        }
+
+        private static ushort Crc16(ushort crc, byte[] data, int offset, int length)
+        {
+            for (int i = offset; i < offset + length; i++)
+            {
+                crc ^= data[i];
+                for (int bit = 0; bit < 8; bit++)
+                    crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
+            }
+            return crc;
         }
 
         /// <summary>

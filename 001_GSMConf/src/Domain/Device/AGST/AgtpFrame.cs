@@ -4,7 +4,8 @@
 //   0      1   start byte 0x7E
 //   1      2   frame length N: every byte of the frame, start byte and CRC included
 //   3      ..  packets, back to back
-//   N-2    2   CRC.auchCRC over bytes 0..N-3 (start 0xFFFF), high byte of the result first
+//   N-2    2   CRC-16/MODBUS (polynomial 0xA001 reflected, start 0xFFFF) over bytes 0..N-3, low
+//               byte first
 // Packet:
 //   0      1   type (PacketRawTypeAG)
 //   1      2   UID: the sender numbers its packets itself (program: 1, 2, 3, ... wrapping)
@@ -18,7 +19,7 @@
 //   COMMAND_REQ          command text ("NAME=value;" or "NAME;"), cp866 for @printer/@evalnet
 //   INFO_REQ             int32 info id: 24 asks for INFO_RESP, 37 for the module list
 //   DIRECTORY_REQ        UTF-16 path in the device
-//   FILE_OPEN_REQ        int32 size, uint16 file CRC (CRC.GetCheckSum), uint16 0, uint16 name
+//   FILE_OPEN_REQ        int32 size, uint16 CRC-16/MODBUS of the file, uint16 0, uint16 name
 //                        length in bytes, UTF-16 full name in the device
 //   FILE_PIECE_DATA_REQ  byte handle, int32 offset, uint16 length, data (TkFile)
 //   FILE_OPEN_RESP       (asks the device for the next piece of a listed file) int32 size,
