@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using GSMConf.CustomControl;
 using GSMConf.Devices;
+using GSMConf.Domain;
 using GSMConf.Forms;
 
 namespace GSMConf

@@ -1,5 +1,7 @@
 using DryIoc;
-using GSMConf.Devices.IO;
+using GSMConf.Devices;
+using DeviceStatus = GSMConf.Devices.Impl.DeviceStatusMonitor;
+using ProfileDeviceChat = GSMConf.DeviceChatProfiler;
 using System;
 using System.CodeDom;
 using System.Linq;

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Extensions.Logging;
+using ju = AGgs.AGstStandartDevice;
 
 internal class DeviceReadSession : ju, IDisposable
 {

@@ -202,7 +202,7 @@ namespace GSMConf
                     // nodeId is read before the awaits below; -1 means no module has been opened
                     // on this device yet.
                     int nodeId = devItem.agDevice.viewInfo.nodeId;
-                    if (!(devItem.agDevice is ProfileAgDevice) && !devItem.agDevice.Disabled)
+                    if (!(devItem.agDevice is Devices.ProfileDevice) && !devItem.agDevice.Disabled)
                     {
                         // Protection handling runs only for live devices that are not disabled.
                         await TryDisableProtectionIfNeed(devItem);

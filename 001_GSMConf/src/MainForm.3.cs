@@ -285,7 +285,7 @@ namespace GSMConf
 
                 // For a USB chat that reports a version, that version is parsed into fw after the
                 // one read from the file.
-                if (adev.chat is ChatUsb chat && chat.currentVersion != null)
+                if (adev.chat is AgtpDeviceChat chat && chat.currentVersion != null)
                 {
                     fw.ParseVersionFirmware(chat.currentVersion.Version.Trim());
                 }

@@ -525,6 +525,12 @@ public partial class MainForm : XtraForm
         container.RegisterPlaceholder<Devices.IAGDevice>();
         container.RegisterPlaceholder<IDeviceChat>();
         container.RegisterPlaceholder<Devices.IDeviceStatus>();
+        // What DeviceFactory resolves in a device scope.
+        container.Register(typeof(Devices.DeviceChat), typeof(Devices.AgtpDeviceChat), Reuse.Scoped);
+        container.Register(typeof(DeviceChatProfiler), typeof(DeviceChatProfiler), Reuse.Scoped);
+        container.Register(typeof(Devices.Impl.DeviceStatusMonitor), typeof(Devices.Impl.DeviceStatusMonitor), Reuse.Scoped);
+        container.Register(typeof(Devices.AGDevice), typeof(AGgs.AGstStandartDevice), Reuse.Scoped);
+        container.Register(typeof(Devices.ProfileDevice), typeof(Devices.ProfileDevice), Reuse.Scoped);
         // Scoped: one instance per opened container scope.
         container.Register<CrashReportIo>(Reuse.Scoped);
         container.Register<CrashReportDevice>(Reuse.Scoped);

@@ -1,5 +1,6 @@
+using System;
+using System.Collections.Generic;
 using GSMConf.Controls.AGSTControls;
-using GSMConf.Protocol;
 using GSMConf.BaseControls;
 using GSMConf.Domain;
 

@@ -1,3 +1,4 @@
+using System;
 using GSMConf.Domain.Device;
 
 namespace GSMConf.Devices;

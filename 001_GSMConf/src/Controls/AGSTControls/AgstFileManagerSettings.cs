@@ -1137,9 +1137,9 @@ namespace GSMConf.Controls.AGSTControls
                 // upload, so the relist at the end shows that folder.
                 _currentdir = agl.ToString();
             }
-            // Uploads run only over AGDeviceReadChat. With any other chat, the call returns
+            // Uploads run only over AgtpDeviceChat. With any other chat, the call returns
             // without a message.
-            if (agDevice.chat is AGDeviceReadChat)
+            if (agDevice.chat is AgtpDeviceChat)
             {
                 if (paths == null || paths.Length == 0)
                 {
