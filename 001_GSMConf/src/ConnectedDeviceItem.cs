@@ -22,6 +22,10 @@ namespace GSMConf
         internal IDeviceStatus devStatus => deviceScope.Resolve<IDeviceStatus>();
         public IDeviceTransport devTransport;
 
+        public DeviceStatus Status => devTransport is USBTransport usb
+            ? (usb.state == AGUsbState.Disconnected ? DeviceStatus.Disconnected : DeviceStatus.Operable)
+            : DeviceStatus.Profile;
+
 
         private bool isDisposed;
 
