@@ -16,7 +16,8 @@
 // A frame with a wrong CRC or length is dropped and the receiver looks for the next start byte.
 //
 // Bodies, program -> device:
-//   COMMAND_REQ          command text ("NAME=value;" or "NAME;"), cp866 for @printer/@evalnet
+//   COMMAND_REQ          command text in cp1251 (cp866 for @printer/@evalnet): "GNAME;" reads a
+//                        setting, "NAME=value;" sets it, "NAME;" runs an action
 //   INFO_REQ             int32 info id: 24 asks for INFO_RESP, 37 for the module list
 //   DIRECTORY_REQ        UTF-16 path in the device
 //   FILE_OPEN_REQ        int32 size, uint16 CRC-16/MODBUS of the file, uint16 0, uint16 name
@@ -26,13 +27,14 @@
 //                        int32 offset wanted, byte 0, uint16 file CRC, uint16 name length, UTF-16
 //                        full name
 // Bodies, device -> program:
-//   COMMAND_RESP         uint16 UID of the COMMAND_REQ, byte PacketResponseAG, reply text
-//                        ("NAME=value;"; for a set command the command itself; binary for
-//                        commands read as binary)
+//   COMMAND_RESP         uint16 UID of the COMMAND_REQ, byte PacketResponseAG, reply text:
+//                        "NAME=value;" to "GNAME;", the command itself to a set or an action;
+//                        raw bytes (after the three header bytes) to a command read as binary
 //   ACK                  uint16 UID of the request, byte PacketResponseAG; answers DIRECTORY_REQ
 //                        and FILE_OPEN_RESP
 //   INFO_RESP            256 bytes (AgtpInfoPacket): int32 info id, int32 largest frame the device
-//                        takes, 16 bytes firmware version (ASCII, zero padded), zeros
+//                        takes (at least 400), 16 bytes firmware version (ASCII, zero padded),
+//                        zeros
 //   MODULES_RESP         module records (DeviceChat.ParseModulePacket); a record never spans two
 //                        packets; the last record has module id 0xFFFFFFFF
 //   FILE_OPEN_RESP       int32 size, int32 offset, byte handle for the pieces, uint16 CRC of the file
@@ -41,6 +43,9 @@
 //   FILE_OPEN_REQ        one file of a listing (layout as above); size 0 ends the listing
 //   FILE_PIECE_DATA_REQ  one piece of a file read by the program (layout as above)
 // A frame counts as acknowledged when every packet in it got a COMMAND_RESP or ACK naming its UID.
+// The program waits for the whole frame to be acknowledged before it reads the data that follows
+// an ACK (the listing after DIRECTORY_REQ, the piece after FILE_OPEN_RESP), so the device sends the
+// ACK and that data in separate frames, the data after the ACK has been read.
 using System;
 using System.Collections.Generic;
 using System.Linq;
