@@ -1,4 +1,5 @@
 using GSMConf.Domain.DebugExpansion;
+using GSMConf.Domain.License.Models;
 using System;
 using System.IO;
 
@@ -7,6 +8,19 @@ namespace GSMConf
     internal class BackupRemover
     {
         private DebugMessage _debugMessage;
+
+        /// <summary>
+        /// Removes the key file with its backup and state files. Returns null when every removal
+        /// went through, otherwise the message of the last failure.
+        /// </summary>
+        internal DebugMessage RemoveLicenseFile(LicenseFilePath licenseFilePath)
+        {
+            _debugMessage = null;
+            RemoveFile(licenseFilePath.LicensePath);
+            RemoveFile(licenseFilePath.LicenseBackupPath);
+            RemoveFile(licenseFilePath.LicenseConfigPath);
+            return _debugMessage;
+        }
 
         /// <summary>
         /// File.Delete fails on read-only files, so attributes are reset first. Failures are kept

@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using BelleRio;
+using GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
+using GSMConfLib.License;
 using Microsoft.Extensions.Logging;
 
 namespace GSMConf
@@ -9,14 +13,14 @@ namespace GSMConf
     /// <summary>Deletes blocked and expired license keys and reports them.</summary>
     internal class ManagerDeletedLicenseKey
     {
-        private readonly LicenseKeyManagerList _licenseKeyManagerList;
-        private readonly LicenseKeyManagerUnlimited _licenseKeyManagerUnlimited;
-        private readonly LicenseValidationService _licenseValidationService;
+        private readonly pz _licenseKeyManagerList;
+        private readonly LicenseKeyLogic _licenseKeyManagerUnlimited;
+        private readonly LicenseAccessChecker _licenseValidationService;
         private readonly GeneratorMessageDeletedLicenseKey _generatorMessageDeletedLicenseKey;
         private readonly Func<string, Task> _messageDeletedLicense;
         private readonly ILogger _logger;
 
-        internal ManagerDeletedLicenseKey(LicenseKeyManagerList licenseKeyManagerList, LicenseKeyManagerUnlimited licenseKeyManagerUnlimited, LicenseValidationService licenseValidationService, GeneratorMessageDeletedLicenseKey generatorMessageDeletedLicenseKey, Func<string, Task> messageDeletedLicense, ILogger logger)
+        internal ManagerDeletedLicenseKey(pz licenseKeyManagerList, LicenseKeyLogic licenseKeyManagerUnlimited, LicenseAccessChecker licenseValidationService, GeneratorMessageDeletedLicenseKey generatorMessageDeletedLicenseKey, Func<string, Task> messageDeletedLicense, ILogger logger)
         {
             _licenseKeyManagerList = licenseKeyManagerList;
             _licenseKeyManagerUnlimited = licenseKeyManagerUnlimited;
@@ -31,10 +35,10 @@ namespace GSMConf
         {
             // Unlimited keys are validated and deleted before the list keys. The combined list
             // puts deleted list keys first, then unlimited ones.
-            List<LicenseKeyEntry> invalidUnlimited = _licenseValidationService.GetInvalidUnlimitedLicenses();
-            List<LicenseKeyEntry> deletedUnlimited = DeleteLicenses(invalidUnlimited, _licenseKeyManagerUnlimited);
-            List<LicenseKeyEntry> invalidList = _licenseValidationService.GetInvalidListLicenses();
-            List<LicenseKeyEntry> deleted = DeleteLicenses(invalidList, _licenseKeyManagerList).Concat(deletedUnlimited).ToList();
+            List<ILicenseKey> invalidUnlimited = _licenseValidationService.GetUnusableUnlimitedKeys();
+            List<ILicenseKey> deletedUnlimited = DeleteLicenses(invalidUnlimited, _licenseKeyManagerUnlimited);
+            List<ILicenseKey> invalidList = _licenseValidationService.GetUnusableListKeys();
+            List<ILicenseKey> deleted = DeleteLicenses(invalidList, _licenseKeyManagerList).Concat(deletedUnlimited).ToList();
             // Only keys the manager actually deleted are reported. If none were deleted, nothing
             // is logged or sent.
             if (deleted.Count > 0)
@@ -47,15 +51,15 @@ namespace GSMConf
         /// Returns, in input order, the keys for which TryDeleteLicense returned true. Failed
         /// deletions are dropped without logging, and empty input gives an empty list.
         /// </summary>
-        private List<LicenseKeyEntry> DeleteLicenses(List<LicenseKeyEntry> licenseKeys, LicenseKeyManager licenseKeyManager)
+        private List<ILicenseKey> DeleteLicenses(List<ILicenseKey> licenseKeys, LicenseKeyLogicAbstractions licenseKeyManager)
         {
-            List<LicenseKeyEntry> deleted = new List<LicenseKeyEntry>();
-            foreach (LicenseKeyEntry licenseKey in licenseKeys)
+            List<ILicenseKey> deleted = new List<ILicenseKey>();
+            foreach (ILicenseKey licenseKey in licenseKeys)
             {
                 // The per-key message is built before deletion and passed to the manager together
                 // with the license number.
                 string message = GetMessageDeleted(licenseKey);
-                if (licenseKeyManager.TryDeleteLicense(licenseKey.Key.LicenseNumber, message))
+                if (licenseKeyManager.DeleteReasonLicense(licenseKey.ServerKey.LicenseNumber, message))
                 {
                     deleted.Add(licenseKey);
                 }
@@ -67,32 +71,32 @@ namespace GSMConf
         /// Blocked takes precedence: a key that is both blocked and past its renewal date is
         /// described only as blocked. Returns null when neither check fails.
         /// </summary>
-        private string GetMessageDeleted(LicenseKeyEntry licenseKey)
+        private string GetMessageDeleted(ILicenseKey licenseKey)
         {
-            int licenseNumber = licenseKey.Key.LicenseNumber;
+            int licenseNumber = licenseKey.ServerKey.LicenseNumber;
             string message = null;
-            if (_licenseValidationService.IsBlocked(licenseKey))
+            if (_licenseValidationService.IsKeyEnabled(licenseKey))
             {
                 message = _generatorMessageDeletedLicenseKey.GetMessageDeleted(new List<int> { licenseNumber }, new List<int>());
             }
-            else if (!_licenseValidationService.IsRenewalDateValid(licenseKey))
+            else if (!_licenseValidationService.IsKeyCurrent(licenseKey))
             {
                 message = _generatorMessageDeletedLicenseKey.GetMessageDeleted(new List<int>(), new List<int> { licenseNumber });
             }
             return message;
         }
 
-        private async Task SendMessageDeletedAsync(List<LicenseKeyEntry> licenseKeys)
+        private async Task SendMessageDeletedAsync(List<ILicenseKey> licenseKeys)
         {
             // Unlike the per-key message, this summary checks activation and renewal date
             // separately, so a key failing both appears in both lists.
             List<int> licenseNumberBlocked = licenseKeys
-                .Where(x => !_licenseValidationService.IsActivationValid(x))
-                .Select(x => x.Key.LicenseNumber)
+                .Where(x => !_licenseValidationService.IsKeyValid(x))
+                .Select(x => x.ServerKey.LicenseNumber)
                 .ToList();
             List<int> licenseNumberDateEnding = licenseKeys
-                .Where(x => !_licenseValidationService.IsRenewalDateValid(x))
-                .Select(x => x.Key.LicenseNumber)
+                .Where(x => !_licenseValidationService.IsKeyCurrent(x))
+                .Select(x => x.ServerKey.LicenseNumber)
                 .ToList();
 
             string message = _generatorMessageDeletedLicenseKey.GetMessageDeleted(licenseNumberBlocked, licenseNumberDateEnding);
@@ -182,46 +186,46 @@ namespace GSMConf
         /// <param name="licenseDateStartWarning">The license keys with start dates after the current date.</param>
         /// <param name="licenseInvalid">The invalid license keys.</param>
         /// <returns>The list of license information.</returns>
-        internal List<LicenseInfo> GetLicenseInfoList(List<LicenseKeyEntry> licenseKeys, List<LicenseKeyEntry> licenseDateStartWarning, List<LicenseKeyEntry> licenseInvalid)
+        internal List<pm> GetLicenseInfoList(List<ILicenseKey> licenseKeys, List<ILicenseKey> licenseDateStartWarning, List<ILicenseKey> licenseInvalid)
         {
             // Null or empty input yields an empty list, never null.
             if (licenseKeys == null || licenseKeys.Count <= 0)
             {
-                return new List<LicenseInfo>();
+                return new List<pm>();
             }
 
-            List<LicenseInfo> result = new List<LicenseInfo>();
+            List<pm> result = new List<pm>();
             for (int index = 0; index < licenseKeys.Count; index++)
             {
                 // Rows are numbered from 1 in input order.
-                LicenseInfo info = GetLicenseInfo(licenseKeys[index], index + 1, licenseDateStartWarning, licenseInvalid);
+                pm info = GetLicenseInfo(licenseKeys[index], index + 1, licenseDateStartWarning, licenseInvalid);
                 result.Add(info);
             }
             return result;
         }
 
-        private LicenseInfo GetLicenseInfo(LicenseKeyEntry licenseKey, int number, List<LicenseKeyEntry> licenseDateStartWarning, List<LicenseKeyEntry> licenseInvalid)
+        private pm GetLicenseInfo(ILicenseKey licenseKey, int number, List<ILicenseKey> licenseDateStartWarning, List<ILicenseKey> licenseInvalid)
         {
-            LicenseInfo info = new LicenseInfo();
-            info.Number = number.ToString();
-            info.LicenseKey = licenseKey.Key;
-            info.LicenseName = licenseKey.Info.LicenseName;
-            info.LicensePath = licenseKey.File.LicensePath;
-            info.HasBackup = licenseKey.File.LicenseBackupPath != null;
-            // Membership is tested with List.Contains, so LicenseKeyEntry equality decides both
+            pm info = new pm();
+            info.fwk = number.ToString();
+            info.fwu = licenseKey.ServerKey;
+            info.fwl = licenseKey.LicenseReaderData.LicenseName;
+            info.fwp = licenseKey.LicenseKeyPath.LicensePath;
+            info.fwq = licenseKey.LicenseKeyPath.LicenseBackupPath != null;
+            // Membership is tested with List.Contains, so ILicenseKey equality decides both
             // flags. A null list leaves its flag false.
-            info.IsStartDateWarning = licenseDateStartWarning != null && licenseDateStartWarning.Contains(licenseKey);
-            info.IsInvalid = licenseInvalid != null && licenseInvalid.Contains(licenseKey);
+            info.fwr = licenseDateStartWarning != null && licenseDateStartWarning.Contains(licenseKey);
+            info.fwt = licenseInvalid != null && licenseInvalid.Contains(licenseKey);
 
             List<List<int>> serialGroups = new List<List<int>>();
-            ServerKey.ServerKeyDevices devices = licenseKey.Key.Devices;
+            ServerKey.ServerKeyDevices devices = licenseKey.ServerKey.Devices;
             // Null devices or an empty serial array leave Serials empty.
             bool hasSerials = devices != null && devices.Serials.Length != 0;
             if (hasSerials)
             {
                 // Serials are sorted and split into runs of consecutive numbers, and a duplicate
                 // starts a new run. For example, 9, 3, 5, 4 becomes [3, 4, 5] and [9].
-                List<int> serials = licenseKey.Key.Devices.Serials.ToList();
+                List<int> serials = licenseKey.ServerKey.Devices.Serials.ToList();
                 serials.Sort();
                 serialGroups.Add(new List<int>());
                 serialGroups[0].Add(serials[0]);
@@ -242,11 +246,11 @@ namespace GSMConf
 
             // The runs are flattened again, so the row holds every serial in ascending order as
             // text, for example "3", "4", "5", "9".
-            info.Serials = serialGroups.SelectMany(x => x).Select(x => x.ToString()).ToArray();
-            info.ActivityKind = NetUtils.TranslateLicenseActivityType(licenseKey.ActivityKind);
-            if (licenseKey.Key != null)
+            info.fwm = serialGroups.SelectMany(x => x).Select(x => x.ToString()).ToArray();
+            info.fwo = LicenseKeyEnumToString.GetLicenseTypeKeyString(licenseKey.ActivityKind);
+            if (licenseKey.ServerKey != null)
             {
-                info.PreviousActivityKind = NetUtils.TranslateLicenseActivityType(licenseKey.PreviousActivityKind);
+                info.fwn = LicenseKeyEnumToString.GetLicenceStatusString(licenseKey.LicenseClientStatus);
             }
             return info;
         }

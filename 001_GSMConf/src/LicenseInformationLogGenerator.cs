@@ -1,5 +1,5 @@
 using GSMConf.Domain.License.Models;
-using GSMConf.Helpers.Domain.License;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -42,18 +42,18 @@ namespace GSMConf
         /// </summary>
         /// <param name="warningBlockedLicnese">List(Id лицензии, дата старта)</param>
         /// <exception cref="NullReferenceException"></exception>
-        internal string GetMessageLicenseDateStartWarning(List<StateLicenseKey> warningBlockedLicnese)
+        internal string GetMessageLicenseDateStartWarning(List<ILicenseKey> warningBlockedLicnese)
         {
             var warningBlockedLicneseDictionary = new Dictionary<int, DateTime>();
             foreach (var stateLicense in warningBlockedLicnese)
             {
-                int licenseId = stateLicense.License.LicenseNumber;
+                int licenseId = stateLicense.ServerKey.LicenseNumber;
 
                 // The first entry for a licence number wins. Later duplicates are skipped,
                 // including their ValidUntil check.
                 if (!(warningBlockedLicneseDictionary.ContainsKey(licenseId)))
                 {
-                    if (!(stateLicense.License.ValidUntil.HasValue))
+                    if (!(stateLicense.ServerKey.ValidUntil.HasValue))
                     {
                         // Throws only when the first entry seen for a licence number has no
                         // ValidUntil.
@@ -62,7 +62,7 @@ namespace GSMConf
 
                     // HasValue was checked just above, so this never falls back to the default
                     // date.
-                    warningBlockedLicneseDictionary[licenseId] = stateLicense.License.ValidUntil.GetValueOrDefault();
+                    warningBlockedLicneseDictionary[licenseId] = stateLicense.ServerKey.ValidUntil.GetValueOrDefault();
                 }
             }
 
@@ -105,7 +105,7 @@ namespace GSMConf
         /// <summary>
         /// Создать String с информацией о состоянии Лицензий
         /// </summary>
-        internal List<StatusForStatusLicenseKeys> CreateTextForLicenseKeys(List<StateLicenseKey> licenseKeys)
+        internal List<pl> CreateTextForLicenseKeys(List<ILicenseKey> licenseKeys)
         {
             // Null or empty input returns null, not an empty list. A non-empty input can still
             // yield an empty list when no status has a text.
@@ -116,13 +116,13 @@ namespace GSMConf
 
             // One group per status. A licence number that repeats within a status is kept and
             // listed as many times as it appears.
-            var licensesForStatuses = licenseKeys.GroupBy(x => x.StatusLicenseKey).ToDictionary(x => x.Key, y => y.Select(z => z.License.LicenseNumber).ToList());
+            var licensesForStatuses = licenseKeys.GroupBy(x => x.LicenseClientStatus).ToDictionary(x => x.Key, y => y.Select(z => z.ServerKey.LicenseNumber).ToList());
 
-            List<StatusForStatusLicenseKeys> resultList = new List<StatusForStatusLicenseKeys>();
+            List<pl> resultList = new List<pl>();
 
             foreach (var lKey in licensesForStatuses)
             {
-                StatusForStatusLicenseKeys keys = GetTextForLicenceKeys(lKey.Key, lKey.Value);
+                pl keys = GetTextForLicenceKeys(lKey.Key, lKey.Value);
 
                 if (keys != null)
                 {
@@ -133,7 +133,7 @@ namespace GSMConf
             return resultList;
         }
 
-        public StatusForStatusLicenseKeys GetTextForLicenceKeys(LicenseClientStatus statusLicenseKey, List<int> numberLicenseKey)
+        public pl GetTextForLicenceKeys(LicenseClientStatus statusLicenseKey, List<int> numberLicenseKey)
         {
             if (numberLicenseKey == null || numberLicenseKey.Count == 0)
             {
@@ -152,20 +152,20 @@ namespace GSMConf
             return GetTextForLicenceKeys(statusLicenseKey, numberLicenseKey, new Dictionary<LicenseClientStatus, string[]> { { statusLicenseKey, messageForThisStatus } });
         }
 
-        internal List<StatusForStatusLicenseKeys> CreateTextForLicenseKeysActionSolutions(List<StateLicenseKey> licenseKeys)
+        internal List<pl> CreateTextForLicenseKeysActionSolutions(List<ILicenseKey> licenseKeys)
         {
             if (licenseKeys == null || licenseKeys.Count == 0)
             {
                 return null;
             }
 
-            var licensesForStatuses = licenseKeys.GroupBy(x => x.StatusLicenseKey).ToDictionary(x => x.Key, y => y.Select(z => z.License.LicenseNumber).ToList());
+            var licensesForStatuses = licenseKeys.GroupBy(x => x.LicenseClientStatus).ToDictionary(x => x.Key, y => y.Select(z => z.ServerKey.LicenseNumber).ToList());
 
-            List<StatusForStatusLicenseKeys> resultList = new List<StatusForStatusLicenseKeys>();
+            List<pl> resultList = new List<pl>();
 
             foreach (var lKey in licensesForStatuses)
             {
-                StatusForStatusLicenseKeys keys = GetTextForLicenceKeysActionSolutions(lKey.Key, lKey.Value);
+                pl keys = GetTextForLicenceKeysActionSolutions(lKey.Key, lKey.Value);
 
                 if (keys != null)
                 {
@@ -176,7 +176,7 @@ namespace GSMConf
             return resultList;
         }
 
-        public StatusForStatusLicenseKeys GetTextForLicenceKeysActionSolutions(LicenseClientStatus statusLicenseKey, List<int> numberLicenseKey)
+        public pl GetTextForLicenceKeysActionSolutions(LicenseClientStatus statusLicenseKey, List<int> numberLicenseKey)
         {
             if (numberLicenseKey == null || numberLicenseKey.Count == 0)
             {
@@ -201,7 +201,7 @@ namespace GSMConf
         /// статусы блокирующие - список
         /// статусы состояний - Не проверено, не найдено, предупреждение
         /// </summary>
-        private static StatusForStatusLicenseKeys GetTextForLicenceKeys(LicenseClientStatus statusLicenseKey, List<int> numberLicenseKey, Dictionary<LicenseClientStatus, string[]> messageForStatuses)
+        private static pl GetTextForLicenceKeys(LicenseClientStatus statusLicenseKey, List<int> numberLicenseKey, Dictionary<LicenseClientStatus, string[]> messageForStatuses)
         {
             if (numberLicenseKey == null || numberLicenseKey.Count == 0)
             {
@@ -214,7 +214,7 @@ namespace GSMConf
             {
                 var resultLicenseNumber = string.Format(messageForStatuses[statusLicenseKey][0], numberLicenseKey.First());
 
-                return new StatusForStatusLicenseKeys(statusLicenseKey, resultLicenseNumber);
+                return new pl(statusLicenseKey, resultLicenseNumber);
             }
 
             List<string> lines = new List<string>();
@@ -239,7 +239,7 @@ namespace GSMConf
                 numberStep = numberStep + 6;
             }
 
-            return new StatusForStatusLicenseKeys(statusLicenseKey, lines);
+            return new pl(statusLicenseKey, lines);
         }
         #endregion
     }

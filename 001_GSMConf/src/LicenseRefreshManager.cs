@@ -1,16 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
+using GSMConf.SystemUtils.Other;
 
 class LicenseRefreshManager
 {
     private const int SuccessBufferSeconds = 13;
 
-    internal readonly List<PcLicenseKey> successList;
-    internal readonly List<PcLicenseKey> failedList;
-    private readonly MyLicenseKeyController myLicenseKeyController;
+    internal readonly List<ILicenseKey> successList;
+    internal readonly List<ILicenseKey> failedList;
+    private readonly GSMConfLicense myLicenseKeyController;
 
-    internal LicenseRefreshManager(MyLicenseKeyController requestingLicenseForServer)
+    internal LicenseRefreshManager(GSMConfLicense requestingLicenseForServer)
     {
         successList = [];
         failedList = [];
@@ -23,13 +25,13 @@ class LicenseRefreshManager
         failedList.Clear();
     }
 
-    internal async Task CopySuccessListForPublic(List<PcLicenseKey> licenseKeyList)
+    internal async Task CopySuccessListForPublic(List<ILicenseKey> licenseKeyList)
     {
         var currentDateTime = DateTime.Now;
         CopySuccessList(licenseKeyList, currentDateTime);
     }
 
-    internal async Task CopySuccessListForInternal(List<PcLicenseKey> licenseKeyList)
+    internal async Task CopySuccessListForInternal(List<ILicenseKey> licenseKeyList)
     {
         var currentDateTime = DateTime.Now;
         CopySuccessList(licenseKeyList, currentDateTime);
@@ -39,7 +41,7 @@ class LicenseRefreshManager
     /// Appends without clearing, so call ClearList first or keys from an earlier run appear twice.
     /// Keys with more than 13 days left go in neither list.
     /// </summary>
-    private void CopySuccessList(List<PcLicenseKey> licenseKeyList, DateTime currentDateTime)
+    private void CopySuccessList(List<ILicenseKey> licenseKeyList, DateTime currentDateTime)
     {
         foreach (var keyInfo in licenseKeyList)
         {
@@ -49,13 +51,13 @@ class LicenseRefreshManager
             // No end date means no expiry, and int.MaxValue keeps such keys out of both lists.
             if (serverKey.ValidUntil is not { } validUntil)
             {
-                keyInfo.RemainingDays = int.MaxValue;
+                keyInfo.OriginalServersCount = int.MaxValue;
                 continue;
             }
 
             var remainingDays = CalcRemainingDays(currentDateTime, validUntil);
-            keyInfo.RemainingDays = remainingDays;
-            switch (keyInfo.RemainingDays)
+            keyInfo.OriginalServersCount = remainingDays;
+            switch (keyInfo.OriginalServersCount)
             {
                 // CalcRemainingDays never returns below 0, so this also catches keys that end
                 // today.

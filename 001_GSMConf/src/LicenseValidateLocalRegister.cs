@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using GSMConf.Domain;
 using GSMConf.Domain.Session;
+using GSMConf.License.Services;
 using Microsoft.Extensions.Logging;
 
 internal partial class LicenseValidateLocalRegister
@@ -15,7 +16,7 @@ internal partial class LicenseValidateLocalRegister
         this.logger = logger;
     }
 
-    internal LicenseRegisterDTO OpenState(Func<Task> needUpdateLicense, Func<string, Task> messageDeletedLicense)
+    internal ILicenseService OpenState(Func<Task> needUpdateLicense, Func<string, Task> messageDeletedLicense)
     {
         // Bootloader builds get the loader state and never use the two callbacks. Only the
         // application check receives them.
@@ -27,7 +28,7 @@ internal partial class LicenseValidateLocalRegister
         return OpenStateForApplication(needUpdateLicense, messageDeletedLicense);
     }
 
-    internal LicenseRegisterDTO OpenStateForLoader()
+    internal ILicenseService OpenStateForLoader()
     {
         return new LicenceRegisterDTOLoad();
     }

@@ -14,7 +14,6 @@ using Microsoft.Extensions.Configuration;
 using Polly;
 using Polly.Registry;
 using Serilog;
-using ServerKey.Client;
 using System.Collections.Generic;
 using System.Net.Http;
 

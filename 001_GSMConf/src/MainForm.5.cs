@@ -31,7 +31,7 @@ namespace GSMConf
         {
             try
             {
-                LicenseManager = new LMStorageWorker(agk, logger);
+                LicenseManager = new GSMConf.Forms.License.LicenseManager(agk, logger);
                 fwUpdater = new FwUpdater(logger, GSMConf.Domain.Session.StoragePath.usbFwLoaderPath, this);
                 ApplySettingWindow();
                 commandLogMainFormControl1.Initialize(agk);

@@ -11,7 +11,6 @@ using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
-using ServerKey.LicenseManager.Services;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

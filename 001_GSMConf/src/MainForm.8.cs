@@ -2,7 +2,6 @@ using AG.Comms.USB;
 using AG.Diagnostics.Extensions;
 using AG.IO.Channels.USB;
 using AG.Time;
-using FP.License;
 using GlobalProjectParameter;
 using GSMConf.Domain;
 using GSMConf.Domain.AdvancedUsers;

@@ -61,7 +61,6 @@ namespace GSMConf
     using GSMConf.Forms.License;
     using GSMConf.Forms.MainFormRealization.EventControl;
     using GSMConf.Forms.MainFormRealization.HotButton;
-    using GSMConf.Forms.MainFormRealization.LicenseView;
     using GSMConf.Forms.MainFormRealization.MainAssistant.CureentConfig;
     using GSMConf.Forms.MainFormRealization.MainAssistant.DeviceParams;
     using GSMConf.Forms.MainFormRealization.MainAssistant.LogReservTransfer;
@@ -93,7 +92,6 @@ namespace GSMConf
     using Squirrel;
     using GSMConf.Forms.MainFormRealization.ActionWhenReadParseReservedTransferLogs;
     using GSMConf.CustomControl.AuxiliaryControls;
-    using LicenseServerLibrary;
     using System.Net.Http;
     using ServersDataBase.SortDeviceData;
     using ServersDataBase.RequestserverData.ModelData;
@@ -202,7 +200,7 @@ namespace GSMConf
 
         public bool isClickedRead = false;
 
-        internal GSMConf.LicenseManager.LicenseManager LicenseManager;
+        internal GSMConf.Forms.License.LicenseManager LicenseManager;
 
         ResourceLoadManager resourceLoadManager;
 

@@ -2,24 +2,25 @@ using System;
 using System.Collections.Generic;
 using GSMConf;
 using GSMConf.Domain.License.Models;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 using Microsoft.Extensions.Logging;
 
 internal class PrinterInformationLicense
 {
-    private readonly na _logGenerator;
+    private readonly LicenseInformationLogGenerator _logGenerator;
     private readonly ILogger _logger;
-    internal PrinterInformationLicense(ILogger logger, na licenseInformationLogGenerator)
+    internal PrinterInformationLicense(ILogger logger, LicenseInformationLogGenerator licenseInformationLogGenerator)
     {
         _logger = logger;
         _logGenerator = licenseInformationLogGenerator;
     }
-    internal void PrintLicenseDateStartWarning(List<po> licenseKeys)
+    internal void PrintLicenseDateStartWarning(List<ILicenseKey> licenseKeys)
     {
         // Only this method catches exceptions, so a failing start-date check is logged rather than
         // stopping the caller.
         try
         {
-            string message = _logGenerator.cpm(licenseKeys);
+            string message = _logGenerator.GetMessageLicenseDateStartWarning(licenseKeys);
 
             // A null message means nothing is written.
             if (message != null)
@@ -33,7 +34,7 @@ internal class PrinterInformationLicense
         }
     }
 
-    internal void PrintLicenseStatus(List<po> licenseKeys)
+    internal void PrintLicenseStatus(List<ILicenseKey> licenseKeys)
     {
         // A null or empty key list logs nothing and never reaches the generator.
         if (licenseKeys == null || licenseKeys.Count is 0)
@@ -41,7 +42,7 @@ internal class PrinterInformationLicense
             return;
         }
 
-        List<pl> messages = _logGenerator.fyr(licenseKeys);
+        List<pl> messages = _logGenerator.CreateTextForLicenseKeys(licenseKeys);
         if (messages == null || messages.Count is 0)
         {
             return;
@@ -83,14 +84,14 @@ internal class PrinterInformationLicense
         _logger.LogError(message);
     }
 
-    internal void PrintLicenseBlockedMessages(List<po> licenseKeys)
+    internal void PrintLicenseBlockedMessages(List<ILicenseKey> licenseKeys)
     {
         if (licenseKeys == null || licenseKeys.Count is 0)
         {
             return;
         }
 
-        List<pl> messages = _logGenerator.cpn(licenseKeys);
+        List<pl> messages = _logGenerator.CreateTextForLicenseKeysActionSolutions(licenseKeys);
         if (messages == null || messages.Count is 0)
         {
             return;

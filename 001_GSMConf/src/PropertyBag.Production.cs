@@ -1,4 +1,5 @@
 using GSMConf.Domain.License.Models;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
@@ -15,8 +16,8 @@ namespace GSMConf
         /// Builds a new list on every read, so adding to or removing from the result leaves the
         /// stored keys unchanged.
         /// </summary>
-        internal override List<ILicenseKeyExpansion> KeyExpansions =>
-            _licenseKeys.Cast<ILicenseKeyExpansion>().ToList();
+        internal override List<ILicenseKey> KeyExpansions =>
+            _licenseKeys.Cast<ILicenseKey>().ToList();
 
         internal PropertyBagDefaultExpansions() => _licenseKeys = new List<DefaultLicenseKeyExpansion>();
 
@@ -41,7 +42,7 @@ namespace GSMConf
 
             // First throws InvalidOperationException when no key has this number, so a replacement
             // needs an existing key with the same number.
-            ILicenseKeyExpansion licenseKey = GetKeyExpansionBySerialNumber(serverKey.LicenseNumber);
+            ILicenseKey licenseKey = GetKeyExpansionBySerialNumber(serverKey.LicenseNumber);
 
             int index = _licenseKeys.IndexOf((DefaultLicenseKeyExpansion)licenseKey);
             // The saved index puts the new key in the old key's place, which keeps the list order.
@@ -57,10 +58,10 @@ namespace GSMConf
         /// Throws InvalidOperationException when nothing matches; ContainsKey checks without
         /// throwing.
         /// </summary>
-        internal override ILicenseKeyExpansion GetKeyExpansionBySerialNumber(int licenseNumber)
-            => _licenseKeys.First(x => x.KeyServer.LicenseNumber == licenseNumber);
+        internal override ILicenseKey GetKeyExpansionBySerialNumber(int licenseNumber)
+            => _licenseKeys.First(x => x.ServerKey.LicenseNumber == licenseNumber);
 
-        internal override void DeleteKeyExpansion(ILicenseKeyExpansion licenseKey)
+        internal override void DeleteKeyExpansion(ILicenseKey licenseKey)
             => _licenseKeys.Remove((DefaultLicenseKeyExpansion)licenseKey);
 
         /// <summary>
@@ -72,6 +73,6 @@ namespace GSMConf
         internal override bool ContainsKeys() => _licenseKeys.Any();
 
         internal override bool ContainsKey(int licenseNumber)
-            => _licenseKeys.Any(x => x.KeyServer.LicenseNumber == licenseNumber);
+            => _licenseKeys.Any(x => x.ServerKey.LicenseNumber == licenseNumber);
     }
 }

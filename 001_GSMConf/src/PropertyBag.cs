@@ -1,4 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 
 namespace GSMConf
 {
@@ -7,7 +8,7 @@ namespace GSMConf
     /// </summary>
     internal abstract class PropertyBag
     {
-        internal abstract System.Collections.Generic.List<ILicenseKeyExpansion> KeyExpansions { get; }
+        internal abstract System.Collections.Generic.List<ILicenseKey> KeyExpansions { get; }
 
         internal PropertyBag()
         {
@@ -22,9 +23,9 @@ namespace GSMConf
         /// <summary>
         /// Looks up the loaded key whose license number matches.
         /// </summary>
-        internal abstract ILicenseKeyExpansion GetKeyExpansionBySerialNumber(int licenseNumber);
+        internal abstract ILicenseKey GetKeyExpansionBySerialNumber(int licenseNumber);
 
-        internal abstract void DeleteKeyExpansion(ILicenseKeyExpansion licenseKey);
+        internal abstract void DeleteKeyExpansion(ILicenseKey licenseKey);
 
         /// <summary>
         /// Tells whether the server key grants access; the rule is up to each subclass.

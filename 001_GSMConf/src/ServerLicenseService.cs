@@ -1,30 +1,34 @@
 using System.Collections.Generic;
 using System.Linq;
+using GSMConf;
+using GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
+using IntegrationService.Managers.License;
 using Microsoft.Extensions.Logging;
 
 internal partial class ServerLicenseService
 {
     private readonly pz _keyManagerList;
-    private readonly ps _licenseKeyManagerUnlimited;
-    private readonly oq _inspectorUpdatesLicense;
+    private readonly LicenseKeyLogic _licenseKeyManagerUnlimited;
+    private readonly LicenseUpdatesChecker _inspectorUpdatesLicense;
     private readonly pj _updaterLicenseFromServer;
-    private readonly ou _inspectorUpdatesStatusLicense;
-    private readonly qj _inspectorDateEndingLicense;
-    private readonly qn _autoCheckUpdatesLicense;
-    private readonly ob _printerInformationLicense;
+    private readonly InspectorUpdatesStatusLicense _inspectorUpdatesStatusLicense;
+    private readonly LicenseRefreshManager _inspectorDateEndingLicense;
+    private readonly LicenseRefreshTimerSystem _autoCheckUpdatesLicense;
+    private readonly PrinterInformationLicense _printerInformationLicense;
     private readonly System.Func<System.Threading.Tasks.Task> _needUpdateLicense;
     private System.Threading.Tasks.TaskCompletionSource<bool> _validationCompletion;
     private static Microsoft.Extensions.Logging.ILogger _logger;
 
     public ServerLicenseService(
     pz keyManagerList,
-    ps licenseKeyManagerUnlimited,
-    oq inspectorUpdatesLicense,
-    ou inspectorUpdatesStatusLicense,
-    qj inspectorDateEndingLicense,
+    LicenseKeyLogic licenseKeyManagerUnlimited,
+    LicenseUpdatesChecker inspectorUpdatesLicense,
+    InspectorUpdatesStatusLicense inspectorUpdatesStatusLicense,
+    LicenseRefreshManager inspectorDateEndingLicense,
     pj updaterLicenseFromServer,
-    qn autoCheckUpdatesLicense,
-    ob printerInformationLicense,
+    LicenseRefreshTimerSystem autoCheckUpdatesLicense,
+    PrinterInformationLicense printerInformationLicense,
     System.Func<System.Threading.Tasks.Task> needUpdateLicense,
     Microsoft.Extensions.Logging.ILogger logger)
     {
@@ -40,7 +44,7 @@ internal partial class ServerLicenseService
         ServerLicenseService._logger = logger;
         // Every auto-check raised by the checker runs the full licensing pass as an automatic run,
         // so the internet-update block applies to it.
-        this._autoCheckUpdatesLicense.dht += new System.Action(this.OnAutoCheckUpdates);
+        this._autoCheckUpdatesLicense.Action += new System.Action(this.OnAutoCheckUpdates);
     }
 
     /// <summary>
@@ -65,8 +69,8 @@ internal partial class ServerLicenseService
 
     internal async System.Threading.Tasks.Task StartUpdatedLicensingAsync(bool isManual)
     {
-        if (!this._autoCheckUpdatesLicense.dhs)
-            this._autoCheckUpdatesLicense.dhu();
+        if (!this._autoCheckUpdatesLicense.Enabled)
+            this._autoCheckUpdatesLicense.RefreshInit();
         try
         {
             ServerLicenseService._logger.LogInformation(GSMConf.ResourceTextUI.ServerLicenseService_StartUpdatedLicensing_Start);
@@ -87,8 +91,8 @@ internal partial class ServerLicenseService
 
     internal async System.Threading.Tasks.Task StartLicensingAsync(bool isManual)
     {
-        if (!this._autoCheckUpdatesLicense.dhs)
-            this._autoCheckUpdatesLicense.dhu();
+        if (!this._autoCheckUpdatesLicense.Enabled)
+            this._autoCheckUpdatesLicense.RefreshInit();
         try
         {
             ServerLicenseService._logger.LogInformation(GSMConf.ResourceTextUI.ServerLicenseService_StartLicensing_Start);
@@ -117,17 +121,18 @@ internal partial class ServerLicenseService
     }
 
     private async System.Threading.Tasks.Task ExecuteUpdateStatusLicenseAsync(
-    System.Collections.Generic.List<po> licenseKeys)
+    System.Collections.Generic.List<ILicenseKey> licenseKeys)
     {
         try
         {
-            await this._inspectorUpdatesStatusLicense.cys(licenseKeys);
-            this._printerInformationLicense.cvb(licenseKeys);
+            await this._inspectorUpdatesStatusLicense.UpdateLicenseStatus(licenseKeys);
+            this._printerInformationLicense.PrintLicenseStatus(licenseKeys);
         }
         catch (System.Exception ex)
         {
-            // On failure, cyv gets the same keys and cvb is not called for them.
-            this._inspectorUpdatesStatusLicense.cyv(licenseKeys);
+            // On failure, ResetLicenseStatuses gets the same keys and PrintLicenseStatus is not called
+            // for them.
+            this._inspectorUpdatesStatusLicense.ResetLicenseStatuses(licenseKeys);
             ServerLicenseService._logger.LogError(GSMConf.ResourceTextUI.ServerLicenseService_ExecuteUpdateStatusLicense_Exception, new object[1]
             {
                 (object) ex.Message
@@ -149,11 +154,11 @@ internal partial class ServerLicenseService
         ServerLicenseService._logger.LogInformation(GSMConf.ResourceTextUI.ServerLicenseService_CheckUpdateLicense_Start);
         try
         {
-            List<po> licenseKeys = this.GetAllLicenseKeys();
-            await this._inspectorUpdatesLicense.cxz(licenseKeys);
-            // This feeds the inspector's cxw into the updater, and HasLicenseUpdates then reads
+            List<ILicenseKey> licenseKeys = this.GetAllLicenseKeys();
+            await this._inspectorUpdatesLicense.CheckUpdatesAsync(licenseKeys);
+            // This feeds the inspector's UpdatedLicenseKeys into the updater, and HasLicenseUpdates then reads
             // the updater's fwj.
-            this._updaterLicenseFromServer.dcm(this._inspectorUpdatesLicense.cxw);
+            this._updaterLicenseFromServer.dcm(this._inspectorUpdatesLicense.UpdatedLicenseKeys);
             if (this.HasLicenseUpdates)
             {
                 // The follow-up callback is optional and runs only when at least one update
@@ -177,20 +182,20 @@ internal partial class ServerLicenseService
         // The keys are gathered after dcn and before cvv, and both key managers are processed only
         // after the status update.
         this._updaterLicenseFromServer.dcn();
-        List<po> licenseKeys = this.GetAllLicenseKeys();
+        List<ILicenseKey> licenseKeys = this.GetAllLicenseKeys();
         await this.cvv();
         await this.ExecuteUpdateStatusLicenseAsync(licenseKeys);
-        this._licenseKeyManagerUnlimited.__n17ee6ac16a512c9cb63df51d();
-        this._keyManagerList.__n17ee6ac16a512c9cb63df51d();
+        this._licenseKeyManagerUnlimited.LogicalChecks();
+        this._keyManagerList.LogicalChecks();
     }
 
-    internal System.Collections.Generic.List<po> GetEndingLicenseKeys() => this._inspectorDateEndingLicense.dhc;
+    internal System.Collections.Generic.List<ILicenseKey> GetEndingLicenseKeys() => this._inspectorDateEndingLicense.successList;
 
-    internal System.Collections.Generic.List<po> GetEndedLicenseKeys() => this._inspectorDateEndingLicense.dhd;
+    internal System.Collections.Generic.List<ILicenseKey> GetEndedLicenseKeys() => this._inspectorDateEndingLicense.failedList;
 
     /// <summary>
     /// This builds a new list on each call: keys from the key manager list first, then unlimited
     /// keys. Concat keeps duplicates.
     /// </summary>
-    private System.Collections.Generic.List<po> GetAllLicenseKeys() => this._keyManagerList.__n5caa7590fe6c77b43b244ca8().Concat<po>((System.Collections.Generic.IEnumerable<po>)this._licenseKeyManagerUnlimited.__n5caa7590fe6c77b43b244ca8()).ToList<po>();
+    private System.Collections.Generic.List<ILicenseKey> GetAllLicenseKeys() => this._keyManagerList.GetLicenseKeysInformation().Concat<ILicenseKey>((System.Collections.Generic.IEnumerable<ILicenseKey>)this._licenseKeyManagerUnlimited.GetLicenseKeysInformation()).ToList<ILicenseKey>();
 }

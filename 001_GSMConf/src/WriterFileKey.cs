@@ -93,18 +93,18 @@ namespace GSMConf
         internal void SetLicenseFile(UpdateByteLicenseKey updateByteLicenseKey)
         {
             string pathBackup;
-            if (!File.Exists(updateByteLicenseKey.LicenseKey.LicenseFilePath.LicensePath))
-                throw new DirectoryNotFoundException(string.Format(ResourceTextUI.WriterFileKey_SetLicenseFile_FileExists, updateByteLicenseKey?.LicenseKey?.LicenseFilePath?.LicensePath));
+            if (!File.Exists(updateByteLicenseKey.LicenseKey.LicenseKeyPath.LicensePath))
+                throw new DirectoryNotFoundException(string.Format(ResourceTextUI.WriterFileKey_SetLicenseFile_FileExists, updateByteLicenseKey?.LicenseKey?.LicenseKeyPath?.LicensePath));
 
-            string sourcePath = Path.GetDirectoryName(updateByteLicenseKey.LicenseKey.LicenseFilePath.LicensePath);
+            string sourcePath = Path.GetDirectoryName(updateByteLicenseKey.LicenseKey.LicenseKeyPath.LicensePath);
             Directory.CreateDirectory(sourcePath);
             RemoveFilesInSourcePath(sourcePath);
 
-            pathBackup = _backupFileGeneration.GenerateBackupFilePath(updateByteLicenseKey.LicenseKey.LicenseFilePath.LicensePath);
-            File.Copy(updateByteLicenseKey.LicenseKey.LicenseFilePath.LicensePath, pathBackup, true);
-            File.WriteAllBytes(updateByteLicenseKey.LicenseKey.LicenseFilePath.LicensePath, updateByteLicenseKey.UpdateLicenseResponseEntry.LicenseContent);
+            pathBackup = _backupFileGeneration.GenerateBackupFilePath(updateByteLicenseKey.LicenseKey.LicenseKeyPath.LicensePath);
+            File.Copy(updateByteLicenseKey.LicenseKey.LicenseKeyPath.LicensePath, pathBackup, true);
+            File.WriteAllBytes(updateByteLicenseKey.LicenseKey.LicenseKeyPath.LicensePath, updateByteLicenseKey.UpdateLicenseResponseEntry.LicenseContent);
             // Set only after the new content has been written.
-            updateByteLicenseKey.LicenseKey.LicenseFilePath.LicenseBackupPath = pathBackup;
+            updateByteLicenseKey.LicenseKey.LicenseKeyPath.LicenseBackupPath = pathBackup;
         }
 
         /// <summary>

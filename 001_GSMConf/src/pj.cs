@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using GSMConf;
+using GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic;
 using GSMConf.Domain.License.Models;
 using GSMConf.Domain.MyExtension;
+using GSMConf.Repositories.License;
 using Microsoft.Extensions.Logging;
 using ServerKey;
 
@@ -13,12 +15,12 @@ using ServerKey;
 internal class pj
 {
     private readonly ILogger logger;
-    private readonly ps unlimitedKeyManager;
+    private readonly LicenseKeyLogic unlimitedKeyManager;
     private readonly pz listKeyManager;
 
     internal List<UpdateByteLicenseKey> fwj { get; private set; }
 
-    internal pj(ILogger logger, ps licenseKeyManagerUnlimited,
+    internal pj(ILogger logger, LicenseKeyLogic licenseKeyManagerUnlimited,
         pz licenseKeyManagerList)
     {
         this.logger = logger;
@@ -79,25 +81,25 @@ internal class pj
     }
 
     /// <summary>
-    /// Returns false for any key type other than py or pw, and for any exception, so one bad entry
-    /// never stops the loop in dcn. A null entry or null LicenseKey is still logged, with a null
-    /// kind.
+    /// Returns false for any key type other than WorksProxySateHw or DefaultLicenseKeyExpansion, and
+    /// for any exception, so one bad entry never stops the loop in dcn. A null entry or null
+    /// LicenseKey is still logged, with a null kind.
     /// </summary>
     private bool TryUpdateKey(UpdateByteLicenseKey updateByteLicenseKey)
     {
         bool result;
         try
         {
-            if (updateByteLicenseKey.LicenseKey is py)
+            if (updateByteLicenseKey.LicenseKey is WorksProxySateHw)
             {
-                result = this.listKeyManager.__n0c9f7be7687e1dd140a43c90(updateByteLicenseKey);
+                result = this.listKeyManager.UpdateByteLicenseKey(updateByteLicenseKey);
 
                 return result;
             }
 
-            if (updateByteLicenseKey.LicenseKey is pw)
+            if (updateByteLicenseKey.LicenseKey is DefaultLicenseKeyExpansion)
             {
-                result = this.unlimitedKeyManager.__n0c9f7be7687e1dd140a43c90(updateByteLicenseKey);
+                result = this.unlimitedKeyManager.UpdateByteLicenseKey(updateByteLicenseKey);
 
                 return result;
             }
@@ -118,10 +120,10 @@ internal class pj
                 var licenseKey = key.LicenseKey;
                 activityKind = licenseKey == null
                     ? (LicenseActivityKind?) null
-                    : licenseKey.fxb;
+                    : licenseKey.ActivityKind;
             }
 
-            string kind = ne.cqg(activityKind);
+            string kind = LicenseKeyEnumToString.GetLicenseTypeKeyString(activityKind);
 
             this.logger.LogDebug(ex, "{@kind}", kind);
 

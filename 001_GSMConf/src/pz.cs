@@ -1,4 +1,6 @@
 using GSMConf.Domain.License.Models;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
+using GSMConfLib.License;
 using Microsoft.Extensions.Logging;
 using ServerKey;
 
@@ -14,19 +16,19 @@ namespace GSMConf
 	/// Each operation that takes a license number checks it against storage first and returns false
 	/// when it is absent.
 	/// </summary>
-	internal class pz : pp
+	internal class pz : LicenseKeyLogicAbstractions
 	{
-		private readonly qa _licenseKeyStorage;
-		private readonly mz _licenseFileManager;
-		private readonly nz _loaderInformationLicense;
-		private readonly nf _licenseOperationLog;
+		private readonly PropertyBag _licenseKeyStorage;
+		private readonly Main.LicenseFileManager _licenseFileManager;
+		private readonly BelleRio.LicenseStateStorage _loaderInformationLicense;
+		private readonly LicenseLogService _licenseOperationLog;
 		private readonly ILogger _logger;
 
 		internal pz(
-			qa licenseKeyStorage,
-			mz licenseFileManager,
-			nz loaderInformationLicense,
-			nf licenseOperationLog,
+			PropertyBag licenseKeyStorage,
+			Main.LicenseFileManager licenseFileManager,
+			BelleRio.LicenseStateStorage loaderInformationLicense,
+			LicenseLogService licenseOperationLog,
 			ILogger logger)
 		{
 			_loaderInformationLicense = loaderInformationLicense;
@@ -36,79 +38,79 @@ namespace GSMConf
 			_licenseKeyStorage = licenseKeyStorage;
 		}
 
-		internal override void __n56b1b445ab45c1c1c7dfb72f()
+		internal override void LoadFromStorementPath()
 		{
 			// The file list is read before the storage call below, and every key added in the loop
 			// comes after that call.
-			var licenseFiles = _licenseFileManager.cpi();
-			_licenseKeyStorage.__nb29a9fc739a4e8993db3a3bd();
+			var licenseFiles = _licenseFileManager.FindLicenseFiles();
+			_licenseKeyStorage.ClearKeyExpansions();
 
 			foreach (var licenseFile in licenseFiles)
 			{
-				var licenseData = _licenseFileManager.cpi(licenseFile.LicensePath);
+				var licenseData = _licenseFileManager.LoadServerKey(licenseFile.LicensePath);
 
 				// Files that give back no data are skipped, and only data passing the server-key
 				// match is added.
 				if (licenseData != default)
 				{
-					if (_licenseKeyStorage.__n0a33920c81331508f7339517(licenseData))
+					if (_licenseKeyStorage.ContainsAccess(licenseData))
 					{
-						_licenseKeyStorage.__neac246d156cce3167223053c(licenseData, licenseFile);
+						_licenseKeyStorage.AddKeyExpansion(licenseData, licenseFile);
 					}
 				}
 			}
 
 			// The loader gets the whole collection once, after every file has been processed.
-			_loaderInformationLicense.cuu(_licenseKeyStorage.fxh);
+			_loaderInformationLicense.Load(_licenseKeyStorage.KeyExpansions);
 		}
 
-		internal override FileLicenseKeys __nc52c5cb159fd21bc7eede5ba()
+		internal override FileLicenseKeys GetLicenseKeys()
 		{
 			var result = new FileLicenseKeys();
 
-			foreach (var licenseKey in _licenseKeyStorage.fxh)
+			foreach (var licenseKey in _licenseKeyStorage.KeyExpansions)
 			{
-				result.AddKey(licenseKey.fxd);
+				result.AddKey(licenseKey.LicenseKeyPath);
 			}
 
 			return result;
 		}
 
-		internal override void __n17ee6ac16a512c9cb63df51d()
+		internal override void LogicalChecks()
 		{
-			foreach (var licenseKey in _licenseKeyStorage.fxh)
+			foreach (var licenseKey in _licenseKeyStorage.KeyExpansions)
 			{
-				_loaderInformationLicense.cuv(licenseKey);
+				_loaderInformationLicense.Save(licenseKey);
 			}
 		}
 
-		internal override void __ne2afd0550c1323c412f2f813(po licenseKey)
+		internal override void LogicalCheck(ILicenseKey licenseKey)
 		{
-			_loaderInformationLicense.cuv(licenseKey);
+			_loaderInformationLicense.Save(licenseKey);
 		}
 
-		internal override bool __n1f773efd55f4a7c6092e8291()
+		internal override bool IsLogicalChecks()
 		{
-			return _licenseKeyStorage.__nab4a78e7d170a1d5a43d304d();
+			return _licenseKeyStorage.ContainsKeys();
 		}
 
-		internal override List<po> __n5caa7590fe6c77b43b244ca8()
+		internal override List<ILicenseKey> GetLicenseKeysInformation()
 		{
-			return _licenseKeyStorage.fxh;
+			return _licenseKeyStorage.KeyExpansions;
 		}
 
-		internal override po __n131650c50f7f051204527ec2(int licenseNumber)
+		internal override ILicenseKey GetLicenseKeysShortInformation(int licenseNumber)
 		{
 			// Returns default for a number that is not in storage.
-			var result = _licenseKeyStorage.__n63af4b98098c7671d356ce63(licenseNumber) ?
-				_licenseKeyStorage.__n5c328662f5e153059e07f17f(licenseNumber) : default;
+			var result = _licenseKeyStorage.ContainsKey(licenseNumber) ?
+				_licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber) : default;
 
 			return result;
 		}
 
-		internal override bool __n7251274eafa01bbf49e54d46(int licenseNumber, string reason)
+		internal override bool DeleteReasonLicense(int licenseNumber, string reason)
 		{
-			if (!_licenseKeyStorage.__n63af4b98098c7671d356ce63(licenseNumber))
+			if (!_licenseKeyStorage.ContainsKey(licenseNumber))
 			{
 				_logger.LogDebug(ftj(58171), licenseNumber);
 				return false;
@@ -116,10 +118,10 @@ namespace GSMConf
 
 			// The operation log entry is written before the deletion is tried, so it exists even
 			// when the deletion fails.
-			_licenseOperationLog.cqm(licenseNumber, GSMConf.Domain.License.Models.LicenseSimpleType.List, reason);
+			_licenseOperationLog.DeleteLicenseLog(licenseNumber, GSMConf.Domain.License.Models.LicenseSimpleType.List, reason);
 
-			var licenseKeyFromStore = _licenseKeyStorage.__n5c328662f5e153059e07f17f(licenseNumber);
-			var licenseData = _licenseFileManager.cpi(licenseKeyFromStore.fxd);
+			var licenseKeyFromStore = _licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
+			var licenseData = _licenseFileManager.DeleteLicenseFile(licenseKeyFromStore.LicenseKeyPath);
 			var licenseDataAreFilled = licenseData != default;
 
 			// A non-default result here marks a failed file operation, so the key stays in
@@ -135,7 +137,7 @@ namespace GSMConf
 			// caller cannot tell that the key was kept.
 			try
 			{
-				_licenseKeyStorage.__n0f2d42860a1380dd685b84d7(licenseKeyFromStore);
+				_licenseKeyStorage.DeleteKeyExpansion(licenseKeyFromStore);
 			}
 			catch (Exception ex)
 			{
@@ -149,9 +151,9 @@ namespace GSMConf
 			return true;
 		}
 
-		internal override bool __n689eb917eb0b146d1063f216(int licenseNumber)
+		internal override bool DeleteUnlimitedLicense(int licenseNumber)
 		{
-			if (!_licenseKeyStorage.__n63af4b98098c7671d356ce63(licenseNumber))
+			if (!_licenseKeyStorage.ContainsKey(licenseNumber))
 			{
 				_logger.LogWarning(ResourceTextUI.LicenseKeyManager_notFindByNumber, licenseNumber);
 
@@ -159,11 +161,11 @@ namespace GSMConf
 			}
 
 			// Logged before the deletion is tried, as in the reason-based delete above.
-			_licenseOperationLog.cqm(licenseNumber, GSMConf.Domain.License.Models.LicenseSimpleType.List, ResourceTextUI.LicenseKeyManager_DeleteUserLicense_successfully);
+			_licenseOperationLog.DeleteLicenseLog(licenseNumber, GSMConf.Domain.License.Models.LicenseSimpleType.List, ResourceTextUI.LicenseKeyManager_DeleteUserLicense_successfully);
 
-			var licenseKeyFromStore = _licenseKeyStorage.__n5c328662f5e153059e07f17f(licenseNumber);
+			var licenseKeyFromStore = _licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
 
-			var licenseData = _licenseFileManager.cpi(licenseKeyFromStore.fxd);
+			var licenseData = _licenseFileManager.DeleteLicenseFile(licenseKeyFromStore.LicenseKeyPath);
 
 			// A non-default result means the file step failed; the key is not removed from storage
 			// and true is still returned.
@@ -178,7 +180,7 @@ namespace GSMConf
 			{
 				try
 				{
-					_licenseKeyStorage.__n0f2d42860a1380dd685b84d7(licenseKeyFromStore);
+					_licenseKeyStorage.DeleteKeyExpansion(licenseKeyFromStore);
 				}
 				catch (Exception ex)
 				{
@@ -194,14 +196,14 @@ namespace GSMConf
 			return true;
 		}
 
-		internal override bool __nff8c0dca41cfb35f2bafe21d(string path)
+		internal override bool AddLicenseFile(string path)
 		{
 			GSMConf.Domain.License.Models.LicenseFilePath licenseFilePath = default;
-			po licenseKeyFromStore = default;
+			ILicenseKey licenseKeyFromStore = default;
 
 			bool result = false;
 
-			var licenceServerKey = _licenseFileManager.cpi(path);
+			var licenceServerKey = _licenseFileManager.LoadServerKey(path);
 
 			if (licenceServerKey == default)
 			{
@@ -210,7 +212,7 @@ namespace GSMConf
 
 			// Checks run in this order: server-key match, then duplicate number, then copy.
 			// Storage is untouched if any of them fails.
-			var serverKeyMatchesToLicKey = _licenseKeyStorage.__n0a33920c81331508f7339517(licenceServerKey);
+			var serverKeyMatchesToLicKey = _licenseKeyStorage.ContainsAccess(licenceServerKey);
 			if (!serverKeyMatchesToLicKey)
 			{
 				_logger.LogWarning(ResourceTextUI.LicenseKeyManager_AddLicense_notMatching);
@@ -218,7 +220,7 @@ namespace GSMConf
 				return false;
 			}
 
-			if (_licenseKeyStorage.__n63af4b98098c7671d356ce63(licenceServerKey.LicenseNumber))
+			if (_licenseKeyStorage.ContainsKey(licenceServerKey.LicenseNumber))
 			{
 				_logger.LogWarning(ResourceTextUI.LicenseKeyManager_AddLicense_duplicateNumber, licenceServerKey.LicenseNumber);
 
@@ -231,7 +233,7 @@ namespace GSMConf
 			{
 				// If the copy throws, false is returned before anything is added to storage or the
 				// log.
-				copyPath = _licenseFileManager.cpi(path, false);
+				copyPath = _licenseFileManager.WriteLicenseFile(path, false);
 			}
 			catch (Exception ex)
 			{
@@ -243,19 +245,19 @@ namespace GSMConf
 				return result;
 			}
 
-			var pickUpPath = _licenseFileManager.fyq(copyPath);
+			var pickUpPath = _licenseFileManager.FindBackupLicenseFilePath(copyPath);
 
 			licenseFilePath = new LicenseFilePath(copyPath, pickUpPath);
 
-			_licenseKeyStorage.__neac246d156cce3167223053c(licenceServerKey, licenseFilePath);
+			_licenseKeyStorage.AddKeyExpansion(licenceServerKey, licenseFilePath);
 
 			// Takes the last stored entry as the one just added.
-			licenseKeyFromStore = _licenseKeyStorage.fxh.Last();
+			licenseKeyFromStore = _licenseKeyStorage.KeyExpansions.Last();
 
-			_loaderInformationLicense.cuu(licenseKeyFromStore);
+			_loaderInformationLicense.Load(licenseKeyFromStore);
 
 			// The add is logged only after storage and the loader hold the new key.
-			_licenseOperationLog.cqo(licenseKeyFromStore.fxc.LicenseNumber, LicenseSimpleType.List, ResourceTextUI.LicenseKeyManager_AddLicense_successfullyLog);
+			_licenseOperationLog.CreateLicenseLog(licenseKeyFromStore.ServerKey.LicenseNumber, LicenseSimpleType.List, ResourceTextUI.LicenseKeyManager_AddLicense_successfullyLog);
 
 			result = true;
 
@@ -264,18 +266,18 @@ namespace GSMConf
 			return result;
 		}
 
-		internal override bool __ne2e31b1d987f9a3de785b7c9(int licenseNumber)
+		internal override bool RestoreBackupLicense(int licenseNumber)
 		{
-			if (!_licenseKeyStorage.__n63af4b98098c7671d356ce63(licenseNumber))
+			if (!_licenseKeyStorage.ContainsKey(licenseNumber))
 			{
 				_logger.LogWarning(ResourceTextUI.LicenseKeyManager_notFindByNumber, licenseNumber);
 
 				return false;
 			}
 
-			var licenseKeyFromStore = _licenseKeyStorage.__n5c328662f5e153059e07f17f(licenseNumber);
+			var licenseKeyFromStore = _licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
 
-			var backupLicenseData = _licenseFileManager.cpj(licenseKeyFromStore.fxd);
+			var backupLicenseData = _licenseFileManager.RestoreBackupLicenseFile(licenseKeyFromStore.LicenseKeyPath);
 
 			// Only a default result means success. A non-default result is a failure, logged with
 			// its exception when it has one.
@@ -295,16 +297,16 @@ namespace GSMConf
 			}
 
 			// The restore is logged only on success.
-			_licenseOperationLog.cqn(licenseKeyFromStore.fxc.LicenseNumber, LicenseSimpleType.List, ResourceTextUI.LicenseKeyManager_RestoreBackupLicense_successfullyRestore);
+			_licenseOperationLog.UpdateLicenseLog(licenseKeyFromStore.ServerKey.LicenseNumber, LicenseSimpleType.List, ResourceTextUI.LicenseKeyManager_RestoreBackupLicense_successfullyRestore);
 
 			_logger.LogInformation(ResourceTextUI.LicenseKeyManager_RestoreBackupLicense_successfully);
 
 			return true;
 		}
 
-		internal override bool __n77e3f65c8beb6a0d577f0884(int licenseNumber, string newLicenseName)
+		internal override bool RenameLicense(int licenseNumber, string newLicenseName)
 		{
-			if (!_licenseKeyStorage.__n63af4b98098c7671d356ce63(licenseNumber))
+			if (!_licenseKeyStorage.ContainsKey(licenseNumber))
 			{
 				_logger.LogWarning(ResourceTextUI.LicenseKeyManager_notFindByNumber, licenseNumber);
 
@@ -315,13 +317,13 @@ namespace GSMConf
 
 			try
 			{
-				var licenseKeyFromStore = _licenseKeyStorage.__n5c328662f5e153059e07f17f(licenseNumber);
+				var licenseKeyFromStore = _licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
 
 				// The name is set before the loader call, so if that call throws, the new name
 				// stays on the stored key.
-				licenseKeyFromStore.fxf.LicenseName = newLicenseName;
+				licenseKeyFromStore.LicenseReaderData.LicenseName = newLicenseName;
 
-				_loaderInformationLicense.cuv(licenseKeyFromStore);
+				_loaderInformationLicense.Save(licenseKeyFromStore);
 			}
 			catch (Exception ex)
 			{
@@ -338,40 +340,40 @@ namespace GSMConf
 			return true;
 		}
 
-		internal override bool __n0c9f7be7687e1dd140a43c90(UpdateByteLicenseKey updateByteLicenseKey)
+		internal override bool UpdateByteLicenseKey(UpdateByteLicenseKey updateByteLicenseKey)
 		{
-			var licenceNumber = updateByteLicenseKey.LicenseKey.fxc.LicenseNumber;
+			var licenceNumber = updateByteLicenseKey.LicenseKey.ServerKey.LicenseNumber;
 
-			if (!_licenseKeyStorage.__n63af4b98098c7671d356ce63(licenceNumber))
+			if (!_licenseKeyStorage.ContainsKey(licenceNumber))
 			{
 				_logger.LogWarning(ResourceTextUI.LicenseKeyManager_notFindByNumber, licenceNumber);
 
 				return false;
 			}
 
-			po licenseKey;
+			ILicenseKey licenseKey;
 			try
 			{
 				// The file is written first and then read back from the same path, so storage is
 				// updated from what was read back.
-				_licenseFileManager.cpi(updateByteLicenseKey);
+				_licenseFileManager.WriteLicenseKey(updateByteLicenseKey);
 
-				var oldServerData = _licenseFileManager.cpi(updateByteLicenseKey.LicenseKey.fxd.LicensePath);
+				var oldServerData = _licenseFileManager.LoadServerKey(updateByteLicenseKey.LicenseKey.LicenseKeyPath.LicensePath);
 
-				_licenseKeyStorage.__n5bdd0438a969c7df72f0afe0(oldServerData, updateByteLicenseKey.LicenseKey.fxd);
+				_licenseKeyStorage.InsertKeyExpansion(oldServerData, updateByteLicenseKey.LicenseKey.LicenseKeyPath);
 
-				licenseKey = _licenseKeyStorage.__n5c328662f5e153059e07f17f(licenceNumber);
+				licenseKey = _licenseKeyStorage.GetKeyExpansionBySerialNumber(licenceNumber);
 
-				_loaderInformationLicense.cuu(licenseKey);
+				_loaderInformationLicense.Load(licenseKey);
 
-				_licenseOperationLog.cqn(licenceNumber, GSMConf.Domain.License.Models.LicenseSimpleType.List,
+				_licenseOperationLog.UpdateLicenseLog(licenceNumber, GSMConf.Domain.License.Models.LicenseSimpleType.List,
 					ResourceTextUI.LicenseKeyManager_UpdateLicense_LogSuccessfullyUpdated);
 			}
 			catch (Exception ex)
 			{
 				// Any step in the block can fail. Steps that already ran are not undone, and false
 				// is returned.
-				string LicenseActivityType = ne.cqg(updateByteLicenseKey?.LicenseKey?.fxb);
+				string LicenseActivityType = LicenseKeyEnumToString.GetLicenseTypeKeyString(updateByteLicenseKey?.LicenseKey?.ActivityKind);
 
 				_logger.LogWarning(ResourceTextUI.LicenseKeyManager_UpdateLicense_ErrorUpdated, LicenseActivityType);
 				_logger.LogDebug(ex, ftj(57415), LicenseActivityType);

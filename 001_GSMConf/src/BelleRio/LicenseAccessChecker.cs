@@ -1,5 +1,8 @@
+using GSMConf;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
+using GSMConf.Repositories.License;
 namespace BelleRio
 {
     /// <summary>
@@ -9,11 +12,11 @@ namespace BelleRio
     /// </summary>
     class LicenseAccessChecker
     {
-        readonly qa licenseKeyStorageList;
-        readonly pt licenseKeyStorageUnlimited;
-        readonly px accessLicenseKeyList;
+        readonly PropertyBag licenseKeyStorageList;
+        readonly PropertyBag licenseKeyStorageUnlimited;
+        readonly RulesWorAgDevice accessLicenseKeyList;
         readonly pr accessLicenseKeyUnlimited;
-        internal LicenseAccessChecker(qa licenseKeyStorageList, pt licenseKeyStorageUnlimited, px accessLicenseKeyList, pr accessLicenseKeyUnlimited)
+        internal LicenseAccessChecker(PropertyBag licenseKeyStorageList, PropertyBag licenseKeyStorageUnlimited, RulesWorAgDevice accessLicenseKeyList, pr accessLicenseKeyUnlimited)
         {
             this.licenseKeyStorageList = licenseKeyStorageList;
             this.licenseKeyStorageUnlimited = licenseKeyStorageUnlimited;
@@ -55,9 +58,9 @@ namespace BelleRio
         {
             // The first usable key that passes the check decides the result. An empty storage
             // gives false.
-            foreach (var lik in licenseKeyStorageUnlimited.fxh)
+            foreach (var lik in licenseKeyStorageUnlimited.KeyExpansions)
             {
-                if (IsKeyUsable(lik) && accessLicenseKeyUnlimited.__na6e6d93557fd8f8dac766a7b(lik))
+                if (IsKeyUsable(lik) && accessLicenseKeyUnlimited.IsFoundDevice(lik))
                     return true;
             }
             return false;
@@ -65,29 +68,29 @@ namespace BelleRio
         bool HasListAccess(IAGDeviceBase device)
         {
             // The device is handed to accessLicenseKeyList before any key is checked against it.
-            accessLicenseKeyList.dfk(device);
-            foreach (var lik in licenseKeyStorageList.fxh)
+            accessLicenseKeyList.SetDevice(device);
+            foreach (var lik in licenseKeyStorageList.KeyExpansions)
             {
-                if (IsKeyUsable(lik) && accessLicenseKeyList.__na6e6d93557fd8f8dac766a7b(lik))
+                if (IsKeyUsable(lik) && accessLicenseKeyList.IsFoundDevice(lik))
                     return true;
             }
             return false;
         }
-        internal System.Collections.Generic.List<po> GetUnusableUnlimitedKeys()
+        internal System.Collections.Generic.List<ILicenseKey> GetUnusableUnlimitedKeys()
         {
-            return GetUnusableKeys(licenseKeyStorageUnlimited.fxh);
+            return GetUnusableKeys(licenseKeyStorageUnlimited.KeyExpansions);
         }
-        internal System.Collections.Generic.List<po> GetUnusableListKeys()
+        internal System.Collections.Generic.List<ILicenseKey> GetUnusableListKeys()
         {
-            return GetUnusableKeys(licenseKeyStorageList.fxh);
+            return GetUnusableKeys(licenseKeyStorageList.KeyExpansions);
         }
         /// <summary>
         /// This is the complement of GetUsableKeys over the same list, so each key lands in exactly
         /// one of the two results.
         /// </summary>
-        System.Collections.Generic.List<po> GetUnusableKeys(System.Collections.Generic.List<po> licenseKeys)
+        System.Collections.Generic.List<ILicenseKey> GetUnusableKeys(System.Collections.Generic.List<ILicenseKey> licenseKeys)
         {
-            System.Collections.Generic.List<po> lst = new System.Collections.Generic.List<po>();
+            System.Collections.Generic.List<ILicenseKey> lst = new System.Collections.Generic.List<ILicenseKey>();
             foreach (var lik in licenseKeys)
             {
                 if (IsKeyUsable(lik))
@@ -96,17 +99,17 @@ namespace BelleRio
             }
             return lst;
         }
-        internal System.Collections.Generic.List<po> GetGrantedUnlimitedKeys()
+        internal System.Collections.Generic.List<ILicenseKey> GetGrantedUnlimitedKeys()
         {
-            return GetGrantedKeys(licenseKeyStorageUnlimited.fxh);
+            return GetGrantedKeys(licenseKeyStorageUnlimited.KeyExpansions);
         }
-        internal System.Collections.Generic.List<po> GetGrantedListKeys()
+        internal System.Collections.Generic.List<ILicenseKey> GetGrantedListKeys()
         {
-            return GetGrantedKeys(licenseKeyStorageList.fxh);
+            return GetGrantedKeys(licenseKeyStorageList.KeyExpansions);
         }
-        System.Collections.Generic.List<po> GetGrantedKeys(System.Collections.Generic.List<po> licenseKeys)
+        System.Collections.Generic.List<ILicenseKey> GetGrantedKeys(System.Collections.Generic.List<ILicenseKey> licenseKeys)
         {
-            System.Collections.Generic.List<po> lst = new System.Collections.Generic.List<po>();
+            System.Collections.Generic.List<ILicenseKey> lst = new System.Collections.Generic.List<ILicenseKey>();
             foreach (var lik in licenseKeys)
             {
                 if (!IsKeyGranted(lik))
@@ -115,17 +118,17 @@ namespace BelleRio
             }
             return lst;
         }
-        internal System.Collections.Generic.List<po> GetUsableUnlimitedKeys()
+        internal System.Collections.Generic.List<ILicenseKey> GetUsableUnlimitedKeys()
         {
-            return GetUsableKeys(licenseKeyStorageUnlimited.fxh);
+            return GetUsableKeys(licenseKeyStorageUnlimited.KeyExpansions);
         }
-        internal System.Collections.Generic.List<po> GetUsableListKeys()
+        internal System.Collections.Generic.List<ILicenseKey> GetUsableListKeys()
         {
-            return GetUsableKeys(licenseKeyStorageList.fxh);
+            return GetUsableKeys(licenseKeyStorageList.KeyExpansions);
         }
-        System.Collections.Generic.List<po> GetUsableKeys(System.Collections.Generic.List<po> licenseKeys)
+        System.Collections.Generic.List<ILicenseKey> GetUsableKeys(System.Collections.Generic.List<ILicenseKey> licenseKeys)
         {
-            System.Collections.Generic.List<po> lst = new System.Collections.Generic.List<po>();
+            System.Collections.Generic.List<ILicenseKey> lst = new System.Collections.Generic.List<ILicenseKey>();
             foreach (var lik in licenseKeys)
             {
                 if (!IsKeyUsable(lik))
@@ -140,45 +143,45 @@ namespace BelleRio
         /// list storage, so a number held in both is tried twice. A number in neither storage is
         /// never granted. IsKeyValid, IsKeyCurrent and IsKeyEnabled follow the same order.
         /// </summary>
-        internal bool IsKeyGranted(po licenseKey)
+        internal bool IsKeyGranted(ILicenseKey licenseKey)
         {
-            if (this.licenseKeyStorageUnlimited.__n63af4b98098c7671d356ce63(licenseKey.fxc.LicenseNumber)
-                && this.accessLicenseKeyUnlimited.__n42bd1dde214cb91c1c829313(licenseKey))
+            if (this.licenseKeyStorageUnlimited.ContainsKey(licenseKey.ServerKey.LicenseNumber)
+                && this.accessLicenseKeyUnlimited.NotRuleHW(licenseKey))
                 return true;
-            if (this.licenseKeyStorageList.__n63af4b98098c7671d356ce63(licenseKey.fxc.LicenseNumber))
-                return this.accessLicenseKeyList.__n42bd1dde214cb91c1c829313(licenseKey);
+            if (this.licenseKeyStorageList.ContainsKey(licenseKey.ServerKey.LicenseNumber))
+                return this.accessLicenseKeyList.NotRuleHW(licenseKey);
             return false;
         }
-        internal bool IsKeyUsable(po licenseKey)
+        internal bool IsKeyUsable(ILicenseKey licenseKey)
         {
             // The non-short-circuit & runs IsKeyCurrent even when IsKeyValid is already false.
             return IsKeyValid(licenseKey) & IsKeyCurrent(licenseKey);
         }
-        internal bool IsKeyValid(po licenseKey)
+        internal bool IsKeyValid(ILicenseKey licenseKey)
         {
-            if (this.licenseKeyStorageUnlimited.__n63af4b98098c7671d356ce63(licenseKey.fxc.LicenseNumber)
-                && this.accessLicenseKeyUnlimited.__n71394a12a41de5bfdcc1a7e6(licenseKey))
+            if (this.licenseKeyStorageUnlimited.ContainsKey(licenseKey.ServerKey.LicenseNumber)
+                && this.accessLicenseKeyUnlimited.IsNotLocked(licenseKey))
                 return true;
-            if (this.licenseKeyStorageList.__n63af4b98098c7671d356ce63(licenseKey.fxc.LicenseNumber))
-                return this.accessLicenseKeyList.__n71394a12a41de5bfdcc1a7e6(licenseKey);
+            if (this.licenseKeyStorageList.ContainsKey(licenseKey.ServerKey.LicenseNumber))
+                return this.accessLicenseKeyList.IsNotLocked(licenseKey);
             return false;
         }
-        internal bool IsKeyCurrent(po licenseKey)
+        internal bool IsKeyCurrent(ILicenseKey licenseKey)
         {
-            if (this.licenseKeyStorageUnlimited.__n63af4b98098c7671d356ce63(licenseKey.fxc.LicenseNumber)
-                && this.accessLicenseKeyUnlimited.__nbc4142b606ddbf000b649052(licenseKey))
+            if (this.licenseKeyStorageUnlimited.ContainsKey(licenseKey.ServerKey.LicenseNumber)
+                && this.accessLicenseKeyUnlimited.IsNotRule(licenseKey))
                 return true;
-            if (this.licenseKeyStorageList.__n63af4b98098c7671d356ce63(licenseKey.fxc.LicenseNumber))
-                return this.accessLicenseKeyList.__nbc4142b606ddbf000b649052(licenseKey);
+            if (this.licenseKeyStorageList.ContainsKey(licenseKey.ServerKey.LicenseNumber))
+                return this.accessLicenseKeyList.IsNotRule(licenseKey);
             return false;
         }
-        internal bool IsKeyEnabled(po licenseKey)
+        internal bool IsKeyEnabled(ILicenseKey licenseKey)
         {
-            if (this.licenseKeyStorageUnlimited.__n63af4b98098c7671d356ce63(licenseKey.fxc.LicenseNumber)
-                && this.accessLicenseKeyUnlimited.__n31f3e944208936b5ff53cfaf(licenseKey))
+            if (this.licenseKeyStorageUnlimited.ContainsKey(licenseKey.ServerKey.LicenseNumber)
+                && this.accessLicenseKeyUnlimited.IsLocked(licenseKey))
                 return true;
-            if (this.licenseKeyStorageList.__n63af4b98098c7671d356ce63(licenseKey.fxc.LicenseNumber))
-                return this.accessLicenseKeyList.__n31f3e944208936b5ff53cfaf(licenseKey);
+            if (this.licenseKeyStorageList.ContainsKey(licenseKey.ServerKey.LicenseNumber))
+                return this.accessLicenseKeyList.IsLocked(licenseKey);
             return false;
         }
     }

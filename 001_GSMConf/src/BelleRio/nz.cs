@@ -1,5 +1,8 @@
+using GSMConf;
+using GSMConf.Domain.FileManager;
 using GSMConf.Domain.License.Models;
 using GSMConf.Domain.MyExtention;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 namespace BelleRio
 {
     /// <summary>
@@ -7,37 +10,37 @@ namespace BelleRio
     /// </summary>
     class LicenseStateStorage
     {
-        internal void Load(System.Collections.Generic.List<po> licenseKeys)
+        internal void Load(System.Collections.Generic.List<ILicenseKey> licenseKeys)
         {
             foreach (var licenseKey in licenseKeys)
                 Load(licenseKey);
         }
-        internal void Load(po licenseKey)
+        internal void Load(ILicenseKey licenseKey)
         {
-            var licenseReaderData = licenseKey.fxf;
-            var licenseConfigPath = licenseKey.fxd.LicenseConfigPath;
+            var licenseReaderData = licenseKey.LicenseReaderData;
+            var licenseConfigPath = licenseKey.LicenseKeyPath.LicenseConfigPath;
             // Any exception here sends every field to the defaults below, overwriting fields
             // already assigned. That includes a missing file, an unparsable date, number or enum
             // name, and a stored WrongTimeDevices array shorter than the in-memory one.
             try
             {
-                var lssf = mf.cnc<LicenseStateStorageFormat>(licenseConfigPath);
-                licenseReaderData.LastSuccessSession = System.DateTime.Parse(mf.cnc(lssf.LastSuccessSession), System.Globalization.CultureInfo.InvariantCulture);
-                licenseReaderData.LastUpdateCheckingResult = (UpdateLicenseResult)System.Enum.Parse(typeof(UpdateLicenseResult), mf.cnc(lssf.LastUpdateCheckingResult));
-                licenseReaderData.LastLicenseUpdated = System.DateTime.Parse(mf.cnc(lssf.LastLicenseUpdated), System.Globalization.CultureInfo.InvariantCulture);
-                licenseReaderData.LastCheckUpdates = System.DateTime.Parse(mf.cnc(lssf.LastCheckUpdates), System.Globalization.CultureInfo.InvariantCulture);
-                licenseReaderData.Guid = mf.cnc(lssf.Guid);
-                licenseReaderData.WrongTimeCntr = int.Parse(mf.cnc(lssf.WrongTimeCntr), System.Globalization.CultureInfo.InvariantCulture);
-                licenseReaderData.LicenseName = mf.cnc(lssf.LicenseName);
+                var lssf = Сrypto.LoadFile<LicenseStateStorageFormat>(licenseConfigPath);
+                licenseReaderData.LastSuccessSession = System.DateTime.Parse(Сrypto.Decrypt(lssf.LastSuccessSession), System.Globalization.CultureInfo.InvariantCulture);
+                licenseReaderData.LastUpdateCheckingResult = (UpdateLicenseResult)System.Enum.Parse(typeof(UpdateLicenseResult), Сrypto.Decrypt(lssf.LastUpdateCheckingResult));
+                licenseReaderData.LastLicenseUpdated = System.DateTime.Parse(Сrypto.Decrypt(lssf.LastLicenseUpdated), System.Globalization.CultureInfo.InvariantCulture);
+                licenseReaderData.LastCheckUpdates = System.DateTime.Parse(Сrypto.Decrypt(lssf.LastCheckUpdates), System.Globalization.CultureInfo.InvariantCulture);
+                licenseReaderData.Guid = Сrypto.Decrypt(lssf.Guid);
+                licenseReaderData.WrongTimeCntr = int.Parse(Сrypto.Decrypt(lssf.WrongTimeCntr), System.Globalization.CultureInfo.InvariantCulture);
+                licenseReaderData.LicenseName = Сrypto.Decrypt(lssf.LicenseName);
                 for (int i = 0; i < licenseReaderData.WrongTimeDevices.Length; i++)
-                    licenseReaderData.WrongTimeDevices[i] = int.Parse(mf.cnc(lssf.WrongTimeDevices[i]), System.Globalization.CultureInfo.InvariantCulture);
+                    licenseReaderData.WrongTimeDevices[i] = int.Parse(Сrypto.Decrypt(lssf.WrongTimeDevices[i]), System.Globalization.CultureInfo.InvariantCulture);
                 // A blank stored name is rebuilt from the key's number, dealer and user, then
                 // written back at once. If that Save throws, the catch block resets the state and
                 // saves again.
                 if (string.IsNullOrWhiteSpace(licenseReaderData.LicenseName))
                 {
                     licenseReaderData.LicenseName = string.Format(afo.ftj(4321),
-                        licenseKey.fxc.LicenseNumber, licenseKey.fxc.Dealer, licenseKey.fxc.User);
+                        licenseKey.ServerKey.LicenseNumber, licenseKey.ServerKey.Dealer, licenseKey.ServerKey.User);
                     Save(licenseKey);
                 }
             }
@@ -52,31 +55,31 @@ namespace BelleRio
                 // back, replacing whatever file was there.
                 licenseReaderData.WrongTimeCntr = 10;
                 licenseReaderData.LicenseName = string.Format(afo.ftj(4321),
-                    licenseKey.fxc.LicenseNumber, licenseKey.fxc.Dealer, licenseKey.fxc.User);
+                    licenseKey.ServerKey.LicenseNumber, licenseKey.ServerKey.Dealer, licenseKey.ServerKey.User);
                 for (int i = 0; i < licenseReaderData.WrongTimeDevices.Length; i++)
                     licenseReaderData.WrongTimeDevices[i] = 0;
                 Save(licenseKey);
             }
         }
-        internal void Save(po licenseKey)
+        internal void Save(ILicenseKey licenseKey)
         {
-            var licenseReaderData = licenseKey.fxf;
-            var licenseConfigPath = licenseKey.fxd.LicenseConfigPath;
+            var licenseReaderData = licenseKey.LicenseReaderData;
+            var licenseConfigPath = licenseKey.LicenseKeyPath.LicenseConfigPath;
             var lssf = new LicenseStateStorageFormat()
             {
-                LastLicenseUpdated = mf.cnd(licenseReaderData.LastLicenseUpdated.ToFormatString()),
-                LastSuccessSession = mf.cnd(licenseReaderData.LastSuccessSession.ToFormatString())
+                LastLicenseUpdated = Сrypto.Encrypt(licenseReaderData.LastLicenseUpdated.ToFormatString()),
+                LastSuccessSession = Сrypto.Encrypt(licenseReaderData.LastSuccessSession.ToFormatString())
             };
             // ToString writes the enum member name, which is the form Enum.Parse reads back in
             // Load.
-            lssf.LastUpdateCheckingResult = mf.cnd(licenseReaderData.LastUpdateCheckingResult.ToString());
-            lssf.LastCheckUpdates = mf.cnd(licenseReaderData.LastCheckUpdates.ToFormatString());
-            lssf.Guid = mf.cnd(licenseReaderData.Guid);
-            lssf.WrongTimeCntr = mf.cnd(licenseReaderData.WrongTimeCntr.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            lssf.LicenseName = mf.cnd(licenseReaderData.LicenseName);
+            lssf.LastUpdateCheckingResult = Сrypto.Encrypt(licenseReaderData.LastUpdateCheckingResult.ToString());
+            lssf.LastCheckUpdates = Сrypto.Encrypt(licenseReaderData.LastCheckUpdates.ToFormatString());
+            lssf.Guid = Сrypto.Encrypt(licenseReaderData.Guid);
+            lssf.WrongTimeCntr = Сrypto.Encrypt(licenseReaderData.WrongTimeCntr.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            lssf.LicenseName = Сrypto.Encrypt(licenseReaderData.LicenseName);
             for (int i = 0; i < licenseReaderData.WrongTimeDevices.Length; i++)
-                lssf.WrongTimeDevices[i] = mf.cnd(licenseReaderData.WrongTimeDevices[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
-            mf.cnc(licenseConfigPath, lssf);
+                lssf.WrongTimeDevices[i] = Сrypto.Encrypt(licenseReaderData.WrongTimeDevices[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
+            Сrypto.SaveFile(licenseConfigPath, lssf);
         }
     }
     public class LicenseKeyFiles

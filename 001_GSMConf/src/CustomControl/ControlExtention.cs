@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
 using GSMConf.Domain.Model.UI;
-using GSMConf.Domain.Repository.UnitOfWork;
 using System;
 using System.Windows.Forms;
 

@@ -502,6 +502,12 @@ namespace GSMConf.Domain
             set => Set(ref _updatePath, value);
         }
 
+        /// <summary>Address of the licence server: the local stand-in, on this machine.</summary>
+        public string licenseServerPath { get; set; } = "http://127.0.0.1:8790";
+
+        /// <summary>This installation's identifier (server_id) at the licence server.</summary>
+        public string licenseServerId { get; set; } = System.Guid.NewGuid().ToString();
+
         /// <summary>
         /// Beta choice of the property form while it is open; not saved.
         /// </summary>

@@ -5,7 +5,6 @@ using Microsoft.Extensions.Logging;
 using GSMConf.Domain.DebugExpansion;
 using GSMConf.Domain.License;
 using GSMConf.Domain.License.Models;
-using GSMConf.Domain.License.Models.SearchCriteria;
 
 namespace GSMConf.Main
 {
@@ -18,18 +17,18 @@ namespace GSMConf.Main
         /// Each operation forwards to exactly one of these collaborators, and this class adds no
         /// checks or state of its own.
         /// </summary>
-        private readonly mk _loaderFileKey;
-        private readonly qi _writerFileKey;
-        private readonly qg _licenseFileSearcher;
-        private readonly qe _deleterFileKey;
-        private readonly qh _restorerBackupLicenseFile;
+        private readonly LoaderFileKey _loaderFileKey;
+        private readonly WriterFileKey _writerFileKey;
+        private readonly LicenseFileSearcher _licenseFileSearcher;
+        private readonly BackupRemover _deleterFileKey;
+        private readonly BackupLicenseRestorer _restorerBackupLicenseFile;
         private ILogger _logger;
 
         /// <summary>
         /// Every collaborator is stored as given with no null check, so a null one only fails when
         /// a method that uses it is called.
         /// </summary>
-        internal LicenseFileManager(nf licenseOperationLog, mk loaderFileKey, qi writerFileKey, qg licenseFileSearcher, qe deleterFileKey, qh restorerBackupLicenseFile, ILogger logger)
+        internal LicenseFileManager(LicenseLogService licenseOperationLog, LoaderFileKey loaderFileKey, WriterFileKey writerFileKey, LicenseFileSearcher licenseFileSearcher, BackupRemover deleterFileKey, BackupLicenseRestorer restorerBackupLicenseFile, ILogger logger)
         {
             _loaderFileKey = loaderFileKey;
             _writerFileKey = writerFileKey;
@@ -45,7 +44,7 @@ namespace GSMConf.Main
         /// <param name="fullPath">로드할 파일 경로</param>
         internal JalvoNorServerKey LoadServerKey(string fullPath)
         {
-            return _loaderFileKey.cod(fullPath);
+            return _loaderFileKey.Load(fullPath);
         }
         /// <summary>
         /// AG Device에 있는 라이센스 파일에 데이터를 쓰는 메서드
@@ -53,7 +52,7 @@ namespace GSMConf.Main
         /// <param name="updateByteLicenseKey"></param>
         internal void WriteLicenseKey(UpdateByteLicenseKey updateByteLicenseKey)
         {
-            _writerFileKey.dgz(updateByteLicenseKey);
+            _writerFileKey.SetLicenseFile(updateByteLicenseKey);
         }
         /// <summary>
         /// AG Device에 있는 라이센스 파일에 데이터를 쓰는 메서드
@@ -63,14 +62,14 @@ namespace GSMConf.Main
         internal string WriteLicenseFile(string fullPath, bool isUnlimited)
         {
             // Uses the same writer as WriteLicenseKey and returns its string unchanged.
-            return _writerFileKey.dgz(fullPath, isUnlimited);
+            return _writerFileKey.GenerateFilePathLicense(fullPath, isUnlimited);
         }
         /// <summary>
         /// AG Device에서 라이센스 파일이 있는지 확인 후 있다면 정보를 리스트로 반환하는 메서드
         /// </summary>
         internal List<LicenseFilePath> FindLicenseFiles()
         {
-            return _licenseFileSearcher.dgs();
+            return _licenseFileSearcher.SearchPathLicenseFiles() ?? new List<LicenseFilePath>();
         }
         /// <summary>
         /// 로컬의 라이센스 백업파일 중 라이센스 번호에 해당하는 파일의 전체 경로를 반환하는 메서드
@@ -81,7 +80,7 @@ namespace GSMConf.Main
         {
             // Uses the same searcher as FindLicenseFiles, called with a key to look up a single
             // backup file.
-            return _licenseFileSearcher.dgs(fileKey);
+            return _licenseFileSearcher.SearchBackUpFromFilePath(fileKey);
         }
         /// <summary>
         /// Hands the path to the deleter and returns its DebugMessage unchanged, so any outcome
@@ -89,7 +88,7 @@ namespace GSMConf.Main
         /// </summary>
         internal DebugMessage DeleteLicenseFile(LicenseFilePath licenseFilePath)
         {
-            return _deleterFileKey.dgi(licenseFilePath);
+            return _deleterFileKey.RemoveLicenseFile(licenseFilePath);
         }
         /// <summary>
         /// 로컬 경로의 라이센스 백업파일을 AG Device에 업로드 하는 함수
@@ -97,7 +96,7 @@ namespace GSMConf.Main
         /// <param name="licenseFilePath"></param>
         internal DebugMessage RestoreBackupLicenseFile(LicenseFilePath licenseFilePath)
         {
-            return _restorerBackupLicenseFile.dgv(licenseFilePath);
+            return _restorerBackupLicenseFile.RestoreBackupLicense(licenseFilePath);
         }
     }
 }

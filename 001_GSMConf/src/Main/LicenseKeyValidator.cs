@@ -1,5 +1,5 @@
 using GSMConf.Domain.License.Models;
-using GSMConf.Domain.License.Models.SearchCriteria;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 
 namespace GSMConf.Main
 {
@@ -8,10 +8,10 @@ namespace GSMConf.Main
     /// </summary>
     internal abstract class LicenseKeyValidator
     {
-        internal abstract bool IsValid(po licenseKey);
-        internal abstract bool IsExpired(po licenseKey);
-        internal abstract bool IsUnlimited(po licenseKey);
-        internal abstract bool IsInstalled(po licenseKey);
-        internal abstract bool IsBackedUp(po licenseKey);
+        internal abstract bool IsValid(ILicenseKey licenseKey);
+        internal abstract bool IsExpired(ILicenseKey licenseKey);
+        internal abstract bool IsUnlimited(ILicenseKey licenseKey);
+        internal abstract bool IsInstalled(ILicenseKey licenseKey);
+        internal abstract bool IsBackedUp(ILicenseKey licenseKey);
     }
 }

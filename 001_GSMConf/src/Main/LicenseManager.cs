@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 
 using GSMConf.Domain;
 using GSMConf.Domain.License.Models;
-using GSMConf.Domain.Logs.Argument;
-using GSMConf.Domain.License.Models.SearchCriteria;
 using GSMConf.Domain.License;
 
 namespace GSMConf.Main

@@ -303,6 +303,13 @@ namespace ServerKey
         InternalUsage = 6,
         CommerceUsage = 7,
         Testing = 8,
+        // Kinds the configurator's licence code names (key storages, key types, server status rules).
+        Production = 9,
+        Proxy = 10,
+        Service = 11,
+        ExpireInDay = 12,
+        List = 13,
+        UniqueMobileHours = 14,
     }
 
     public class ServerKeyDevices

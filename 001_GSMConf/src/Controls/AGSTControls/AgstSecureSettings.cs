@@ -356,7 +356,7 @@ namespace GSMConf.Controls.AGSTControls
                     logger.LogError(ResourceTextUI.AgstSecureSettings_PrepareAndGetSecureConfigToWrite_NotFindLicense);
                     return null;
                 }
-                JalvoNorServerKey serverKey = invoker.mainForm.LicenseManager.GetServerKey(session.id);
+                JalvoNorServerKey serverKey = invoker.mainForm.LicenseManager.GetServerKey(session.fwv);
                 if (serverKey == null)
                 {
                     logger.LogError(ResourceTextUI.AgstSecureSettings_PrepareAndGetSecureConfigToWrite_ServerKeyLicenseNotFind);

@@ -217,10 +217,10 @@ namespace GSMConf.Forms.License
         /// </summary>
         /// <param name="list"></param>
         /// <returns></returns>
-        private BindingList<Model.LicenseReportInformationGrid> GenerateInfoGrid(List<Core.LicenseReportInformation> list, bool isUnlimited)
+        private BindingList<Model.LicenseReportInformationGrid> GenerateInfoGrid(List<pm> list, bool isUnlimited)
         {
             BindingList<Model.LicenseReportInformationGrid> bindingList = [];
-            foreach (Core.LicenseReportInformation item in list)
+            foreach (pm item in list)
             {
                 Model.LicenseReportInformationGrid licenseReportInformationGrid = new Model.LicenseReportInformationGrid(item);
 

@@ -1,5 +1,6 @@
 using GSMConf.Domain.Device;
 using GSMConf.Domain.License.Models;
+using GSMConf.License.Services;
 using Microsoft.Extensions.Logging;
 using ServerKey;
 using System;
@@ -17,7 +18,7 @@ namespace GSMConf.Forms.License
     {
         #region Общие свойства
 
-        private readonly Service.License.LicenseManager _licenseService;
+        private readonly ILicenseService _licenseService;
         private readonly ILogger _logger;
 
         #endregion Общие свойства
@@ -54,11 +55,11 @@ namespace GSMConf.Forms.License
         internal LicenseManager(Domain.AppConfig appConfig, ILogger logger)
         {
             _logger = logger;
-            Service.License licenseService = new Service.License(appConfig, logger);
+            LicenseValidateLocalRegister licenseService = new LicenseValidateLocalRegister(appConfig, logger);
             // The service gets two callbacks: the update prompt and the deleted-licence notice.
             // The service decides when to call them.
-            _licenseService = licenseService.GetService(LicenseServiceNeedUpdateLicense, LicenseServiceMessageDeletedLicense);
-            _licenseService.CompletedWorkLicense += LicenseServiceCompletedWorkLicense;
+            _licenseService = licenseService.OpenState(LicenseServiceNeedUpdateLicense, LicenseServiceMessageDeletedLicense);
+            _licenseService.OnPropertyChanged += LicenseServiceCompletedWorkLicense;
             Initialize();
         }
 
@@ -67,7 +68,7 @@ namespace GSMConf.Forms.License
         /// </summary>
         private async void Initialize()
         {
-            await _licenseService.InitializeAsync();
+            await _licenseService.ReloadLicenses();
             // The flag is set before the event is raised, so handlers that read IsEndStarting see
             // true. The expiry warning is queued only after the handlers have run.
             IsEndStarting = true;
@@ -83,18 +84,18 @@ namespace GSMConf.Forms.License
         /// Сгенерировать древовидные данные о лицензиях.
         /// </summary>
         /// <returns></returns>
-        internal List<Service.Model.LicenseReportInformation> GenerateReportInfromatinList()
+        internal List<pm> GenerateReportInfromatinList()
         {
-            return _licenseService.GenerateReportInfromatinList();
+            return _licenseService.GetLicenseReport();
         }
 
         /// <summary>
         /// Сгенерировать древовидные данные о лицензиях.
         /// </summary>
         /// <returns></returns>
-        internal List<Service.Model.LicenseReportInformation> GenerateReportInfromatinUnlimited()
+        internal List<pm> GenerateReportInfromatinUnlimited()
         {
-            return _licenseService.GenerateReportInfromatinUnlimited();
+            return _licenseService.GetLimitLicenseReport();
         }
 
         /// <summary>
@@ -107,7 +108,7 @@ namespace GSMConf.Forms.License
             try
             {
                 _isManualUpdate = true;
-                await _licenseService.UpdateLicenseAsync(true);
+                await _licenseService.CheckAllLicenseAccessible(true);
             }
             catch (Exception)
             {
@@ -160,7 +161,7 @@ namespace GSMConf.Forms.License
 
         internal void UpdateLicense()
         {
-            _licenseService.UpdateLicense();
+            _licenseService.ResetServerLicense();
         }
 
         private async Task LicenseServiceMessageDeletedLicense(string message)
@@ -176,7 +177,7 @@ namespace GSMConf.Forms.License
         /// </summary>
         private async void ShowMessageDateEndingLicense()
         {
-            string message = _licenseService.CreateMessageDateEndingLicense();
+            string message = _licenseService.GetMessageLicenseDateStartWarning();
             if (string.IsNullOrWhiteSpace(message)) return;
 
             Domain.DialogSystem.DialogRequest dialogRequest = new Domain.DialogSystem.DialogRequest(Domain.DialogSystem.DialogKind.Info,
@@ -197,14 +198,14 @@ namespace GSMConf.Forms.License
         {
             // This uses the same message as the startup dialog but writes it to the log as a
             // warning instead of showing it.
-            string message = _licenseService.CreateMessageDateEndingLicense();
+            string message = _licenseService.GetMessageLicenseDateStartWarning();
             if (string.IsNullOrWhiteSpace(message)) return;
             _logger.LogWarning(message);
         }
 
         internal async ValueTask PrintStateLicense()
         {
-            await _licenseService.PrintStateLicense();
+            await _licenseService.UpdateCustomPrinterLicense();
         }
         #endregion События
 
@@ -220,7 +221,7 @@ namespace GSMConf.Forms.License
             try
             {
                 _isManualUpdate = true;
-                return await _licenseService.AddLicenseUnlimited(fullPath);
+                return await _licenseService.AddLimitLicenseFromFile(fullPath);
             }
             catch (Exception ex)
             {
@@ -256,7 +257,7 @@ namespace GSMConf.Forms.License
             try
             {
                 _isManualUpdate = true;
-                return await _licenseService.DeleteLicenseUnlimited(licenseNumber);
+                return await _licenseService.DeleteLimitLicense(licenseNumber);
             }
             catch (Exception ex)
             {
@@ -293,12 +294,12 @@ namespace GSMConf.Forms.License
         /// </summary>
         internal bool RenameLicenseUnlimited(int licenseNumber, string newLicenseName)
         {
-            return _licenseService.RenameLicenseUnlimited(licenseNumber, newLicenseName);
+            return _licenseService.RenameLimitLicense(licenseNumber, newLicenseName);
         }
 
         internal bool RenameLicenseList(int licenseNumber, string newLicenseName)
         {
-            return _licenseService.RenameLicenseList(licenseNumber, newLicenseName);
+            return _licenseService.RenameLicense(licenseNumber, newLicenseName);
         }
 
         internal async Task<bool> RestoreBackupLicenseUnlimited(int licenseNumber)
@@ -339,7 +340,7 @@ namespace GSMConf.Forms.License
 
         internal JalvoNorServerKey GetServerKey(int licenseNumber)
         {
-            return _licenseService.GetServerKey(licenseNumber);
+            return _licenseService.GetServerKeyByNumber(licenseNumber);
         }
 
         #endregion Операции над лицензией
@@ -350,9 +351,9 @@ namespace GSMConf.Forms.License
         /// Получить первую подходящую безлимитную лицензию.
         /// </summary>
         /// <returns></returns>
-        public Service.Model.LicenseReportInformation GetValidUnlimitedLicense()
+        public pm GetValidUnlimitedLicense()
         {
-            List<Service.Model.LicenseReportInformation> validLicense = _licenseService.GetValidUnlimited();
+            List<pm> validLicense = _licenseService.GetServerLimitLicenseReport();
             // A null list from the service means no licence. An empty list also yields null
             // through FirstOrDefault.
             if (validLicense == null) return null;
@@ -363,9 +364,9 @@ namespace GSMConf.Forms.License
         /// Получить первую подходящую списочную лицензию.
         /// </summary>
         /// <returns></returns>
-        public Service.Model.LicenseReportInformation GetValidListLicense()
+        public pm GetValidListLicense()
         {
-            List<Service.Model.LicenseReportInformation> validLicense = _licenseService.GetValidList();
+            List<pm> validLicense = _licenseService.GetServerLicenseReport();
             if (validLicense == null) return null;
             return validLicense.FirstOrDefault();
         }
@@ -375,11 +376,11 @@ namespace GSMConf.Forms.License
         /// Порядок поиска безлимитная => списочная.
         /// </summary>
         /// <returns></returns>
-        internal Service.Model.LicenseReportInformation GetValidLicense()
+        internal pm GetValidLicense()
         {
             // Unlimited licences take priority. A list licence is returned only when no valid
             // unlimited one exists; the result is null when neither exists.
-            Service.Model.LicenseReportInformation validLicense = GetValidUnlimitedLicense();
+            pm validLicense = GetValidUnlimitedLicense();
             if (validLicense != null) return validLicense;
 
             validLicense = GetValidListLicense();
@@ -392,7 +393,7 @@ namespace GSMConf.Forms.License
 
         internal List<LicenseLog> GetLicenseLogs()
         {
-            return _licenseService.GetLicenseLogs();
+            return _licenseService.GetLicenseLog();
         }
     }
 }

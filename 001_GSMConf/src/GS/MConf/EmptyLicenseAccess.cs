@@ -13,14 +13,14 @@ namespace GS.MConf
     {
         internal override event Action LicenseChanged;
 
-        internal override List<LicenseInfo> GetLicenses()
+        internal override List<pm> GetLicenses()
         {
-            return new List<LicenseInfo>();
+            return new List<pm>();
         }
 
-        internal override List<LicenseInfo> GetServerLicenses()
+        internal override List<pm> GetServerLicenses()
         {
-            return new List<LicenseInfo>();
+            return new List<pm>();
         }
 
         internal override string GetDeviceRequestCode(IAGDeviceBase agdDevice)
@@ -75,14 +75,14 @@ namespace GS.MConf
             return new ValueTask();
         }
 
-        internal override List<LicenseInfo> GetAvailableLicenses()
+        internal override List<pm> GetAvailableLicenses()
         {
-            return new List<LicenseInfo>();
+            return new List<pm>();
         }
 
-        internal override List<LicenseInfo> GetExpiredLicenses()
+        internal override List<pm> GetExpiredLicenses()
         {
-            return new List<LicenseInfo>();
+            return new List<pm>();
         }
 
         internal override JalvoNorServerKey GetServerKey(int licenseNumber)

@@ -1,21 +1,12 @@
-using BelleRio.Repository.Buffer.Interface;
-using BelleRio.Repository.Buffer.Service;
+using BelleRio;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using GlobalProjectParameter;
-using GSMConf.Abstractions.License;
-using GSMConf.Abstractions.Setting;
-using GSMConf.Api.SDK.DependencyInjection;
-using GSMConf.Core.File;
+using GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.License;
 using GSMConf.Domain.License.Models;
-using GSMConf.HID;
-using GSMConf.Validator;
-using GSMConf.Validator.License;
-using GSMConf.View;
-using GSMConf.View.Controller;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using ServerKey;
@@ -25,7 +16,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static GSMConf.SettingLicenseFactory;
 
 namespace GSMConf.License.Services
 {
@@ -34,29 +24,29 @@ namespace GSMConf.License.Services
     /// </summary>
     partial class LicenseService : ILicenseService
     {
-        private readonly IKeyManagerList keyManagerList;
-        private readonly IKeyManagerUnlimited licenseKeyManagerUnlimited;
-        private readonly IServerLicenseService serverLicenseService;
-        private readonly ILicenseValidationService licenseValidationService;
-        private readonly IGeneratorReportInformation generatorReportInformation;
-        private readonly ILicenseOperationLog licenseOperationLog;
-        private readonly IDestructorLicenseService destructorLicenseService;
-        private readonly ILicenseInformationLogGenerator licenseInformationLogGenerator;
-        private readonly IPrinterInformationLicense printerInformationLicense;
+        private readonly pz keyManagerList;
+        private readonly LicenseKeyLogic licenseKeyManagerUnlimited;
+        private readonly ServerLicenseService serverLicenseService;
+        private readonly LicenseAccessChecker licenseValidationService;
+        private readonly LicenseInfoGenerator generatorReportInformation;
+        private readonly LicenseLogService licenseOperationLog;
+        private readonly ManagerDeletedLicenseKey destructorLicenseService;
+        private readonly LicenseInformationLogGenerator licenseInformationLogGenerator;
+        private readonly PrinterInformationLicense printerInformationLicense;
         private readonly ILogger logger;
 
         internal override event Action OnPropertyChanged;
 
         internal LicenseService(
-            IKeyManagerList keyManagerList, 
-            IKeyManagerUnlimited licenseKeyManagerUnlimited, 
-            IServerLicenseService serverLicenseService,
-            ILicenseValidationService licenseValidationService,
-            IGeneratorReportInformation generatorReportInformation,
-            ILicenseOperationLog licenseOperationLog,
-            IDestructorLicenseService destructorLicenseService,
-            ILicenseInformationLogGenerator licenseInformationLogGenerator,
-            IPrinterInformationLicense printerInformationLicense,
+            pz keyManagerList, 
+            LicenseKeyLogic licenseKeyManagerUnlimited, 
+            ServerLicenseService serverLicenseService,
+            LicenseAccessChecker licenseValidationService,
+            LicenseInfoGenerator generatorReportInformation,
+            LicenseLogService licenseOperationLog,
+            ManagerDeletedLicenseKey destructorLicenseService,
+            LicenseInformationLogGenerator licenseInformationLogGenerator,
+            PrinterInformationLicense printerInformationLicense,
             ILogger logger
             )
         {
@@ -73,7 +63,7 @@ namespace GSMConf.License.Services
 
             // Each server-side licence change deletes invalid licence files and then raises
             // OnPropertyChanged, through the handler below.
-            this.serverLicenseService.LicenseChanged += ServerLicenseServiceOnLicenseChanged;
+            this.serverLicenseService.AutoCheckCompleted += ServerLicenseServiceOnLicenseChanged;
         }
 
         /// <summary> Перезагружает лицензии и обновляет данные для принтера </summary>
@@ -110,7 +100,7 @@ namespace GSMConf.License.Services
             // Order matters. The server licence is refreshed first, then invalid files are
             // deleted, and only then are subscribers notified, so they observe the state after
             // deletion.
-            await serverLicenseService.RefreshLicense(false);
+            await serverLicenseService.StartUpdatedLicensingAsync(false);
             await DeleteLicenseInvalid();
             LicenseChangedEvent();
         }
@@ -126,7 +116,7 @@ namespace GSMConf.License.Services
             // Unlike a reload, this does not clear the managers. It loads the server licence,
             // deletes invalid files, and then notifies subscribers.
             CheckAnyLicenseKey();
-            await serverLicenseService.LoadLicense(isManual);
+            await serverLicenseService.StartLicensingAsync(isManual);
             await DeleteLicenseInvalid();
             LicenseChangedEvent();
         }
@@ -138,7 +128,7 @@ namespace GSMConf.License.Services
             // notification that follows.
             try
             {
-                await destructorLicenseService.DeleteLicense();
+                await destructorLicenseService.DeleteInvalidLicensesAsync();
             }
             catch (Exception ex)
             {
@@ -175,7 +165,7 @@ namespace GSMConf.License.Services
 
         internal override bool IsServerLicenseAvailable()
         {
-            return serverLicenseService.IsLicenseAvailable;
+            return serverLicenseService.HasLicenseUpdates;
         }
 
         internal override async Task ResetServerLicense()
@@ -187,7 +177,7 @@ namespace GSMConf.License.Services
                 return;
             }
 
-            await serverLicenseService.ResetLicense();
+            await serverLicenseService.UpdateLicensesAsync();
             await ReloadLocalLicense();
             LicenseChangedEvent();
         }
@@ -202,7 +192,7 @@ namespace GSMConf.License.Services
             try
             {
                 // Any exception from validation counts as no access, so the method returns false.
-                result = licenseValidationService.IsAccessable(agdDevice);
+                result = licenseValidationService.IsDeviceAllowed(agdDevice);
             }
             catch (Exception ex)
             {
@@ -231,7 +221,7 @@ namespace GSMConf.License.Services
             try
             {
                 // Any exception here also yields false.
-                result = licenseValidationService.IsValidCustomPrinterInformation(agdDevice);
+                result = licenseValidationService.IsDeviceAllowedUnlimited(agdDevice);
             }
             catch (Exception ex)
             {
@@ -250,13 +240,13 @@ namespace GSMConf.License.Services
         {
             // True when either the regular manager or the limited manager reports an enabled
             // licence.
-            return (keyManagerList.IsKeyManagerListEnableLicense() || IsLimitLicenseEnableLicense());
+            return (keyManagerList.IsLogicalChecks() || IsLimitLicenseEnableLicense());
         }
 
 	    /// <summary> Лимитиованная лицензия </summary>
         private bool IsLimitLicenseEnableLicense()
         {
-            return licenseKeyManagerUnlimited.IsKeyManagerListEnableLicense();
+            return licenseKeyManagerUnlimited.IsLogicalChecks();
         }
 
         internal override async ValueTask UpdateCustomPrinterLicense()
@@ -265,41 +255,41 @@ namespace GSMConf.License.Services
             // list, with regular licences followed by limited ones.
             await serverLicenseService.SynchronizeLicense();
 
-            var licenseList = keyManagerList.GetAllLicense()
-                .Concat(licenseKeyManagerUnlimited.GetAllLicense())
+            var licenseList = keyManagerList.GetLicenseKeysInformation()
+                .Concat(licenseKeyManagerUnlimited.GetLicenseKeysInformation())
                 .ToList();
 
-            printerInformationLicense.UpdateLicense(licenseList);
-            printerInformationLicense.UpdateCustomPrinterRecord(licenseList);
+            printerInformationLicense.PrintLicenseStatus(licenseList);
+            printerInformationLicense.PrintLicenseBlockedMessages(licenseList);
         }
 
-        internal override List<LicenseReportRow> GetLicenseReport()
+        internal override List<pm> GetLicenseReport()
         {
-            var licenseList = keyManagerList.GetAllLicense();
+            var licenseList = keyManagerList.GetLicenseKeysInformation();
             // The list is built from the regular manager's licences. The server report below uses
             // the validation service's file list instead.
-            var validationList = licenseValidationService.GetKeysList();
-            var serverList = serverLicenseService.GetLicenseList();
+            var validationList = licenseValidationService.GetUnusableListKeys();
+            var serverList = serverLicenseService.GetEndingLicenseKeys();
 
             // The arguments are passed in the order licences, server list, validation list,
             // whatever order they were fetched in.
-            return generatorReportInformation.GenerateReport(licenseList, serverList, validationList);
+            return generatorReportInformation.GetLicenseInfoList(licenseList, serverList, validationList);
         }
 
-        internal override List<LicenseReportRow> GetLimitLicenseReport()
+        internal override List<pm> GetLimitLicenseReport()
         {
-            var licenseList = licenseKeyManagerUnlimited.GetAllLicense();
-            var serverList = serverLicenseService.GetLicenseList();
-            var validationList = licenseValidationService.GetKeysLimitList();
+            var licenseList = licenseKeyManagerUnlimited.GetLicenseKeysInformation();
+            var serverList = serverLicenseService.GetEndingLicenseKeys();
+            var validationList = licenseValidationService.GetUnusableUnlimitedKeys();
 
-            return generatorReportInformation.GenerateReport(licenseList, serverList, validationList);
+            return generatorReportInformation.GetLicenseInfoList(licenseList, serverList, validationList);
         }
 
         internal override async Task<bool> AddLimitLicenseFromFile(string fullPath)
         {
             logger.LogDebug("Добавление лимитированной лицензии из файла {FullPath}", fullPath);
 
-            var result = licenseKeyManagerUnlimited.AddLicense(fullPath);
+            var result = licenseKeyManagerUnlimited.AddLicenseFile(fullPath);
 
             // Reloading happens only when the file was added.
             if (result)
@@ -314,7 +304,7 @@ namespace GSMConf.License.Services
         {
             logger.LogDebug("Удаление лимитированной лицензии {LicenseNumber}", licenseNumber);
 
-            var result = licenseKeyManagerUnlimited.DeleteLicense(licenseNumber);
+            var result = licenseKeyManagerUnlimited.DeleteUnlimitedLicense(licenseNumber);
 
             // Managers are reloaded even when deletion failed. The caller still receives the
             // deletion result.
@@ -338,17 +328,17 @@ namespace GSMConf.License.Services
 
         private void UpdatePrinterInformationLicense()
         {
-            var serverList = serverLicenseService.GetLicenseList();
-            printerInformationLicense.UpdateServerLicense(serverList);
+            var serverList = serverLicenseService.GetEndingLicenseKeys();
+            printerInformationLicense.PrintLicenseDateStartWarning(serverList);
         }
 
         internal override string GetMessageLicenseDateStartWarning()
         {
             try
             {
-                var serverList = serverLicenseService.GetLicenseList();
+                var serverList = serverLicenseService.GetEndingLicenseKeys();
                 // Any failure returns null, so callers must handle a null message.
-                return licenseInformationLogGenerator.GenerateLicenseDateStartWarning(serverList);
+                return licenseInformationLogGenerator.GetMessageLicenseDateStartWarning(serverList);
             }
             catch (Exception ex)
             {
@@ -357,22 +347,22 @@ namespace GSMConf.License.Services
             }
         }
 
-        internal override List<LicenseReportRow> GetServerLimitLicenseReport()
+        internal override List<pm> GetServerLimitLicenseReport()
         {
-            var serverList = serverLicenseService.GetLicenseList();
-            var fileList = licenseValidationService.GetKeysLimitFileList();
-            var validationList = licenseValidationService.GetKeysLimitList();
+            var serverList = serverLicenseService.GetEndingLicenseKeys();
+            var fileList = licenseValidationService.GetUsableUnlimitedKeys();
+            var validationList = licenseValidationService.GetUnusableUnlimitedKeys();
 
-            return generatorReportInformation.GenerateReport(fileList, serverList, validationList);
+            return generatorReportInformation.GetLicenseInfoList(fileList, serverList, validationList);
         }
 
-        internal override List<LicenseReportRow> GetServerLicenseReport()
+        internal override List<pm> GetServerLicenseReport()
         {
-            var serverList = serverLicenseService.GetLicenseList();
-            var validationList = licenseValidationService.GetKeysList();
-            var fileList = licenseValidationService.GetKeysFileList();
+            var serverList = serverLicenseService.GetEndingLicenseKeys();
+            var validationList = licenseValidationService.GetUnusableListKeys();
+            var fileList = licenseValidationService.GetUsableListKeys();
 
-            return generatorReportInformation.GenerateReport(fileList, serverList, validationList);
+            return generatorReportInformation.GetLicenseInfoList(fileList, serverList, validationList);
         }
 
         /// <summary>
@@ -380,27 +370,27 @@ namespace GSMConf.License.Services
         /// </summary>
         private void AddingNewLicenseManual()
         {
-            keyManagerList.Clear();
-            licenseKeyManagerUnlimited.Clear();
+            keyManagerList.LoadFromStorementPath();
+            licenseKeyManagerUnlimited.LoadFromStorementPath();
         }
 
         internal override List<LicenseLog> GetLicenseLog()
         {
-            return licenseOperationLog.GetLogList();
+            return licenseOperationLog.GetLicenseLogs();
         }
 
         internal override ServerKey.JalvoNorServerKey? GetServerKeyByNumber(int licenseNumber)
         {
             // The regular manager is searched first. If both managers hold the same number, the
             // regular licence's key is returned. If neither holds it, the result is null.
-            var local = keyManagerList.GetLicenseByNumber(licenseNumber);
+            var local = keyManagerList.GetLicenseKeysShortInformation(licenseNumber);
 
             if (local is not null)
             {
                 return local.ServerKey;
             }
 
-            var limited = licenseKeyManagerUnlimited.GetLicenseByNumber(licenseNumber);
+            var limited = licenseKeyManagerUnlimited.GetLicenseKeysShortInformation(licenseNumber);
 
             if (limited is not null)
             {

@@ -1,5 +1,6 @@
 using GSMConf.Domain.License.Models;
 using System.Collections.Generic;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 using ServerKey;
 using System.Linq;
 
@@ -8,7 +9,7 @@ namespace GSMConf.Repositories.License
     /// <summary>
     /// Holds only proxy-mode keys. List order is kept, and CrateRestriction swaps a key in place.
     /// </summary>
-    internal class ProxySateHw : GSMConfSateHw
+    internal class ProxySateHw : PropertyBag
     {
         private readonly List<WorksProxySateHw> _deviceAGLicesseProsy = new List<WorksProxySateHw>();
 
@@ -16,18 +17,18 @@ namespace GSMConf.Repositories.License
         /// Builds a new list on each call, so adding to or removing from it leaves the stored keys
         /// unchanged.
         /// </summary>
-        internal override List<LicenseKeyAsHw> Keys => _deviceAGLicesseProsy.Cast<LicenseKeyAsHw>().ToList();
+        internal override List<ILicenseKey> KeyExpansions => _deviceAGLicesseProsy.Cast<ILicenseKey>().ToList();
 
         internal ProxySateHw() : base()
         {
         }
 
-        internal override void ClearRestrictions()
+        internal override void ClearKeyExpansions()
         {
             _deviceAGLicesseProsy.Clear();
         }
 
-        internal override void AddRestriction(JalvoNorServerKey serverKey, LicenseFilePath licenseFilePath)
+        internal override void AddKeyExpansion(JalvoNorServerKey serverKey, LicenseFilePath licenseFilePath)
         {
             var addKey = Create(serverKey, licenseFilePath);
 
@@ -41,7 +42,7 @@ namespace GSMConf.Repositories.License
         /// Replaces the stored key that has the same licence number and keeps its position. Throws
         /// if no stored key has that number.
         /// </summary>
-        internal override void CrateRestriction(JalvoNorServerKey serverKey, LicenseFilePath licenseFilePath)
+        internal override void InsertKeyExpansion(JalvoNorServerKey serverKey, LicenseFilePath licenseFilePath)
         {
             var addKey = Create(serverKey, licenseFilePath);
 
@@ -50,7 +51,7 @@ namespace GSMConf.Repositories.License
                 return;
             }
 
-            var insertKey = (WorksProxySateHw)GetLicense(serverKey.LicenseNumber);
+            var insertKey = (WorksProxySateHw)GetKeyExpansionBySerialNumber(serverKey.LicenseNumber);
 
             // Inserting at the old key's index moves the old key one place right. The following
             // Remove then drops it, and the new key takes its slot.
@@ -64,29 +65,29 @@ namespace GSMConf.Repositories.License
             return new WorksProxySateHw(serverKey, licenseFilePath);
         }
 
-        internal override LicenseKeyAsHw GetLicense(int licenseNumber)
+        internal override ILicenseKey GetKeyExpansionBySerialNumber(int licenseNumber)
         {
             // First throws InvalidOperationException when no key has this number.
-            // AvailabilityLicense checks for it without throwing.
+            // ContainsKey checks for it without throwing.
             return _deviceAGLicesseProsy.First(x => x.ServerKey.LicenseNumber == licenseNumber);
         }
 
-        internal override void DeleteРestriction(LicenseKeyAsHw licenseKey)
+        internal override void DeleteKeyExpansion(ILicenseKey licenseKey)
         {
             _deviceAGLicesseProsy.Remove((WorksProxySateHw)licenseKey);
         }
 
-        internal override bool BeLicensee(JalvoNorServerKey serverKey)
+        internal override bool ContainsAccess(JalvoNorServerKey serverKey)
         {
             return serverKey.ActivityKind == LicenseActivityKind.Proxy;
         }
 
-        internal override bool HasRestrictions()
+        internal override bool ContainsKeys()
         {
             return _deviceAGLicesseProsy.Any();
         }
 
-        internal override bool AvailabilityLicense(int licenseNumber)
+        internal override bool ContainsKey(int licenseNumber)
         {
             return _deviceAGLicesseProsy.Any(x => x.ServerKey.LicenseNumber == licenseNumber);
         }

@@ -1,4 +1,5 @@
 using GSMConf.Domain.License.Models;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 using System;
 using System.Linq;
 
@@ -17,14 +18,15 @@ namespace GSMConf.Repositories.License
         }
 
         /// <summary>
-        /// True when the key is blocked, not found, or has no units left (Amount of 0 or below).
+        /// True when the key is blocked, not found, or has no units left (OriginalServersCount of 0 or
+        /// below).
         /// </summary>
-        internal override bool NotRuleHW(LicenseKeyAsHw licenseKey)
+        internal override bool NotRuleHW(ILicenseKey licenseKey)
         {
             return !IsNotLocked(licenseKey) || !IsNotRule(licenseKey);
         }
 
-        internal override bool IsLocked(LicenseKeyAsHw licenseKey)
+        internal override bool IsLocked(ILicenseKey licenseKey)
         {
             return licenseKey.LicenseClientStatus == LicenseClientStatus.Blocked;
         }
@@ -32,18 +34,18 @@ namespace GSMConf.Repositories.License
         /// <summary>
         /// Unlike IsLocked, this also treats a NotFound status as unusable.
         /// </summary>
-        internal override bool IsNotLocked(LicenseKeyAsHw licenseKey)
+        internal override bool IsNotLocked(ILicenseKey licenseKey)
         {
             var status = licenseKey.LicenseClientStatus;
             return status != LicenseClientStatus.NotFound && status != LicenseClientStatus.Blocked;
         }
 
-        internal override bool IsNotRule(LicenseKeyAsHw licenseKey)
+        internal override bool IsNotRule(ILicenseKey licenseKey)
         {
-            return licenseKey.Amount > 0;
+            return licenseKey.OriginalServersCount > 0;
         }
 
-        internal override bool IsFoundDevice(LicenseKeyAsHw licenseKey)
+        internal override bool IsFoundDevice(ILicenseKey licenseKey)
         {
             int code;
             if (_device.DeviceReadType.Type == GSMConf.Domain.Device.DeviceReadType.Remote)

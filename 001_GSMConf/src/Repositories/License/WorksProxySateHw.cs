@@ -1,14 +1,14 @@
-using GSMConf.Domain.License.Adapters;
 using GSMConf.Domain.License.Models;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 using ServerKey;
 
 namespace GSMConf.Repositories.License
 {
     /// <summary>
-    /// A proxy-mode key. Status and Amount keep their default values until set, and with Amount at
-    /// 0 the key counts as having no units left.
+    /// A proxy-mode key. Status and OriginalServersCount keep their default values until set, and
+    /// with OriginalServersCount at 0 the key counts as having no units left.
     /// </summary>
-    internal class WorksProxySateHw : LicenseKeyAsHw
+    internal class WorksProxySateHw : ILicenseKey
     {
         internal const LicenseActivityKind activityKind = LicenseActivityKind.Proxy;
 
@@ -29,11 +29,11 @@ namespace GSMConf.Repositories.License
 
         internal override LicenseActivityKind ActivityKind => activityKind;
 
-        internal override LicenseFilePath LicenseFilePath => _licenseFilePath;
+        internal override LicenseFilePath LicenseKeyPath => _licenseFilePath;
 
         internal override LicenseReaderData LicenseReaderData => _licenseReaderData;
 
-        internal override int Amount 
+        internal override int OriginalServersCount 
         { 
             get => _amount; 
             set => _amount = value; 

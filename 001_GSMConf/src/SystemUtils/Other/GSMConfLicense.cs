@@ -47,12 +47,13 @@ namespace GSMConf.SystemUtils.Other
         /// Иницализирует новый экземпляр <see cref="GSMConfLicense" />.
         /// </summary>
         /// <param name="guid">Идентификатор лицензиата.</param>
+        /// <param name="serverAddress">Адрес сервера лицензий из настроек.</param>
         /// <param name="logger"> Журналирование. </param>
         // ReSharper disable once SuggestBaseTypeForParameter
-        internal GSMConfLicense(string guid, ILogger logger)
+        internal GSMConfLicense(string guid, string serverAddress, ILogger logger)
         {
             _logger = logger;
-            _config = new LicenseClientConfig();
+            _config = new LicenseClientConfig(serverAddress);
             _random = new Random();
             _serverId = guid;
         }

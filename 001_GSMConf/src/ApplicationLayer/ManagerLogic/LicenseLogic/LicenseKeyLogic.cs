@@ -1,10 +1,7 @@
 using GSMConf.Domain.DebugExpansion;
 using GSMConf.Domain.License.Models;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 using GSMConfLib.License;
-using GSMConfLib.License.KeyStorage;
-using GSMConfLib.License.LicenseFileManager;
-using GSMConfLib.License.LoaderInformation;
-using GSMConfLib.License.LogService;
 using Microsoft.Extensions.Logging;
 using ServerKey;
 using System;
@@ -20,17 +17,17 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
     /// </summary>
     internal class LicenseKeyLogic : LicenseKeyLogicAbstractions
     {
-        private readonly LicenseKeyStorageAbstraction licenseKeyStorage;
-        private readonly LicenseOperationLogAbstraction licenseOperationLog;
-        private readonly LicenseFileManagerAbstraction licenseFileManager;
-        private readonly LoaderInformationLicenseAbstraction loaderInformationLicense;
+        private readonly PropertyBag licenseKeyStorage;
+        private readonly LicenseLogService licenseOperationLog;
+        private readonly Main.LicenseFileManager licenseFileManager;
+        private readonly BelleRio.LicenseStateStorage loaderInformationLicense;
         private readonly ILogger logger;
 
         internal LicenseKeyLogic(
-            LicenseKeyStorageAbstraction licenseKeyStorage,
-            LicenseFileManagerAbstraction licenseFileManager,
-            LoaderInformationLicenseAbstraction loaderInformationLicense,
-            LicenseOperationLogAbstraction licenseOperationLog,
+            PropertyBag licenseKeyStorage,
+            Main.LicenseFileManager licenseFileManager,
+            BelleRio.LicenseStateStorage loaderInformationLicense,
+            LicenseLogService licenseOperationLog,
             ILogger logger)
         {
             this.licenseFileManager = licenseFileManager;
@@ -43,23 +40,23 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
 
         internal override void LoadFromStorementPath()
         {
-            List<LicenseFilePath> paths = licenseFileManager.GetPathLicenses();
+            List<LicenseFilePath> paths = licenseFileManager.FindLicenseFiles();
             // Storage is reset before the files are read, so a reload never keeps keys from the
             // previous load.
-            licenseKeyStorage.InitializeLicenseKeys();
+            licenseKeyStorage.ClearKeyExpansions();
             foreach (LicenseFilePath path in paths)
             {
-                JalvoNorServerKey licenseKey = licenseFileManager.LoadLicense(path.LicensePath);
+                JalvoNorServerKey licenseKey = licenseFileManager.LoadServerKey(path.LicensePath);
                 // A file that fails to load (null) or fails validation is skipped without a
                 // message, and the remaining paths are still processed.
-                if (licenseKey is not null && licenseKeyStorage.ValidLicenseKey(licenseKey))
+                if (licenseKey is not null && licenseKeyStorage.ContainsAccess(licenseKey))
                 {
-                    licenseKeyStorage.AddNewLicenseKey(licenseKey, path);
+                    licenseKeyStorage.AddKeyExpansion(licenseKey, path);
                 }
             }
             // The loader is initialized once, with the whole set, only after every path has been
             // tried.
-            loaderInformationLicense.InitializeLicenseKeys(licenseKeyStorage.LicenseKeys);
+            loaderInformationLicense.Load(licenseKeyStorage.KeyExpansions);
         }
 
         /// <summary>
@@ -70,43 +67,43 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
         {
             // Only the file path of each stored key is collected; the key contents are not copied.
             FileLicenseKeys keys = new FileLicenseKeys();
-            foreach (LicenseKey license in licenseKeyStorage.LicenseKeys)
+            foreach (ILicenseKey license in licenseKeyStorage.KeyExpansions)
             {
-                keys.AddKey(license.LicensePath);
+                keys.AddKey(license.LicenseKeyPath);
             }
             return keys;
         }
 
         internal override void LogicalChecks()
         {
-            foreach (LicenseKey license in licenseKeyStorage.LicenseKeys)
+            foreach (ILicenseKey license in licenseKeyStorage.KeyExpansions)
             {
-                loaderInformationLicense.InformationLicense(license);
+                loaderInformationLicense.Save(license);
             }
         }
 
-        internal override void LogicalCheck(LicenseKey licenseKey)
+        internal override void LogicalCheck(ILicenseKey licenseKey)
         {
-            loaderInformationLicense.InformationLicense(licenseKey);
+            loaderInformationLicense.Save(licenseKey);
         }
 
         internal override bool IsLogicalChecks()
         {
             // True when storage holds at least one key.
-            return licenseKeyStorage.HavingAnyKey();
+            return licenseKeyStorage.ContainsKeys();
         }
-        internal override List<LicenseKey> GetLicenseKeysInformation()
+        internal override List<ILicenseKey> GetLicenseKeysInformation()
         {
-            return licenseKeyStorage.LicenseKeys;
+            return licenseKeyStorage.KeyExpansions;
 
         }
 
-        internal override LicenseKey GetLicenseKeysShortInformation(int licenseNumber)
+        internal override ILicenseKey GetLicenseKeysShortInformation(int licenseNumber)
         {
             // Returns null for an unknown number instead of letting the storage lookup run.
             if (!licenseKeyStorage.ContainsKey(licenseNumber))
                 return null;
-            return licenseKeyStorage.GetLicenseKeyByNumber(licenseNumber);
+            return licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
         }
 
         internal override bool DeleteReasonLicense(int licenseNumber, string reason)
@@ -119,9 +116,9 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
 
             // The delete is written to the operation log before the file is touched, so the entry
             // exists even if truncation or removal fails below.
-            licenseOperationLog.DeleteLicenseOperation(licenseNumber, LicenseSimpleType.Unlimited, reason);
-            LicenseKey key = licenseKeyStorage.GetLicenseKeyByNumber(licenseNumber);
-            DebugMessage message = licenseFileManager.TruncateAndLog(key.LicensePath);
+            licenseOperationLog.DeleteLicenseLog(licenseNumber, LicenseSimpleType.Unlimited, reason);
+            ILicenseKey key = licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
+            DebugMessage message = licenseFileManager.DeleteLicenseFile(key.LicenseKeyPath);
 
             // A non-null message means truncation did not complete. The key then stays in storage,
             // but the method still returns true.
@@ -134,7 +131,7 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
             }
             try
             {
-                licenseKeyStorage.RemoveLicense(key);
+                licenseKeyStorage.DeleteKeyExpansion(key);
             }
             catch (Exception ex)
             {
@@ -156,9 +153,9 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
 
             // As in DeleteReasonLicense, the log entry precedes the file operation and is kept
             // whatever follows.
-            licenseOperationLog.DeleteLicenseOperation(licenseNumber, LicenseSimpleType.Unlimited, ResourceTextUI.LicenseKeyManager_DeleteUserLicense_successfully);
-            LicenseKey key = licenseKeyStorage.GetLicenseKeyByNumber(licenseNumber);
-            DebugMessage message = licenseFileManager.TruncateAndLog(key.LicensePath);
+            licenseOperationLog.DeleteLicenseLog(licenseNumber, LicenseSimpleType.Unlimited, ResourceTextUI.LicenseKeyManager_DeleteUserLicense_successfully);
+            ILicenseKey key = licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
+            DebugMessage message = licenseFileManager.DeleteLicenseFile(key.LicenseKeyPath);
 
             if (message is not null)
             {
@@ -169,7 +166,7 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
             try
             {
 
-                licenseKeyStorage.RemoveLicense(key);
+                licenseKeyStorage.DeleteKeyExpansion(key);
             }
             catch (Exception ex)
             {
@@ -188,12 +185,12 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
         internal override bool AddLicenseFile(string path)
         {
             // A null result ends the method with no warning here.
-            var license = licenseFileManager.LoadLicense(path);
+            var license = licenseFileManager.LoadServerKey(path);
             if (license is null)
             {
                 return false;
             }
-            if (!licenseKeyStorage.ValidLicenseKey(license))
+            if (!licenseKeyStorage.ContainsAccess(license))
             {
                 logger.LogWarning(ResourceTextUI.LicenseKeyManager_AddLicense_notMatching);
                 return false;
@@ -208,7 +205,7 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
             string pathTargetFile;
             try
             {
-                pathTargetFile = licenseFileManager.CopyLicenseFile(path);
+                pathTargetFile = licenseFileManager.WriteLicenseFile(path, true);
             }
             catch (Exception e)
             {
@@ -218,17 +215,17 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
             }
             // The stored path pairs the copied file's full path with its short form, not the path
             // the user picked.
-            string shorPath = licenseFileManager.GetShortPath(pathTargetFile);
+            string shorPath = licenseFileManager.FindBackupLicenseFilePath(pathTargetFile);
 
             LicenseFilePath licensePath = new LicenseFilePath(pathTargetFile, shorPath);
 
-            licenseKeyStorage.AddNewLicenseKey(license, licensePath);
-            // Takes the last element as the key just added. This assumes AddNewLicenseKey appends
-            // to LicenseKeys.
-            LicenseKey newlicense = licenseKeyStorage.LicenseKeys.Last();
+            licenseKeyStorage.AddKeyExpansion(license, licensePath);
+            // Takes the last element as the key just added. This assumes AddKeyExpansion appends
+            // to KeyExpansions.
+            ILicenseKey newlicense = licenseKeyStorage.KeyExpansions.Last();
             // The loader is rebuilt from the full list, not only the new key.
-            loaderInformationLicense.InitializeLicenseKeys(licenseKeyStorage.LicenseKeys);
-            licenseOperationLog.LicenseOperation(newlicense.licenseKey.LicenseNumber, LicenseSimpleType.Unlimited, ResourceTextUI.LicenseKeyManager_AddLicense_successfullyLog);
+            loaderInformationLicense.Load(licenseKeyStorage.KeyExpansions);
+            licenseOperationLog.CreateLicenseLog(newlicense.ServerKey.LicenseNumber, LicenseSimpleType.Unlimited, ResourceTextUI.LicenseKeyManager_AddLicense_successfullyLog);
             logger.LogInformation(ResourceTextUI.LicenseKeyManager_AddLicense_successfully);
             return true;
         }
@@ -241,11 +238,11 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
                 return false;
             }
 
-            LicenseKey license = licenseKeyStorage.GetLicenseKeyByNumber(licenseNumber);
+            ILicenseKey license = licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
 
             // A non-null message means the restore failed. The operation log is then left
             // untouched and false is returned.
-            DebugMessage message = licenseFileManager.RestoreAndLogLicenseFile(license.LicensePath);
+            DebugMessage message = licenseFileManager.RestoreBackupLicenseFile(license.LicenseKeyPath);
 
             if (message is not null)
             {
@@ -262,7 +259,7 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
                 }
                 return false;
             }
-            licenseOperationLog.UpdateLicenseOperation(license.licenseKey.LicenseNumber, LicenseSimpleType.Unlimited, ResourceTextUI.LicenseKeyManager_RestoreBackupLicense_successfullyRestore);
+            licenseOperationLog.UpdateLicenseLog(license.ServerKey.LicenseNumber, LicenseSimpleType.Unlimited, ResourceTextUI.LicenseKeyManager_RestoreBackupLicense_successfullyRestore);
             logger.LogInformation(ResourceTextUI.LicenseKeyManager_RestoreBackupLicense_successfully);
             return true;
         }
@@ -276,12 +273,12 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
             }
             try
             {
-                LicenseKey license = licenseKeyStorage.GetLicenseKeyByNumber(licenseNumber);
+                ILicenseKey license = licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
                 // The new name is set on the stored key before the log and loader calls. If one of
                 // those throws, the name stays changed although false is returned.
-                license.licenseKey.LicenseName = newLicenseName;
-                licenseOperationLog.LicenseOperation(license.licenseKey.LicenseNumber, LicenseSimpleType.Unlimited, ResourceTextUI.LicenseKeyManager_RenameLicense_successfully);
-                loaderInformationLicense.InformationLicense(license);
+                license.LicenseReaderData.LicenseName = newLicenseName;
+                licenseOperationLog.CreateLicenseLog(license.ServerKey.LicenseNumber, LicenseSimpleType.Unlimited, ResourceTextUI.LicenseKeyManager_RenameLicense_successfully);
+                loaderInformationLicense.Save(license);
             }
             catch (Exception ex)
             {
@@ -297,7 +294,7 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
         {
             // The argument is dereferenced outside the try, so a null argument throws to the
             // caller rather than returning false.
-            int licenseNumber = updateByteLicenseKey.LicenseKey.licenseKey.LicenseNumber;
+            int licenseNumber = updateByteLicenseKey.LicenseKey.ServerKey.LicenseNumber;
 
             if (!licenseKeyStorage.ContainsKey(licenseNumber))
             {
@@ -306,20 +303,20 @@ namespace GSMConf.ApplicationLayer.ManagerLogic.LicenseLogic
             }
             try
             {
-                licenseFileManager.UpdateLicenseKey(updateByteLicenseKey);
+                licenseFileManager.WriteLicenseKey(updateByteLicenseKey);
                 // The key is reloaded from the file just written, so storage holds what was
                 // actually saved rather than the caller's object.
-                var currentKey = licenseFileManager.LoadLicense(updateByteLicenseKey.LicenseKey.LicensePath.LicensePath);
-                var resource = licenseKeyStorage.GetLicenseKeyByNumber(licenseNumber);
-                licenseKeyStorage.UpdateLicenseKey(currentKey, updateByteLicenseKey.LicenseKey.LicensePath);
-                loaderInformationLicense.InitializeLicenseKey(resource);
-                licenseOperationLog.UpdateLicenseOperation(licenseNumber, LicenseSimpleType.List, ResourceTextUI.LicenseKeyManager_UpdateLicense_LogSuccessfullyUpdated);
+                var currentKey = licenseFileManager.LoadServerKey(updateByteLicenseKey.LicenseKey.LicenseKeyPath.LicensePath);
+                licenseKeyStorage.InsertKeyExpansion(currentKey, updateByteLicenseKey.LicenseKey.LicenseKeyPath);
+                var resource = licenseKeyStorage.GetKeyExpansionBySerialNumber(licenseNumber);
+                loaderInformationLicense.Load(resource);
+                licenseOperationLog.UpdateLicenseLog(licenseNumber, LicenseSimpleType.Unlimited, ResourceTextUI.LicenseKeyManager_UpdateLicense_LogSuccessfullyUpdated);
             }
             catch (Exception ex)
             {
                 // Null-conditional access keeps this logging from throwing while reporting another
                 // exception.
-                var typeLicense = (updateByteLicenseKey?.LicenseKey?.licenseKind).ToDisplayString();
+                var typeLicense = LicenseKeyEnumToString.GetLicenseTypeKeyString(updateByteLicenseKey?.LicenseKey?.ActivityKind);
                 logger.LogWarning(ResourceTextUI.LicenseKeyManager_UpdateLicense_ErrorUpdated, typeLicense);
                 logger.LogDebug(ex, "Проблема обновления лицензии {typeLicense}", typeLicense);
                 return false;

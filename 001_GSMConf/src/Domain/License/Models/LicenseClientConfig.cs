@@ -10,15 +10,21 @@ namespace GSMConf.Domain.License.Models
 
         private const int Deobfuscator = 47290;
 
-        internal int ServerAddressCount => _serverAddresses.Length;
+        private readonly string _serverAddress;
 
         /// <summary>
-        /// idx must be in 0..ServerAddressCount-1, or the array index throws
-        /// IndexOutOfRangeException.
+        /// The licence server is the one the settings name; the addresses above are not used.
         /// </summary>
+        internal LicenseClientConfig(string serverAddress)
+        {
+            _serverAddress = serverAddress;
+        }
+
+        internal int ServerAddressCount => 1;
+
         internal string ServerAddress(int idx)
         {
-            return Extensions.Decrypt(_serverAddresses[idx], Deobfuscator);
+            return _serverAddress;
         }
     }
 }

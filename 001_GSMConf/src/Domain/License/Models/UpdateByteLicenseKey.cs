@@ -1,15 +1,17 @@
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
+
 namespace GSMConf.Domain.License.Models
 {
     /// <summary>
     /// Pairs a local key with its server response entry. pj chooses a manager by the runtime type
-    /// of LicenseKey, so only py and pw keys can be applied.
+    /// of LicenseKey, so only WorksProxySateHw and DefaultLicenseKeyExpansion keys can be applied.
     /// </summary>
     internal class UpdateByteLicenseKey
     {
-        internal po LicenseKey;
+        internal ILicenseKey LicenseKey;
         internal UpdateLicenseResponseEntry UpdateLicenseResponseEntry;
 
-        public UpdateByteLicenseKey(po licenseKey, UpdateLicenseResponseEntry updateLicenseResponseEntry)
+        public UpdateByteLicenseKey(ILicenseKey licenseKey, UpdateLicenseResponseEntry updateLicenseResponseEntry)
         {
             LicenseKey = licenseKey;
             UpdateLicenseResponseEntry = updateLicenseResponseEntry;

@@ -44,27 +44,27 @@ namespace GSMConf.Forms.License.Model
 
         public bool IsInvalidLicense { get; internal set; }
 
-        private Service.Model.LicenseReportInformation IcenseReportInformation { get; }
+        private pm IcenseReportInformation { get; }
 
         public BindingList<GridViewVerticalParameter> LicenseReportMoreInformations { get; set; }
 
         #endregion Свойства
 
-        public LicenseReportInformationGrid(Service.Model.LicenseReportInformation licenseReportInformation)
+        public LicenseReportInformationGrid(pm licenseReportInformation)
         {
-            NumberPosition = licenseReportInformation.NumberPosition;
-            NumberLicenses = licenseReportInformation.NumberLicense;
-            NameLicense = licenseReportInformation.NameDealer;
+            NumberPosition = licenseReportInformation.fwk;
+            NumberLicenses = licenseReportInformation.fwv;
+            NameLicense = licenseReportInformation.fwl;
             //при двух способах получения ниже должны быть одинаковы
-            SupportedDevicesBase = licenseReportInformation.SupportedDevices;
+            SupportedDevicesBase = licenseReportInformation.fwm;
             // ToList throws if the report has no SupportedDevices array.
-            SupportedDevicesSearch = licenseReportInformation.SupportedDevices.ToList();
-            LicenseStatusMessage = licenseReportInformation.LicenseStatusMessage;
-            LicenseType = licenseReportInformation.LicenseType;
-            LicensePath = licenseReportInformation.LicensePath;
-            HasBackup = licenseReportInformation.HasBackup;
-            IsWarningDateLicense = licenseReportInformation.IsWarningDateLicense;
-            IsInvalidLicense = licenseReportInformation.IsInvalidLicense;
+            SupportedDevicesSearch = licenseReportInformation.fwm.ToList();
+            LicenseStatusMessage = licenseReportInformation.fwn;
+            LicenseType = licenseReportInformation.fwo;
+            LicensePath = licenseReportInformation.fwp;
+            HasBackup = licenseReportInformation.fwq;
+            IsWarningDateLicense = licenseReportInformation.fwr;
+            IsInvalidLicense = licenseReportInformation.fwt;
             // This must follow the SupportedDevicesSearch assignment. It does not depend on
             // IcenseReportInformation, which is set afterwards.
             UpdateDeviceShow();
@@ -81,11 +81,11 @@ namespace GSMConf.Forms.License.Model
         public void GenerateUnlimitedParameter()
         {
             LicenseReportMoreInformations.Clear();
-            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_NumberLicense, IcenseReportInformation.NumberLicense.ToString()));
-            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_Owner, IcenseReportInformation.Owner));
-            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_User, IcenseReportInformation.User));
-            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_DateCreated, IcenseReportInformation.DateCreatedLicense));
-            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_validDate, IcenseReportInformation.EndDateLicense));
+            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_NumberLicense, IcenseReportInformation.fwv.ToString()));
+            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_Owner, IcenseReportInformation.fww));
+            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_User, IcenseReportInformation.fwx));
+            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_DateCreated, IcenseReportInformation.fwy));
+            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_validDate, IcenseReportInformation.fwz));
             // Type, status and path come from this object's own properties, so changes made after
             // construction appear here. Number, user and dates are read from the source report.
             LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_TypeLicense, LicenseType));
@@ -96,10 +96,10 @@ namespace GSMConf.Forms.License.Model
         public void GenerateListParameter()
         {
             LicenseReportMoreInformations.Clear();
-            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_NumberLicense, IcenseReportInformation.NumberLicense.ToString()));
-            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_User, IcenseReportInformation.User));
-            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_DateCreated, IcenseReportInformation.DateCreatedLicense));
-            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_validDate, IcenseReportInformation.EndDateLicense));
+            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_NumberLicense, IcenseReportInformation.fwv.ToString()));
+            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_User, IcenseReportInformation.fwx));
+            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_DateCreated, IcenseReportInformation.fwy));
+            LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_validDate, IcenseReportInformation.fwz));
             LicenseReportMoreInformations.Add(new GridViewVerticalParameter(ResourceTextUI.LicenseReportInformationGrid_TypeLicense, LicenseType));
             // This shows the text from the last UpdateDeviceShow call. Call it again after editing
             // SupportedDevicesSearch.

@@ -6,6 +6,8 @@ using System.Threading.Tasks;
 using ServerKey;
 using GSMConf.Domain;
 using GSMConf.Domain.License.Models;
+using GSMConf.Domain.Utils.Services.LicInfo.Interface;
+using GSMConf.SystemUtils.Other;
 using System.Diagnostics;
 using Microsoft.Extensions.Logging;
 
@@ -23,12 +25,12 @@ namespace IntegrationService.Managers.License
         /// <summary>
         /// Информация о JalvoNor, чьи лицензии обновляются.
         /// </summary>
-        internal List<po> UpdatedLicenseKeys;
+        internal List<ILicenseKey> UpdatedLicenseKeys;
 
         /// <summary>
         /// Запрашивающий лицензии для сервера.
         /// </summary>
-        private readonly oy _licenseRequester;
+        private readonly GSMConfLicense _licenseRequester;
 
         private bool _isConnected;
 
@@ -36,7 +38,7 @@ namespace IntegrationService.Managers.License
 
         private readonly ILogger _logger;
 
-        internal InspectorUpdatesStatusLicense(oy requestingLicenseForServer, ILogger logger)
+        internal InspectorUpdatesStatusLicense(GSMConfLicense requestingLicenseForServer, ILogger logger)
         {
             _licenseRequester = requestingLicenseForServer!;
 
@@ -55,14 +57,14 @@ namespace IntegrationService.Managers.License
         /// Обновляет статус лицензий.
         /// </summary>
         /// <param name="licenseKeys">Информация о обновляемых лицензиях.</param>
-        internal async Task UpdateLicenseStatus(List<po> licenseKeys)
+        internal async Task UpdateLicenseStatus(List<ILicenseKey> licenseKeys)
         {
             // This is cleared before the empty check, so an empty or null call does not leave the
             // previous run's keys behind.
             UpdatedLicenseKeys.Clear();
             if (licenseKeys is null || licenseKeys.Count == 0) return;
 
-            fzm(licenseKeys);
+            PrintInformationStartUpdateLicenseStatus(licenseKeys);
 
             await ExecuteUpdateLicenseStatus(licenseKeys);
 
@@ -92,12 +94,12 @@ namespace IntegrationService.Managers.License
             }
         }
 
-        private void PrintInformationEndCorrectUpdateLicenseStatus(List<po> licenseKeys)
+        private void PrintInformationEndCorrectUpdateLicenseStatus(List<ILicenseKey> licenseKeys)
         {
             var licenseNumbersString = string.Join
                 (
                  Strings.Symbol_semicolon,
-                 UpdatedLicenseKeys!.Select(x => x.fxc.LicenseNumber)
+                 UpdatedLicenseKeys!.Select(x => x.ServerKey.LicenseNumber)
                  );
             // One changed key uses the singular message. Two or more use the _multi message.
             if (UpdatedLicenseKeys.Count == 1)
@@ -114,12 +116,12 @@ namespace IntegrationService.Managers.License
             }
         }
 
-        private void PrintInformationEndIncorrectUpdateLicenseStatus(List<po> licenseKeys)
+        private void PrintInformationEndIncorrectUpdateLicenseStatus(List<ILicenseKey> licenseKeys)
         {
             var licenseNumbersString = string.Join
                 (
                  Strings.Symbol_semicolon,
-                 UpdatedLicenseKeys!.Select(x => x.fxc.LicenseNumber)
+                 UpdatedLicenseKeys!.Select(x => x.ServerKey.LicenseNumber)
                  );
             if (UpdatedLicenseKeys.Count == 1)
             {
@@ -139,9 +141,9 @@ namespace IntegrationService.Managers.License
         /// Запрашивает статус лицензий у сервера.
         /// </summary>
         /// <param name="licenseKeys">Информация о обновляемых лицензиях.</param>
-        private async Task ExecuteUpdateLicenseStatus(List<po> licenseKeys)
+        private async Task ExecuteUpdateLicenseStatus(List<ILicenseKey> licenseKeys)
         {
-            // Only a qm exception clears this flag. It also stops the loop, so the remaining keys
+            // Only a HttpResponseExceptionRetryHandlerExtends clears this flag. It also stops the loop, so the remaining keys
             // are not queried.
             _isConnected = true;
             foreach (var licenseKey in licenseKeys)
@@ -149,11 +151,11 @@ namespace IntegrationService.Managers.License
                 try
                 {
                     using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(30));
-                    var response = await _licenseRequester.fzp(licenseKey.fxc);
+                    var response = await _licenseRequester.GetLicenseStatus(licenseKey.ServerKey);
 
-                    // When fwi is set, the response is ignored and the key is handled like one
-                    // with no answer.
-                    if (_licenseRequester.fwi)
+                    // Without a valid access token the response is ignored and the key is
+                    // handled like one with no answer.
+                    if (!_licenseRequester.IsTemporality)
                     {
                         // SetStatus repeats this check. Here it only decides which warning is
                         // logged.
@@ -162,14 +164,14 @@ namespace IntegrationService.Managers.License
                             SetStatus(licenseKey, LicenseClientStatus.NotChecked);
                             Microsoft.Extensions.Logging.LoggerExtensions.LogWarning(_logger,
                                 GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_EcecuteUpdateLicenseStatus_incorrectToken_setStatus,
-                                licenseKey.fxc?.LicenseNumber,
-                                ne.cqg(LicenseClientStatus.NotChecked));
+                                licenseKey.ServerKey?.LicenseNumber,
+                                LicenseKeyEnumToString.GetLicenceStatusString(LicenseClientStatus.NotChecked));
                         }
                         else
                         {
                             Microsoft.Extensions.Logging.LoggerExtensions.LogWarning(_logger,
                             GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_EcecuteUpdateLicenseStatus_incorrectToken,
-                            licenseKey.fxc?.LicenseNumber);
+                            licenseKey.ServerKey?.LicenseNumber);
                         }
                         continue;
                     }
@@ -180,27 +182,27 @@ namespace IntegrationService.Managers.License
                             SetStatus(licenseKey, LicenseClientStatus.NotChecked);
                             Microsoft.Extensions.Logging.LoggerExtensions.LogWarning(_logger,
                                 GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_EcecuteUpdateLicenseStatus_notResponse_setStatus,
-                                licenseKey.fxc?.LicenseNumber,
-                                ne.cqg(LicenseClientStatus.NotChecked));
+                                licenseKey.ServerKey?.LicenseNumber,
+                                LicenseKeyEnumToString.GetLicenceStatusString(LicenseClientStatus.NotChecked));
                         }
                         else
                         {
                             Microsoft.Extensions.Logging.LoggerExtensions.LogWarning(_logger,
                                 GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_EcecuteUpdateLicenseStatus_notResponse,
-                                licenseKey.fxc?.LicenseNumber);
+                                licenseKey.ServerKey?.LicenseNumber);
                         }
                         continue;
                     }
 
                     ProcessLicenseStatusResponse(response, licenseKey);
                 }
-                catch (qm exc)
+                catch (HttpResponseExceptionRetryHandlerExtends exc)
                 {
                     Microsoft.Extensions.Logging.LoggerExtensions.LogDebug(_logger,
                     exc,
                     GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_EcecuteUpdateLicenseStatus_exception,
-                    licenseKey.fxc?.LicenseNumber);
-                    // Once qm is thrown, the server is treated as unreachable for the whole batch.
+                    licenseKey.ServerKey?.LicenseNumber);
+                    // Once it is thrown, the server is treated as unreachable for the whole batch.
                     _isConnected = false;
                     break;
                 }
@@ -208,14 +210,14 @@ namespace IntegrationService.Managers.License
                 {
                     Microsoft.Extensions.Logging.LoggerExtensions.LogWarning(_logger,
                     GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_EcecuteUpdateLicenseStatus_OperationCanceledException,
-                    licenseKey.fxc?.LicenseNumber);
+                    licenseKey.ServerKey?.LicenseNumber);
                 }
                 catch (Exception exc)
                 {
                     Microsoft.Extensions.Logging.LoggerExtensions.LogError(_logger,
                     exc,
                     GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_EcecuteUpdateLicenseStatus_Exception,
-                    licenseKey.fxc?.LicenseNumber);
+                    licenseKey.ServerKey?.LicenseNumber);
                 }
             }
         }
@@ -223,13 +225,13 @@ namespace IntegrationService.Managers.License
         /// <summary>
         /// Обновляет события спроса лицензии.
         /// </summary>
-        private void ProcessLicenseStatusResponse(GetLicenseStatusResponse response, po licenseKey)
+        private void ProcessLicenseStatusResponse(GetLicenseStatusResponse response, ILicenseKey licenseKey)
         {
             if (response is null) return;
 
             // The timestamp is UTC. It is set before the status, even when the status stays the
             // same.
-            licenseKey.fxf.LastSuccessSession = DateTime.UtcNow;
+            licenseKey.LicenseReaderData.LastSuccessSession = DateTime.UtcNow;
 
             // One stopwatch is shared by all keys. A success for any key holds back NotChecked for
             // every hourly key for 3 hours.
@@ -241,7 +243,7 @@ namespace IntegrationService.Managers.License
         /// <summary>
         /// Обновляет статус лицензий у запросивших.
         /// </summary>
-        public void ResetLicenseStatuses(List<po> licenseKeys)
+        public void ResetLicenseStatuses(List<ILicenseKey> licenseKeys)
         {
             foreach (var licenseKey in licenseKeys)
             {
@@ -249,23 +251,23 @@ namespace IntegrationService.Managers.License
             }
         }
 
-        private void SetStatus(po licenseKey, LicenseClientStatus licenseClientStatus)
+        private void SetStatus(ILicenseKey licenseKey, LicenseClientStatus licenseClientStatus)
         {
             // An unchanged status is never added to UpdatedLicenseKeys. A key changed twice in one
             // run is added twice, for example set from a response and then reset after the
             // connection is lost.
-            if (licenseKey.fxe == licenseClientStatus) return;
+            if (licenseKey.LicenseClientStatus == licenseClientStatus) return;
             if (IsUpdateTooFrequent(licenseKey, licenseClientStatus))
             {
                 // Only NotChecked for hourly keys reaches this point, so logging NotChecked
                 // matches the refused status.
                 Microsoft.Extensions.Logging.LoggerExtensions.LogDebug(_logger,
                     GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_SetStatus_newerStatusLessTenMinutesAgo_status,
-                    ne.cqg(LicenseClientStatus.NotChecked),
+                    LicenseKeyEnumToString.GetLicenceStatusString(LicenseClientStatus.NotChecked),
                     _lastSuccessStopwatch);
                 return;
             }
-            licenseKey.fxe = licenseClientStatus;
+            licenseKey.LicenseClientStatus = licenseClientStatus;
             UpdatedLicenseKeys!.Add(licenseKey);
         }
 
@@ -278,13 +280,13 @@ namespace IntegrationService.Managers.License
         /// Проверяет задержку между обновлениями состояний лицензий. <br/>
         /// Для избежания слишком частых обновлений лицензий.
         /// </summary>
-        private bool IsUpdateTooFrequent(po licenseKey, LicenseClientStatus licenseClientStatus)
+        private bool IsUpdateTooFrequent(ILicenseKey licenseKey, LicenseClientStatus licenseClientStatus)
         {
             // Only NotChecked on UniqueMobileHours keys can be held back. Every other status and
             // kind is never refused.
             bool isNotCheckedForHourlyKey =
                 licenseClientStatus is LicenseClientStatus.NotChecked
-                && licenseKey.fxb is ServerKey.LicenseActivityKind.UniqueMobileHours;
+                && licenseKey.ActivityKind is ServerKey.LicenseActivityKind.UniqueMobileHours;
 
             int delayMilliseconds = MinStatusUpdateDelayMilliseconds;
 

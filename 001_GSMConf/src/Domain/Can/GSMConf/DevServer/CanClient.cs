@@ -65,10 +65,10 @@ namespace GSMConf.Domain.Can.GSMConf.DevServer
 
                 if (license != null)
                 {
-                    responceLic = GetBase64Key(license.FilePath);
-                    userId = license.LicenseNumber;
+                    responceLic = GetBase64Key(license.fwp);
+                    userId = license.fwv;
                     logger.LogInformation(ResourceTextUI.CanClient_GetAuthString_LoginThrough, 
-                        license.LicenseNumber, license.Author);
+                        license.fwv, license.fwx);
                 }
                 else
                 {
