@@ -1,3 +1,6 @@
+// The files also name this class "dd" and "GlobalData".
+global using dd = global::GlobalParams;
+global using GlobalData = global::GlobalParams;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;

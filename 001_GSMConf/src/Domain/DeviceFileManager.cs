@@ -71,7 +71,7 @@ namespace GSMConf.Domain
         /// </summary>
         public async Task SendFileInDevice(string[] paths, Action<int, int, string> onProgress)
         {
-            byte[] license = Convert.FromBase64String(new string(global::dd.mainForm.LicenseManager.GetMessage(_agDevice).Reverse().ToArray()));
+            byte[] license = Convert.FromBase64String(new string(GlobalParams.mainForm.LicenseManager.GetMessage(_agDevice).Reverse().ToArray()));
             for (int i = 0; i < license.Length; i++)
             {
                 license[i] ^= 90;

@@ -126,7 +126,7 @@ namespace GSMConf.Controls.AGSTControls
 
                 // In decimal mode a failed parse leaves 0. In hex mode it is forced to 255. Both
                 // fall outside 1..254.
-                if (Session.ApplicationParameter.formatHEX == 2)
+                if (dd.Instance.formatHEX == 2)
                 {
                     int.TryParse(config.tkams[nmbRow].addr, out intAddr);
                 }
@@ -234,7 +234,7 @@ namespace GSMConf.Controls.AGSTControls
             // The list is cleared first so repeated reads do not add duplicates. Both branches
             // list the same eight addresses, 192..199, in the current notation.
             rieCmbAddress.Items.Clear();
-            if (Session.ApplicationParameter.formatHEX != 2)
+            if (dd.Instance.formatHEX != 2)
             {
                 rieCmbAddress.Items.Add("C0");
                 rieCmbAddress.Items.Add("C1");
@@ -298,7 +298,7 @@ namespace GSMConf.Controls.AGSTControls
 
                     // A failed parse leaves intAddr at 0 in either mode, so an empty or unparsable
                     // address is treated as an unused slot and passes.
-                    if (Session.ApplicationParameter.formatHEX == 2)
+                    if (dd.Instance.formatHEX == 2)
                     {
                         int.TryParse(config.tkams[i].addr, out intAddr);
                     }
