@@ -1,15 +1,11 @@
 using AG.Common.WinForms;
 using CircularProgressBar;
 using CsvHelper;
-using DevExpress.Data.Extensions;
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;
-using DevExpress.Utils.Helpers;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

@@ -1,4 +1,3 @@
-using DevExpress.Data.Extensions;
 using DevExpress.XtraGrid.Views.Grid;
 using GSMConf.Controls.ControlAssistant;
 using GSMConf.Domain;

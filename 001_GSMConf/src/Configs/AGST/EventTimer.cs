@@ -5,7 +5,6 @@ using GSMConf.Controls.AGSTControls;
 using DevExpress.Utils.Svg;
 using GSMConf.Domain;
 using GSMConf.Domain.MyExtention;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Text;
 using static GSMConf.Domain.Device.CommandEntry;
 

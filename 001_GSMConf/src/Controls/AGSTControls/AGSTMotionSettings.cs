@@ -1,6 +1,5 @@
 using DevExpress.Skins;
 using DevExpress.Utils.Extensions;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.Rows;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;

@@ -18,7 +18,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Chart.Native;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Threading.Tasks;
 using DevExpress.Utils;
 using DevExpress.Utils.Behaviors;
-using DevExpress.Utils.Controls;
 using DevExpress.Utils.Layout;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors;

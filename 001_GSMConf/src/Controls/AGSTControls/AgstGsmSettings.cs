@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using DevExpress.XtraEditors.DXErrorProvider;
 using GSMConf.Configs.AGST;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraVerticalGrid.Rows;
 using GSMConf.BaseControls;
 using GSMConf.Configs;

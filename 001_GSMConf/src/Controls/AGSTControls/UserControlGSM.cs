@@ -1,6 +1,5 @@
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
-using DevExpress.Utils.MVVM;
 using DevExpress.XtraEditors;
 using GSMConf.AGST.EnumConfig.AGST.IotSettings;
 using GSMConf.BaseControls;

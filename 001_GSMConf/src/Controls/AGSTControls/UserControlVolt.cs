@@ -1,4 +1,3 @@
-using DevExpress.Data.Extensions;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using GSMConf.Configs.AGST;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using GSMConf.Controls;
 using GSMConf.CustomControl;
 using GSMConf.Domain;
