@@ -67,14 +67,11 @@ namespace DevExpress.XtraEditors
                     OnEditValueRejected();
                     return;
                 }
-                OldEditValue = editValue;
                 editValue = e.NewValue;
                 IsModified = true;
                 OnEditValueChanged();
             }
         }
-
-        public object OldEditValue { get; private set; }
 
         public bool IsModified { get; set; }
 
@@ -165,16 +162,6 @@ namespace DevExpress.XtraEditors
 
         // Shows EditValue on the WinForms control.
         protected virtual void RefreshDisplay() => Invalidate();
-
-        public virtual bool DoValidate()
-        {
-            var e = new CancelEventArgs();
-            OnValidating(e);
-            if (e.Cancel)
-                return false;
-            OnValidated(EventArgs.Empty);
-            return true;
-        }
 
         public virtual void SelectAll()
         {

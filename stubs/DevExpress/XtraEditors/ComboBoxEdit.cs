@@ -28,16 +28,6 @@ namespace DevExpress.XtraEditors
             set => EditValue = value >= 0 && value < Properties.ChoiceValues.Count ? Properties.ChoiceValues[value] : null;
         }
 
-        public object SelectedItem
-        {
-            get
-            {
-                int i = SelectedIndex;
-                return i >= 0 ? Properties.ChoiceValues[i] : null;
-            }
-            set => EditValue = value;
-        }
-
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();

@@ -27,8 +27,6 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-
         // The text the editor shows: the display member of the selected row.
         protected override object ParseText(string text)
         {

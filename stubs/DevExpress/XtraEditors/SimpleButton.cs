@@ -135,12 +135,9 @@ namespace DevExpress.XtraEditors
 
         public int GroupIndex { get; set; }
 
-        public bool AllowAllUnchecked { get; set; } = true;
-
         protected override void OnClick(EventArgs e)
         {
-            if (!Checked || GroupIndex <= 0 || AllowAllUnchecked)
-                Checked = !Checked;
+            Checked = !Checked;
             base.OnClick(e);
         }
     }

@@ -73,9 +73,6 @@ namespace DevExpress.XtraEditors
                 bar.Minimum = Math.Min(Properties.Minimum, Properties.Maximum);
                 bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
                 bar.TickStyle = Properties.TickStyle;
-                bar.TickFrequency = Math.Max(1, Properties.TickFrequency);
-                bar.SmallChange = Properties.SmallChange;
-                bar.LargeChange = Properties.LargeChange;
                 bar.Enabled = !Properties.ReadOnly;
             }
             finally

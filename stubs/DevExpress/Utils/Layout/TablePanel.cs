@@ -62,15 +62,9 @@ namespace DevExpress.Utils.Layout
 
         public void SetColumnSpan(Control control, int span) => Update(control, c => c.ColumnSpan = Math.Max(1, span));
 
-        public void SetCell(Control control, int row, int column) => Update(control, c => { c.Row = Math.Max(0, row); c.Column = Math.Max(0, column); });
-
         public int GetRow(Control control) => cells.TryGetValue(control, out var c) ? c.Row : 0;
 
         public int GetColumn(Control control) => cells.TryGetValue(control, out var c) ? c.Column : 0;
-
-        public int GetRowSpan(Control control) => cells.TryGetValue(control, out var c) ? c.RowSpan : 1;
-
-        public int GetColumnSpan(Control control) => cells.TryGetValue(control, out var c) ? c.ColumnSpan : 1;
 
         // Shows or hides the row that holds the control.
         public void SetRowVisible(Control control, bool visible)

@@ -25,7 +25,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
             int width, bool enabled, SuperToolTip superTip, bool isChecked, bool visible, bool useImage, object tag, int groupIndex)
         {
             this.caption = caption;
-            UseCaption = useCaption;
             ImageOptions = imageOptions ?? new ButtonImageOptions();
             Style = style;
             this.toolTip = toolTip;
@@ -34,7 +33,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
             SuperTip = superTip;
             this.isChecked = isChecked;
             this.visible = visible;
-            UseImage = useImage;
             Tag = tag;
             GroupIndex = groupIndex;
         }
@@ -54,10 +52,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public bool Checked { get => isChecked; set { isChecked = value; OnChanged(); } }
 
         public int GroupIndex { get; set; }
-
-        public bool UseCaption { get; set; } = true;
-
-        public bool UseImage { get; set; } = true;
 
         public ButtonStyle Style { get; set; }
 

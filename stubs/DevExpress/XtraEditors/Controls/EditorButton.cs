@@ -126,8 +126,6 @@ namespace DevExpress.XtraEditors.Controls
 
         public bool IsLeft { get; set; }
 
-        public bool IsDefaultButton { get; set; }
-
         public EditorButtonImageOptions ImageOptions { get; }
 
         public Image Image
@@ -224,18 +222,6 @@ namespace DevExpress.XtraEditors.Controls
         {
             foreach (EditorButton b in List)
                 yield return b;
-        }
-
-        public int VisibleCount
-        {
-            get
-            {
-                int n = 0;
-                foreach (EditorButton b in List)
-                    if (b.Visible)
-                        n++;
-                return n;
-            }
         }
 
         internal void Assign(EditorButtonCollection source)

@@ -56,10 +56,6 @@ namespace DevExpress.XtraEditors.Registrator
             Name = name;
             EditorType = editorType;
             PropertiesType = propertiesType;
-            ViewInfoType = viewInfoType;
-            Painter = painter;
-            DesignTimeVisible = designTimeVisible;
-            Image = image;
         }
 
         public string Name { get; }
@@ -67,14 +63,6 @@ namespace DevExpress.XtraEditors.Registrator
         public Type EditorType { get; }
 
         public Type PropertiesType { get; }
-
-        public Type ViewInfoType { get; }
-
-        public BaseEditPainter Painter { get; }
-
-        public bool DesignTimeVisible { get; }
-
-        public Image Image { get; }
     }
 
     public class EditorClassInfoCollection : Collection<EditorClassInfo>
@@ -98,9 +86,6 @@ namespace DevExpress.XtraEditors.Registrator
     {
         public UserRepositoryItemAttribute(string registerMethodName)
         {
-            RegisterMethodName = registerMethodName;
         }
-
-        public string RegisterMethodName { get; }
     }
 }

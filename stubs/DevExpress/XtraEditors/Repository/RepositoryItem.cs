@@ -140,8 +140,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public FormatInfo EditFormat { get; }
 
-        public bool IsLockUpdate => lockUpdate > 0;
-
         public virtual void BeginInit()
         {
         }

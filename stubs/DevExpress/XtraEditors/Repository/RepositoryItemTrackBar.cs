@@ -7,7 +7,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemTrackBar : RepositoryItem
     {
-        int minimum, maximum = 10, tickFrequency = 1, smallChange = 1, largeChange = 5;
+        int minimum, maximum = 10;
         TickStyle tickStyle = TickStyle.BottomRight;
 
         public override string EditorTypeName => "TrackBarControl";
@@ -17,12 +17,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get => maximum; set { maximum = value; OnPropertiesChanged(); } }
 
         public TickStyle TickStyle { get => tickStyle; set { tickStyle = value; OnPropertiesChanged(); } }
-
-        public int TickFrequency { get => tickFrequency; set { tickFrequency = value; OnPropertiesChanged(); } }
-
-        public int SmallChange { get => smallChange; set { smallChange = value; OnPropertiesChanged(); } }
-
-        public int LargeChange { get => largeChange; set { largeChange = value; OnPropertiesChanged(); } }
 
         public bool ShowLabels { get; set; }
 
