@@ -71,18 +71,19 @@ namespace DevExpress.XtraEditors
                 if (!ShowsButton(eb))
                     continue;
                 var image = eb.ImageOptions.GetImage();
-                var b = new Button
+                var b = new EditorButtonBox
                 {
-                    Text = eb.Caption.Length > 0 || image != null ? eb.Caption : eb.KindText,
+                    Glyph = eb.Caption.Length > 0 || image != null ? eb.Caption : eb.KindText,
                     Image = image,
                     Enabled = eb.Enabled && !Properties.ReadOnly,
-                    Width = eb.Width > 0 ? eb.Width : TextEditHidden ? Math.Max(20, Width) : 20,
+                    Width = eb.Width > 0 ? eb.Width : TextEditHidden ? Math.Max(24, Width) : 24,
                     Dock = TextEditHidden ? DockStyle.Fill : eb.IsLeft ? DockStyle.Left : DockStyle.Right,
-                    FlatStyle = FlatStyle.Flat,
+                    FlatStyle = FlatStyle.Standard,
+                    Margin = Padding.Empty,
+                    Padding = Padding.Empty,
                     TabStop = false,
                     Tag = eb
                 };
-                b.FlatAppearance.BorderSize = 0;
                 b.MouseDown += (s, e) =>
                 {
                     if (e.Button == MouseButtons.Left)
@@ -111,6 +112,21 @@ namespace DevExpress.XtraEditors
 
         // Whether a click on the text presses the first button (popup editors open their popup).
         protected virtual bool ClicksFirstButton => false;
+
+        // A button of the editor; its caption is drawn over the whole button, since a small
+        // WinForms button leaves no room for its own text.
+        sealed class EditorButtonBox : Button
+        {
+            public string Glyph { get; set; }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                if (!string.IsNullOrEmpty(Glyph))
+                    TextRenderer.DrawText(e.Graphics, Glyph, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding | TextFormatFlags.NoClipping);
+            }
+        }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {

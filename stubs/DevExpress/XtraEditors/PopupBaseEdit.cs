@@ -108,12 +108,25 @@ namespace DevExpress.XtraEditors
             BeginInvokeDispose(d);
         }
 
+        // The drop-down is disposed after its Closed event has run (at once when the editor is going).
         void BeginInvokeDispose(ToolStripDropDown d)
         {
-            if (IsHandleCreated)
+            if (IsHandleCreated && !IsDisposed && !Disposing)
                 BeginInvoke(new Action(d.Dispose));
             else
                 d.Dispose();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && dropDown != null)
+            {
+                var d = dropDown;
+                dropDown = null;
+                d.Closed -= OnDropDownClosed;
+                d.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         protected override bool ClicksFirstButton => Properties.ShowDropDown != ShowDropDown.Never;

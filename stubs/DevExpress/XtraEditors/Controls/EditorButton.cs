@@ -164,23 +164,23 @@ namespace DevExpress.XtraEditors.Controls
                     case ButtonPredefines.Combo:
                     case ButtonPredefines.Down:
                     case ButtonPredefines.DropDown:
-                    case ButtonPredefines.SpinDown: return "▾";
+                    case ButtonPredefines.SpinDown: return "v";
                     case ButtonPredefines.Up:
-                    case ButtonPredefines.SpinUp: return "▴";
+                    case ButtonPredefines.SpinUp: return "^";
                     case ButtonPredefines.Left:
-                    case ButtonPredefines.SpinLeft: return "◂";
+                    case ButtonPredefines.SpinLeft: return "<";
                     case ButtonPredefines.Right:
-                    case ButtonPredefines.SpinRight: return "▸";
+                    case ButtonPredefines.SpinRight: return ">";
                     case ButtonPredefines.Delete:
                     case ButtonPredefines.Close:
-                    case ButtonPredefines.Clear: return "×";
-                    case ButtonPredefines.OK: return "✓";
+                    case ButtonPredefines.Clear: return "x";
+                    case ButtonPredefines.OK: return "OK";
                     case ButtonPredefines.Plus: return "+";
-                    case ButtonPredefines.Minus: return "−";
-                    case ButtonPredefines.Search: return "⌕";
+                    case ButtonPredefines.Minus: return "-";
+                    case ButtonPredefines.Search: return "?";
                     case ButtonPredefines.Glyph:
                     case ButtonPredefines.Separator: return string.Empty;
-                    default: return "…";
+                    default: return "...";
                 }
             }
         }
