@@ -111,7 +111,6 @@ namespace GSMConf
     using GSMConf.Domain.Service_Device;
     using GSMConf.Devices.Tools;
     using GSMConf.Forms.SellectUserContols;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using GSMConf.Abstracts.Logger;
     using GSMConf.Domain.Event_Parsing_LOG_PACKAGE_Message;
     using GSMConf.Domain.Profile.Update_Profile;
