@@ -135,7 +135,7 @@ namespace DevExpress.XtraEditors
             OnPropertiesChanged();
         }
 
-        protected virtual RepositoryItem CreateRepositoryItem() => EditorRegistrationInfo.Default.CreateRepositoryItem(EditorTypeName);
+        protected virtual RepositoryItem CreateRepositoryItem() => EditorRegistrationInfo.Default.CreateRepositoryItem(EditorTypeName, GetType());
 
         void OnRepositoryItemChanged(object sender, EventArgs e) => OnPropertiesChanged();
 

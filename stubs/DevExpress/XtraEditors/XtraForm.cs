@@ -36,11 +36,10 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; }
     }
 
-    // The icon of a form, given as an Icon or as an image.
+    // The icon of a form, given as an Icon (the form's icon) or as an image (kept).
     public class FormIconOptions
     {
         readonly Form owner;
-        Image image;
 
         internal FormIconOptions(Form owner)
         {
@@ -53,15 +52,6 @@ namespace DevExpress.XtraEditors
             set => owner.Icon = value;
         }
 
-        public Image Image
-        {
-            get => image;
-            set
-            {
-                image = value;
-                if (value is Bitmap b)
-                    owner.Icon = Icon.FromHandle(b.GetHicon());
-            }
-        }
+        public Image Image { get; set; }
     }
 }

@@ -42,9 +42,18 @@ namespace DevExpress.XtraEditors.Registrator
             return info;
         }
 
-        internal RepositoryItem CreateRepositoryItem(string editorTypeName)
+        // The repository item of the editor kind registered under the name, else of the nearest
+        // registered editor class the editor derives from.
+        internal RepositoryItem CreateRepositoryItem(string editorTypeName, Type editorType)
         {
             var info = Editors[editorTypeName];
+            for (var t = editorType; info == null && t != null; t = t.BaseType)
+                foreach (var candidate in Editors)
+                    if (candidate.EditorType == t)
+                    {
+                        info = candidate;
+                        break;
+                    }
             return info != null ? (RepositoryItem)Activator.CreateInstance(info.PropertiesType) : new RepositoryItem();
         }
     }

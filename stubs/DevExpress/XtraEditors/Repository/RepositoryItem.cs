@@ -178,11 +178,18 @@ namespace DevExpress.XtraEditors.Repository
             return e.DisplayText;
         }
 
-        // A new editor of this item's kind (from EditorRegistrationInfo) that uses this item as
-        // its Properties.
+        // A new editor of this item's kind (from EditorRegistrationInfo, by name, else by the
+        // nearest registered item class) that uses this item as its Properties.
         public virtual BaseEdit CreateEditor()
         {
             var info = EditorRegistrationInfo.Default.Editors[EditorTypeName];
+            for (var t = GetType(); info == null && t != null; t = t.BaseType)
+                foreach (var candidate in EditorRegistrationInfo.Default.Editors)
+                    if (candidate.PropertiesType == t)
+                    {
+                        info = candidate;
+                        break;
+                    }
             var editor = info != null ? (BaseEdit)Activator.CreateInstance(info.EditorType) : new TextEdit();
             editor.SetProperties(this);
             return editor;
