@@ -36,6 +36,25 @@ namespace DevExpress.XtraGrid
             RepositoryItems = new RepositoryItemCollection();
         }
 
+        // Focus and context menus of the control belong to the grid it hosts.
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            display.Focus();
+        }
+
+        protected override void OnContextMenuChanged(EventArgs e)
+        {
+            base.OnContextMenuChanged(e);
+            display.ContextMenu = ContextMenu;
+        }
+
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            display.ContextMenuStrip = ContextMenuStrip;
+        }
+
         public object DataSource
         {
             get => dataSource;
@@ -109,7 +128,18 @@ namespace DevExpress.XtraGrid
 
         public RepositoryItemCollection RepositoryItems { get; }
 
-        public ToolTipController ToolTipController { get; set; }
+        /// <summary>Shows the hints the program gives for points of the control (GetActiveObjectInfo).</summary>
+        public ToolTipController ToolTipController
+        {
+            get => toolTipController;
+            set
+            {
+                toolTipController = value;
+                toolTipController?.AddClientControl(this);
+            }
+        }
+
+        private ToolTipController toolTipController;
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
 
@@ -166,6 +196,10 @@ namespace DevExpress.XtraGrid
         }
 
         internal void RaiseMouseWheelFromDisplay(MouseEventArgs e) => OnMouseWheel(e);
+
+        internal void RaiseMouseLeaveFromDisplay(EventArgs e) => OnMouseLeave(e);
+
+        internal void RaiseMouseHoverFromDisplay(EventArgs e) => OnMouseHover(e);
 
         internal void RaiseDoubleClickFromDisplay(EventArgs e)
         {

@@ -52,6 +52,18 @@ namespace DevExpress.XtraGrid
             base.OnMouseMove(e);
         }
 
+        protected override void OnMouseLeave(System.EventArgs e)
+        {
+            owner.RaiseMouseLeaveFromDisplay(e);
+            base.OnMouseLeave(e);
+        }
+
+        protected override void OnMouseHover(System.EventArgs e)
+        {
+            owner.RaiseMouseHoverFromDisplay(e);
+            base.OnMouseHover(e);
+        }
+
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             var args = new HandledMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);

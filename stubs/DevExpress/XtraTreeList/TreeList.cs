@@ -54,6 +54,7 @@ namespace DevExpress.XtraTreeList
             view.MouseDown += (s, e) => OnMouseDown(e);
             view.MouseUp += (s, e) => OnMouseUp(e);
             view.MouseMove += (s, e) => OnMouseMove(e);
+            view.MouseLeave += (s, e) => OnMouseLeave(e);
             view.Click += (s, e) => OnClick(e);
             view.DoubleClick += (s, e) => OnDoubleClick(e);
             view.DragEnter += (s, e) => OnDragEnter(e);
@@ -70,6 +71,25 @@ namespace DevExpress.XtraTreeList
                 base.AllowDrop = value;
                 view.AllowDrop = value;
             }
+        }
+
+        // Focus and context menus of the control belong to the tree view it hosts.
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            view.Focus();
+        }
+
+        protected override void OnContextMenuChanged(EventArgs e)
+        {
+            base.OnContextMenuChanged(e);
+            view.ContextMenu = ContextMenu;
+        }
+
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            view.ContextMenuStrip = ContextMenuStrip;
         }
 
         #region settings

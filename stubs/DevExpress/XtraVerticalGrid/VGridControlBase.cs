@@ -82,13 +82,43 @@ namespace DevExpress.XtraVerticalGrid
             Controls.Add(display);
         }
 
+        // Focus and context menus of the control belong to the grid it hosts.
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            display.Focus();
+        }
+
+        protected override void OnContextMenuChanged(EventArgs e)
+        {
+            base.OnContextMenuChanged(e);
+            display.ContextMenu = ContextMenu;
+        }
+
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            display.ContextMenuStrip = ContextMenuStrip;
+        }
+
         #region settings
 
         public VGridRows Rows { get; }
 
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
-        public ToolTipController ToolTipController { get; set; }
+        /// <summary>Shows the hints the program gives for points of the control (GetActiveObjectInfo).</summary>
+        public ToolTipController ToolTipController
+        {
+            get => toolTipController;
+            set
+            {
+                toolTipController = value;
+                toolTipController?.AddClientControl(this);
+            }
+        }
+
+        private ToolTipController toolTipController;
 
         public VGridOptionsView OptionsView { get; } = new VGridOptionsView();
 
