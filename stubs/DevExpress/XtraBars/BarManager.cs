@@ -147,7 +147,7 @@ namespace DevExpress.XtraBars
         {
             if (string.IsNullOrEmpty(path))
                 return;
-            using (var key = Registry.CurrentUser.CreateSubKey(path))
+            using (var key = Registry.CurrentUser.CreateSubKey(KeyPath(path)))
             {
                 foreach (var bar in Bars)
                 {
@@ -167,7 +167,7 @@ namespace DevExpress.XtraBars
         {
             if (string.IsNullOrEmpty(path))
                 return;
-            using (var key = Registry.CurrentUser.OpenSubKey(path))
+            using (var key = Registry.CurrentUser.OpenSubKey(KeyPath(path)))
             {
                 if (key == null)
                     return;
@@ -177,15 +177,25 @@ namespace DevExpress.XtraBars
                     {
                         if (barKey == null)
                             continue;
-                        bar.DockStyle = (BarDockStyle)System.Enum.Parse(typeof(BarDockStyle), (string)barKey.GetValue("DockStyle", bar.DockStyle.ToString()));
-                        bar.DockRow = (int)barKey.GetValue("DockRow", bar.DockRow);
-                        bar.DockCol = (int)barKey.GetValue("DockCol", bar.DockCol);
-                        bar.Offset = (int)barKey.GetValue("Offset", bar.Offset);
-                        bar.Visible = bool.Parse((string)barKey.GetValue("Visible", bar.Visible.ToString()));
+                        // Values written in another form (or by another program) leave the bar as it is.
+                        if (System.Enum.TryParse(barKey.GetValue("DockStyle") as string, out BarDockStyle dockStyle))
+                            bar.DockStyle = dockStyle;
+                        if (barKey.GetValue("DockRow") is int row)
+                            bar.DockRow = row;
+                        if (barKey.GetValue("DockCol") is int col)
+                            bar.DockCol = col;
+                        if (barKey.GetValue("Offset") is int offset)
+                            bar.Offset = offset;
+                        if (bool.TryParse(barKey.GetValue("Visible") as string, out var visible))
+                            bar.Visible = visible;
                     }
                 }
             }
         }
+
+        // Key names are separated by backslashes; a folder path given as the place (with slashes)
+        // becomes nested keys.
+        private static string KeyPath(string path) => path.Replace('/', '\\').Trim('\\');
 
         private string LayoutName(Bar bar) => string.IsNullOrEmpty(bar.BarName) ? "Bar" + Bars.ToList().IndexOf(bar) : bar.BarName;
 
