@@ -85,7 +85,7 @@ namespace GSMConf.Configs.AGST
             }
             catch (Exception e)
             {
-                logger.LogDebug(e, "Ошибка при разборе \"LOCATORCONTROL\" {action} {reply}", action, reply?.reply);
+                log.LogDebug(e, "Ошибка при разборе \"LOCATORCONTROL\" {action} {reply}", action, reply?.reply);
             }
 
             // This command is status-only: no action builds a request, so every path returns null.

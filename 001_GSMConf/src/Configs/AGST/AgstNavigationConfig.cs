@@ -132,7 +132,7 @@ namespace GSMConf.Configs.AGST
             }
             catch (Exception e)
             {
-                _logger.LogDebug(e, "Ошибка при разборе \"NAVFILTERSTAT\" {action} {reply}", action,
+                log.LogDebug(e, "Ошибка при разборе \"NAVFILTERSTAT\" {action} {reply}", action,
                     reply?.reply);
             }
 
@@ -204,7 +204,7 @@ namespace GSMConf.Configs.AGST
             }
             catch (Exception e)
             {
-                _logger.LogDebug(e, "Ошибка при разборе \"SUPPORTEDNAV\" {supNavReply}", supNavReply);
+                log.LogDebug(e, "Ошибка при разборе \"SUPPORTEDNAV\" {supNavReply}", supNavReply);
             }
 
             return null;
@@ -563,7 +563,7 @@ namespace GSMConf.Configs.AGST
                         // On failure the time is reset to 1970-01-01. Fields assigned before the
                         // failure keep their new values.
                         DateTime = new DateTime(1970, 1, 1);
-                        _logger.LogDebug(e, "Не удалось разобрать команду GGSMSTAGE {p}", p);
+                        log.LogDebug(e, "Не удалось разобрать команду GGSMSTAGE {p}", p);
                     }
                 }
             }

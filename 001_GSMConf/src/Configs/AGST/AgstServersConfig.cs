@@ -238,7 +238,7 @@ namespace GSMConf.Configs.AGST
         /// </summary>
         public static Dictionary<int, SrvTransport[]> SupprotedTransport = new()
 		{
-			{ 1, new SrvTransport[] { SrvTransport.Wialon } },
+			{ 1, new SrvTransport[] { SrvTransport.JALVONOR } },
 			{ 2, new SrvTransport[] { SrvTransport.EGTS, SrvTransport.STP_MINSTRANS_OLD } },
 			{ 4, new SrvTransport[] { SrvTransport.TK_MONITOTING, } },
 			{ 8, new SrvTransport[] { SrvTransport.AGTP, } },

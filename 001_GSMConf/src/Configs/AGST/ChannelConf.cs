@@ -168,7 +168,7 @@ namespace GSMConf.Configs.AGST
                         // For level channels, bits 0 to 2 mean down, up and speed, and the fourth
                         // field is decimal. Otherwise bits 0 and 1 are used and the fourth field
                         // is hex.
-                        if (id == (int)ParamTypeId.Level)
+                        if (id == (int)AdaptiveType.ADAPTIVE_TYPE_LEVEL)
                         {
                             for (int i = 0; i < adaptconrtolflag.Length; i++)
                             {

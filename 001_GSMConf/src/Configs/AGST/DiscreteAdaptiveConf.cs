@@ -7,7 +7,7 @@ namespace GSMConf.Configs.AGST
 	/// </summary>
 	public class DiscreteAdaptiveConf : IAdaptiveConf
 	{
-		private ParamGroupForDiscr paramGroup = ParamGroupForDiscr.DataOut;
+		private ParamGroupForDiscr paramGroup = ParamGroupForDiscr.PARAM_GROUP_NO;
 
 		public bool eventsEnabled { get; set; } = false;
 		public bool valueEnabled { get; set; } = false;

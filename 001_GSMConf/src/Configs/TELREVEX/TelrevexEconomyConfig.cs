@@ -315,7 +315,7 @@ namespace GSMConf.Configs.AGST {
             } else if (reply?.reply == "0") {
                 tr = (3, ResourceTextConfig.AgstNtpConfig_stateControl_Reply0);
             } else {
-                logger.LogWarning(ResourceTextConfig.AgstNtpConfig_ParseNTPCONTROL_ParseNTPCONTROL_OutOfRange);
+                log.LogWarning(ResourceTextConfig.AgstNtpConfig_ParseNTPCONTROL_ParseNTPCONTROL_OutOfRange);
             }
             stateControl = tr.Item2;
 

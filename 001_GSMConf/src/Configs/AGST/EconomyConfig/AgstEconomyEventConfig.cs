@@ -240,11 +240,11 @@ namespace GSMConf.Configs.AGST.EconomyConfig
         {
             get
             {
-                if (source == (int)EventSource.Logic)
+                if (source == (int)EventSource.ET_LOGIC)
                 {
                     return LogicConditionCmd;
                 }
-                if(source==(int)EventSource.Timer)
+                if(source==(int)EventSource.ET_TIMER)
                 {
                     return timer.GetTimerConditionCmd(type);
                 }
@@ -253,11 +253,11 @@ namespace GSMConf.Configs.AGST.EconomyConfig
             set
             {
 
-                if (source == (int)EventSource.Logic)
+                if (source == (int)EventSource.ET_LOGIC)
                 {
                     LogicConditionCmd = value;
                 }
-                else if (source == (int)EventSource.Timer)
+                else if (source == (int)EventSource.ET_TIMER)
                 {
                     // timer receives the current Condition and returns its replacement.
                     Condition =timer.SetTimerConditionCmd(type,value,Condition);
@@ -279,11 +279,11 @@ namespace GSMConf.Configs.AGST.EconomyConfig
         {
             get
             {
-                if (wakeSource == (int)EventSource.Logic)
+                if (wakeSource == (int)EventSource.ET_LOGIC)
                 {
                     return WakeLogicConditionCmd;
                 }
-                if (wakeSource == (int)EventSource.Timer)
+                if (wakeSource == (int)EventSource.ET_TIMER)
                 {
                     return timerWake.GetTimerConditionCmd(wakeType);
                 }
@@ -292,11 +292,11 @@ namespace GSMConf.Configs.AGST.EconomyConfig
             set
             {
 
-                if (wakeSource == (int)EventSource.Logic)
+                if (wakeSource == (int)EventSource.ET_LOGIC)
                 {
                     WakeLogicConditionCmd = value;
                 }
-                else if (wakeSource == (int)EventSource.Timer)
+                else if (wakeSource == (int)EventSource.ET_TIMER)
                 {
                     WakeCondition = timerWake.SetTimerConditionCmd(wakeType, value,WakeCondition);
                 }
