@@ -61,7 +61,6 @@ namespace GSMConf
     using GSMConf.Forms.License;
     using GSMConf.Forms.MainFormRealization.EventControl;
     using GSMConf.Forms.MainFormRealization.HotButton;
-    using GSMConf.Forms.MainFormRealization.LicenseView;
     using GSMConf.Forms.MainFormRealization.MainAssistant.CureentConfig;
     using GSMConf.Forms.MainFormRealization.MainAssistant.DeviceParams;
     using GSMConf.Forms.MainFormRealization.MainAssistant.LogReservTransfer;
@@ -93,10 +92,7 @@ namespace GSMConf
     using Squirrel;
     using GSMConf.Forms.MainFormRealization.ActionWhenReadParseReservedTransferLogs;
     using GSMConf.CustomControl.AuxiliaryControls;
-    using LicenseServerLibrary;
     using System.Net.Http;
-    using ServersDataBase.SortDeviceData;
-    using ServersDataBase.RequestserverData.ModelData;
     using GSMConf.Domain.Config;
     using GSMConf.Domain.Logger;
     using DevExpress.XtraBars.Docking2010.Customization;
@@ -185,6 +181,13 @@ namespace GSMConf
         public readonly BindingList<ConnectedDeviceItem> connectedDevices = new BindingList<ConnectedDeviceItem>();
 
         internal AppConfig appConfig;
+        // The other names the files give the settings object.
+        internal AppConfig agk { get => appConfig; set => appConfig = value; }
+        internal AppConfig config => appConfig;
+        internal AppConfig modulesConf => appConfig;
+        internal AppConfig appSettings => appConfig;
+        internal AppConfig AppSettingsManager => appConfig;
+        internal AppConfig Settings => appConfig;
 
         internal GSMConf.View.IV mainView;
 
@@ -202,7 +205,7 @@ namespace GSMConf
 
         public bool isClickedRead = false;
 
-        internal GSMConf.LicenseManager.LicenseManager LicenseManager;
+        internal GSMConf.Forms.License.LicenseManager LicenseManager;
 
         ResourceLoadManager resourceLoadManager;
 
@@ -210,7 +213,7 @@ namespace GSMConf
 
         string autoLoadedProfilePath = null;
 
-        public GSMConf.Forms.ServerSettings serverForm = null;
+        public GSMConf.ServerSettings serverForm = null;
 
         GSMConf.Forms.PropertyForm propForm = null;
 
