@@ -383,7 +383,7 @@ namespace GSMConf
                         }
                         catch (Exception e)
                         {
-                            var commandList = string.Join(" :", task.commands.Select(x => $"{x.baseCommand}, reply-status: {x.reply.Status}, reply-responce: {x.reply.Response}"));
+                            var commandList = string.Join(" :", task.commands.Select(x => $"{x.baseCommand}, reply-status: {x.reply.status}, reply-responce: {x.reply.reply}"));
                             logger.LogWarning(ResourceTextUI.MainForm_LoadConfFromProfile_ExceptionFinishedCommand, commandList, e.Message);
                         }
                     }

@@ -11,5 +11,10 @@ namespace GSMConf.Domain.Device
         public List<CommandEntry> commands;
 
         public Action<IEnumerable<CommandEntry>> onFinished;
+
+        /// <summary>
+        /// Marks a batch whose replies come from a profile rather than from read commands.
+        /// </summary>
+        public bool excludeReadCmd;
     }
 }
