@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using DevExpress.Data.Helpers;
 using DevExpress.Utils.Extensions;
 using GSMConf.Devices;
 using GSMConf.Domain;

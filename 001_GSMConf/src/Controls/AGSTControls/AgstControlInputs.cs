@@ -20,6 +20,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using UserControlVolt = GSMConf.CustomControl.UserControlVolt;
 using GSMConf.Configs;
+using GSMConf.Domain.Device;
 
 namespace GSMConf.Controls.AGSTControls;
 
