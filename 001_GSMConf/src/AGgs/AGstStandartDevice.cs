@@ -8,7 +8,7 @@ using GSMConf;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Device.EncodingDevice;
+using static GSMConf.Domain.Device.EncodingDevice;
 using CommandEntry = GSMConf.Domain.Device.CommandEntry;
 
 namespace AGgs
