@@ -93,8 +93,6 @@ namespace GSMConf
     using GSMConf.Forms.MainFormRealization.ActionWhenReadParseReservedTransferLogs;
     using GSMConf.CustomControl.AuxiliaryControls;
     using System.Net.Http;
-    using ServersDataBase.SortDeviceData;
-    using ServersDataBase.RequestserverData.ModelData;
     using GSMConf.Domain.Config;
     using GSMConf.Domain.Logger;
     using DevExpress.XtraBars.Docking2010.Customization;
@@ -208,7 +206,7 @@ namespace GSMConf
 
         string autoLoadedProfilePath = null;
 
-        public GSMConf.Forms.ServerSettings serverForm = null;
+        public GSMConf.ServerSettings serverForm = null;
 
         GSMConf.Forms.PropertyForm propForm = null;
 

@@ -15,7 +15,6 @@ using GSMConf.Domain.Device;
 using GSMConf.Domain.Utility;
 using GSMConf.Servise;
 using GSMConf.Servises;
-using Dispatcher.Model;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
@@ -24,6 +23,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using GSMConf.Configs;
 
 namespace GSMConf.Controls.AGSTControls
 {
