@@ -50,7 +50,8 @@ internal class FwUpdateServerInteraction : IDisposable
         }
         try
         {
-            await tcpClient.ConnectAsync("fwupdate.example", 24874);
+            var (host, port) = Domain.ServerAddress.ResolveHost("fwupdate.example", 24874);
+            await tcpClient.ConnectAsync(host, port);
             if (tcpClient == null || !tcpClient.Connected)
             {
                 this.logger

@@ -502,6 +502,15 @@ namespace GSMConf.Domain
             set => Set(ref _updatePath, value);
         }
 
+        /// <summary>Saved servers of the remote configuration window.</summary>
+        public List<DevServer.Server> Servers { get; set; } = new List<DevServer.Server>();
+
+        /// <summary>
+        /// Server addresses to use instead of those the code names (key: the named address or its
+        /// start, such as "https://files.example/" or "fwupdate.example:24874"; value: what replaces it).
+        /// </summary>
+        public Dictionary<string, string> ServerAddresses { get; set; } = new Dictionary<string, string>();
+
         /// <summary>
         /// Beta choice of the property form while it is open; not saved.
         /// </summary>

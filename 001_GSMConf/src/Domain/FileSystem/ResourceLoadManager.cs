@@ -119,8 +119,8 @@ namespace GSMConf.Domain.FileSystem
                 logger: _logger,
                 resources: _resourceFromUpdate,
                 isUpdateResource: isUpdateResource,
-                urlNamesFileRemote: URL_FILE_WITH_NAMES_REMOTE,
-                urlResourceRemote: URL_BASE,
+                urlNamesFileRemote: ServerAddress.Resolve(URL_FILE_WITH_NAMES_REMOTE),
+                urlResourceRemote: ServerAddress.Resolve(URL_BASE),
                 periodUpdateMs: PERIOD_UPDATE_RESOURCE_MILLISECONDS,
                 questionHandler: this.QuestionUpdateResource);
 

@@ -20,7 +20,7 @@ namespace GSMConf.Domain.Can.GSMConf.DevServer
         private MainForm mainForm { get; set; }
         public bool getUpdateKey =true;
         internal bool waitTokenRefresh = true;
-        private readonly string address = "https://can-api.example/";
+        private readonly string address = ServerAddress.Resolve("https://can-api.example/");
     
 
         public CanClient(MainForm mainForm, ILogger logger)
