@@ -213,7 +213,7 @@ namespace GSMConf
         GSMConf.Forms.PropertyForm propForm = null;
 
 
-        public GSMConf.Forms.WhatNewForm WhatNewForm = null;
+        public GSMConf.WhatNewForm WhatNewForm = null;
 
         internal GSMConf.Forms.MainFormRealization.ResetVersion.ResetPasForm resetPasForm;
 

@@ -1,0 +1,6 @@
+global using System;
+global using System.Collections.Generic;
+global using System.Drawing;
+global using System.IO;
+global using System.Linq;
+global using System.Threading.Tasks;
