@@ -110,7 +110,6 @@ namespace GSMConf
     using GSMConf.Domain.Service_Device;
     using GSMConf.Devices.Tools;
     using GSMConf.Forms.SellectUserContols;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using GSMConf.Abstracts.Logger;
     using GSMConf.Domain.Event_Parsing_LOG_PACKAGE_Message;
     using GSMConf.Domain.Profile.Update_Profile;
@@ -217,7 +216,7 @@ namespace GSMConf
         GSMConf.Forms.PropertyForm propForm = null;
 
 
-        public GSMConf.Forms.WhatNewForm WhatNewForm = null;
+        public GSMConf.WhatNewForm WhatNewForm = null;
 
         internal GSMConf.Forms.MainFormRealization.ResetVersion.ResetPasForm resetPasForm;
 

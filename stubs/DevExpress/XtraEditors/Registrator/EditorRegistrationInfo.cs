@@ -42,9 +42,18 @@ namespace DevExpress.XtraEditors.Registrator
             return info;
         }
 
-        internal RepositoryItem CreateRepositoryItem(string editorTypeName)
+        // The repository item of the editor kind registered under the name, else of the nearest
+        // registered editor class the editor derives from.
+        internal RepositoryItem CreateRepositoryItem(string editorTypeName, Type editorType)
         {
             var info = Editors[editorTypeName];
+            for (var t = editorType; info == null && t != null; t = t.BaseType)
+                foreach (var candidate in Editors)
+                    if (candidate.EditorType == t)
+                    {
+                        info = candidate;
+                        break;
+                    }
             return info != null ? (RepositoryItem)Activator.CreateInstance(info.PropertiesType) : new RepositoryItem();
         }
     }
@@ -56,10 +65,6 @@ namespace DevExpress.XtraEditors.Registrator
             Name = name;
             EditorType = editorType;
             PropertiesType = propertiesType;
-            ViewInfoType = viewInfoType;
-            Painter = painter;
-            DesignTimeVisible = designTimeVisible;
-            Image = image;
         }
 
         public string Name { get; }
@@ -67,14 +72,6 @@ namespace DevExpress.XtraEditors.Registrator
         public Type EditorType { get; }
 
         public Type PropertiesType { get; }
-
-        public Type ViewInfoType { get; }
-
-        public BaseEditPainter Painter { get; }
-
-        public bool DesignTimeVisible { get; }
-
-        public Image Image { get; }
     }
 
     public class EditorClassInfoCollection : Collection<EditorClassInfo>
@@ -98,9 +95,6 @@ namespace DevExpress.XtraEditors.Registrator
     {
         public UserRepositoryItemAttribute(string registerMethodName)
         {
-            RegisterMethodName = registerMethodName;
         }
-
-        public string RegisterMethodName { get; }
     }
 }
