@@ -571,7 +571,7 @@ namespace GSMConf {
 
         public async Task AskPass(AgstSecureSettings ctrl, ConnectedDeviceItem it, bool isLoad = false)
         {
-            DialogRequest DRequest = new DialogRequest(DialogKind.EnterSecurePassword, title: ResourceTextUI.MainForm_AskPass_DialogTitle, "", new DialogDataRequest.SecurePasswordDialogDataRequest(it));
+            DialogRequest DRequest = new DialogRequest(DialogKind.EnterSecurePassword, title: ResourceTextUI.MainForm_AskPass_DialogTitle, "", new Domain.DialogSystem.DialogDataRequest.SecurePasswordDialogDataRequest(it));
 
             DialogHandlerResult result = await ddIoC.DialogManager.DialogEnqueueSingleDetachedAsync(DRequest, "ErrorForm", "Введите пароль", 905);
 

@@ -500,7 +500,7 @@ public partial class MainForm : XtraForm
             // The dialog is queued detached because the process may be ending. If the dialog
             // system itself throws, a plain MessageBox is the fallback.
             var dialogRequest = new Domain.DialogSystem.DialogRequest(Domain.DialogSystem.DialogKind.Info, ResourceTextUI.MainForm_UnhandledException_DialogTitle, e.Message +  ' ' + e.StackTrace);
-            DialogManager.DialogEnqueueDetachedAsync(dialogRequest);
+            dd.DialogManager.DialogEnqueueDetachedAsync(dialogRequest);
         }
         catch (Exception _)
         {

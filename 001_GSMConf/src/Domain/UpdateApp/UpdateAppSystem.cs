@@ -188,7 +188,7 @@ namespace GSMConf.Domain.UpdateApp
                     "",
                     dialogData);
 
-                DialogResponse responseDialog = await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequested);
+                DialogHandlerResult responseDialog = await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequested);
               
                 // Any answer other than Yes, including closing the dialog, counts as declining.
                 if (responseDialog.DialogResult != DialogResult.Yes)

@@ -585,7 +585,7 @@ namespace GSMConf.Forms.License
                 ResourceTextUI.LicenseLoadForm_ribeDeleteUnlimited_ButtonClick_DialogMessage);
 
 
-            DialogResponse result = await GlobalData.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
+            DialogHandlerResult result = await GlobalData.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
             // Any answer other than Yes, including closing the dialog, cancels the delete.
             if (result.DialogResult != DialogResult.Yes)
             {
@@ -607,7 +607,7 @@ namespace GSMConf.Forms.License
             DialogRequest dialogRequest = new DialogRequest(DialogKind.Question, ResourceTextUI.LicenseLoadForm_ribeDeletedList_ButtonClick_DialogTitle,
                 ResourceTextUI.LicenseLoadForm_ribeDeletedList_ButtonClick_DialogMessage);
 
-            DialogResponse result = await GlobalData.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
+            DialogHandlerResult result = await GlobalData.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
             if (result.DialogResult != DialogResult.Yes) { return; }
 
             _loadingFormController.SetLoading();
@@ -624,7 +624,7 @@ namespace GSMConf.Forms.License
             DialogRequest dialogRequest = new DialogRequest(DialogKind.Question,ResourceTextUI.LicenseLoadForm_ribeRestoreUnlimited_ButtonClick_DialogTitle, 
                 ResourceTextUI.LicenseLoadForm_ribeRestoreUnlimited_ButtonClick_DialogMessage);
 
-            DialogResponse result = await GlobalData.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
+            DialogHandlerResult result = await GlobalData.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
             if (result.DialogResult != DialogResult.Yes) { return; }
 
             _loadingFormController.SetLoading();
@@ -658,7 +658,7 @@ namespace GSMConf.Forms.License
             DialogRequest dialogRequest = new DialogRequest(DialogKind.Question, ResourceTextUI.LicenseLoadForm_ribeRestoreList_ButtonClick_DialogTitle,
                 ResourceTextUI.LicenseLoadForm_ribeRestoreList_ButtonClick_DialogMessage);
 
-            DialogResponse result = await GlobalData.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
+            DialogHandlerResult result = await GlobalData.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
             if (result.DialogResult != DialogResult.Yes) { return; }
 
             _loadingFormController.SetLoading();

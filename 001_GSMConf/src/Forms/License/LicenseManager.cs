@@ -151,7 +151,7 @@ namespace GSMConf.Forms.License
                 ResourceTextUI.LicenseManager_LicenseServiceNeedUpdateLicense_DialogMessage);
             // This waits until the user answers the queued dialog. Only Yes starts an update; any
             // other result leaves the licence as it is.
-            DialogResult res = (await DialogSystem.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest)).DialogResult;
+            DialogResult res = (await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest)).DialogResult;
             if (res == DialogResult.Yes)
             {
                 // UpdateLicense is synchronous and is not awaited here.
@@ -169,7 +169,7 @@ namespace GSMConf.Forms.License
             Domain.DialogSystem.DialogRequest dialogRequest = new Domain.DialogSystem.DialogRequest(Domain.DialogSystem.DialogKind.Info,
                 ResourceTextUI.LicenseManager_LicenseServiceMessageDeletedLicense_DialogTitle,
                 string.Format(ResourceTextUI.LicenseManager_LicenseServiceMessageDeletedLicense_DialogMessage, message));
-            await DialogSystem.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
+            await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace GSMConf.Forms.License
             Domain.DialogSystem.DialogRequest dialogRequest = new Domain.DialogSystem.DialogRequest(Domain.DialogSystem.DialogKind.Info,
                 ResourceTextUI.LicenseManager_ShowMessageDateEndingLicense_DialogTitle,
                 (message ?? ""));
-            await DialogSystem.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
+            await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
         }
 
         internal string GetMessage(IAGDeviceBase agdDevice)
