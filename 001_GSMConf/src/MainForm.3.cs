@@ -285,7 +285,7 @@ namespace GSMConf
 
                 // For a USB chat that reports a version, that version is parsed into fw after the
                 // one read from the file.
-                if (adev.chat is ChatUsb chat && chat.currentVersion != null)
+                if (adev.chat is AgtpDeviceChat chat && chat.currentVersion != null)
                 {
                     fw.ParseVersionFirmware(chat.currentVersion.Version.Trim());
                 }
@@ -383,7 +383,7 @@ namespace GSMConf
                         }
                         catch (Exception e)
                         {
-                            var commandList = string.Join(" :", task.commands.Select(x => $"{x.baseCommand}, reply-status: {x.reply.Status}, reply-responce: {x.reply.Response}"));
+                            var commandList = string.Join(" :", task.commands.Select(x => $"{x.baseCommand}, reply-status: {x.reply.status}, reply-responce: {x.reply.reply}"));
                             logger.LogWarning(ResourceTextUI.MainForm_LoadConfFromProfile_ExceptionFinishedCommand, commandList, e.Message);
                         }
                     }
@@ -708,8 +708,8 @@ namespace GSMConf
                     Invoke(new Action(() => {
                         // A reply must be longer than three characters and parse as an int. For
                         // example, "250" hides the bar, while "0250" shows 250.
-                        if (task?.reply?.Response != null && task.reply.Response.Length > 3 &&
-                                int.TryParse(task.reply.Response, out var current))
+                        if (task?.reply?.reply != null && task.reply.reply.Length > 3 &&
+                                int.TryParse(task.reply.reply, out var current))
                         {
                             item.Value = current;
                             var intensity = Domain.Configs.SystemNumber.ConvertAnalagValueToMeasured((Domain.Configs.TypeConfigNumber)(int)item.Type, current);

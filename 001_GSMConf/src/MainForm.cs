@@ -61,7 +61,6 @@ namespace GSMConf
     using GSMConf.Forms.License;
     using GSMConf.Forms.MainFormRealization.EventControl;
     using GSMConf.Forms.MainFormRealization.HotButton;
-    using GSMConf.Forms.MainFormRealization.LicenseView;
     using GSMConf.Forms.MainFormRealization.MainAssistant.CureentConfig;
     using GSMConf.Forms.MainFormRealization.MainAssistant.DeviceParams;
     using GSMConf.Forms.MainFormRealization.MainAssistant.LogReservTransfer;
@@ -93,7 +92,6 @@ namespace GSMConf
     using Squirrel;
     using GSMConf.Forms.MainFormRealization.ActionWhenReadParseReservedTransferLogs;
     using GSMConf.CustomControl.AuxiliaryControls;
-    using LicenseServerLibrary;
     using System.Net.Http;
     using GSMConf.Domain.Config;
     using GSMConf.Domain.Logger;
@@ -101,7 +99,6 @@ namespace GSMConf
     using GSMConf.Controls.TransferBrowserAssistant;
     using GSMConf.Controls.TransferBrowserAssistant.Script;
     using GSMConf.Domain.Command;
-    using GSMConf.Domain.Utility.Parsing;
     using GSMConf.Forms.MainFormRealization.MainAssistant;
     using GSMConf.Domain.Timer;
     using GSMConf.Domain.Process;
@@ -113,7 +110,6 @@ namespace GSMConf
     using GSMConf.Domain.Service_Device;
     using GSMConf.Devices.Tools;
     using GSMConf.Forms.SellectUserContols;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using GSMConf.Abstracts.Logger;
     using GSMConf.Domain.Event_Parsing_LOG_PACKAGE_Message;
     using GSMConf.Domain.Profile.Update_Profile;
@@ -183,6 +179,13 @@ namespace GSMConf
         public readonly BindingList<ConnectedDeviceItem> connectedDevices = new BindingList<ConnectedDeviceItem>();
 
         internal AppConfig appConfig;
+        // The other names the files give the settings object.
+        internal AppConfig agk { get => appConfig; set => appConfig = value; }
+        internal AppConfig config => appConfig;
+        internal AppConfig modulesConf => appConfig;
+        internal AppConfig appSettings => appConfig;
+        internal AppConfig AppSettingsManager => appConfig;
+        internal AppConfig Settings => appConfig;
 
         internal GSMConf.View.IV mainView;
 
@@ -200,7 +203,7 @@ namespace GSMConf
 
         public bool isClickedRead = false;
 
-        internal GSMConf.LicenseManager.LicenseManager LicenseManager;
+        internal GSMConf.Forms.License.LicenseManager LicenseManager;
 
         ResourceLoadManager resourceLoadManager;
 

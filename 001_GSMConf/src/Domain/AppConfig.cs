@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using DevExpress.Utils;
 using GSMConf.Domain.Session;
 using GSMConf.Domain.Version;
 using Newtonsoft.Json;
@@ -502,6 +504,13 @@ namespace GSMConf.Domain
             set => Set(ref _updatePath, value);
         }
 
+<<<<<<< HEAD
+        /// <summary>Address of the licence server: the local stand-in, on this machine.</summary>
+        public string licenseServerPath { get; set; } = "http://127.0.0.1:8790";
+
+        /// <summary>This installation's identifier (server_id) at the licence server.</summary>
+        public string licenseServerId { get; set; } = System.Guid.NewGuid().ToString();
+=======
         /// <summary>Saved servers of the remote configuration window.</summary>
         public List<DevServer.Server> Servers { get; set; } = new List<DevServer.Server>();
 
@@ -510,6 +519,7 @@ namespace GSMConf.Domain
         /// start, such as "https://files.example/" or "fwupdate.example:24874"; value: what replaces it).
         /// </summary>
         public Dictionary<string, string> ServerAddresses { get; set; } = new Dictionary<string, string>();
+>>>>>>> h-remote
 
         /// <summary>
         /// Beta choice of the property form while it is open; not saved.
@@ -534,6 +544,17 @@ namespace GSMConf.Domain
         public void NotifyConfigChanged(string propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        /// <summary>
+        /// Makes the default fonts of the controls follow largeFont.
+        /// </summary>
+        public Task DefaultFontSettingsAsync()
+        {
+            bool large = largeFont == true;
+            AppearanceObject.DefaultFont = large ? FontParameter.BigFont : FontParameter.LittleFont;
+            AppearanceObject.DefaultMenuFont = large ? FontParameter.BigMenuFont : FontParameter.LittleMenuFont;
+            return Task.CompletedTask;
         }
 
         public void Save()

@@ -42,4 +42,12 @@ namespace DevExpress.Utils
         Show,
         Hide
     }
+
+    // Where an element sits relative to a caption's text.
+    public enum GroupElementLocation
+    {
+        Default,
+        BeforeText,
+        AfterText
+    }
 }

@@ -7,11 +7,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
 using Microsoft.Win32;
 
 namespace DevExpress.XtraBars
 {
-    public class BarManager : Component, ISupportInitialize
+    public class BarManager : Component, ISupportInitialize, IDXMenuManager
     {
         private int initLevel;
         private bool largeIcons;
@@ -53,6 +55,9 @@ namespace DevExpress.XtraBars
 
         /// <summary>The controller of the bar items' tool tips; the strips show the tool tips themselves.</summary>
         public ToolTipController ToolTipController { get; set; }
+
+        /// <summary>The repository items of the manager's edit items.</summary>
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
         public BarManagerOptionsStubGlyphs OptionsStubGlyphs { get; } = new BarManagerOptionsStubGlyphs();
 
@@ -108,6 +113,30 @@ namespace DevExpress.XtraBars
             ArrangeBars();
         }
 
+        /// <summary>Shows a menu of a control (a grid's or an editor's) at a point of that control.</summary>
+        public void ShowPopupMenu(DXPopupMenu menu, Control control, Point pos)
+        {
+            var strip = new ContextMenuStrip();
+            Fill(strip.Items, menu.Items);
+            strip.Closed += (s, e) => control.BeginInvoke(new System.Action(strip.Dispose));
+            strip.Show(control, pos);
+        }
+
+        private static void Fill(ToolStripItemCollection target, DXMenuItemCollection items)
+        {
+            foreach (var item in items.Where(i => i.Visible))
+            {
+                if (item.BeginGroup && target.Count > 0)
+                    target.Add(new ToolStripSeparator());
+                var stripItem = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled, Image = item.ImageOptions.GetImage() };
+                if (item is DXSubMenuItem sub && !(item is DXPopupMenu) && sub.Items.Count > 0)
+                    Fill(stripItem.DropDownItems, sub.Items);
+                else
+                    stripItem.Click += (s, e) => item.OnClick();
+                target.Add(stripItem);
+            }
+        }
+
         public void SaveLayoutToRegistry()
         {
             SaveLayoutToRegistry(RegistryPath);
@@ -118,7 +147,7 @@ namespace DevExpress.XtraBars
         {
             if (string.IsNullOrEmpty(path))
                 return;
-            using (var key = Registry.CurrentUser.CreateSubKey(path))
+            using (var key = Registry.CurrentUser.CreateSubKey(KeyPath(path)))
             {
                 foreach (var bar in Bars)
                 {
@@ -138,7 +167,7 @@ namespace DevExpress.XtraBars
         {
             if (string.IsNullOrEmpty(path))
                 return;
-            using (var key = Registry.CurrentUser.OpenSubKey(path))
+            using (var key = Registry.CurrentUser.OpenSubKey(KeyPath(path)))
             {
                 if (key == null)
                     return;
@@ -148,15 +177,25 @@ namespace DevExpress.XtraBars
                     {
                         if (barKey == null)
                             continue;
-                        bar.DockStyle = (BarDockStyle)System.Enum.Parse(typeof(BarDockStyle), (string)barKey.GetValue("DockStyle", bar.DockStyle.ToString()));
-                        bar.DockRow = (int)barKey.GetValue("DockRow", bar.DockRow);
-                        bar.DockCol = (int)barKey.GetValue("DockCol", bar.DockCol);
-                        bar.Offset = (int)barKey.GetValue("Offset", bar.Offset);
-                        bar.Visible = bool.Parse((string)barKey.GetValue("Visible", bar.Visible.ToString()));
+                        // Values written in another form (or by another program) leave the bar as it is.
+                        if (System.Enum.TryParse(barKey.GetValue("DockStyle") as string, out BarDockStyle dockStyle))
+                            bar.DockStyle = dockStyle;
+                        if (barKey.GetValue("DockRow") is int row)
+                            bar.DockRow = row;
+                        if (barKey.GetValue("DockCol") is int col)
+                            bar.DockCol = col;
+                        if (barKey.GetValue("Offset") is int offset)
+                            bar.Offset = offset;
+                        if (bool.TryParse(barKey.GetValue("Visible") as string, out var visible))
+                            bar.Visible = visible;
                     }
                 }
             }
         }
+
+        // Key names are separated by backslashes; a folder path given as the place (with slashes)
+        // becomes nested keys.
+        private static string KeyPath(string path) => path.Replace('/', '\\').Trim('\\');
 
         private string LayoutName(Bar bar) => string.IsNullOrEmpty(bar.BarName) ? "Bar" + Bars.ToList().IndexOf(bar) : bar.BarName;
 

@@ -52,6 +52,18 @@ namespace DevExpress.XtraGrid
             base.OnMouseMove(e);
         }
 
+        protected override void OnMouseLeave(System.EventArgs e)
+        {
+            owner.RaiseMouseLeaveFromDisplay(e);
+            base.OnMouseLeave(e);
+        }
+
+        protected override void OnMouseHover(System.EventArgs e)
+        {
+            owner.RaiseMouseHoverFromDisplay(e);
+            base.OnMouseHover(e);
+        }
+
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             var args = new HandledMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
@@ -89,6 +101,24 @@ namespace DevExpress.XtraGrid
 
         /// <summary>The view's keyboard handling; true when the key was used.</summary>
         public System.Func<KeyEventArgs, bool> KeyHook { get; set; }
+
+        protected override void OnDragEnter(DragEventArgs e)
+        {
+            base.OnDragEnter(e);
+            owner.RaiseDragEnterFromDisplay(e);
+        }
+
+        protected override void OnDragOver(DragEventArgs e)
+        {
+            base.OnDragOver(e);
+            owner.RaiseDragOverFromDisplay(e);
+        }
+
+        protected override void OnDragDrop(DragEventArgs e)
+        {
+            base.OnDragDrop(e);
+            owner.RaiseDragDropFromDisplay(e);
+        }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {

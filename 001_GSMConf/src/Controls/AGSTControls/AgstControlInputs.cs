@@ -19,6 +19,8 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using UserControlVolt = GSMConf.CustomControl.UserControlVolt;
+using GSMConf.Configs;
+using GSMConf.Domain.Device;
 
 namespace GSMConf.Controls.AGSTControls;
 

@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using DevExpress.XtraEditors.DXErrorProvider;
 using GSMConf.Configs.AGST;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
@@ -15,7 +14,6 @@ using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
-using GSMConf.Logger;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 

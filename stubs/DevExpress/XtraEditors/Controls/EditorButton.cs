@@ -126,8 +126,6 @@ namespace DevExpress.XtraEditors.Controls
 
         public bool IsLeft { get; set; }
 
-        public bool IsDefaultButton { get; set; }
-
         public EditorButtonImageOptions ImageOptions { get; }
 
         public Image Image
@@ -166,23 +164,23 @@ namespace DevExpress.XtraEditors.Controls
                     case ButtonPredefines.Combo:
                     case ButtonPredefines.Down:
                     case ButtonPredefines.DropDown:
-                    case ButtonPredefines.SpinDown: return "▾";
+                    case ButtonPredefines.SpinDown: return "v";
                     case ButtonPredefines.Up:
-                    case ButtonPredefines.SpinUp: return "▴";
+                    case ButtonPredefines.SpinUp: return "^";
                     case ButtonPredefines.Left:
-                    case ButtonPredefines.SpinLeft: return "◂";
+                    case ButtonPredefines.SpinLeft: return "<";
                     case ButtonPredefines.Right:
-                    case ButtonPredefines.SpinRight: return "▸";
+                    case ButtonPredefines.SpinRight: return ">";
                     case ButtonPredefines.Delete:
                     case ButtonPredefines.Close:
-                    case ButtonPredefines.Clear: return "×";
-                    case ButtonPredefines.OK: return "✓";
+                    case ButtonPredefines.Clear: return "x";
+                    case ButtonPredefines.OK: return "OK";
                     case ButtonPredefines.Plus: return "+";
-                    case ButtonPredefines.Minus: return "−";
-                    case ButtonPredefines.Search: return "⌕";
+                    case ButtonPredefines.Minus: return "-";
+                    case ButtonPredefines.Search: return "?";
                     case ButtonPredefines.Glyph:
                     case ButtonPredefines.Separator: return string.Empty;
-                    default: return "…";
+                    default: return "...";
                 }
             }
         }
@@ -208,6 +206,14 @@ namespace DevExpress.XtraEditors.Controls
 
         public void Remove(EditorButton button) => List.Remove(button);
 
+        // Removes every button that matches.
+        public void Remove(Predicate<EditorButton> match)
+        {
+            for (int i = List.Count - 1; i >= 0; i--)
+                if (match((EditorButton)List[i]))
+                    List.RemoveAt(i);
+        }
+
         public int IndexOf(EditorButton button) => List.IndexOf(button);
 
         public bool Contains(EditorButton button) => List.Contains(button);
@@ -216,18 +222,6 @@ namespace DevExpress.XtraEditors.Controls
         {
             foreach (EditorButton b in List)
                 yield return b;
-        }
-
-        public int VisibleCount
-        {
-            get
-            {
-                int n = 0;
-                foreach (EditorButton b in List)
-                    if (b.Visible)
-                        n++;
-                return n;
-            }
         }
 
         internal void Assign(EditorButtonCollection source)

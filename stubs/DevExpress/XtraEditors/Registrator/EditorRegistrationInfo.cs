@@ -35,13 +35,25 @@ namespace DevExpress.XtraEditors.Registrator
             e.Add(new EditorClassInfo("TrackBarControl", typeof(TrackBarControl), typeof(RepositoryItemTrackBar), typeof(ViewInfo.TrackBarViewInfo), null, true, null));
             e.Add(new EditorClassInfo("PictureEdit", typeof(PictureEdit), typeof(RepositoryItemPictureEdit), null, null, true, null));
             e.Add(new EditorClassInfo("ToggleSwitch", typeof(ToggleSwitch), typeof(RepositoryItemToggleSwitch), null, null, true, null));
+            e.Add(new EditorClassInfo("CheckedComboBoxEdit", typeof(CheckedComboBoxEdit), typeof(RepositoryItemCheckedComboBoxEdit), null, null, true, null));
+            e.Add(new EditorClassInfo("ImageComboBoxEdit", typeof(ComboBoxEdit), typeof(RepositoryItemImageComboBox), null, null, true, null));
+            e.Add(new EditorClassInfo("GridLookUpEdit", typeof(GridLookUpEdit), typeof(RepositoryItemGridLookUpEdit), null, null, true, null));
             e.Add(new EditorClassInfo("RadioGroup", typeof(RadioGroup), typeof(RepositoryItemRadioGroup), null, null, true, null));
             return info;
         }
 
-        internal RepositoryItem CreateRepositoryItem(string editorTypeName)
+        // The repository item of the editor kind registered under the name, else of the nearest
+        // registered editor class the editor derives from.
+        internal RepositoryItem CreateRepositoryItem(string editorTypeName, Type editorType)
         {
             var info = Editors[editorTypeName];
+            for (var t = editorType; info == null && t != null; t = t.BaseType)
+                foreach (var candidate in Editors)
+                    if (candidate.EditorType == t)
+                    {
+                        info = candidate;
+                        break;
+                    }
             return info != null ? (RepositoryItem)Activator.CreateInstance(info.PropertiesType) : new RepositoryItem();
         }
     }
@@ -53,10 +65,6 @@ namespace DevExpress.XtraEditors.Registrator
             Name = name;
             EditorType = editorType;
             PropertiesType = propertiesType;
-            ViewInfoType = viewInfoType;
-            Painter = painter;
-            DesignTimeVisible = designTimeVisible;
-            Image = image;
         }
 
         public string Name { get; }
@@ -64,14 +72,6 @@ namespace DevExpress.XtraEditors.Registrator
         public Type EditorType { get; }
 
         public Type PropertiesType { get; }
-
-        public Type ViewInfoType { get; }
-
-        public BaseEditPainter Painter { get; }
-
-        public bool DesignTimeVisible { get; }
-
-        public Image Image { get; }
     }
 
     public class EditorClassInfoCollection : Collection<EditorClassInfo>
@@ -95,9 +95,6 @@ namespace DevExpress.XtraEditors.Registrator
     {
         public UserRepositoryItemAttribute(string registerMethodName)
         {
-            RegisterMethodName = registerMethodName;
         }
-
-        public string RegisterMethodName { get; }
     }
 }
