@@ -504,13 +504,12 @@ namespace GSMConf.Domain
             set => Set(ref _updatePath, value);
         }
 
-<<<<<<< HEAD
         /// <summary>Address of the licence server: the local stand-in, on this machine.</summary>
         public string licenseServerPath { get; set; } = "http://127.0.0.1:8790";
 
         /// <summary>This installation's identifier (server_id) at the licence server.</summary>
         public string licenseServerId { get; set; } = System.Guid.NewGuid().ToString();
-=======
+
         /// <summary>Saved servers of the remote configuration window.</summary>
         public List<DevServer.Server> Servers { get; set; } = new List<DevServer.Server>();
 
@@ -519,7 +518,6 @@ namespace GSMConf.Domain
         /// start, such as "https://files.example/" or "fwupdate.example:24874"; value: what replaces it).
         /// </summary>
         public Dictionary<string, string> ServerAddresses { get; set; } = new Dictionary<string, string>();
->>>>>>> h-remote
 
         /// <summary>
         /// Beta choice of the property form while it is open; not saved.
