@@ -3,7 +3,6 @@ using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.DialogSystem;
-using GSMConf.FwUpdate;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
