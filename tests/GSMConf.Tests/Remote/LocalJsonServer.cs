@@ -86,7 +86,10 @@ namespace GSMConf.Tests.Remote
                     var head = Encoding.ASCII.GetBytes($"HTTP/1.1 {status} X\r\nContent-Type: application/json\r\n" +
                                                       $"Content-Length: {content.Length}\r\nConnection: close\r\n\r\n");
                     stream.Write(head, 0, head.Length);
-                    stream.Write(content, 0, content.Length);
+                    if (requestLine[0] != "HEAD")
+                    {
+                        stream.Write(content, 0, content.Length);
+                    }
                 }
             }
         }

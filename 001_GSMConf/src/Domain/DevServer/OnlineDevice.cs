@@ -35,9 +35,10 @@ public class OnlineDevice
     public bool isSelected { get; set; }
 
     /// <summary>
-    /// Устройство участвует в работе (строка проходит фильтр списка)
+    /// Устройство участвует в работе: список окна показывает только такие (фильтр working==true),
+    /// поэтому устройство, добавленное из списка сервера, сразу участвует
     /// </summary>
-    public bool working { get; set; }
+    public bool working { get; set; } = true;
 
     public DateTime? LastTimeAddDevice { get; set; }
 
