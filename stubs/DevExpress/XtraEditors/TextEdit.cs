@@ -69,8 +69,27 @@ namespace DevExpress.XtraEditors
         {
             if (updatingBox)
                 return;
-            EditValue = ParseText(box.Text);
+            if (MatchesMask(box.Text))
+                EditValue = ParseText(box.Text);
             OnTextChanged(EventArgs.Empty);
+        }
+
+        // With a RegEx mask only text the expression matches as a whole (or no text) becomes the
+        // edit value; other text stays in the box until it is completed or the editor is left.
+        bool MatchesMask(string text)
+        {
+            var mask = Properties.Mask;
+            if (mask.MaskType != Mask.MaskType.RegEx || string.IsNullOrEmpty(mask.EditMask) || string.IsNullOrEmpty(text))
+                return true;
+            return System.Text.RegularExpressions.Regex.IsMatch(text, "^(?:" + mask.EditMask + ")$");
+        }
+
+        // Leaving the editor with text the mask does not match shows the edit value again.
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (!e.Cancel && box != null && !MatchesMask(box.Text))
+                RefreshDisplay();
         }
 
         protected override void RefreshDisplay()
