@@ -93,6 +93,11 @@ namespace DevExpress.Skins
             Set("Success", Color.FromArgb(67, 160, 71));
         }
 
+        // The colors of the skin the application uses now.
+        public static SkinColors Instance => CommonSkins.GetSkin(UserLookAndFeel.Default).Colors;
+
+        public Color Warning => this["Warning"];
+
         void Set(string name, Color color) => colors[name] = color;
 
         // The named color, or Color.Empty when the skin has none of that name.
