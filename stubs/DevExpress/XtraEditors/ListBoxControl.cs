@@ -12,7 +12,7 @@ using DevExpress.Utils.Drawing;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseListBoxControl : ListBox
+    public class BaseListBoxControl : ListBox, ISupportInitialize
     {
         ListBoxDrawItemEventHandler drawItem;
         EventHandler<ScrollBarCustomDrawEventArgs> customDrawScroll;
@@ -59,6 +59,14 @@ namespace DevExpress.XtraEditors
         {
             add { customDrawScroll += value; Invalidate(); }
             remove { customDrawScroll -= value; Invalidate(); }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         public void MakeItemVisible(int index)
