@@ -7,12 +7,13 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : UserControl, ISupportInitialize
+    public class GridControl : EditorContainer, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
 
@@ -128,18 +129,6 @@ namespace DevExpress.XtraGrid
 
         public RepositoryItemCollection RepositoryItems { get; }
 
-        /// <summary>Shows the hints the program gives for points of the control (GetActiveObjectInfo).</summary>
-        public ToolTipController ToolTipController
-        {
-            get => toolTipController;
-            set
-            {
-                toolTipController = value;
-                toolTipController?.AddClientControl(this);
-            }
-        }
-
-        private ToolTipController toolTipController;
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
 

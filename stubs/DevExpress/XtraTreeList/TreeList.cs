@@ -12,6 +12,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Data;
@@ -21,7 +22,7 @@ using DevExpress.XtraTreeList.ViewInfo;
 
 namespace DevExpress.XtraTreeList
 {
-    public class TreeList : Control, ISupportInitialize
+    public class TreeList : EditorContainer, ISupportInitialize
     {
         private readonly TreeView view;
         private readonly List<TreeListNode> selection = new List<TreeListNode>();

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Data;
@@ -20,7 +21,7 @@ using DevExpress.XtraVerticalGrid.StyleFormatConditions;
 
 namespace DevExpress.XtraVerticalGrid
 {
-    public abstract class VGridControlBase : Control, ISupportInitialize
+    public abstract class VGridControlBase : EditorContainer, ISupportInitialize
     {
         /// <summary>One line of the display: a row, or one cell of a multi-editor row.</summary>
         private sealed class Line
@@ -107,18 +108,6 @@ namespace DevExpress.XtraVerticalGrid
 
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
-        /// <summary>Shows the hints the program gives for points of the control (GetActiveObjectInfo).</summary>
-        public ToolTipController ToolTipController
-        {
-            get => toolTipController;
-            set
-            {
-                toolTipController = value;
-                toolTipController?.AddClientControl(this);
-            }
-        }
-
-        private ToolTipController toolTipController;
 
         public VGridOptionsView OptionsView { get; } = new VGridOptionsView();
 
@@ -505,6 +494,7 @@ namespace DevExpress.XtraVerticalGrid
         {
             var appearance = new AppearanceObject();
             appearance.Assign(line.Row is CategoryRow ? Appearance.Category : Appearance.RowHeaderPanel);
+            Merge(appearance, line.Row.Appearance);
             Merge(appearance, line.Row.AppearanceHeader);
             return appearance;
         }
@@ -518,6 +508,7 @@ namespace DevExpress.XtraVerticalGrid
                 Merge(appearance, Appearance.ReadOnlyRow);
             if (!line.Row.Enabled)
                 Merge(appearance, Appearance.DisabledRow);
+            Merge(appearance, line.Row.Appearance);
             Merge(appearance, line.Row.AppearanceCell);
             var disabling = DisablingBehavior(line.Properties, recordIndex);
             if (disabling != null)
@@ -628,7 +619,7 @@ namespace DevExpress.XtraVerticalGrid
             if (line == null || e.Button != MouseButtons.Left)
                 return;
             if (line.Row.HasChildren && e.ColumnIndex == -1 && line.Row.AllowCollapse != DefaultBoolean.False
-                && !(line.Row is CategoryRow category && !category.ShowCollapseButton))
+                && !(line.Row is CategoryRow category && category.ShowCollapseButton == DefaultBoolean.False))
             {
                 line.Row.Expanded = !line.Row.Expanded;
                 return;

@@ -19,7 +19,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public bool AllowMoveToCustomizationForm { get; set; } = true;
 
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
 
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
 

@@ -85,8 +85,10 @@ namespace DevExpress.XtraVerticalGrid.Rows
 
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
 
-        /// <summary>The appearance of the row's value cells.</summary>
-        public AppearanceObject Appearance => AppearanceCell;
+        /// <summary>The appearance of the whole row, with its header and value cell parts.</summary>
+        public RowAppearanceCollection Appearance => appearance ??= new RowAppearanceCollection(this);
+
+        private RowAppearanceCollection appearance;
 
         public override string ToString() => Properties.Caption;
     }

@@ -1,4 +1,6 @@
 // Stand-in for DevExpress (not served by any registry): a caption row that groups the rows under it.
+using DevExpress.Utils;
+
 namespace DevExpress.XtraVerticalGrid.Rows
 {
     public class CategoryRow : BaseRow
@@ -18,6 +20,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
 
         internal override RowProperties GetProperties() => properties;
 
-        public bool ShowCollapseButton { get; set; } = true;
+        public DefaultBoolean ShowCollapseButton { get; set; } = DefaultBoolean.Default;
     }
 }

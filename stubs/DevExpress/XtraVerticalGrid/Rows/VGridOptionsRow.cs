@@ -1,4 +1,6 @@
 // Stand-in for DevExpress (not served by any registry): what a user may do with a vertical grid row.
+using DevExpress.Utils;
+
 namespace DevExpress.XtraVerticalGrid.Rows
 {
     public class VGridOptionsRow
@@ -9,7 +11,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
 
         public bool AllowSize { get; set; } = true;
 
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; } = DefaultBoolean.Default;
 
         public bool AllowMoveToCustomizationForm { get; set; } = true;
 

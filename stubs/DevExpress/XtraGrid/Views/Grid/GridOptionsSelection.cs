@@ -1,4 +1,6 @@
 // Stand-in for DevExpress (not served by any registry): how rows and cells of a grid view are selected.
+using DevExpress.Utils;
+
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsSelection : DevExpress.XtraGrid.Views.Base.ColumnViewOptionsSelection
@@ -10,8 +12,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int CheckBoxSelectorColumnWidth { get; set; }
 
-        public bool ShowCheckBoxSelectorInColumnHeader { get; set; } = true;
+        public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; } = DefaultBoolean.Default;
 
-        public bool EnableAppearanceHotTrackedRow { get; set; }
+        public DefaultBoolean EnableAppearanceHotTrackedRow { get; set; } = DefaultBoolean.Default;
     }
 }
