@@ -123,8 +123,13 @@ namespace DevExpress.XtraGrid
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             owner.RaiseKeyPressFromDisplay(e);
+            if (!e.Handled && CharHook != null)
+                e.Handled = CharHook(e.KeyChar);
             if (!e.Handled)
                 base.OnKeyPress(e);
         }
+
+        /// <summary>The view's handling of a typed character; true when it was used.</summary>
+        public System.Func<char, bool> CharHook { get; set; }
     }
 }

@@ -161,7 +161,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.ColumnWidthChanged += OnColumnWidthChanged;
             display.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             display.Scroll += OnDisplayScroll;
+            display.Paint += OnDisplayPaint;
             display.KeyHook = OnDisplayKey;
+            display.CharHook = OnDisplayChar;
             LayoutChanged();
         }
 
@@ -179,7 +181,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.ColumnWidthChanged -= OnColumnWidthChanged;
             display.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
             display.Scroll -= OnDisplayScroll;
+            display.Paint -= OnDisplayPaint;
             display.KeyHook = null;
+            display.CharHook = null;
             display.RowCount = 0;
             display.Columns.Clear();
             display = null;
@@ -648,6 +652,26 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnDisplayScroll(object sender, ScrollEventArgs e) => CloseEditor();
 
+        /// <summary>CustomDrawScroll marks rows; the marks are drawn along the right edge, beside the scroll bar.</summary>
+        private void OnDisplayPaint(object sender, PaintEventArgs e)
+        {
+            if (CustomDrawScroll == null || RowCount == 0)
+                return;
+            var args = new ScrollBarCustomDrawEventArgs();
+            CustomDrawScroll(this, args);
+            var scrollBar = display.Controls.OfType<VScrollBar>().FirstOrDefault(b => b.Visible);
+            int right = scrollBar != null ? scrollBar.Left : display.ClientSize.Width;
+            int top = display.ColumnHeadersVisible ? display.ColumnHeadersHeight : 0;
+            int height = display.ClientSize.Height - top;
+            foreach (var mark in args.Highlights)
+            {
+                int y = top + (int)((long)mark.Index * height / RowCount);
+                int x = mark.Alignment == Alignment.Far ? right - 3 : right - 6;
+                using (var brush = new SolidBrush(mark.Color))
+                    e.Graphics.FillRectangle(brush, x, y, 3, Math.Max(2, height / RowCount));
+            }
+        }
+
         /// <summary>Keys the view handles: F2 and Enter open the editor, Ctrl+C copies, Escape cancels.</summary>
         private bool OnDisplayKey(KeyEventArgs e)
         {
@@ -662,6 +686,20 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return true;
             }
             return false;
+        }
+
+        /// <summary>Typing on an editable cell opens its editor with the typed character as the new text.</summary>
+        private bool OnDisplayChar(char c)
+        {
+            if (char.IsControl(c) || ActiveEditor != null || !CanEditCell(FocusedRowHandle, FocusedColumn))
+                return false;
+            ShowEditor();
+            if (ActiveEditor is TextEdit text && !text.Properties.ReadOnly)
+            {
+                text.Text = c.ToString();
+                text.SelectionStart = 1;
+            }
+            return ActiveEditor != null;
         }
 
         #endregion
