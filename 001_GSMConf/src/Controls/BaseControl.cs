@@ -90,6 +90,14 @@ namespace GSMConf.Controls
 			return null;
 		}
 
+		/// <summary>
+		/// Pages write their whole config (GetFullConfig); a changed-only set is not offered.
+		/// </summary>
+		public IEnumerable<CommandEntry> GetDifferentConfig()
+		{
+			throw new NotSupportedException();
+		}
+
 		private void StatusConfigReadedBase(IEnumerable<CommandEntry> commands)
 		{
 			StatusConfigReaded(commands);
