@@ -99,7 +99,6 @@ namespace GSMConf
     using GSMConf.Controls.TransferBrowserAssistant;
     using GSMConf.Controls.TransferBrowserAssistant.Script;
     using GSMConf.Domain.Command;
-    using GSMConf.Domain.Utility.Parsing;
     using GSMConf.Forms.MainFormRealization.MainAssistant;
     using GSMConf.Domain.Timer;
     using GSMConf.Domain.Process;
@@ -111,7 +110,6 @@ namespace GSMConf
     using GSMConf.Domain.Service_Device;
     using GSMConf.Devices.Tools;
     using GSMConf.Forms.SellectUserContols;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using GSMConf.Abstracts.Logger;
     using GSMConf.Domain.Event_Parsing_LOG_PACKAGE_Message;
     using GSMConf.Domain.Profile.Update_Profile;
@@ -218,7 +216,7 @@ namespace GSMConf
         GSMConf.Forms.PropertyForm propForm = null;
 
 
-        public GSMConf.Forms.WhatNewForm WhatNewForm = null;
+        public GSMConf.WhatNewForm WhatNewForm = null;
 
         internal GSMConf.Forms.MainFormRealization.ResetVersion.ResetPasForm resetPasForm;
 

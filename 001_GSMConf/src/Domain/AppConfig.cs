@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using DevExpress.Utils;
 using GSMConf.Domain.Session;
 using GSMConf.Domain.Version;
 using Newtonsoft.Json;
@@ -508,6 +510,15 @@ namespace GSMConf.Domain
         /// <summary>This installation's identifier (server_id) at the licence server.</summary>
         public string licenseServerId { get; set; } = System.Guid.NewGuid().ToString();
 
+        /// <summary>Saved servers of the remote configuration window.</summary>
+        public List<DevServer.Server> Servers { get; set; } = new List<DevServer.Server>();
+
+        /// <summary>
+        /// Server addresses to use instead of those the code names (key: the named address or its
+        /// start, such as "https://files.example/" or "fwupdate.example:24874"; value: what replaces it).
+        /// </summary>
+        public Dictionary<string, string> ServerAddresses { get; set; } = new Dictionary<string, string>();
+
         /// <summary>
         /// Beta choice of the property form while it is open; not saved.
         /// </summary>
@@ -531,6 +542,17 @@ namespace GSMConf.Domain
         public void NotifyConfigChanged(string propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        /// <summary>
+        /// Makes the default fonts of the controls follow largeFont.
+        /// </summary>
+        public Task DefaultFontSettingsAsync()
+        {
+            bool large = largeFont == true;
+            AppearanceObject.DefaultFont = large ? FontParameter.BigFont : FontParameter.LittleFont;
+            AppearanceObject.DefaultMenuFont = large ? FontParameter.BigMenuFont : FontParameter.LittleMenuFont;
+            return Task.CompletedTask;
         }
 
         public void Save()
