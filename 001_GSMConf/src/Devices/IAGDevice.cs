@@ -25,7 +25,7 @@ public interface IAGDevice : IAGDeviceBase, IDisposable
 
     AgstCanSettings? CanControl { get; set; }
 
-    AgstLLSSettings? llscontrol { get; set; }
+    AgstLLSBleSettings? llscontrol { get; set; }
 
     AgstTkamSettings? tkamcontrol { get; set; }
 
