@@ -9,7 +9,7 @@ namespace GSMConf
     {
         internal static string ftj(int id)
         {
-            return $"[hidden string {id}]";
+            return $"hidden_string_{id}";
         }
     }
 }
