@@ -10,7 +10,7 @@ namespace GSMConf.Domain
     /// Texts of enum members (their DescriptionResource and HintResource) and look-up lists built
     /// from them.
     /// </summary>
-    public static class EnumHelper
+    public static partial class EnumHelper
     {
         /// <summary>
         /// The member's description, or its name when it has none. With withValue the number comes

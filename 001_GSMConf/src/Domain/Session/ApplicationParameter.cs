@@ -7,7 +7,7 @@ namespace GSMConf.Domain.Session
     /// What the running program is: its configurator type, name and version (beta or not), its
     /// settings and its logger.
     /// </summary>
-    public static class ApplicationParameter
+    public static partial class ApplicationParameter
     {
         private const string BetaMark = "beta";
         private const string BetaPostfix = " - Beta";
