@@ -1,4 +1,3 @@
-using AG.Common.WinForms;
 using CircularProgressBar;
 using CsvHelper;
 using DevExpress.Utils;
@@ -21,7 +20,6 @@ using GSMConf.Domain.Device;
 using GSMConf.Domain.USB;
 using GSMConf.DTO;
 using GSMConf.Properties;
-using GSMConf.RealTime;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -27,13 +27,10 @@ using GSMConf.Domain.DialogSystem;
 using GSMConf.Domain.Session;
 using GSMConf.Utils;
 using DevExpress.LookAndFeel;
-using GSMConf.BroadcastMessage;
 using GSMConf.Controls.AGSTControls;
-using GSMConf.Interfaces.DeviceAccounting.Photo;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.DeviceAccounting;
 using GSMConf.Domain.Utils;
-using GSMConf.Controls.AGSTControls.V1;
 using GSMConf.Infrastructure.Data;
 
 

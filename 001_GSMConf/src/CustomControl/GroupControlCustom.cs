@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.ViewInfo;
 using GSMConf.Domain.Model.UI;
-using GSMConf.Domain.Vpn.Data.Entity;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Windows.Forms;

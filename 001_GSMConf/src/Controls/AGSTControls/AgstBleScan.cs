@@ -17,7 +17,6 @@ using GSMConf.Configs;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.CustomControl;
 using GSMConf.Devices;
-using GSMConf.Utilities;
 using GSMConf.BaseControls;
 using GSMConf.Configs.AGST;
 using GSMConf.Domain;

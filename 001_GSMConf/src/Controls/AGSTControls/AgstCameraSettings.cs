@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DryIoc;
-using GSMConf.AGconfig;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.CustomControl;
 using GSMConf.Domain;

@@ -7,7 +7,6 @@ using GSMConf.Configs.Output.AGST;
 using GSMConf.Configs.Power.AGST;
 using GSMConf.Configs.WorkModeT.AGST;
 using GSMConf.Context;
-using GSMConf.ControlsView;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Configs;

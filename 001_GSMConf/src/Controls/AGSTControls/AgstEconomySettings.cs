@@ -11,7 +11,6 @@ using GSMConf.Configs.AGST;
 using GSMConf.Configs.AGST.EconomyConfig;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
-using GSMConf.Controls.ControlConfigAttribute;
 using GSMConf.Controls.Utility;
 using GSMConf.CustomControl;
 using GSMConf.CustomControl.VGrid;

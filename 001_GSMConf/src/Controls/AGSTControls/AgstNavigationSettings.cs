@@ -20,7 +20,6 @@ using DevExpress.XtraEditors.Controls;
 using LookUpEditWithHints;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
-using GSMConf.Automatizations;
 using GSMConf.BaseControls;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.Controls.AuxiliaryUserControl.ControlVisibility;

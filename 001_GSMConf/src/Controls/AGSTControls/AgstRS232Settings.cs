@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraVerticalGrid.Rows;
 using GSMConf.BaseControls;
 using GSMConf.Configs.AGST;
-using GSMConf.Core;
 using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;

@@ -12,7 +12,6 @@ using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
-using GSMConf.Interfaces.Section;
 using DryIoc;
 using GSMConf.Configs.AGST;
 using Microsoft.Extensions.Logging;

@@ -1,7 +1,6 @@
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;
-using GSMConf.AGST.EnumConfig.AGST.IotSettings;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Nodes;
-using GSMConf.Controls.ContainerDocument;
 using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;

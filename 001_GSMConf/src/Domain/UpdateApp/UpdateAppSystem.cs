@@ -3,7 +3,6 @@ using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraEditors;
 
 using GSMConf.Domain.DialogSystem;
-using GSMConf.Domain.Globals;
 using GSMConf.Domain.Session;
 using Microsoft.Extensions.Logging;
 using Squirrel;
