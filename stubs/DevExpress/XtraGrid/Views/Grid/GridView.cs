@@ -19,7 +19,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridView : ColumnView, IDragDropBehaviorTarget
+    public partial class GridView : ColumnView, IDragDropBehaviorTarget
     {
         private GridDisplay display;
         private bool syncing;
@@ -118,32 +118,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event ClipboardRowCopyingEventHandler ClipboardRowCopying;
 
-        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
-
-        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationDisplayCaption;
-
-        public event MasterRowGetLevelDefaultViewEventHandler MasterRowGetLevelDefaultView;
-
         public event EventHandler<ScrollBarCustomDrawEventArgs> CustomDrawScroll;
-
-        #endregion
-
-        #region master-detail
-
-        public void ExpandMasterRow(int rowHandle)
-        {
-            if (!IsDataRow(rowHandle) || GridControl == null || GridControl.LevelTree.Nodes.Count == 0)
-                return;
-            var level = GridControl.LevelTree.Nodes[0];
-            var name = new MasterRowGetRelationNameEventArgs(rowHandle, 0, level.RelationName);
-            MasterRowGetRelationName?.Invoke(this, name);
-            var view = new MasterRowGetLevelDefaultViewEventArgs(rowHandle, 0, level.LevelTemplate);
-            MasterRowGetLevelDefaultView?.Invoke(this, view);
-        }
-
-        public void CollapseAllDetails()
-        {
-        }
 
         #endregion
 
@@ -162,6 +137,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             display.Scroll += OnDisplayScroll;
             display.Paint += OnDisplayPaint;
+            display.RowHeaderMouseClick += OnRowHeaderMouseClick;
+            display.Resize += OnDisplayResize;
             display.KeyHook = OnDisplayKey;
             display.CharHook = OnDisplayChar;
             LayoutChanged();
@@ -172,6 +149,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (display == null)
                 return;
             HideEditor();
+            CollapseAllDetails();
             display.CellValueNeeded -= OnCellValueNeeded;
             display.CellPainting -= OnCellPainting;
             display.CurrentCellChanged -= OnCurrentCellChanged;
@@ -182,6 +160,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
             display.Scroll -= OnDisplayScroll;
             display.Paint -= OnDisplayPaint;
+            display.RowHeaderMouseClick -= OnRowHeaderMouseClick;
+            display.Resize -= OnDisplayResize;
             display.KeyHook = null;
             display.CharHook = null;
             display.RowCount = 0;
@@ -246,6 +226,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 HideEditor();
+                CollapseAllDetails();
                 display.SuspendLayout();
                 display.CurrentCell = null;
                 display.RowCount = 0;
@@ -253,7 +234,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 display.MultiSelect = OptionsSelection.MultiSelect;
                 display.SelectionMode = IsCellSelection || !OptionsSelection.MultiSelect && FocusRectStyle == DrawFocusRectStyle.CellFocus
                     ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
-                display.RowHeadersVisible = OptionsView.ShowIndicator;
+                display.RowHeadersVisible = OptionsView.ShowIndicator || IsMasterView;
                 display.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
                 display.StandardTab = !OptionsNavigation.UseTabKey;
                 display.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
@@ -309,6 +290,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 HideEditor();
+                CollapseAllDetails();
                 display.CurrentCell = null;
                 display.RowCount = 0;
                 display.RowCount = DisplayRowCount;
@@ -519,6 +501,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            if (e.RowIndex >= 0 && e.ColumnIndex == -1 && IsMasterView && IsDataRow(HandleAt(e.RowIndex)))
+            {
+                PaintExpandButton(e, HandleAt(e.RowIndex));
+                return;
+            }
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
             var column = ColumnAt(e.ColumnIndex);
@@ -570,7 +557,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (asCheck)
             {
-                e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentForeground);
+                if (e.CellBounds.Height <= display.RowTemplate.Height || detailControl == null)
+                {
+                    e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentForeground);
+                    return;
+                }
+                // In an expanded master row the check box stays in the row's own line.
+                var size = CheckBoxRenderer.GetGlyphSize(e.Graphics, System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+                var location = new Point(e.CellBounds.X + (e.CellBounds.Width - size.Width) / 2, e.CellBounds.Y + (display.RowTemplate.Height - size.Height) / 2);
+                CheckBoxRenderer.DrawCheckBox(e.Graphics, location, e.Value is bool isChecked && isChecked
+                    ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
                 return;
             }
             var font = appearance.Options.UseFont ? appearance.Font : e.CellStyle.Font;
@@ -580,6 +576,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 alignment = HorzAlignment.Far;
             flags |= alignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : alignment == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
             var bounds = Rectangle.Inflate(e.CellBounds, -2, 0);
+            if (bounds.Height > display.RowTemplate.Height && detailControl != null)
+                bounds.Height = display.RowTemplate.Height;
             TextRenderer.DrawText(e.Graphics, a.DisplayText ?? string.Empty, font, bounds, fore, flags);
         }
 
@@ -650,7 +648,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             RefreshData();
         }
 
-        private void OnDisplayScroll(object sender, ScrollEventArgs e) => CloseEditor();
+        private void OnDisplayScroll(object sender, ScrollEventArgs e)
+        {
+            CloseEditor();
+            PlaceDetail();
+        }
+
+        private void OnDisplayResize(object sender, EventArgs e) => PlaceDetail();
 
         /// <summary>CustomDrawScroll marks rows; the marks are drawn along the right edge, beside the scroll bar.</summary>
         private void OnDisplayPaint(object sender, PaintEventArgs e)
