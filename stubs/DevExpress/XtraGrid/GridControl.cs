@@ -166,6 +166,7 @@ namespace DevExpress.XtraGrid
 
         internal void RaiseMouseDownFromDisplay(MouseEventArgs e)
         {
+            mainView?.OnDisplayMouseDown(e);
             OnMouseDown(e);
             if (!(e is DXMouseEventArgs dx && dx.Handled))
                 mainView?.RaiseMouseDown(e);

@@ -99,6 +99,17 @@ namespace DevExpress.XtraGrid
             return base.ProcessDataGridViewKey(e);
         }
 
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            // Enter and Escape in an open cell editor close it here, before the grid moves on.
+            if (DialogKeyHook != null && DialogKeyHook(keyData))
+                return true;
+            return base.ProcessDialogKey(keyData);
+        }
+
+        /// <summary>The view's handling of dialog keys while its editor is open; true when used.</summary>
+        public System.Func<Keys, bool> DialogKeyHook { get; set; }
+
         /// <summary>The view's keyboard handling; true when the key was used.</summary>
         public System.Func<KeyEventArgs, bool> KeyHook { get; set; }
 

@@ -32,7 +32,7 @@ namespace DevExpress.XtraVerticalGrid
             public int Level;
         }
 
-        private readonly DataGridView display;
+        private readonly VGridDisplay display;
         private readonly List<Line> lines = new List<Line>();
         private readonly List<VGridCell> selectedCells = new List<VGridCell>();
         private int initCount;
@@ -48,7 +48,7 @@ namespace DevExpress.XtraVerticalGrid
         protected VGridControlBase()
         {
             Rows = new VGridRows(this);
-            display = new DataGridView
+            display = new VGridDisplay
             {
                 Dock = DockStyle.Fill,
                 VirtualMode = true,
@@ -72,6 +72,12 @@ namespace DevExpress.XtraVerticalGrid
             display.SelectionChanged += OnDisplaySelectionChanged;
             display.Scroll += (s, e) => CloseEditor();
             display.KeyDown += OnDisplayKeyDown;
+            display.DialogKeyHook = OnEditorDialogKey;
+            display.MouseDownHook = e =>
+            {
+                var hit = CalcHitInfo(e.Location);
+                pressedFocusedCell = hit.HitInfoType == HitInfoTypeEnum.ValueCell && hit.Row == focusedRow && hit.RecordIndex == focusedRecord;
+            };
             display.MouseDown += (s, e) => OnMouseDown(e);
             display.MouseUp += (s, e) => OnMouseUp(e);
             display.MouseMove += (s, e) => OnMouseMove(e);
@@ -613,6 +619,9 @@ namespace DevExpress.XtraVerticalGrid
             TextRenderer.DrawText(e.Graphics, text ?? string.Empty, font, Rectangle.Inflate(e.CellBounds, -2, 0), fore, flags);
         }
 
+        // Whether the pressed cell was the focused one already: a click opens the editor only then.
+        private bool pressedFocusedCell;
+
         private void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var line = LineAt(e.RowIndex);
@@ -624,8 +633,28 @@ namespace DevExpress.XtraVerticalGrid
                 line.Row.Expanded = !line.Row.Expanded;
                 return;
             }
-            if (e.ColumnIndex >= 0 && line.Row == focusedRow && e.ColumnIndex == focusedRecord && ActiveEditor == null)
+            if (e.ColumnIndex < 0 || !pressedFocusedCell || line.Row != focusedRow || e.ColumnIndex != focusedRecord || ActiveEditor != null)
+                return;
+            if (GetEditor(line.Properties, e.ColumnIndex, true) is RepositoryItemCheckEdit)
+                ToggleCheckCell(line, e.ColumnIndex);
+            else
                 ShowEditor();
+        }
+
+        /// <summary>A click on the focused check cell flips its value, as its check editor would.</summary>
+        private void ToggleCheckCell(Line line, int recordIndex)
+        {
+            if (!IsCellEditable(line, recordIndex))
+                return;
+            var cancel = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, cancel);
+            if (cancel.Cancel)
+                return;
+            var check = (RepositoryItemCheckEdit)GetEditor(line.Properties, recordIndex, true);
+            var value = GetCellValue(line.Properties, recordIndex);
+            object newValue = check.GetCheckState(value) == CheckState.Checked ? check.ValueUnchecked : check.ValueChecked;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(line.Row, recordIndex, line.CellIndex, newValue));
+            SetCellValue(line.Properties, recordIndex, newValue);
         }
 
         private void OnDisplayKeyDown(object sender, KeyEventArgs e)
@@ -809,6 +838,9 @@ namespace DevExpress.XtraVerticalGrid
             editor.Leave += OnEditorLeave;
             display.Controls.Add(editor);
             editor.Focus();
+            // Typing replaces the value; selected once the editor has settled its focus.
+            if (editor is TextEdit text)
+                text.BeginInvoke(new Action(() => { if (!text.IsDisposed) text.SelectAll(); }));
         }
 
         private RowProperties editingProperties;
@@ -816,16 +848,22 @@ namespace DevExpress.XtraVerticalGrid
 
         private void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Escape)
-            {
+            if (OnEditorDialogKey(e.KeyData))
+                e.Handled = true;
+        }
+
+        /// <summary>Escape drops the edit, Enter posts it; both close the editor and keep the focused cell.</summary>
+        private bool OnEditorDialogKey(Keys keyData)
+        {
+            if (ActiveEditor == null)
+                return false;
+            if (keyData == Keys.Escape)
                 HideEditor();
-                e.Handled = true;
-            }
-            else if (e.KeyCode == Keys.Enter)
-            {
+            else if (keyData == Keys.Enter)
                 CloseEditor();
-                e.Handled = true;
-            }
+            else
+                return false;
+            return true;
         }
 
         private void OnEditorLeave(object sender, EventArgs e)

@@ -83,10 +83,22 @@ namespace DevExpress.XtraGrid.Columns
             set { columnEdit = value; Changed(); }
         }
 
-        /// <summary>The editor the column's cells use: its own, else the default text editor.</summary>
-        public RepositoryItem RealColumnEdit => columnEdit ?? (defaultEdit ??= new RepositoryItemTextEdit());
+        /// <summary>The editor the column's cells use: its own, else the default editor for the field's type.</summary>
+        public RepositoryItem RealColumnEdit
+        {
+            get
+            {
+                if (columnEdit != null)
+                    return columnEdit;
+                var type = ColumnType;
+                if ((Nullable.GetUnderlyingType(type) ?? type) == typeof(bool))
+                    return defaultCheckEdit ??= new RepositoryItemCheckEdit();
+                return defaultTextEdit ??= new RepositoryItemTextEdit();
+            }
+        }
 
-        private RepositoryItem defaultEdit;
+        private RepositoryItem defaultTextEdit;
+        private RepositoryItem defaultCheckEdit;
 
         /// <summary>The type of the bound field, from the view's rows.</summary>
         public Type ColumnType => View?.GetColumnType(this) ?? typeof(object);

@@ -126,5 +126,10 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract void Attach(GridDisplay display);
 
         internal abstract void Detach();
+
+        /// <summary>The hosted grid is pressed, before it moves its current cell.</summary>
+        internal virtual void OnDisplayMouseDown(MouseEventArgs e)
+        {
+        }
     }
 }

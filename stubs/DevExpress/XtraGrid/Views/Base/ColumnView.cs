@@ -501,6 +501,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event CancelEventHandler ShowingEditor;
 
+        internal void RaiseShowingEditor(CancelEventArgs e) => ShowingEditor?.Invoke(this, e);
+
+        internal void RaiseCellValueChanging(CellValueChangedEventArgs e) => CellValueChanging?.Invoke(this, e);
+
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
 
         internal virtual RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column) => column.RealColumnEdit;

@@ -141,6 +141,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.Resize += OnDisplayResize;
             display.KeyHook = OnDisplayKey;
             display.CharHook = OnDisplayChar;
+            display.DialogKeyHook = OnEditorDialogKey;
             LayoutChanged();
         }
 
@@ -164,6 +165,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.Resize -= OnDisplayResize;
             display.KeyHook = null;
             display.CharHook = null;
+            display.DialogKeyHook = null;
             display.RowCount = 0;
             display.Columns.Clear();
             display = null;
@@ -585,6 +587,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             value is int || value is long || value is short || value is byte || value is uint || value is ulong || value is ushort
             || value is sbyte || value is float || value is double || value is decimal;
 
+        // Whether the pressed cell was the focused one already: a click opens the editor only then.
+        private bool pressedFocusedCell;
+
+        internal override void OnDisplayMouseDown(MouseEventArgs e)
+        {
+            var hit = CalcHitInfo(e.Location);
+            pressedFocusedCell = hit.InRowCell && hit.RowHandle == FocusedRowHandle && hit.Column == FocusedColumn;
+        }
+
         private void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex < 0)
@@ -599,8 +610,31 @@ namespace DevExpress.XtraGrid.Views.Grid
                 RowCellClick?.Invoke(this, cellClick);
             }
             RowClick?.Invoke(this, new RowClickEventArgs(mouse, handle));
-            if (e.Button == MouseButtons.Left && column != null && ActiveEditor == null && FocusedRowHandle == handle && FocusedColumn == column)
+            if (e.Button != MouseButtons.Left || column == null || ActiveEditor != null || !pressedFocusedCell || FocusedRowHandle != handle || FocusedColumn != column)
+                return;
+            if (display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+                ToggleCheckCell(handle, column);
+            else
                 ShowEditor();
+        }
+
+        /// <summary>A click on the focused check cell flips its value, as its check editor would.</summary>
+        private void ToggleCheckCell(int rowHandle, GridColumn column)
+        {
+            if (!CanEditCell(rowHandle, column))
+                return;
+            var cancel = new CancelEventArgs();
+            RaiseShowingEditor(cancel);
+            if (cancel.Cancel)
+                return;
+            var value = GetRowCellValue(rowHandle, column);
+            object newValue;
+            if (GetRowCellRepositoryItem(rowHandle, column) is RepositoryItemCheckEdit check)
+                newValue = check.GetCheckState(value) == CheckState.Checked ? check.ValueUnchecked : check.ValueChecked;
+            else
+                newValue = !(value is bool b && b);
+            RaiseCellValueChanging(new CellValueChangedEventArgs(rowHandle, column, newValue));
+            SetRowCellValue(rowHandle, column, newValue);
         }
 
         private void OnDisplayMouseUp(object sender, MouseEventArgs e)
@@ -807,6 +841,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             editor.Leave += OnEditorLeave;
             display.Controls.Add(editor);
             editor.Focus();
+            // Typing replaces the value; selected once the editor has settled its focus.
+            if (editor is TextEdit text)
+                text.BeginInvoke(new Action(() => { if (!text.IsDisposed) text.SelectAll(); }));
             return true;
         }
 
@@ -823,16 +860,22 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Escape)
-            {
+            if (OnEditorDialogKey(e.KeyData))
+                e.Handled = true;
+        }
+
+        /// <summary>Escape drops the edit, Enter posts it; both close the editor and keep the focused cell.</summary>
+        private bool OnEditorDialogKey(Keys keyData)
+        {
+            if (ActiveEditor == null)
+                return false;
+            if (keyData == Keys.Escape)
                 HideEditor();
-                e.Handled = true;
-            }
-            else if (e.KeyCode == Keys.Enter)
-            {
+            else if (keyData == Keys.Enter)
                 CloseEditor();
-                e.Handled = true;
-            }
+            else
+                return false;
+            return true;
         }
 
         private void OnEditorLeave(object sender, EventArgs e)
