@@ -1,5 +1,4 @@
 using GSMConf.Domain;
-using GSMConf.Domain.Attributes;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;

@@ -1,6 +1,5 @@
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Domain;
-using GSMConf.Domain.Attributes;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;

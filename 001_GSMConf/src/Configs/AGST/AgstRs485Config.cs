@@ -1,6 +1,5 @@
 using DevExpress.Utils.Extensions;
 using GSMConf.Domain;
-using GSMConf.Domain.Attributes;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
 using Microsoft.Extensions.Logging;

@@ -1,7 +1,6 @@
 namespace GSMConf.Configs.AGST
 {
     using GSMConf.Domain;
-    using GSMConf.Domain.Attributes;
     using GSMConf.Domain.Command;
     using GSMConf.Domain.Device;
     using GSMConf.Domain.SecurityDevice.SecureDevice;

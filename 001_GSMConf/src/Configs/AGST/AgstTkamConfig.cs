@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid;
 using GSMConf.Controls.ControlAssistant;
 using GSMConf.Domain;
-using GSMConf.Domain.Attributes;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
