@@ -19,7 +19,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridView : ColumnView, IDragDropBehaviorTarget
+    public partial class GridView : ColumnView, IDragDropBehaviorTarget
     {
         private GridDisplay display;
         private bool syncing;
@@ -118,32 +118,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event ClipboardRowCopyingEventHandler ClipboardRowCopying;
 
-        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
-
-        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationDisplayCaption;
-
-        public event MasterRowGetLevelDefaultViewEventHandler MasterRowGetLevelDefaultView;
-
         public event EventHandler<ScrollBarCustomDrawEventArgs> CustomDrawScroll;
-
-        #endregion
-
-        #region master-detail
-
-        public void ExpandMasterRow(int rowHandle)
-        {
-            if (!IsDataRow(rowHandle) || GridControl == null || GridControl.LevelTree.Nodes.Count == 0)
-                return;
-            var level = GridControl.LevelTree.Nodes[0];
-            var name = new MasterRowGetRelationNameEventArgs(rowHandle, 0, level.RelationName);
-            MasterRowGetRelationName?.Invoke(this, name);
-            var view = new MasterRowGetLevelDefaultViewEventArgs(rowHandle, 0, level.LevelTemplate);
-            MasterRowGetLevelDefaultView?.Invoke(this, view);
-        }
-
-        public void CollapseAllDetails()
-        {
-        }
 
         #endregion
 
@@ -162,8 +137,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             display.Scroll += OnDisplayScroll;
             display.Paint += OnDisplayPaint;
+            display.RowHeaderMouseClick += OnRowHeaderMouseClick;
+            display.Resize += OnDisplayResize;
             display.KeyHook = OnDisplayKey;
             display.CharHook = OnDisplayChar;
+            display.DialogKeyHook = OnEditorDialogKey;
             LayoutChanged();
         }
 
@@ -172,6 +150,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (display == null)
                 return;
             HideEditor();
+            CollapseAllDetails();
             display.CellValueNeeded -= OnCellValueNeeded;
             display.CellPainting -= OnCellPainting;
             display.CurrentCellChanged -= OnCurrentCellChanged;
@@ -182,8 +161,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
             display.Scroll -= OnDisplayScroll;
             display.Paint -= OnDisplayPaint;
+            display.RowHeaderMouseClick -= OnRowHeaderMouseClick;
+            display.Resize -= OnDisplayResize;
             display.KeyHook = null;
             display.CharHook = null;
+            display.DialogKeyHook = null;
             display.RowCount = 0;
             display.Columns.Clear();
             display = null;
@@ -246,6 +228,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 HideEditor();
+                CollapseAllDetails();
                 display.SuspendLayout();
                 display.CurrentCell = null;
                 display.RowCount = 0;
@@ -253,7 +236,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 display.MultiSelect = OptionsSelection.MultiSelect;
                 display.SelectionMode = IsCellSelection || !OptionsSelection.MultiSelect && FocusRectStyle == DrawFocusRectStyle.CellFocus
                     ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
-                display.RowHeadersVisible = OptionsView.ShowIndicator;
+                display.RowHeadersVisible = OptionsView.ShowIndicator || IsMasterView;
                 display.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
                 display.StandardTab = !OptionsNavigation.UseTabKey;
                 display.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
@@ -309,6 +292,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 HideEditor();
+                CollapseAllDetails();
                 display.CurrentCell = null;
                 display.RowCount = 0;
                 display.RowCount = DisplayRowCount;
@@ -519,6 +503,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            if (e.RowIndex >= 0 && e.ColumnIndex == -1 && IsMasterView && IsDataRow(HandleAt(e.RowIndex)))
+            {
+                PaintExpandButton(e, HandleAt(e.RowIndex));
+                return;
+            }
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
             var column = ColumnAt(e.ColumnIndex);
@@ -570,7 +559,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (asCheck)
             {
-                e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentForeground);
+                if (e.CellBounds.Height <= display.RowTemplate.Height || detailControl == null)
+                {
+                    e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentForeground);
+                    return;
+                }
+                // In an expanded master row the check box stays in the row's own line.
+                var size = CheckBoxRenderer.GetGlyphSize(e.Graphics, System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+                var location = new Point(e.CellBounds.X + (e.CellBounds.Width - size.Width) / 2, e.CellBounds.Y + (display.RowTemplate.Height - size.Height) / 2);
+                CheckBoxRenderer.DrawCheckBox(e.Graphics, location, e.Value is bool isChecked && isChecked
+                    ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
                 return;
             }
             var font = appearance.Options.UseFont ? appearance.Font : e.CellStyle.Font;
@@ -580,12 +578,23 @@ namespace DevExpress.XtraGrid.Views.Grid
                 alignment = HorzAlignment.Far;
             flags |= alignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : alignment == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
             var bounds = Rectangle.Inflate(e.CellBounds, -2, 0);
+            if (bounds.Height > display.RowTemplate.Height && detailControl != null)
+                bounds.Height = display.RowTemplate.Height;
             TextRenderer.DrawText(e.Graphics, a.DisplayText ?? string.Empty, font, bounds, fore, flags);
         }
 
         private static bool IsNumber(object value) =>
             value is int || value is long || value is short || value is byte || value is uint || value is ulong || value is ushort
             || value is sbyte || value is float || value is double || value is decimal;
+
+        // Whether the pressed cell was the focused one already: a click opens the editor only then.
+        private bool pressedFocusedCell;
+
+        internal override void OnDisplayMouseDown(MouseEventArgs e)
+        {
+            var hit = CalcHitInfo(e.Location);
+            pressedFocusedCell = hit.InRowCell && hit.RowHandle == FocusedRowHandle && hit.Column == FocusedColumn;
+        }
 
         private void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
@@ -601,8 +610,31 @@ namespace DevExpress.XtraGrid.Views.Grid
                 RowCellClick?.Invoke(this, cellClick);
             }
             RowClick?.Invoke(this, new RowClickEventArgs(mouse, handle));
-            if (e.Button == MouseButtons.Left && column != null && ActiveEditor == null && FocusedRowHandle == handle && FocusedColumn == column)
+            if (e.Button != MouseButtons.Left || column == null || ActiveEditor != null || !pressedFocusedCell || FocusedRowHandle != handle || FocusedColumn != column)
+                return;
+            if (display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+                ToggleCheckCell(handle, column);
+            else
                 ShowEditor();
+        }
+
+        /// <summary>A click on the focused check cell flips its value, as its check editor would.</summary>
+        private void ToggleCheckCell(int rowHandle, GridColumn column)
+        {
+            if (!CanEditCell(rowHandle, column))
+                return;
+            var cancel = new CancelEventArgs();
+            RaiseShowingEditor(cancel);
+            if (cancel.Cancel)
+                return;
+            var value = GetRowCellValue(rowHandle, column);
+            object newValue;
+            if (GetRowCellRepositoryItem(rowHandle, column) is RepositoryItemCheckEdit check)
+                newValue = check.GetCheckState(value) == CheckState.Checked ? check.ValueUnchecked : check.ValueChecked;
+            else
+                newValue = !(value is bool b && b);
+            RaiseCellValueChanging(new CellValueChangedEventArgs(rowHandle, column, newValue));
+            SetRowCellValue(rowHandle, column, newValue);
         }
 
         private void OnDisplayMouseUp(object sender, MouseEventArgs e)
@@ -650,7 +682,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             RefreshData();
         }
 
-        private void OnDisplayScroll(object sender, ScrollEventArgs e) => CloseEditor();
+        private void OnDisplayScroll(object sender, ScrollEventArgs e)
+        {
+            CloseEditor();
+            PlaceDetail();
+        }
+
+        private void OnDisplayResize(object sender, EventArgs e) => PlaceDetail();
 
         /// <summary>CustomDrawScroll marks rows; the marks are drawn along the right edge, beside the scroll bar.</summary>
         private void OnDisplayPaint(object sender, PaintEventArgs e)
@@ -803,6 +841,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             editor.Leave += OnEditorLeave;
             display.Controls.Add(editor);
             editor.Focus();
+            // Typing replaces the value; selected once the editor has settled its focus.
+            if (editor is TextEdit text)
+                text.BeginInvoke(new Action(() => { if (!text.IsDisposed) text.SelectAll(); }));
             return true;
         }
 
@@ -819,16 +860,22 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Escape)
-            {
+            if (OnEditorDialogKey(e.KeyData))
+                e.Handled = true;
+        }
+
+        /// <summary>Escape drops the edit, Enter posts it; both close the editor and keep the focused cell.</summary>
+        private bool OnEditorDialogKey(Keys keyData)
+        {
+            if (ActiveEditor == null)
+                return false;
+            if (keyData == Keys.Escape)
                 HideEditor();
-                e.Handled = true;
-            }
-            else if (e.KeyCode == Keys.Enter)
-            {
+            else if (keyData == Keys.Enter)
                 CloseEditor();
-                e.Handled = true;
-            }
+            else
+                return false;
+            return true;
         }
 
         private void OnEditorLeave(object sender, EventArgs e)
