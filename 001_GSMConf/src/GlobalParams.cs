@@ -1,6 +1,15 @@
-// The files also name this class "dd" and "GlobalData".
+// The files also name this class "dd", "GlobalData" and, for its colours and number format,
+// "AppColors", "RequestAppColors", "StatusColors", "ThemeColors", "LibraryColors",
+// "LibraryParameters" and "SharedContext".
 global using dd = global::GlobalParams;
 global using GlobalData = global::GlobalParams;
+global using AppColors = global::GlobalParams;
+global using RequestAppColors = global::GlobalParams;
+global using StatusColors = global::GlobalParams;
+global using ThemeColors = global::GlobalParams;
+global using LibraryColors = global::GlobalParams;
+global using LibraryParameters = global::GlobalParams;
+global using SharedContext = global::GlobalParams;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;

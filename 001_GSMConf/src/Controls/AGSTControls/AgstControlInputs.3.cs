@@ -44,7 +44,7 @@ namespace GSMConf.Controls.AGSTControls
 					label.Text = item.currVal;
 					if (item.needColor)
 					{
-						label.BackColor = Configs.AgConfiguration.Instance.Success;
+						label.BackColor = dd.Instance.Success;
 					}
 					else
 					{

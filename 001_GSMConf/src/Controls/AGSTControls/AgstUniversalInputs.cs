@@ -257,7 +257,7 @@ namespace GSMConf.Controls.AGSTControls
                 // success colour.
                 if (config.inputs[row_index].needcolor)
                 {
-                    e.Appearance.BackColor = Colors.Instance.Success;
+                    e.Appearance.BackColor = dd.Instance.Success;
                 }
                 else
                 {
