@@ -1184,9 +1184,9 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
                 }
 
                 // Compares the file date with Monday of the current week. DayOfWeek counts Sunday
-                // as 0, so on a Wednesday (3) the offset is 2 days back. Growth is counted only
-                // for a file with that date.
-                bool isOldOrOld = data.dateTime == DateTime.Now.Date - new TimeSpan((int)DateTime.Now.DayOfWeek - 1, 0, 0, 0);
+                // as 0, so on a Wednesday (3) the offset is 2 days back and on a Sunday 6. Growth
+                // is counted only for a file with that date.
+                bool isOldOrOld = data.dateTime == DateTime.Now.Date - new TimeSpan(((int)DateTime.Now.DayOfWeek + 6) % 7, 0, 0, 0);
                 OnlineCommands command = dev.fullCommands.LastOrDefault(com => com.state == 4);
                 if (command is null)
                 {
