@@ -30,35 +30,16 @@ namespace Servers
                 options[args[i].TrimStart('-')] = args[i + 1];
             }
 
-            int Port(int standard) => options.TryGetValue("port", out var port) ? int.Parse(port) : standard;
-            string Root() => options.TryGetValue("root", out var root)
-                ? Path.GetFullPath(root)
-                : throw new ArgumentException("--root FOLDER is needed");
-
             IDisposable server;
-            switch (args[0].ToLowerInvariant())
+            try
             {
-                case "remote":
-                    string config = options.TryGetValue("config", out var file)
-                        ? file
-                        : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "remote.json");
-                    server = new RemoteConfigServer(Port(2231), RemoteConfig.Load(config));
-                    break;
-                case "fw":
-                    server = new FwUpdateServer(Port(24874), Root());
-                    break;
-                case "files":
-                    server = new FileServer(Port(8080), Root());
-                    break;
-                case "can":
-                    server = new CanServer(Port(8081));
-                    break;
-                case "license":
-                    server = new LicenseServer(Port(8790));
-                    break;
-                default:
-                    Console.Error.WriteLine(Usage);
-                    return 2;
+                server = Start(args[0].ToLowerInvariant(), options);
+            }
+            catch (ArgumentException e)
+            {
+                Console.Error.WriteLine(e.Message);
+                Console.Error.WriteLine(Usage);
+                return 2;
             }
 
             using (server)
@@ -75,5 +56,33 @@ namespace Servers
 
             return 0;
         }
+
+        private static IDisposable Start(string name, Dictionary<string, string> options)
+        {
+            int Port(int standard) => options.TryGetValue("port", out var port) ? int.Parse(port) : standard;
+            string Root() => options.TryGetValue("root", out var root)
+                ? Path.GetFullPath(root)
+                : throw new ArgumentException("--root FOLDER is needed");
+
+            switch (name)
+            {
+                case "remote":
+                    string config = options.TryGetValue("config", out var file)
+                        ? file
+                        : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "remote.json");
+                    return new RemoteConfigServer(Port(2231), RemoteConfig.Load(config));
+                case "fw":
+                    return new FwUpdateServer(Port(24874), Root());
+                case "files":
+                    return new FileServer(Port(8080), Root());
+                case "can":
+                    return new CanServer(Port(8081));
+                case "license":
+                    return new LicenseServer(Port(8790));
+                default:
+                    throw new ArgumentException($"no server '{name}'");
+            }
+        }
     }
 }
+
