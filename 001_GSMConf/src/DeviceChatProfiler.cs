@@ -37,7 +37,7 @@ namespace GSMConf
             {
                 if (!this.ParseModulePacket(deviceProfileContent?.ModulesContent, modules, supModules))
                 {
-                    throw new FileFormatException(ResourceTextUI.TelrevexDeviceChatProfiler_GetModulesListAsync_BinCorrupted);
+                    throw new FileFormatException(ResourceTextUI.AgstDeviceChatProfiler_GetModulesListAsync_BinCorrupted);
                 }
             }
             catch (Exception e)
@@ -51,7 +51,7 @@ namespace GSMConf
                 deviceProfileContent = DeviceProfile.ParseProfileContent(ResourcesFiles.profile);
                 if (!this.ParseModulePacket(deviceProfileContent?.ModulesContent, modules, supModules))
                 {
-                    logger.LogError(ResourceTextUI.TelrevexDeviceChatProfiler_GetModulesListAsync_FiledParseModule);
+                    logger.LogError(ResourceTextUI.AgstDeviceChatProfiler_GetModulesListAsync_FiledParseModule);
                 }
                 logger.LogDebug(e, GameProtocol.GameProtocol.Trace("c:*l?dcecgdb{ggcgqk;j;??kjmffcmee!ckqf$k;:=jmffkk+e!kmiingg+fimnfimkng*"), Array.Empty<object>());
             }

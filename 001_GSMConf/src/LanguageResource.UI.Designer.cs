@@ -469,6 +469,12 @@ namespace GSMConf {
             }
         }
         
+        internal static string InspectorUpdatesStatusLicense_SetStatus_newerStatusLessTenMinutesAgo_status {
+            get {
+                return ResourceManager.GetString("InspectorUpdatesStatusLicense_SetStatus_newerStatusLessTenMinutesAgo_status", resourceCulture);
+            }
+        }
+        
         internal static string InspectorUpdatesStatusLicense_UpdateLicenseStatus_MissUpdated {
             get {
                 return ResourceManager.GetString("InspectorUpdatesStatusLicense_UpdateLicenseStatus_MissUpdated", resourceCulture);

@@ -19,7 +19,6 @@ using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.USB;
 using GSMConf.DTO;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

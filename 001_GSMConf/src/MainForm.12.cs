@@ -8,7 +8,6 @@ using GSMConf.BaseControls;
 using GSMConf.Domain;
 using GSMConf.Domain.DialogSystem;
 using GSMConf.Domain.Session;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using Squirrel;
 using Constants = GSMConf.Domain.Constant.Constants;

@@ -269,9 +269,9 @@ namespace GSMConf
                 OpenAppNote.Visibility = BarItemVisibility.Never;
                 About.Visibility = BarItemVisibility.Never;
                 barBtnOpenAtgFolder.Visibility = BarItemVisibility.Never;
-                barButtonBinDirOpen.Caption = ResourceTextUI.MainForm_AdaptiveAlvavioConf_barButtonBinDirOpen_Caption;
+                barButtonBinDirOpen.Caption = ResourceTextUI.MainForm_AdaptiveGlonarusConf_barButtonBinDirOpen_Caption;
                 barBtnOpenAtgFolder.Visibility = BarItemVisibility.Never;
-                barButtonSms.Caption = ResourceTextUI.MainForm_AdaptiveAlvavioConf_barButtonSms_Caption;
+                barButtonSms.Caption = ResourceTextUI.MainForm_AdaptiveGlonarusConf_barButtonSms_Caption;
                 agk.showAboutForm = false;
                 agk.IsReloadNewVersionParameter = false;
             }

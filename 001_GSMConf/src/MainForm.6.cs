@@ -18,7 +18,6 @@ using GSMConf.Domain.UpdateApp;
 using GSMConf.Forms;
 using GSMConf.Forms.MainFormRealization;
 using GSMConf.Forms.MainFormRealization.MainAssistant;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using Microsoft.Win32;
 using Serilog.Core;

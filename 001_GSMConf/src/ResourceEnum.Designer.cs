@@ -182,6 +182,198 @@ namespace GSMConf {
             }
         }
         
+        internal static string AgstDeviceFlags_DF_FLAG11 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG11", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG12 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG12", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG13 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG13", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG14 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG14", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG15 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG15", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG16 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG16", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG17 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG17", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG18 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG18", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG19 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG19", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG20 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG20", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG21 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG21", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG22 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG22", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG23 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG23", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG25 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG25", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG26 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG26", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG27 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG27", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG28 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG28", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG29 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG29", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG30 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG30", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG31 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG31", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_FLAG8 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_FLAG8", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_SERVER1 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_SERVER1", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_SERVER2 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_SERVER2", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceFlags_DF_SERVER3 {
+            get {
+                return ResourceManager.GetString("AgstDeviceFlags_DF_SERVER3", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceInputs_DI_INPUT1 {
+            get {
+                return ResourceManager.GetString("AgstDeviceInputs_DI_INPUT1", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceInputs_DI_INPUT2 {
+            get {
+                return ResourceManager.GetString("AgstDeviceInputs_DI_INPUT2", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceInputs_DI_INPUT3 {
+            get {
+                return ResourceManager.GetString("AgstDeviceInputs_DI_INPUT3", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceInputs_DI_INPUT4 {
+            get {
+                return ResourceManager.GetString("AgstDeviceInputs_DI_INPUT4", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceInputs_DI_INPUT5 {
+            get {
+                return ResourceManager.GetString("AgstDeviceInputs_DI_INPUT5", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceInputs_DI_INPUT6 {
+            get {
+                return ResourceManager.GetString("AgstDeviceInputs_DI_INPUT6", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceInputs_DI_INPUT7 {
+            get {
+                return ResourceManager.GetString("AgstDeviceInputs_DI_INPUT7", resourceCulture);
+            }
+        }
+        
+        internal static string AgstDeviceInputs_DI_INPUT8 {
+            get {
+                return ResourceManager.GetString("AgstDeviceInputs_DI_INPUT8", resourceCulture);
+            }
+        }
+        
         internal static string AgstDiscreteMode_Discr_MODE_1 {
             get {
                 return ResourceManager.GetString("AgstDiscreteMode_Discr_MODE_1", resourceCulture);
@@ -1115,6 +1307,42 @@ namespace GSMConf {
         internal static string CanType_CAN_TYPE_2 {
             get {
                 return ResourceManager.GetString("CanType_CAN_TYPE_2", resourceCulture);
+            }
+        }
+        
+        internal static string ConditionsButton_CB_PRESSED {
+            get {
+                return ResourceManager.GetString("ConditionsButton_CB_PRESSED", resourceCulture);
+            }
+        }
+        
+        internal static string ConditionsButton_CB_RELEASED {
+            get {
+                return ResourceManager.GetString("ConditionsButton_CB_RELEASED", resourceCulture);
+            }
+        }
+        
+        internal static string ConditionsFlag_CF_RESET {
+            get {
+                return ResourceManager.GetString("ConditionsFlag_CF_RESET", resourceCulture);
+            }
+        }
+        
+        internal static string ConditionsFlag_CF_SET {
+            get {
+                return ResourceManager.GetString("ConditionsFlag_CF_SET", resourceCulture);
+            }
+        }
+        
+        internal static string ConditionsInputs_CI_OFF {
+            get {
+                return ResourceManager.GetString("ConditionsInputs_CI_OFF", resourceCulture);
+            }
+        }
+        
+        internal static string ConditionsInputs_CI_ON {
+            get {
+                return ResourceManager.GetString("ConditionsInputs_CI_ON", resourceCulture);
             }
         }
         

@@ -24,6 +24,14 @@ namespace GSMConf {
             }
         }
         /// <summary>
+        ///   Находит локализованную строку, похожую на , .
+        /// </summary>
+        internal static string LicenseInformationLogGenerator_GetTextForLicenceKeys_StringSplite {
+            get {
+                return ResourceManager.GetString("LicenseInformationLogGenerator_GetTextForLicenceKeys_StringSplite", resourceCulture);
+            }
+        }
+        /// <summary>
         ///   Находит локализованную строку, похожую на The Device License Number &quot; {0} &quot;does not match the given license. Check the file selection. Data will not be saved!.
         /// </summary>
         internal static string LicenseKey_LicenseKey_doesNotMatch {

@@ -2,7 +2,6 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.USB;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Concurrent;

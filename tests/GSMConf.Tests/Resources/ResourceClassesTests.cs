@@ -16,6 +16,7 @@ namespace GSMConf.Tests.Resources
         [InlineData("GSMConf.ResourceEnum")]
         [InlineData("GSMConf.Resources")]
         [InlineData("GSMConf.ResourcesFiles")]
+        [InlineData("GSMConf.Domain.GlobalText")]
         public void EveryKeyResolves(string className)
         {
             var type = Assembly.Load("GSMConf").GetType(className, true);

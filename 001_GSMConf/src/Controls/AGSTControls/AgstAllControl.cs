@@ -6,7 +6,6 @@ using GSMConf.Controls.BaseControls;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using System;

@@ -17,7 +17,6 @@ using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 using Polly;

@@ -27,7 +27,6 @@ using GSMConf.BaseControls;
 using GSMConf.Configs;
 using GSMConf.Configs.ST;
 using GSMConf.Devices;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 using GSMConf.CustomControl;

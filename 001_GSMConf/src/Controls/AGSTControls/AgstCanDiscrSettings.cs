@@ -16,7 +16,6 @@ using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Configs;
 using GSMConf.Domain.Device;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 using System;

@@ -20,7 +20,6 @@ using GSMConf.CustomControl.AxuliaryControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 

@@ -190,7 +190,7 @@ namespace GSMConf.Controls.AGSTControls {
                     name = ResourceTextUI.AgstGsmSettings_AgstGsmSettings_listSms_Defualt
                 });
                 this.gcModem1.Text = ResourceTextUI.AgstGsmSettings_AgstGsmSettings_Load_ModemText;
-                this.chkEnableModem1.ToolTip = ResourceTextUI.AgstGsmSettings_AgstGsmSettings_Load_chkEnableModem1_ToolTip_Alvavio;
+                this.chkEnableModem1.ToolTip = ResourceTextUI.AgstGsmSettings_AgstGsmSettings_Load_chkEnableModem1_ToolTip_Glonarus;
             }
             else
             {

@@ -13,7 +13,6 @@ using GSMConf.Domain.Device;
 using GSMConf.Domain.Navigation;
 using GSMConf.Enums;
 using GSMConf.FormHelper;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;

@@ -66,7 +66,7 @@ public partial class AgstLLSBleSettings : BaseControl, IModuleControl
      version =GetModuleConfig().version;
      treeNode = new ModuleTreeItem
       {
-         caption = GetCaptionFromAlvavio(ResourceTextUI.AgstLLSBleSettings_Tab_NameAlvavio, "TKLS-Air"),
+         caption = GetCaptionFromGlonarus(ResourceTextUI.AgstLLSBleSettings_Tab_NameGlonarus, "TKLS-Air"),
          id      = id,
          control = this
       };
@@ -98,7 +98,7 @@ public partial class AgstLLSBleSettings : BaseControl, IModuleControl
 
       if (Session.ApplicationParameter.TypeConfigurator != TypeConf.AlvavioTest)
       {
-         labelControl4.ToolTip += ResourceTextUI.AgstLLSBleSettings_AgstLLSBleSettings_NameAddNotAlvavio;
+         labelControl4.ToolTip += ResourceTextUI.AgstLLSBleSettings_AgstLLSBleSettings_NameAddNotGlonarus;
       }
 
       if (this.version < 5)

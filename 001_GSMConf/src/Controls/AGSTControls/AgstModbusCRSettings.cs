@@ -75,7 +75,7 @@ namespace GSMConf.Controls.AGSTControls {
                 var controlIdAttr = this.GetType().GetCustomAttribute<ControlIdAttribute>();
                 var id = controlIdAttr != null ? controlIdAttr.id : this.GetType().Name;
                 treeNode = new ModuleTreeItem() {
-                    caption = GetCaptionFromAlvavio(ResourceTextUI.AgstModbusCRSettings_Alvavio_Tab, ResourceTextUI.AgstModbusCRSettings_Tab),
+                    caption = GetCaptionFromGlonarus(ResourceTextUI.AgstModbusCRSettings_Glonarus_Tab, ResourceTextUI.AgstModbusCRSettings_Tab),
                     id = id,
                     control = this
                 };

@@ -50,7 +50,7 @@ namespace GSMConf.Controls.AGSTControls
             // ДЛЯ КАМЕРЫ
             treeNode = new ModuleTreeItem()
             {
-                caption = GetCaptionFromAlvavio(ResourceTextUI.AgstTkamSettings_Alvavio_Tab,
+                caption = GetCaptionFromGlonarus(ResourceTextUI.AgstTkamSettings_Glonarus_Tab,
                                                  ResourceTextUI.AgstTkamSettings_Tab),
                 id = id,
                 control = this

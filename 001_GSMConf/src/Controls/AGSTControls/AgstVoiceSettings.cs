@@ -108,7 +108,7 @@ namespace GSMConf.Controls.AGSTControls
             string controlId = attr?.id ?? GetType().Name;
             treeNode = new ModuleTreeItem
             {
-                caption = GSMConf.Resources.ResourceTextUI.AgstVoiceSettings_Tab,
+                caption = ResourceTextUI.AgstVoiceSettings_Tab,
                 id = controlId,
                 control = this
             };
@@ -156,7 +156,7 @@ namespace GSMConf.Controls.AGSTControls
             bool isValid = true;
             // Валидация поля "Задержка A+ MT" (telupDelay)
             if (module.version >= 3)
-                config.telupDelay = PeriodValidationHelper.GetVerifiedPeriodValueInt(config.telupDelay, 0, Resources.ResourceTextUI.AgstVoiceSettings_BeforeWriteConfig_telupDelay_OutOfRange, 20);
+                config.telupDelay = PeriodValidationHelper.GetVerifiedPeriodValueInt(config.telupDelay, 0, ResourceTextUI.AgstVoiceSettings_BeforeWriteConfig_telupDelay_OutOfRange, 20);
 
             return isValid;
         }
@@ -202,7 +202,7 @@ namespace GSMConf.Controls.AGSTControls
             {          
                 allModemIsUpdated = true;
                 tpModem.Visible = false;
-                logger.LogInformation(Resources.ResourceTextUI.AgstVoiceSettings_CheckUpdateModemForVoice_ModemUpdated);
+                logger.LogInformation(ResourceTextUI.AgstVoiceSettings_CheckUpdateModemForVoice_ModemUpdated);
                 timer.Stop();
                 updateModem.Refresh();
                 return;
@@ -575,8 +575,8 @@ namespace GSMConf.Controls.AGSTControls
                     }
                     catch (Exception e)
                     {
-                        logger.LogWarning(Resources.ResourceTextUI.AgstVoiceSettings_updateModem_Click_Exception);
-                        logger.LogDebug(e, Resources.ResourceTextUI.AgstVoiceSettings_updateModem_Click_Exception);
+                        logger.LogWarning(ResourceTextUI.AgstVoiceSettings_updateModem_Click_Exception);
+                        logger.LogDebug(e, ResourceTextUI.AgstVoiceSettings_updateModem_Click_Exception);
                     }
                 }
             });

@@ -9,7 +9,6 @@ using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.FileManager;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;

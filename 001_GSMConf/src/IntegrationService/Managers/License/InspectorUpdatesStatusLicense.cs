@@ -200,7 +200,7 @@ namespace IntegrationService.Managers.License
                 {
                     Microsoft.Extensions.Logging.LoggerExtensions.LogDebug(_logger,
                     exc,
-                    GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_EcecuteUpdateLicenseStatus_exception,
+                    GSMConf.ResourceTextUI.InspectorUpdatesStatusLicense_EcecuteUpdateLicenseStatus_Exception,
                     licenseKey.ServerKey?.LicenseNumber);
                     // Once it is thrown, the server is treated as unreachable for the whole batch.
                     _isConnected = false;
