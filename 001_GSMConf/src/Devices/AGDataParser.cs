@@ -81,6 +81,8 @@ internal class AGDataParser {
 
 				headerOffset += packetSize;
 			}
+			else
+				++headerOffset;
 
 			//Shift Packet
 			headerOffset = GetNextHeaderOffset(recvBuff, headerOffset, recvedBytes);
@@ -88,6 +90,10 @@ internal class AGDataParser {
 
 		if (headerOffset >= recvedBytes)
 			recvedBytes = 0;
+		else if (headerOffset > 0) {
+			Array.Copy(recvBuff, headerOffset, recvBuff, 0, recvedBytes - headerOffset);
+			recvedBytes -= headerOffset;
+		}
 
 		return result;
 	}

@@ -12,7 +12,7 @@ namespace GSMConf.Domain
         public static ushort auchCRC(byte[] data, int offset, int length, ushort init)
         {
             // The register of the bitwise form holds the two table bytes swapped.
-            var crc = Crc16((ushort)((init >> 8) | (init << 8)), data, offset, length);
+            var crc = CRC16((ushort)((init >> 8) | (init << 8)), data, offset, length);
             return (ushort)((crc >> 8) | (crc << 8));
         }
 
@@ -21,7 +21,7 @@ namespace GSMConf.Domain
         /// </summary>
         public static ushort GetCheckSum(byte[] data)
         {
-            return Crc16(0xFFFF, data, 0, data.Length);
+            return CRC16(0xFFFF, data, 0, data.Length);
         }
 
         /// <summary>
@@ -29,10 +29,14 @@ namespace GSMConf.Domain
         /// </summary>
         public static ushort cheksumm(byte[] data, ushort len)
         {
-            return Crc16(0xFFFF, data, 0, len);
+            return CRC16(0xFFFF, data, 0, len);
         }
 
-        private static ushort Crc16(ushort crc, byte[] data, int offset, int length)
+        /// <summary>
+        /// CRC-16/MODBUS (polynomial 0xA001 reflected) from the given start value; an AGTP packet
+        /// carries it over its bytes, start 0xFFFF.
+        /// </summary>
+        public static ushort CRC16(ushort crc, byte[] data, int offset, int length)
         {
             for (int i = offset; i < offset + length; i++)
             {

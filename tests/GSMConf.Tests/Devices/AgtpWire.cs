@@ -12,44 +12,49 @@ namespace GSMConf.Tests.Devices
     {
         internal static byte[] Frame(params (byte type, ushort uid, byte[] body)[] packets)
         {
-            var bytes = new List<byte> { 0x7E, 0, 0 };
+            var bytes = new List<byte> { 0x3E, 0, 0, 0, 0, 0x02 };
+            bytes.AddRange(BitConverter.GetBytes(packets.Length));
             foreach (var p in packets)
-            {
-                bytes.Add(p.type);
-                bytes.AddRange(BitConverter.GetBytes(p.uid));
-                bytes.AddRange(BitConverter.GetBytes((ushort)p.body.Length));
-                bytes.AddRange(p.body);
-            }
-            var length = bytes.Count + 2;
-            bytes[1] = (byte)length;
-            bytes[2] = (byte)(length >> 8);
-            var crc = ModbusCrc(bytes);
-            // The low byte of the standard CRC-16/MODBUS goes first.
-            bytes.Add((byte)crc);
-            bytes.Add((byte)(crc >> 8));
+                bytes.AddRange(Packet(p.type, p.uid, p.body));
+            bytes.AddRange(new byte[] { 0, 0 });
+            var length = BitConverter.GetBytes(bytes.Count);
+            for (var i = 0; i < 4; i++)
+                bytes[1 + i] = length[i];
+            bytes[bytes.Count - 2] = Crc8(bytes.Take(bytes.Count - 2));
             return bytes.ToArray();
         }
 
+        internal static byte[] Packet(byte type, ushort uid, byte[] body)
+        {
+            var packet = new List<byte> { type };
+            packet.AddRange(BitConverter.GetBytes(9 + body.Length));
+            packet.AddRange(BitConverter.GetBytes(uid));
+            packet.AddRange(body);
+            packet.AddRange(BitConverter.GetBytes(Crc16(packet)));
+            return packet.ToArray();
+        }
+
         /// <summary>
-        /// Splits a frame written by the program; fails the test on a wrong start byte, length or CRC.
+        /// Splits a frame written by the program; fails the test on a wrong header, length or CRC.
         /// </summary>
         internal static List<(byte type, ushort uid, byte[] body)> Packets(byte[] frame)
         {
-            if (frame[0] != 0x7E || BitConverter.ToUInt16(frame, 1) != frame.Length)
+            if (frame[0] != 0x3E || frame[5] != 0x02 || BitConverter.ToInt32(frame, 1) != frame.Length)
                 throw new FormatException("frame header");
-            var crc = ModbusCrc(frame.Take(frame.Length - 2));
-            if (frame[frame.Length - 2] != (byte)crc || frame[frame.Length - 1] != (byte)(crc >> 8))
+            if (frame[frame.Length - 2] != Crc8(frame.Take(frame.Length - 2)))
                 throw new FormatException("frame CRC");
 
             var packets = new List<(byte, ushort, byte[])>();
-            var pos = 3;
+            var pos = 10;
             while (pos < frame.Length - 2)
             {
-                var length = BitConverter.ToUInt16(frame, pos + 3);
-                packets.Add((frame[pos], BitConverter.ToUInt16(frame, pos + 1), frame.Skip(pos + 5).Take(length).ToArray()));
-                pos += 5 + length;
+                var length = BitConverter.ToInt32(frame, pos + 1);
+                if (BitConverter.ToUInt16(frame, pos + length - 2) != Crc16(frame.Skip(pos).Take(length - 2)))
+                    throw new FormatException("packet CRC");
+                packets.Add((frame[pos], BitConverter.ToUInt16(frame, pos + 5), frame.Skip(pos + 7).Take(length - 9).ToArray()));
+                pos += length;
             }
-            if (pos != frame.Length - 2)
+            if (pos != frame.Length - 2 || packets.Count != BitConverter.ToInt32(frame, 6))
                 throw new FormatException("packet lengths");
             return packets;
         }
@@ -57,7 +62,7 @@ namespace GSMConf.Tests.Devices
         /// <summary>
         /// CRC-16/MODBUS: polynomial 0xA001 reflected, start 0xFFFF.
         /// </summary>
-        internal static ushort ModbusCrc(IEnumerable<byte> data)
+        internal static ushort Crc16(IEnumerable<byte> data)
         {
             ushort crc = 0xFFFF;
             foreach (var b in data)
@@ -65,6 +70,21 @@ namespace GSMConf.Tests.Devices
                 crc ^= b;
                 for (var i = 0; i < 8; i++)
                     crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
+            }
+            return crc;
+        }
+
+        /// <summary>
+        /// 1-Wire CRC-8: polynomial 0x31 reflected (0x8C), start 0.
+        /// </summary>
+        internal static byte Crc8(IEnumerable<byte> data)
+        {
+            byte crc = 0;
+            foreach (var b in data)
+            {
+                crc ^= b;
+                for (var i = 0; i < 8; i++)
+                    crc = (crc & 1) != 0 ? (byte)((crc >> 1) ^ 0x8C) : (byte)(crc >> 1);
             }
             return crc;
         }

@@ -10,7 +10,7 @@ namespace GSMConf.Domain.Device
         /// <summary>
         /// The sender's own number of the packet; the device numbers its packets itself.
         /// </summary>
-        public ushort UID { get; set; }
+        public int UID { get; set; }
 
         public byte[] body { get; set; }
 

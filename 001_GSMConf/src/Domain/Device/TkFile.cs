@@ -19,6 +19,11 @@ namespace GSMConf.Domain.Device
         private readonly ILogger logger;
         private ushort checkSum;
 
+        /// <summary>
+        /// UID of the device's listing entry for the file.
+        /// </summary>
+        private int listingUID;
+
         public byte[] _data;
 
         /// <summary>
@@ -71,6 +76,7 @@ namespace GSMConf.Domain.Device
                 return false;
             }
 
+            listingUID = p.UID;
             FullSize = BitConverter.ToInt32(p.body, 0);
             checkSum = BitConverter.ToUInt16(p.body, 4);
             PathInDev = Encoding.Unicode.GetString(p.body, 10, nameLength);
@@ -104,7 +110,7 @@ namespace GSMConf.Domain.Device
             {
                 var fileName = Encoding.Unicode.GetBytes(PathInDev ?? name);
                 var request = new byte[13 + fileName.Length];
-                BitConverter.GetBytes(FullSize).CopyTo(request, 0);
+                BitConverter.GetBytes((ushort)listingUID).CopyTo(request, 0);
                 BitConverter.GetBytes(currFileLen).CopyTo(request, 4);
                 request[8] = index;
                 BitConverter.GetBytes(checkSum).CopyTo(request, 9);

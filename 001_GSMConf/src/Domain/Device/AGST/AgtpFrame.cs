@@ -1,19 +1,23 @@
-// AGTP frame layout (both directions, all numbers little-endian unless said otherwise)
+// AGTP frame layout (both directions, numbers little-endian), as AGDataParser reads it
 //
 // Frame:
-//   0      1   start byte 0x7E
-//   1      2   frame length N: every byte of the frame, start byte and CRC included
-//   3      ..  packets, back to back
-//   N-2    2   CRC-16/MODBUS (polynomial 0xA001 reflected, start 0xFFFF) over bytes 0..N-3, low
-//               byte first
+//   0      1   0x3E
+//   1      4   int32 frame length N: every byte of the frame, 0x3E and the tail included
+//   5      1   0x02
+//   6      4   int32 number of packets
+//   10     ..  packets, back to back
+//   N-2    1   CRC.CRC1Wire (1-Wire CRC-8: polynomial 0x31 reflected, start 0) over bytes 0..N-3
+//   N-1    1   0
 // Packet:
 //   0      1   type (PacketRawTypeAG)
-//   1      2   UID: the sender numbers its packets itself (program: 1, 2, 3, ... wrapping)
-//   3      2   body length L
-//   5      L   body
-// A frame holds at most maxSize bytes (the program sends command frames of up to 350 bytes, file
-// pieces in frames of up to 400); the receiver takes frames of up to AgtpStreamBuffer.MaxFrameSize.
-// A frame with a wrong CRC or length is dropped and the receiver looks for the next start byte.
+//   1      4   int32 packet length: 9 + body length
+//   5      2   UID: the sender numbers its packets itself (program: 1, 2, 3, ... wrapping)
+//   7      L   body
+//   7+L    2   CRC.CRC16 (CRC-16/MODBUS: polynomial 0xA001 reflected, start 0xFFFF) over the
+//              packet's bytes before it
+// A frame is at least 20 and at most 2 MiB long. A frame with a wrong CRC is dropped whole, a
+// packet with a wrong CRC alone; a 0x3E that starts no frame is skipped. The program sends command
+// frames of up to 350 bytes and file pieces in frames of up to 400.
 //
 // Bodies, program -> device:
 //   COMMAND_REQ          command text in cp1251 (cp866 for @printer/@evalnet): "GNAME;" reads a
@@ -23,10 +27,12 @@
 //   FILE_OPEN_REQ        int32 size, uint16 CRC-16/MODBUS of the file, uint16 0, uint16 name
 //                        length in bytes, UTF-16 full name in the device
 //   FILE_PIECE_DATA_REQ  byte handle, int32 offset, uint16 length, data (TkFile)
-//   FILE_OPEN_RESP       (asks the device for the next piece of a listed file) int32 size,
-//                        int32 offset wanted, byte 0, uint16 file CRC, uint16 name length, UTF-16
-//                        full name
-// Bodies, device -> program:
+//   FILE_OPEN_RESP       asks the device for the next piece of a file of its listing: layout as
+//                        the device's FILE_OPEN_RESP below (UID of the listing entry, offset
+//                        wanted, handle 0, the entry's CRC), then uint16 name length and the
+//                        UTF-16 full name
+// Bodies, device -> program (a reply body starts with the UID of the request it answers and a
+// PacketResponseAG code):
 //   COMMAND_RESP         uint16 UID of the COMMAND_REQ, byte PacketResponseAG, reply text:
 //                        "NAME=value;" to "GNAME;", the command itself to a set or an action;
 //                        raw bytes (after the three header bytes) to a command read as binary
@@ -37,9 +43,12 @@
 //                        zeros
 //   MODULES_RESP         module records (DeviceChat.ParseModulePacket); a record never spans two
 //                        packets; the last record has module id 0xFFFFFFFF
-//   FILE_OPEN_RESP       int32 size, int32 offset, byte handle for the pieces, uint16 CRC of the file
-//                        the device already holds under that name (equal CRC: the file is not sent)
-//   FILE_PIECE_DATA_RESP 8 bytes: int32 bytes received so far (the next offset), int32 size
+//   FILE_OPEN_RESP       uint16 UID of the FILE_OPEN_REQ, byte PacketResponseAG, byte 0, int32 bytes
+//                        of the file already there, byte handle for the pieces, uint16
+//                        CRC-16/MODBUS of the file the device holds under that name (equal CRC:
+//                        the file is not sent again)
+//   FILE_PIECE_DATA_RESP 8 bytes: uint16 UID of the piece, byte PacketResponseAG (not 0 stops the
+//                        sending), byte 0, int32 bytes received so far (the next offset)
 //   FILE_OPEN_REQ        one file of a listing (layout as above); size 0 ends the listing
 //   FILE_PIECE_DATA_REQ  one piece of a file read by the program (layout as above)
 // A frame counts as acknowledged when every packet in it got a COMMAND_RESP or ACK naming its UID.
@@ -58,10 +67,14 @@ namespace GSMConf.Domain.Device.AGST
     /// </summary>
     public class AgtpFrame
     {
-        public const byte StartByte = 0x7E;
-        public const int HeaderSize = 3;
-        public const int CrcSize = 2;
-        public const int PacketHeaderSize = 5;
+        public const byte StartByte = 0x3E;
+        public const byte ProtocolByte = 0x02;
+        public const int HeaderSize = 10;
+        public const int TailSize = 2;
+        /// <summary>
+        /// Type, length and UID in front of a packet's body, CRC after it.
+        /// </summary>
+        public const int PacketOverhead = 9;
 
         public class Packet
         {
@@ -80,7 +93,7 @@ namespace GSMConf.Domain.Device.AGST
         private readonly Func<ushort> getNextUID;
         private readonly ILogger logger;
         private readonly List<Packet> sendOrder = new List<Packet>();
-        private int size = HeaderSize + CrcSize;
+        private int size = HeaderSize + TailSize;
 
         public Dictionary<ushort, Packet> packets { get; } = new Dictionary<ushort, Packet>();
 
@@ -99,12 +112,9 @@ namespace GSMConf.Domain.Device.AGST
         /// </summary>
         public bool AddPacket(PacketRawTypeAG type, byte[] body, object userData = null)
         {
-            var packetSize = PacketHeaderSize + body.Length;
+            var packetSize = PacketOverhead + body.Length;
             if (!IsEmpty() && size + packetSize > maxSize)
                 return false;
-            if (HeaderSize + packetSize + CrcSize > ushort.MaxValue)
-                throw new ArgumentException($"AGTP packet of {body.Length} bytes does not fit a frame");
-
             var uid = getNextUID();
             var packet = new Packet { type = type, UID = uid, body = body, userData = userData };
             packets[uid] = packet;
@@ -127,7 +137,7 @@ namespace GSMConf.Domain.Device.AGST
         {
             packets.Clear();
             sendOrder.Clear();
-            size = HeaderSize + CrcSize;
+            size = HeaderSize + TailSize;
         }
 
         /// <summary>
@@ -155,21 +165,23 @@ namespace GSMConf.Domain.Device.AGST
         {
             var frame = new byte[size];
             frame[0] = StartByte;
-            BitConverter.GetBytes((ushort)size).CopyTo(frame, 1);
+            BitConverter.GetBytes(size).CopyTo(frame, 1);
+            frame[5] = ProtocolByte;
+            BitConverter.GetBytes(sendOrder.Count).CopyTo(frame, 6);
 
             var pos = HeaderSize;
             foreach (var packet in sendOrder)
             {
+                var length = PacketOverhead + packet.body.Length;
                 frame[pos] = (byte)packet.type;
-                BitConverter.GetBytes(packet.UID).CopyTo(frame, pos + 1);
-                BitConverter.GetBytes((ushort)packet.body.Length).CopyTo(frame, pos + 3);
-                packet.body.CopyTo(frame, pos + PacketHeaderSize);
-                pos += PacketHeaderSize + packet.body.Length;
+                BitConverter.GetBytes(length).CopyTo(frame, pos + 1);
+                BitConverter.GetBytes(packet.UID).CopyTo(frame, pos + 5);
+                packet.body.CopyTo(frame, pos + 7);
+                BitConverter.GetBytes(CRC.CRC16(0xFFFF, frame, pos, length - 2)).CopyTo(frame, pos + length - 2);
+                pos += length;
             }
 
-            var crc = CRC.auchCRC(frame, 0, size - CrcSize, 0xFFFF);
-            frame[size - 2] = (byte)(crc >> 8);
-            frame[size - 1] = (byte)crc;
+            frame[size - 2] = CRC.CRC1Wire(frame, 0, size - 2);
             return frame;
         }
 
