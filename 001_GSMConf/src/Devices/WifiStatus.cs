@@ -11,12 +11,12 @@ namespace GSMConf.Devices {
 		public override void ChangeBar(BarStaticItem bar, SvgImageCollection svg) {
 			bar.Hint = state.GetDescription();
 
-			if (state == WIFIStages.WIFIStage_Sleep) {
+			if (state == WIFIStages.STAGE_WIFI_OFF) {
 				bar.ImageOptions.SvgImage = svg[0];
 				return;
 			}
 
-			if (state < WIFIStages.WIFIStage_Associated)
+			if (state < WIFIStages.STAGE_WIFI_NET_ON)
 				bar.ImageOptions.SvgImage = svg[0];
 
 			if (signalQuality > 4)
