@@ -40,10 +40,7 @@ namespace GSMConf.Domain.USB
             {
                 if (state == AGUsbState.Disconnected)
                     return false;
-                if (device.isOpen)
-                    return true;
-
-                var opened = device.Open();
+                var opened = device.isOpen || device.Open();
                 state = opened ? AGUsbState.Opened : AGUsbState.Closed;
                 if (!opened)
                     logger.LogDebug("Не удалось открыть USB-устройство {serial}", device.serial);
