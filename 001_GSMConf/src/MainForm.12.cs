@@ -8,7 +8,6 @@ using GSMConf.BaseControls;
 using GSMConf.Domain;
 using GSMConf.Domain.DialogSystem;
 using GSMConf.Domain.Session;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using Squirrel;
 using Constants = GSMConf.Domain.Constant.Constants;
@@ -23,7 +22,7 @@ namespace GSMConf {
         /// <summary>
         /// Запись конфигурации в устройство
         /// </summary>
-        private async void barButtonWriteVU_ItemClick(object sender, ItemClickEventArgs e) {
+        private async void barCheckButtonWrite_CheckedChanged(object sender, ItemClickEventArgs e) {
             // Runs only when the press turns the write button on. Every refusal below turns it off
             // again so it does not stay pressed.
             try {
@@ -72,7 +71,7 @@ namespace GSMConf {
         /// <summary>
         /// Настройки меню
         /// </summary>
-        private async void barSubItemSettores_ItemClick(object sender, ItemClickEventArgs e) {
+        private async void resetBars_ItemClick(object sender, ItemClickEventArgs e) {
             ClearRegistry();
             for (int i = 0; i < 2; i++) {
                 // The default style file is rewritten before the view reloads from it, so the

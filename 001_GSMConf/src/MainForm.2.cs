@@ -25,13 +25,11 @@ using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.DialogSystem;
 using GSMConf.Domain.Session;
-using GSMConf.Utils;
 using DevExpress.LookAndFeel;
 using GSMConf.Controls.AGSTControls;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.DeviceAccounting;
 using GSMConf.Domain.Utils;
-using GSMConf.Infrastructure.Data;
 
 
 

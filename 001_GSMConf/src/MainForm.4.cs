@@ -529,20 +529,6 @@ namespace GSMConf
             }
         }
 
-        /// <summary>
-        /// Явно вызываем смену шрифта, так как ничего не меняется, вызывается func в AppConfig при изменении свойства isBigFont  и update форм не происходит
-        /// </summary>
-        private async void SaveConfFromPropertyForm(AppConfig conf)
-        {
-            agk.NotifyConfigChanged(nameof(agk.largeFont));
-            await agk.DefaultFontSettingsAsync();
-            agk.Save();
-
-            // The font is applied only after the default font settings have been awaited and
-            // saved.
-            this.agw.Font = agk.largeFont.Value ? FontParameter.BigFont : FontParameter.LittleFont;            
-        }
-
         private void ExecuteChangeVersion()
         {
             // The current version must be set first because the version processor compares it with

@@ -1,18 +1,11 @@
-using AG.Comms.USB;
-using AG.Diagnostics.Extensions;
-using AG.IO.Channels.USB;
-using AG.Time;
 using GlobalProjectParameter;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.DialogSystem;
 using GSMConf.Domain.Language;
-using GSMConf.Domain.Menu;
 using GSMConf.Domain.Session;
-using GSMConf.Domain.Translate.Cache;
 using GSMConf.Forms;
 using GSMConf.Forms.License;
-using GSMConf.FormsWifiConfig.Factory;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json.Linq;
@@ -30,7 +23,6 @@ using System.Windows.Forms;
 using Application = System.Windows.Forms.Application;
 using Control = System.Windows.Forms.Control;
 using DialogResult = System.Windows.Forms.DialogResult;
-using MessageDialog = GSMConf.Forms.XtraForms.MessageDialog;
 using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 
 namespace GSMConf

@@ -49,7 +49,7 @@ namespace GSMConf
             this.barCheckButtonRead = new DevExpress.XtraBars.BarCheckItem();
             this.barCheckButtonWrite = new DevExpress.XtraBars.BarCheckItem();
             this.barCeAutoRead = new DevExpress.XtraBars.BarCheckItem();
-            this.barCheckItemDevMenu = new DevExpress.XtraBars.BarCheckItem();
+            this.barCheckButtonReadRecords = new DevExpress.XtraBars.BarCheckItem();
             this.barButtonClrRecords = new DevExpress.XtraBars.BarButtonItem();
             this.barCheckButtonReadLogsTop = new DevExpress.XtraBars.BarCheckItem();
             this.barButtonFlashFormatTop = new DevExpress.XtraBars.BarButtonItem();
@@ -101,7 +101,7 @@ namespace GSMConf
             this.About = new DevExpress.XtraBars.BarButtonItem();
             this.bar5 = new DevExpress.XtraBars.Bar();
             this.DevConnectIndicator = new DevExpress.XtraBars.BarButtonItem();
-            this.barStaticDevice = new DevExpress.XtraBars.BarStaticItem();
+            this.lblAhcProductID = new DevExpress.XtraBars.BarStaticItem();
             this.barFwVer = new DevExpress.XtraBars.BarStaticItem();
             this.barIpwrUSB = new DevExpress.XtraBars.BarStaticItem();
             this.barIpwrBS = new DevExpress.XtraBars.BarStaticItem();
@@ -119,13 +119,13 @@ namespace GSMConf
             this.bartime = new DevExpress.XtraBars.BarStaticItem();
             this.DevActionBar = new DevExpress.XtraBars.Bar();
             this.btnLoadAutoProfile = new DevExpress.XtraBars.BarCheckItem();
-            this.barCheckItemAction = new DevExpress.XtraBars.BarCheckItem();
+            this.barCheckButtonReadLogs = new DevExpress.XtraBars.BarCheckItem();
             this.barButtonFlashFormat = new DevExpress.XtraBars.BarButtonItem();
             this.barCheckRestart = new DevExpress.XtraBars.BarCheckItem();
             this.barBtnTime = new DevExpress.XtraBars.BarButtonItem();
             this.bciBlockingInternetUpdates = new DevExpress.XtraBars.BarCheckItem();
             this.barBtnSupport = new DevExpress.XtraBars.BarButtonItem();
-            this.barButtonItemAction = new DevExpress.XtraBars.BarButtonItem();
+            this.barBtnUnlock1 = new DevExpress.XtraBars.BarButtonItem();
             this.bar17 = new DevExpress.XtraBars.Bar();
             this.barBtnNew = new DevExpress.XtraBars.BarButtonItem();
             this.bbiLanguage = new DevExpress.XtraBars.BarButtonItem();
@@ -135,7 +135,7 @@ namespace GSMConf
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-            this.barStaticItemStatus = new DevExpress.XtraBars.BarStaticItem();
+            this.srvState6 = new DevExpress.XtraBars.BarStaticItem();
             this.barStaticItemEmpty = new DevExpress.XtraBars.BarStaticItem();
             this.barButtonCancle = new DevExpress.XtraBars.BarButtonItem();
             this.BinField = new DevExpress.XtraBars.BarStaticItem();
@@ -206,15 +206,15 @@ namespace GSMConf
             this.svgBortPwr = new DevExpress.Utils.SvgImageCollection(this.components);
             this.svgReservePwr = new DevExpress.Utils.SvgImageCollection(this.components);
             this.svgUSBpwr = new DevExpress.Utils.SvgImageCollection(this.components);
-            this.svgImages1 = new DevExpress.Utils.SvgImageCollection(this.components);
-            this.svgImages2 = new DevExpress.Utils.SvgImageCollection(this.components);
+            this.svgSwitchState = new DevExpress.Utils.SvgImageCollection(this.components);
+            this.svgLevelIndicator = new DevExpress.Utils.SvgImageCollection(this.components);
             this.bar12 = new DevExpress.XtraBars.Bar();
             this.svgConsistConf = new DevExpress.Utils.SvgImageCollection(this.components);
             this.bar13 = new DevExpress.XtraBars.Bar();
             this.bar14 = new DevExpress.XtraBars.Bar();
             this.svgConnIndicator = new DevExpress.Utils.SvgImageCollection(this.components);
-            this.svgImages3 = new DevExpress.Utils.SvgImageCollection(this.components);
-            this.svgImages4 = new DevExpress.Utils.SvgImageCollection(this.components);
+            this.svgStatusIndicator = new DevExpress.Utils.SvgImageCollection(this.components);
+            this.svgToolIcons = new DevExpress.Utils.SvgImageCollection(this.components);
             this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
             this.barStaticItem10 = new DevExpress.XtraBars.BarStaticItem();
             this.bar15 = new DevExpress.XtraBars.Bar();
@@ -285,12 +285,12 @@ namespace GSMConf
             ((System.ComponentModel.ISupportInitialize)(this.svgBortPwr)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.svgReservePwr)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.svgUSBpwr)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.svgImages1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.svgImages2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.svgSwitchState)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.svgLevelIndicator)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.svgConsistConf)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.svgConnIndicator)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.svgImages3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.svgImages4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.svgStatusIndicator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.svgToolIcons)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.unboundSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.svgWifi)).BeginInit();
@@ -644,7 +644,7 @@ namespace GSMConf
             this.barBtnReadConfFromFile,
             this.barParamButton,
             this.barCeAutoRead,
-            this.barStaticItemStatus,
+            this.srvState6,
             this.barCheckUseLargeIcons,
             this.barIpwrUSB,
             this.barIpwrBS,
@@ -659,10 +659,10 @@ namespace GSMConf
             this.barButtonFlashFormat,
             this.barButtonShowDevLogPath,
             this.barButtonCancle,
-            this.barCheckItemAction,
+            this.barCheckButtonReadLogs,
             this.barCheckButtonReadLogsTop,
             this.barSrvState3,
-            this.barCheckItemDevMenu,
+            this.barCheckButtonReadRecords,
             this.barCheckButtonRead,
             this.barCheckButtonWrite,
             this.UpdateBtn,
@@ -692,7 +692,7 @@ namespace GSMConf
             this.barStaticItem8,
             this.DevConnectIndicator,
             this.barCheckUseLargeFont,
-            this.barStaticDevice,
+            this.lblAhcProductID,
             this.barFwVer,
             this.resetBars,
             this.barBtnOpenAtgFolder,
@@ -700,7 +700,7 @@ namespace GSMConf
             this.barButtonUpdateFwToStable,
             this.barCheckRestart,
             this.barButtonItem1,
-            this.barButtonItemAction,
+            this.barBtnUnlock1,
             this.barButtonItem3,
             this.barButtonItem4,
             this.barButtonItem5,

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.DialogSystem;
-using GSMConf.Domain.Util;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Linq;
@@ -156,7 +155,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
             }
         }
 
-        private async void BarButtonBoardErase_ItemClick(object sender, ItemClickEventArgs e)
+        private async void barButtonClrRecords_ItemClick(object sender, ItemClickEventArgs e)
         {
             try
             {
@@ -223,7 +222,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
             }
         }
 
-        private async void BarButtonFlashFormat_ItemClick(object sender, ItemClickEventArgs e)
+        private async void barButtonFlashFormat_ItemClick(object sender, ItemClickEventArgs e)
         {
             try
             {
@@ -287,7 +286,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
         /// Checking the button starts a read and unchecking it stops one. Every refusal resets the
         /// button so it never stays checked without a read running.
         /// </summary>
-        private async void barCheckButtonReadRec_CheckedChanged(object sender, ItemClickEventArgs e)
+        private async void barCheckButtonReadRecords_CheckedChanged(object sender, ItemClickEventArgs e)
         {
             try
             {

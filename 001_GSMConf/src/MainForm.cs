@@ -23,57 +23,31 @@ namespace GSMConf
     using DevExpress.Utils.Layout;
     using DevExpress.XtraTabbedMdi;
     using GlobalProjectParameter;
-    using GSMConf.Update;
     using GSMConf.Configs;
     using GSMConf.CustomControl;
     using GSMConf.CustomControl.CollapseRealization;
     using GSMConf.CustomControl.LogRealization;
     using GSMConf.Domain;
-    using GSMConf.Domain.Events;
     using GSMConf.Domain.Utility;
     using GSMConf.Devices;
     using GSMConf.Domain.Device;
     using GSMConf.Domain.Can;
-    using GSMConf.Domain.Model;
     using GSMConf.Domain.FileSystem;
-    using GSMConf.Domain.Service;
-    using GSMConf.Domain.Service.DB;
     using GSMConf.Domain.UpdateApp;
     using GSMConf.Forms;
-    using GSMConf.Forms.HotButton;
     using GSMConf.Forms.License;
-    using GSMConf.Forms.MainFormRealization.EventControl;
-    using GSMConf.Forms.MainFormRealization.HotButton;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.ResetVersion;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.Server;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.Version;
-    using GSMConf.Forms.MainFormRealization.ProgramStateControl;
-    using GSMConf.Protocol;
     using GSMConf.Controls.AuxiliaryUserControl;
     using GSMConf.Controls.ControlAssistant;
-    using GSMConf.Service.Log;
-    using GSMConf.Service.Session;
-    using GSMConf.Transport;
-    using GSMConf.Transport.Protocol;
     using USBDevices;
-    using Language;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.Event;
     using GSMConf.Controls;
     using GSMConf.Configs.AGST;
-    using GSMConf.Forms.MainFormRealization.ProgramStateControl.Control;
-    using GSMConf.Domain.View;
     using Squirrel;
     using System.Net.Http;
-    using GSMConf.Domain.Config;
     using GSMConf.Domain.Logger;
+    using Microsoft.Extensions.Logging;
     using DevExpress.XtraBars.Docking2010.Customization;
     using GSMConf.Domain.Command;
     using GSMConf.Forms.MainFormRealization.MainAssistant;
-    using GSMConf.Domain.Timer;
-    using GSMConf.Domain.Process;
-    using GSMConf.Abstracts.Enums;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.Event.Interfaces;
-    using GSMConf.Abstracts.Logger;
 
     /*[::Project_cs:MainForm.cs]*/
 
@@ -119,7 +93,7 @@ namespace GSMConf
         /// </summary>
         private bool _isProgramBrowserChange;
 
-        internal System.Collections.Generic.List<DevExpress.XtraBars.BarStaticItem> statusBarItems;
+        internal System.Collections.Generic.List<DevExpress.XtraBars.BarStaticItem> statusBarItems = new System.Collections.Generic.List<DevExpress.XtraBars.BarStaticItem>();
 
         private int counter = 0;
 
@@ -437,7 +411,7 @@ namespace GSMConf
         private Controls.ControlAssistant.DragAndDropAssistant dragAndDropAssistant1;
         private DevExpress.XtraBars.BarButtonItem bbiDocumentationTScript;
         private CollapseIndicatorControl cicLog;
-        internal ListBoxLogControl listBoxLogControl;
+        internal ListBoxLogControl listBoxLog;
         private CollapseBarButtonItem cbbiBrowser;
         private DevExpress.XtraBars.BarButtonItem bbiInternalEvents;
         private DevExpress.XtraBars.BarButtonItem bbiUpdateRemoteResource;
@@ -447,6 +421,37 @@ namespace GSMConf
         private CollapseControl ccParseCommand;
         private DevExpress.XtraEditors.PanelControl pcParseCommand;
         private DevExpress.XtraBars.BarButtonItem bbiLanguage;
+        private BarStaticItem lblAhcProductID;
+        internal BarCheckItem barCheckButtonReadRecords;
+        private BarButtonItem barBtnUnlock1;
+        private BarStaticItem srvState6;
+        private DevExpress.Utils.SvgImageCollection svgSwitchState;
+        private DevExpress.Utils.SvgImageCollection svgLevelIndicator;
+        private DevExpress.Utils.SvgImageCollection svgStatusIndicator;
+        private DevExpress.Utils.SvgImageCollection svgToolIcons;
+
+        // The other names the files give these fields.
+        internal DevExpress.XtraEditors.LookUpEdit agw => cbDevices;
+        internal ListBoxLogControl ahg => listBoxLog;
+        private BarStaticItem ahc => lblAhcProductID;
+        private BarStaticItem barSerial => lblAhcProductID;
+        private DevExpress.Utils.SvgImageCollection agy => svgSwitchState;
+        private DevExpress.Utils.SvgImageCollection agz => svgLevelIndicator;
+        private System.Collections.Generic.List<DevExpress.XtraBars.BarStaticItem> agj => statusBarItems;
+        private BarCheckItem barCheckButtonReadRec => barCheckButtonReadRecords;
+        private BarCheckItem barButtonReadRecords => barCheckButtonReadRecords;
+        private ResourceLoadManager ags { get => resourceLoadManager; set => resourceLoadManager = value; }
+        private LicenseLoadForm agv { get => licenseLoadForm; set => licenseLoadForm = value; }
+        private LicenseLoadForm fvv { get => licenseLoadForm; set => licenseLoadForm = value; }
+        private GSMConf.ResetPasForm agt { get => resetPasForm; set => resetPasForm = value; }
+        private GSMConf.ResetSetForm agu { get => resetSetForm; set => resetSetForm = value; }
+        private DevLogRead ago { get => devLogRead; set => devLogRead = value; }
+        private DevConfigRead agp { get => devConfigRead; set => devConfigRead = value; }
+        private DevConfigWrite devClassWrite { get => devConfigWrite; set => devConfigWrite = value; }
+        private DevConfigWrite deviceWrite { get => devConfigWrite; set => devConfigWrite = value; }
+        private DevConfigRestart agr { get => devConfigRestart; set => devConfigRestart = value; }
+        private DevConfigRestart deviceRestart { get => devConfigRestart; set => devConfigRestart = value; }
+        private BinDataRead binDataReadProcess { get => binDataRead; set => binDataRead = value; }
 
         /* Project_cs:Function:MainForm:ParseCommandPanel:Getter:GetParseCommandVisible:bool */
         private bool GetParseCommandVisible()
@@ -879,11 +884,6 @@ namespace GSMConf
             }
 
             this.UnInitDevState(ext);
-        }
-
-        /* Project_cs:Function:CbDevices_SelectedIndexChanged:object,System.EventArgs:void */
-        public async void CbDevices_SelectedIndexChanged(object sender, EventArgs e)
-        {
         }
 
 
