@@ -1,6 +1,7 @@
 using System.Linq;
 using DevExpress.XtraBars;
 using Microsoft.Extensions.Logging;
+using ProfileAgDevice = GSMConf.Devices.ProfileDevice;
 
 namespace GSMConf
 {

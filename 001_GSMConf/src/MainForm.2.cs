@@ -322,7 +322,7 @@ namespace GSMConf {
                     // Only controls with ControlIdAttribute publish their module config.
                     if (Attribute.GetCustomAttribute((achiCtrl as BaseControl).GetType(), typeof(ControlIdAttribute)) != null)
                     {
-                        ddIoC.Instance.Moduleconf = (achiCtrl as BaseControl).GetModuleConfig();
+                        dd.Instance.Moduleconf = (achiCtrl as BaseControl).GetModuleConfig();
                     }
                     ConnectedDeviceItem it = agw.EditValue as ConnectedDeviceItem;
                     if (it != null && tvModules.FocusedNode != null)
@@ -568,7 +568,7 @@ namespace GSMConf {
         {
             DialogRequest DRequest = new DialogRequest(DialogKind.EnterSecurePassword, title: ResourceTextUI.MainForm_AskPass_DialogTitle, "", new DialogDataRequest.SecurePasswordDialogDataRequest(it));
 
-            DialogHandlerResult result = await ddIoC.DialogManager.DialogEnqueueSingleDetachedAsync(DRequest, "ErrorForm", "Введите пароль", 905);
+            DialogHandlerResult result = await dd.DialogManager.DialogEnqueueSingleDetachedAsync(DRequest, "ErrorForm", "Введите пароль", 905);
 
             if (result.DialogResult == DialogResult.OK)
             {

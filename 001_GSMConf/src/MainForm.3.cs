@@ -16,6 +16,7 @@ namespace GSMConf
     using GSMConf.BaseControls;
     using GSMConf.Controls.AGSTControls;
     using GSMConf.CustomControl;
+    using FileDialogCustom = GSMConf.CustomControl.FileDialogCustom;
     using GSMConf.Devices;
     using System.ComponentModel.DataAnnotations;
     using DevExpress.XtraBars;

@@ -15,6 +15,7 @@ using GSMConf.Domain.Version;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using GSMConf.Domain.DialogSystem;
+using GSMConf.Service;
 
 namespace GSMConf
 {
@@ -77,9 +78,9 @@ namespace GSMConf
                 }
                 dd.Instance.formatHEX = agk.formatHEX;
                 ExecuteChangeVersion();
-                // FirstOrDefault yields null when no main top-docked bar exists, so the removal is
-                // guarded.
-                var barLikf = barManager.Bars.FirstOrDefault(i => i.IsMain && i.DockStyle == BarDockStyle.Top);
+                // Removes a second main top-docked bar, never the main menu itself. FirstOrDefault
+                // yields null when there is none, so the removal is guarded.
+                var barLikf = barManager.Bars.FirstOrDefault(i => i.IsMain && i != barManager.MainMenu && i.DockStyle == BarDockStyle.Top);
                 if(barLikf != null)
                 {
                     barManager.Bars.Remove(barLikf);

@@ -13,6 +13,7 @@ using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Logger;
+using LoggerSinkWriter = GSMConf.Domain.Logger.LoggerSinkWriter;
 using GSMConf.Domain.Session;
 using GSMConf.Domain.UpdateApp;
 using GSMConf.Forms;
@@ -633,6 +634,6 @@ public partial class MainForm : XtraForm
             AppearanceObject.DefaultMenuFont = new Font(@"Verdana", 10, FontStyle.Regular);
         }
 
-        if (Focusctrl != null) Controls.AuxiliaryUserControl.ControlExtention.SplitContainerExtention.AutoSizeSplitter(Focusctrl, EventArgs.Empty);
+        if (Focusctrl != null) GSMConf.Controls.AuxiliaryUserControl.ControlExtention.SplitContainerExtention.AutoSizeSplitter(Focusctrl, EventArgs.Empty);
     }
 }

@@ -452,6 +452,9 @@ namespace GSMConf
         private DevConfigRestart agr { get => devConfigRestart; set => devConfigRestart = value; }
         private DevConfigRestart deviceRestart { get => devConfigRestart; set => devConfigRestart = value; }
         private BinDataRead binDataReadProcess { get => binDataRead; set => binDataRead = value; }
+        internal DevExpress.XtraEditors.LookUpEdit deviceBarCombo => cbDevices;
+        internal DevExpress.XtraEditors.LookUpEdit barItemDevices => cbDevices;
+        internal ListBoxLogControl lcLog => listBoxLog;
 
         /* Project_cs:Function:MainForm:ParseCommandPanel:Getter:GetParseCommandVisible:bool */
         private bool GetParseCommandVisible()
