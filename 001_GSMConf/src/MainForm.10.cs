@@ -91,7 +91,7 @@ namespace GSMConf
             // marshalled through Invoke.
             Invoke(new Action(() => MakeSetRemoveDevice(devKind, usbList)));
 
-            usbList.ForEach(ConnectFoundDevice);
+            usbList.ForEach(NewDeviseConnectedAsync);
         }
 
         private void MakeSetRemoveDevice(DeviceKind devKind, List<IUSBDevice> usbList)

@@ -507,7 +507,7 @@ namespace GSMConf
                         byte[] data = DeviceProfile.GetProfileBytes(val.agDevice, valueless);
                         // result stays null when building or saving throws, so the path, icon and
                         // device flag below are left unchanged.
-                        result = SaveAutoLoadProfile(val.agDevice, data);
+                        result = SaveBinProfileToFolder(val.agDevice, data);
                     }
                     catch (Exception ex)
                     {
@@ -712,7 +712,7 @@ namespace GSMConf
                 var filePaths = (string[])e.Data.GetData(DataFormats.FileDrop);
                 if (e.Effect == DragDropEffects.Copy)
                 {
-                    await LoadOrApplyProfile(filePaths[0]);
+                    await TryLoadStartProfile(filePaths[0]);
                 }
                 else if (filePaths.Count() == 1)
                     logger.LogWarning(ResourceTextUI.MainForm_tvModules_UnsupportedFileFormatWithExtension, filePaths[0].Split('.').LastOrDefault());

@@ -455,6 +455,7 @@ namespace GSMConf
         internal DevExpress.XtraEditors.LookUpEdit deviceBarCombo => cbDevices;
         internal DevExpress.XtraEditors.LookUpEdit barItemDevices => cbDevices;
         internal ListBoxLogControl lcLog => listBoxLog;
+        internal BarStaticItem barStaticItemStatus => srvState6;
 
         /* Project_cs:Function:MainForm:ParseCommandPanel:Getter:GetParseCommandVisible:bool */
         private bool GetParseCommandVisible()
