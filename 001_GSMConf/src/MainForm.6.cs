@@ -13,19 +13,18 @@ using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Logger;
+using LoggerSinkWriter = GSMConf.Domain.Logger.LoggerSinkWriter;
 using GSMConf.Domain.Session;
 using GSMConf.Domain.UpdateApp;
 using GSMConf.Forms;
 using GSMConf.Forms.MainFormRealization;
 using GSMConf.Forms.MainFormRealization.MainAssistant;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using Microsoft.Win32;
 using Serilog.Core;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.Devices;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -498,7 +497,7 @@ public partial class MainForm : XtraForm
             // The dialog is queued detached because the process may be ending. If the dialog
             // system itself throws, a plain MessageBox is the fallback.
             var dialogRequest = new Domain.DialogSystem.DialogRequest(Domain.DialogSystem.DialogKind.Info, ResourceTextUI.MainForm_UnhandledException_DialogTitle, e.Message +  ' ' + e.StackTrace);
-            DialogManager.DialogEnqueueDetachedAsync(dialogRequest);
+            dd.DialogManager.DialogEnqueueDetachedAsync(dialogRequest);
         }
         catch (Exception _)
         {
@@ -635,6 +634,6 @@ public partial class MainForm : XtraForm
             AppearanceObject.DefaultMenuFont = new Font(@"Verdana", 10, FontStyle.Regular);
         }
 
-        if (Focusctrl != null) Controls.AuxiliaryUserControl.ControlExtention.SplitContainerExtention.AutoSizeSplitter(Focusctrl, EventArgs.Empty);
+        if (Focusctrl != null) GSMConf.Controls.AuxiliaryUserControl.ControlExtention.SplitContainerExtention.AutoSizeSplitter(Focusctrl, EventArgs.Empty);
     }
 }
