@@ -133,7 +133,7 @@ namespace GSMConf
             }
             else if (licenseNumberBlocked.Count > 1)
             {
-                string codes = string.Join(StringTable.Get(5602), licenseNumberBlocked);
+                string codes = string.Join(afo.ftj(5602), licenseNumberBlocked);
                 messageBlocked = string.Format(ResourceTextUI.GeneratorMessageDeletedLicenseKey_GetMessageDeleted_Blocked_multi, codes);
             }
 
@@ -144,7 +144,7 @@ namespace GSMConf
             }
             else if (licenseNubmerDateEnding.Count > 1)
             {
-                string codes = string.Join(StringTable.Get(5602), licenseNubmerDateEnding);
+                string codes = string.Join(afo.ftj(5602), licenseNubmerDateEnding);
                 messageDateEnding = string.Format(ResourceTextUI.GeneratorMessageDeletedLicenseKey_GetMessageDeleted_dataEnd_multi, codes);
             }
 
@@ -165,7 +165,7 @@ namespace GSMConf
                     // When both parts are present, the date part is wrapped in texts 5607 and
                     // 5604. For example, blocked {3} and ending {5, 7} gives the singular blocked
                     // text, then 5607, then the plural ending text with 5 and 7 joined, then 5604.
-                    message = message + StringTable.Get(5607) + messageDateEnding + StringTable.Get(5604);
+                    message = message + afo.ftj(5607) + messageDateEnding + afo.ftj(5604);
                 }
             }
             return message;

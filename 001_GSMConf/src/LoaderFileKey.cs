@@ -34,16 +34,16 @@ namespace GSMConf
             {
                 // Only an InvalidDataException whose message contains text 5376 is logged. Any
                 // other yields null with no log entry.
-                if (ex.Message.Contains(StringTable.Get(5376)))
+                if (ex.Message.Contains(afo.ftj(5376)))
                 {
                     _logger.LogError(ResourceTextUI.LoaderFileKey_Load_NotSupported, ex.Message);
-                    _logger.LogDebug(ex, StringTable.Get(5426));
+                    _logger.LogDebug(ex, afo.ftj(5426));
                 }
             }
             catch (ArgumentOutOfRangeException ex)
             {
                 _logger.LogError(ResourceTextUI.LoaderFileKey_Load_ArgumentOutOfRange, ex.Message);
-                _logger.LogDebug(ex, StringTable.Get(5504));
+                _logger.LogDebug(ex, afo.ftj(5504));
             }
             return null;
         }

@@ -1,3 +1,4 @@
+using GSMConf.Domain;
 using GSMConf.Domain.License.Models;
 using GSMConf.Domain.Utils.Services.LicInfo.Interface;
 using ServerKey;
