@@ -45,6 +45,11 @@ namespace GSMConf
                 _logger.LogError(ResourceTextUI.LoaderFileKey_Load_ArgumentOutOfRange, ex.Message);
                 _logger.LogDebug(ex, afo.ftj(5504));
             }
+            catch (System.Security.Cryptography.CryptographicException ex)
+            {
+                // A key whose signed part is damaged is refused like one with a damaged header.
+                _logger.LogDebug(ex, afo.ftj(5426));
+            }
             return null;
         }
 
