@@ -130,8 +130,8 @@ internal partial class ServerLicenseService
         }
         catch (System.Exception ex)
         {
-            // On failure, ResetLicenseStatuses gets the same keys and PrintLicenseStatus is not called
-            // for them.
+            // On failure, ResetLicenseStatuses gets the same keys and PrintLicenseStatus is not
+            // called for them.
             this._inspectorUpdatesStatusLicense.ResetLicenseStatuses(licenseKeys);
             ServerLicenseService._logger.LogError(GSMConf.ResourceTextUI.ServerLicenseService_ExecuteUpdateStatusLicense_Exception, new object[1]
             {
@@ -156,8 +156,8 @@ internal partial class ServerLicenseService
         {
             List<ILicenseKey> licenseKeys = this.GetAllLicenseKeys();
             await this._inspectorUpdatesLicense.CheckUpdatesAsync(licenseKeys);
-            // This feeds the inspector's UpdatedLicenseKeys into the updater, and HasLicenseUpdates then reads
-            // the updater's fwj.
+            // This feeds the inspector's UpdatedLicenseKeys into the updater, and HasLicenseUpdates
+            // then reads the updater's fwj.
             this._updaterLicenseFromServer.dcm(this._inspectorUpdatesLicense.UpdatedLicenseKeys);
             if (this.HasLicenseUpdates)
             {
