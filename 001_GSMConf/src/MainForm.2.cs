@@ -27,13 +27,10 @@ using GSMConf.Domain.DialogSystem;
 using GSMConf.Domain.Session;
 using GSMConf.Utils;
 using DevExpress.LookAndFeel;
-using GSMConf.BroadcastMessage;
 using GSMConf.Controls.AGSTControls;
-using GSMConf.Interfaces.DeviceAccounting.Photo;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.DeviceAccounting;
 using GSMConf.Domain.Utils;
-using GSMConf.Controls.AGSTControls.V1;
 using GSMConf.Infrastructure.Data;
 
 
@@ -571,7 +568,7 @@ namespace GSMConf {
 
         public async Task AskPass(AgstSecureSettings ctrl, ConnectedDeviceItem it, bool isLoad = false)
         {
-            DialogRequest DRequest = new DialogRequest(DialogKind.EnterSecurePassword, title: ResourceTextUI.MainForm_AskPass_DialogTitle, "", new DialogDataRequest.SecurePasswordDialogDataRequest(it));
+            DialogRequest DRequest = new DialogRequest(DialogKind.EnterSecurePassword, title: ResourceTextUI.MainForm_AskPass_DialogTitle, "", new Domain.DialogSystem.DialogDataRequest.SecurePasswordDialogDataRequest(it));
 
             DialogHandlerResult result = await ddIoC.DialogManager.DialogEnqueueSingleDetachedAsync(DRequest, "ErrorForm", "Введите пароль", 905);
 

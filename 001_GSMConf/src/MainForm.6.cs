@@ -9,7 +9,6 @@ using DevExpress.XtraTreeList.Nodes;
 using DryIoc;
 using GSMConf.CustomControl.CollapseRealization;
 using GSMConf.CustomControl.LogRealization;
-using GSMConf.Controls.AgControl;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
@@ -20,7 +19,6 @@ using GSMConf.Forms;
 using GSMConf.Forms.MainFormRealization;
 using GSMConf.Forms.MainFormRealization.MainAssistant;
 using GSMConf.Properties;
-using GSMConf.Services;
 using Microsoft.Extensions.Logging;
 using Microsoft.Win32;
 using Serilog.Core;
@@ -500,7 +498,7 @@ public partial class MainForm : XtraForm
             // The dialog is queued detached because the process may be ending. If the dialog
             // system itself throws, a plain MessageBox is the fallback.
             var dialogRequest = new Domain.DialogSystem.DialogRequest(Domain.DialogSystem.DialogKind.Info, ResourceTextUI.MainForm_UnhandledException_DialogTitle, e.Message +  ' ' + e.StackTrace);
-            DialogManager.DialogEnqueueDetachedAsync(dialogRequest);
+            dd.DialogManager.DialogEnqueueDetachedAsync(dialogRequest);
         }
         catch (Exception _)
         {

@@ -2,7 +2,6 @@ using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using GSMConf.Backup;
 using GSMConf.BaseControls;
 using GSMConf.Configs.AGST;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
@@ -10,14 +9,12 @@ using GSMConf.Converter;
 using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Model;
-using GSMConf.ExceptionAssistant;
 using GSMConf.Forms;
 using Microsoft.Extensions.Logging;
 using Serilog;
 using System;
 using System.IO.Compression;
 using System.Windows.Forms;
-using USB_Devices;
 using static GSMConf.Controls.AGSTControls.AgstControlInputs;
 using Control = System.Windows.Forms.Control;
 
@@ -47,7 +44,7 @@ namespace GSMConf.Controls.AGSTControls
 					label.Text = item.currVal;
 					if (item.needColor)
 					{
-						label.BackColor = Configs.AgConfiguration.Instance.Success;
+						label.BackColor = dd.Instance.Success;
 					}
 					else
 					{

@@ -23,7 +23,6 @@ using GSMConf.Controls.Utility;
 using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
-using GSMConf.Domain.Constants;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
 using GSMConf.FormHelper;
@@ -258,7 +257,7 @@ namespace GSMConf.Controls.AGSTControls
                 // success colour.
                 if (config.inputs[row_index].needcolor)
                 {
-                    e.Appearance.BackColor = Colors.Instance.Success;
+                    e.Appearance.BackColor = dd.Instance.Success;
                 }
                 else
                 {

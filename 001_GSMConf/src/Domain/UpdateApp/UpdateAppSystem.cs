@@ -3,7 +3,6 @@ using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraEditors;
 
 using GSMConf.Domain.DialogSystem;
-using GSMConf.Domain.Globals;
 using GSMConf.Domain.Session;
 using Microsoft.Extensions.Logging;
 using Squirrel;
@@ -188,7 +187,7 @@ namespace GSMConf.Domain.UpdateApp
                     "",
                     dialogData);
 
-                DialogResponse responseDialog = await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequested);
+                DialogHandlerResult responseDialog = await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequested);
               
                 // Any answer other than Yes, including closing the dialog, counts as declining.
                 if (responseDialog.DialogResult != DialogResult.Yes)
