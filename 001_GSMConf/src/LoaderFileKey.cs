@@ -34,16 +34,21 @@ namespace GSMConf
             {
                 // Only an InvalidDataException whose message contains text 5376 is logged. Any
                 // other yields null with no log entry.
-                if (ex.Message.Contains(StringTable.Get(5376)))
+                if (ex.Message.Contains(afo.ftj(5376)))
                 {
                     _logger.LogError(ResourceTextUI.LoaderFileKey_Load_NotSupported, ex.Message);
-                    _logger.LogDebug(ex, StringTable.Get(5426));
+                    _logger.LogDebug(ex, afo.ftj(5426));
                 }
             }
             catch (ArgumentOutOfRangeException ex)
             {
                 _logger.LogError(ResourceTextUI.LoaderFileKey_Load_ArgumentOutOfRange, ex.Message);
-                _logger.LogDebug(ex, StringTable.Get(5504));
+                _logger.LogDebug(ex, afo.ftj(5504));
+            }
+            catch (System.Security.Cryptography.CryptographicException ex)
+            {
+                // A key whose signed part is damaged is refused like one with a damaged header.
+                _logger.LogDebug(ex, afo.ftj(5426));
             }
             return null;
         }
