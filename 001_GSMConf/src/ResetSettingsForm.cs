@@ -14,13 +14,6 @@ using Microsoft.Extensions.Logging;
 
 namespace GSMConf
 {
-    public enum TypeSettings
-    {
-        Outside = 1,
-        Inside = 0,
-        All = 2
-    }
-
     public class ResetSetForm : ChildForm          // формы управления для конкретного устройства
     {
         private readonly IAGDevice it;

@@ -2,7 +2,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Drawing;

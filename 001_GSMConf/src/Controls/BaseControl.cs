@@ -127,6 +127,32 @@ namespace GSMConf.Controls
 			return agDevice.ContainsModule(id);
 		}
 
+		// Члены IModuleControl по умолчанию: страница без своего конфига ничего не пишет
+		public virtual BaseConfig MainConfig => null;
+
+		public virtual ModuleTreeItem treeNode { get; }
+
+		public virtual string serverContent { get; set; }
+
+		public virtual void BeforeControlShow()
+		{
+			StartUpdateControlStatus();
+		}
+
+		public virtual bool BeforeWriteConfig()
+		{
+			return true;
+		}
+
+		public virtual void CloseControl()
+		{
+		}
+
+		public virtual IEnumerable<CommandEntry> GetFullConfig(bool isProfile)
+		{
+			return MainConfig?.GetFullCommandsToWrite(GetModuleConfig(), isProfile);
+		}
+
 		private void BaseControl_VisibleChanged(object sender, EventArgs e)
 		{
 			if (Visible == false && !(sender is AgstCanSettings))

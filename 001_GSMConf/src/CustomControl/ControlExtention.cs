@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
-using GSMConf.Domain.Model.UI;
 using System;
 using System.Windows.Forms;
 

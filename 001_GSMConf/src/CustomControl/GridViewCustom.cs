@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using GSMConf.Nice;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Drawing;

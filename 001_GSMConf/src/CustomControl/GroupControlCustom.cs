@@ -2,8 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.ViewInfo;
-using GSMConf.Domain.Model.UI;
-using GSMConf.Domain.Vpn.Data.Entity;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using GSMConf.Command;
 using GSMConf.CustomControl.Model;
 using GSMConf.Domain.MyExtention;
 using System;

@@ -12,13 +12,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DryIoc;
-using GSMConf.AGconfig;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 using Polly;
@@ -37,7 +35,7 @@ using System.Windows.Forms;
 namespace GSMConf.Controls.AGSTControls
 {
     [ControlId("agst-camera")]
-    public partial class AgstCameraSettings : GSMConf.BaseControls.BaseControl, GSMConf.BaseControls.IModuleControl
+    public partial class AgstCameraSettings : BaseControl, GSMConf.BaseControls.IModuleControl
     {
         private readonly InvokeContainer invoker;
 

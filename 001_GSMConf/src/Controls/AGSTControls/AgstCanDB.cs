@@ -1,13 +1,10 @@
 using DevExpress.XtraEditors;
 using GSMConf.Configs.AGST;
-using GSMConf.Controls.AGSTControls.Levels;
-using GSMConf.Controls.AuxiliaryFunctions;
 using GSMConf.Domain;
 using GSMConf.Domain.Can;
 using GSMConf.Domain.Configs;
 using GSMConf.Domain.Configs.Enums;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Protocol;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -27,17 +24,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DryIoc;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
-using GSMConf.Configs.ST;
-using GSMConf.Controls.AGSTControls.ControlsForProfiles;
 using GSMConf.Devices;
-using GSMConf.Domain.Configs.Profiles;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
-using GSMConf.Controls.AGSTControls.ControlsForProfiles.GSMDevice;
 using GSMConf.CustomControl;
-using GSMConf.CustomControl.SettingControls;
-using GSMConf.DeviceProfiles;
 
 namespace GSMConf.Controls.AGSTControls
 {

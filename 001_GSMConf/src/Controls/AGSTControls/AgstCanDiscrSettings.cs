@@ -1,4 +1,3 @@
-using AgstPropertyGrid;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.Utils.Layout;
@@ -13,10 +12,10 @@ using GSMConf.BaseControls;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;
 using GSMConf.CustomControl;
+using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Configs;
 using GSMConf.Domain.Device;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 using System;

@@ -15,12 +15,12 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;
+using GSMConf.BaseControls;
 using GSMConf.CustomControl;
 using GSMConf.CustomControl.AxuliaryControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 

@@ -18,8 +18,6 @@ using GSMConf.Devices;
 
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Container;
-using GSMConf.Domain.AgstClass;
 
 using DryIoc;
 using Microsoft.Extensions.Logging;

@@ -1,4 +1,3 @@
-using GSMConf.Properties;
 
 namespace GSMConf.Controls.AGSTControls
 {

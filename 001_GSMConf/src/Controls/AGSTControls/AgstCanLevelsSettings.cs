@@ -20,7 +20,6 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Configs;
 using GSMConf.Domain.Device;
-using GSMConf.Properties;
 
 using LookUpEditWithHints;
 

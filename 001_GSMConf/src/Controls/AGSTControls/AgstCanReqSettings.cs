@@ -23,7 +23,6 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using LookUpEditWithHints;
-using Powers;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

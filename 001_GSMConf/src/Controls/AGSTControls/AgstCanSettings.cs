@@ -31,7 +31,6 @@ using Microsoft.Extensions.Logging.Abstractions;
 using ImTools;
 using GSMConf.CustomControl;
 using DevExpress.Utils.Extensions;
-using GSMConf.Controls.AuxiliaryUserControl.IconHelper;
 
 namespace GSMConf.Controls.AGSTControls
 {

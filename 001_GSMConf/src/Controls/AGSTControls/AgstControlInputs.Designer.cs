@@ -1,4 +1,3 @@
-using GSMConf.BaseControls.Components;
 using System;
 using System.Threading;
 using System.Windows.Forms;

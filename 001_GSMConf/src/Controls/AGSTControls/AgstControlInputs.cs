@@ -18,7 +18,7 @@ using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using UserControlVolt = GSMConf.CustomControl.UserControlVolt;
+using UserControlVolt = GSMConf.Controls.AGSTControls.UserControlVolt;
 using GSMConf.Configs;
 using GSMConf.Domain.Device;
 

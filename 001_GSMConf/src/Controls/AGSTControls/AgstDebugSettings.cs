@@ -19,7 +19,6 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
-using GSMConf.Services;
 
 namespace GSMConf.Controls.AGSTControls;
 

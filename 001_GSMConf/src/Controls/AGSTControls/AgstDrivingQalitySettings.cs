@@ -15,8 +15,6 @@ using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Protocol;
-using GSMConf.Services;
 
 using GSMConf.BaseControls;
 using GSMConf.FormHelper;

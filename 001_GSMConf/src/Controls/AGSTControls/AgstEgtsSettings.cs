@@ -18,7 +18,6 @@ using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 

@@ -22,7 +22,6 @@ using GSMConf.Domain.Configs;
 using GSMConf.Domain.Configs.Enums;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
-using GSMConf.Services;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -10,7 +10,6 @@ using GSMConf.CustomControl.FileDialogCustom;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.DeviceClasses;
 using GSMConf.Domain.FileManager;
 using GSMConf.Service;
 using Microsoft.Extensions.Logging;

@@ -1,5 +1,4 @@
 using GSMConf.CustomControl;
-using GSMConf.Properties;
 
 namespace GSMConf.Controls.AGSTControls
 {

@@ -24,7 +24,6 @@ using DryIoc;
 using GSMConf.Controls.Utility;
 using System.IO;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
-using GSMConf.Controls.ProgressBarForm;
 using LookUpEditWithHints;
 
 namespace GSMConf.Controls.AGSTControls

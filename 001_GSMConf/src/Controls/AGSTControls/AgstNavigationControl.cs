@@ -1,13 +1,9 @@
 using DevExpress.XtraEditors;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
-using GSMConf.Converters;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Functional;
-using GSMConf.Functional.Backups;
-using GSMConf.UI;
 using Microsoft.Extensions.Logging;
 using System.Collections.Generic;
 using System.Reflection;

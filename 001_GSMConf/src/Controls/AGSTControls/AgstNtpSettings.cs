@@ -9,7 +9,6 @@ using GSMConf.BaseControls;
 using GSMConf.Configs.AGST;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
-using GSMConf.Controls.Old;
 using GSMConf.CustomControl;
 using GSMConf.CustomControl.AxuliaryControl;
 using GSMConf.Devices;
@@ -26,7 +25,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using static LookUpEditWithHints.RepositoryItemLookUpEditHintsExtention;
+using static GSMConf.Controls.RepositoryItemLookUpEditHintsExtention;
 
 namespace GSMConf.Controls.AGSTControls {
     [ControlId("agst-ntptime")]

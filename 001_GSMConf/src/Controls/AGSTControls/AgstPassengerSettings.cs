@@ -5,8 +5,6 @@ using GSMConf.Configs.AGST;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Logging;
-using GSMConf.Interfaces;
 using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.FormHelper;

@@ -12,7 +12,6 @@ using GSMConf.Configs.AGST;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Model.Settings;
 using Microsoft.Extensions.Logging;
 
 namespace GSMConf.Controls.AGSTControls

@@ -19,8 +19,6 @@ using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Types;
-using GSMConf.Util;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 using ServerKey;

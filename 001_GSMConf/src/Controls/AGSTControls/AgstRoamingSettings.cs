@@ -13,7 +13,6 @@ using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using DryIoc;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;
-using GSMConf.ControlsBase;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.CustomControl;
 using GSMConf.Devices;

@@ -23,7 +23,6 @@ using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.HelpMode;
 using GSMConf.FormHelper;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;

@@ -9,8 +9,6 @@ using GSMConf.Configs;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.CustomControl;
 using GSMConf.Devices;
-using GSMConf.DialogForms;
-using GSMConf.DialogForms.ProfileWizardForms;
 using GSMConf.Domain;
 using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;

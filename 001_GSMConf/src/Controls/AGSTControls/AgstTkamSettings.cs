@@ -12,13 +12,9 @@ using GSMConf.Configs.AGST;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.CustomControl;
-using GSMConf.Dialogs;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
-using GSMConf.HelpClasses;
-using GSMConf.IniConfig;
-using GSMConf.USBDevices;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -27,7 +23,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using static GSMConf.Controls.AuxiliaryUserControl.ControlMessageExtention;
-using static GSMConf.Domain.Device.SetDevicesIDEntry;
 
 namespace GSMConf.Controls.AGSTControls
 {

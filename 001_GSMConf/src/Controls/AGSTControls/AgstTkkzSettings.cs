@@ -24,7 +24,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Behaviors;
 using DevExpress.Utils.Layout;
 using DevExpress.XtraGrid.Columns;
-using GSMConf.Devices.AG;
 using Newtonsoft.Json.Linq;
 
 namespace GSMConf.Controls.AGSTControls

@@ -23,7 +23,6 @@ using GSMConf.Controls.Utility;
 using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
-using GSMConf.Domain.Constants;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
 using GSMConf.FormHelper;

@@ -12,7 +12,6 @@ using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
-using GSMConf.Interfaces.Section;
 using DryIoc;
 using GSMConf.Configs.AGST;
 using Microsoft.Extensions.Logging;
@@ -21,7 +20,6 @@ using GSMConf.FormHelper;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Command;
 using GSMConf.Controls.Utility;
-using GSMConf.Resources;
 
 namespace GSMConf.Controls.AGSTControls
 {
@@ -109,7 +107,7 @@ namespace GSMConf.Controls.AGSTControls
             string controlId = attr?.id ?? GetType().Name;
             treeNode = new ModuleTreeItem
             {
-                caption = GSMConf.Resources.ResourceTextUI.AgstVoiceSettings_Tab,
+                caption = ResourceTextUI.AgstVoiceSettings_Tab,
                 id = controlId,
                 control = this
             };
@@ -157,7 +155,7 @@ namespace GSMConf.Controls.AGSTControls
             bool isValid = true;
             // Валидация поля "Задержка A+ MT" (telupDelay)
             if (module.version >= 3)
-                config.telupDelay = PeriodValidationHelper.GetVerifiedPeriodValueInt(config.telupDelay, 0, Resources.ResourceTextUI.AgstVoiceSettings_BeforeWriteConfig_telupDelay_OutOfRange, 20);
+                config.telupDelay = PeriodValidationHelper.GetVerifiedPeriodValueInt(config.telupDelay, 0, ResourceTextUI.AgstVoiceSettings_BeforeWriteConfig_telupDelay_OutOfRange, 20);
 
             return isValid;
         }
@@ -203,7 +201,7 @@ namespace GSMConf.Controls.AGSTControls
             {          
                 allModemIsUpdated = true;
                 tpModem.Visible = false;
-                logger.LogInformation(Resources.ResourceTextUI.AgstVoiceSettings_CheckUpdateModemForVoice_ModemUpdated);
+                logger.LogInformation(ResourceTextUI.AgstVoiceSettings_CheckUpdateModemForVoice_ModemUpdated);
                 timer.Stop();
                 updateModem.Refresh();
                 return;
@@ -576,8 +574,8 @@ namespace GSMConf.Controls.AGSTControls
                     }
                     catch (Exception e)
                     {
-                        logger.LogWarning(Resources.ResourceTextUI.AgstVoiceSettings_updateModem_Click_Exception);
-                        logger.LogDebug(e, Resources.ResourceTextUI.AgstVoiceSettings_updateModem_Click_Exception);
+                        logger.LogWarning(ResourceTextUI.AgstVoiceSettings_updateModem_Click_Exception);
+                        logger.LogDebug(e, ResourceTextUI.AgstVoiceSettings_updateModem_Click_Exception);
                     }
                 }
             });

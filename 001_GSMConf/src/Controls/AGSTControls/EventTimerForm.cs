@@ -24,7 +24,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static GSMConf.Configs.AGST.Importer;
 
 namespace GSMConf.Controls.AGSTControls
 {

@@ -19,7 +19,7 @@ using GSMConf.CustomControl;
 using GSMConf.Domain;
 using Microsoft.Extensions.Logging;
 using static GSMConf.BaseControls.IModuleControl;
-using static GSMConf.CustomControl.FileDialogCustom;
+using GSMConf.CustomControl.FileDialogCustom;
 using static GSMConf.Domain.Device.CommandEntry;
 
 namespace GSMConf.Controls.AGSTControls;

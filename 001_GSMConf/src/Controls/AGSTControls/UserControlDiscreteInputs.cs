@@ -12,7 +12,6 @@ using GSMConf.Domain.Device;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ClassLibrary.Devices;
 using Microsoft.Extensions.Logging;
 using GSMConf.Configs;
 

@@ -1,7 +1,6 @@
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;
-using GSMConf.AGST.EnumConfig.AGST.IotSettings;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;
@@ -11,7 +10,6 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
-using GSMConf.Domain.Physic.Utility;
 using GSMConf.Domain.Utility;
 using GSMConf.FormHelper;
 using Microsoft.Extensions.Logging;

@@ -16,7 +16,6 @@ using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using DryIoc;
 using Microsoft.Extensions.Logging;
-using GSMConf.Properties;
 using Math = System.Math;
 
 namespace GSMConf.Controls.AGSTControls

@@ -6,7 +6,6 @@ using GSMConf.Domain;
 using GSMConf.Domain.Configs;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
-using GSMConf.Tools;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Globalization;

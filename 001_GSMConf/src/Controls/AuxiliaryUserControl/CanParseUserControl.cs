@@ -7,7 +7,6 @@ using DevExpress.XtraVerticalGrid.Rows;
 using GSMConf.Controls.AGSTControls;
 using GSMConf.CustomControl;
 using GSMConf.Domain;
-using GSMConf.Properties;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

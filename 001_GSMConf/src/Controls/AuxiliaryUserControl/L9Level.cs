@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using GSMConf.IO;
 using GSMConf.Domain;
-using GSMConf.IO.Converters;
-using GSMConf.IO.L9;
 using DevExpress.XtraEditors;
 
 namespace GSMConf.Controls.AuxiliaryUserControl

@@ -1,4 +1,3 @@
-using GSMConf.Domain.Validation;
 using Microsoft.Extensions.Logging;
 
 namespace GSMConf.Controls.Utility

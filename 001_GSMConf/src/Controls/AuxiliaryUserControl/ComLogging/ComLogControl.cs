@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using GSMConf.Runtime;
 using GSMConf.Domain;
 
 namespace GSMConf.Controls.AuxiliaryUserControl.ComLogging

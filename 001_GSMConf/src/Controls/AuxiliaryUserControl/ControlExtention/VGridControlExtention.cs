@@ -5,7 +5,6 @@ using DevExpress.Utils;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
-using GSMConf.Controls.Visual;
 using GSMConf.CustomControl;
 
 namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
