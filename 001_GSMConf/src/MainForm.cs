@@ -218,9 +218,9 @@ namespace GSMConf
 
         public GSMConf.WhatNewForm WhatNewForm = null;
 
-        internal GSMConf.Forms.MainFormRealization.ResetVersion.ResetPasForm resetPasForm;
+        internal GSMConf.ResetPasForm resetPasForm;
 
-        internal GSMConf.Forms.MainFormRealization.ResetVersion.ResetSetForm resetSetForm;
+        internal GSMConf.ResetSetForm resetSetForm;
 
         static SupportForm supportForm = null;
 
@@ -253,7 +253,7 @@ namespace GSMConf
         /// </summary>
         public DateTime lastTimeEventKeyDown = DateTime.UtcNow;
 
-        public GSMConf.Controls.AuxiliaryUserControl.WaitControl waitControl;
+        public GSMConf.WaitControl waitControl;
         public Transparent overlay;
         private LicenseLoadForm licenseLoadForm;
         private StorageControlUserManipulation _storageControlUserManipulation;

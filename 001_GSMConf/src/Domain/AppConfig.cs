@@ -519,6 +519,9 @@ namespace GSMConf.Domain
         /// </summary>
         public Dictionary<string, string> ServerAddresses { get; set; } = new Dictionary<string, string>();
 
+        /// <summary>Interface language (applied at the next start).</summary>
+        public Language.LanguageItem LanguageItem { get; set; } = new Language.LanguageItem();
+
         /// <summary>
         /// Beta choice of the property form while it is open; not saved.
         /// </summary>

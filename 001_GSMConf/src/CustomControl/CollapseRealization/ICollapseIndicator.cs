@@ -1,7 +1,7 @@
 namespace GSMConf.CustomControl.CollapseRealization;
 
 /// <summary>
-/// Сворачиваемый индикатор (счётчики ошибок журнала над свёрнутой панелью)
+/// A collapsible panel header that shows how many errors and warnings were logged.
 /// </summary>
 public interface ICollapseIndicator : ICollapse
 {

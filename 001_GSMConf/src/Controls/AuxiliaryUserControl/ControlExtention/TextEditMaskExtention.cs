@@ -32,11 +32,10 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
 
         #region extension
         /// <summary>
-        /// Unlike the TextEdit overload, this is not an extension method. Handlers are added on
-        /// each call, so calling it twice on the same item subscribes them twice. Handlers on a
-        /// repository item apply to every editor created from it.
+        /// Handlers are added on each call, so calling it twice on the same item subscribes them
+        /// twice. Handlers on a repository item apply to every editor created from it.
         /// </summary>
-        public static void AddMask(RepositoryItemTextEdit item,
+        public static void AddMask(this RepositoryItemTextEdit item,
             string regular, GridColumn column = null, bool showPlaceHolder = false)
         {
             item.Mask.MaskType = MaskType.RegEx;

@@ -1,0 +1,11 @@
+namespace GSMConf.Domain.Language
+{
+    /// <summary>
+    /// Язык интерфейса
+    /// </summary>
+    public enum LanguageType
+    {
+        Ru,
+        En
+    }
+}
