@@ -7,3 +7,5 @@ global using System.Drawing;
 global using System.IO;
 global using System.Linq;
 global using System.Threading.Tasks;
+// Files name the file dialog helpers as FileDialogCustom.X from outside GSMConf.CustomControl.
+global using FileDialogCustom = GSMConf.CustomControl.FileDialogCustom;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using DevExpress.Utils;
@@ -123,6 +124,34 @@ namespace GSMConf.Controls
 				return s2;
 			}
 			return s1;
+		}
+
+		/// <summary>
+		/// Подпись для конфигуратора Alvavio (s1) или для остальных (s2)
+		/// </summary>
+		public string GetCaptionFromAlvavio(string s1, string s2)
+		{
+			if (Session.ApplicationParameter.TypeConfigurator != TypeConf.Alvavio)
+			{
+				return s2;
+			}
+			return s1;
+		}
+
+		// Место вызова для ChatContext
+		protected string GetCaller([CallerMemberName] string caller = null)
+		{
+			return caller;
+		}
+
+		protected string GetSourcePath([CallerFilePath] string path = null)
+		{
+			return path;
+		}
+
+		protected int GetLineNumber([CallerLineNumber] int line = 0)
+		{
+			return line;
 		}
 
 		public bool DevTypeIs(TypeDevevice typeDev)

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
+using GSMConf.Domain;
 using LookUpEditWithHints;
 using System;
 using System.Collections.Generic;
@@ -17,13 +18,15 @@ namespace GSMConf.Controls
             IEnumerable<object> dataSource,
             BeforeShowHintEventHandler BeforeShowingTooltip = null,
             EventHandler EditValueChanged = null,
-            SearchMode search = SearchMode.AutoComplete,
+            SearchMode searchMode = SearchMode.AutoComplete,
             bool withoutButtons = false,
-            DevExpress.Data.Filtering.FilterCondition? filterCondition = null
+            DevExpress.Data.Filtering.FilterCondition? filterCondition = null,
+            bool isGuessColumns = true
         )
         {
             lu.AutoHeight = true;
-            if (lu.Columns.Count() <= 0)
+            // Without isGuessColumns the columns stay as the designer set them.
+            if (isGuessColumns && lu.Columns.Count() <= 0)
             {
                 lu.Columns.AddRange(new LookUpColumnInfo[] {
                 new DevExpress.XtraEditors.Controls.LookUpColumnInfo("name", "modes")});
@@ -43,7 +46,7 @@ namespace GSMConf.Controls
             }
 
             lu.ShowHeader = false;
-            lu.SearchMode = search;
+            lu.SearchMode = searchMode;
             lu.PopupSizeable = true;
             lu.PopupWidthMode = PopupWidthMode.ContentWidth;
             lu.BestFitMode = BestFitMode.BestFitResizePopup;
@@ -61,7 +64,7 @@ namespace GSMConf.Controls
 
             // The filter condition is used only in AutoSearch mode and is ignored otherwise. The
             // Or parser kind matches any of the typed words.
-            if(search == SearchMode.AutoSearch && filterCondition != null)
+            if(searchMode == SearchMode.AutoSearch && filterCondition != null)
             {
                 lu.AutoSearch += (s, e) =>
                 {
@@ -81,12 +84,29 @@ namespace GSMConf.Controls
             IEnumerable<object> dataSource,
             BeforeShowHintEventHandler BeforeShowingTooltip = null,
             EventHandler EditValueChanged = null,
-            SearchMode search = SearchMode.AutoComplete,
+            SearchMode searchMode = SearchMode.AutoComplete,
             bool withoutButtons = false,
             DevExpress.Data.Filtering.FilterCondition? filterCondition = null
         )
         {
-            InitRepositoryLookUp(ref lu, dataSource, BeforeShowingTooltip, EditValueChanged, search, withoutButtons, filterCondition);
+            InitRepositoryLookUp(ref lu, dataSource, BeforeShowingTooltip, EditValueChanged, searchMode, withoutButtons, filterCondition);
+        }
+
+        /// <summary>
+        /// For a list of enum items: initItemEmpty puts an empty entry first, so that the value can
+        /// be cleared.
+        /// </summary>
+        public static void InitRepositoryLookUp<T>(ref RepositoryItemLookUpEditHints lu,
+            IEnumerable<LueDataType<T>> dataSource,
+            bool initItemEmpty,
+            BeforeShowHintEventHandler BeforeShowingTooltip = null,
+            EventHandler EditValueChanged = null,
+            SearchMode searchMode = SearchMode.AutoComplete,
+            bool withoutButtons = false
+        )
+        {
+            var items = initItemEmpty ? new[] { new LueDataType<T>(default, string.Empty) }.Concat(dataSource) : dataSource;
+            InitRepositoryLookUp(ref lu, items.Cast<object>().ToArray(), BeforeShowingTooltip, EditValueChanged, searchMode, withoutButtons);
         }
 
         /// <summary>

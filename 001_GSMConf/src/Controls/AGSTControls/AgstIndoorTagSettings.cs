@@ -57,8 +57,8 @@ namespace GSMConf.Controls.AGSTControls
 
         private void AgstIndoorTagSettings_Load(object sender, EventArgs e)
         {
-	        LookUpEditExtention.InitLookUp(ref lueUwbChanelType, EnumHelper.GetLueDataList<UwbChannelType, int>(false, false).ToArray(), null, config: _config, property: nameof(_config.UwbChannel));
-	        LookUpEditExtention.InitLookUp(ref lueNavigationFilterMode, EnumHelper.GetLueDataList<NavigationFilterType, int>(false, false).ToArray(), null, config: _config, property: nameof(_config.NavigationFilterMode));
+	        LookUpEditExtention.InitLookUp(ref lueUwbChanelType, EnumHelper.GetLueDataList<UwbChannelType, int>(false, false).ToArray(), null, parrent: _config, name: nameof(_config.UwbChannel));
+	        LookUpEditExtention.InitLookUp(ref lueNavigationFilterMode, EnumHelper.GetLueDataList<NavigationFilterType, int>(false, false).ToArray(), null, parrent: _config, name: nameof(_config.NavigationFilterMode));
 
 			// Only device types that include the AGST_PRO flag show the UWB navigation checkbox.
 			// It stays bound in UpdateDataSource either way.

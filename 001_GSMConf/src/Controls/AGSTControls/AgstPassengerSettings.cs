@@ -190,7 +190,7 @@ namespace GSMConf.Controls.AGSTControls
                               new LueDataType<string>("2B", ResourceTextUI.AgstPassengerSettings_AgstPassengerSettings_Load_passSystem_PP)};
             LookUpEditExtention.InitLookUp(ref rieSystem, lue);
 
-            txtCloseTimeout.AddMask("[0-9]{0,2}", moveToNext: false);
+            txtCloseTimeout.AddMask("[0-9]{0,2}", showPlaceHolder: false);
 
             gcPassenger.DataSource = config.passengers;
             baseToolTipController.AddClientControl(labelControl4);

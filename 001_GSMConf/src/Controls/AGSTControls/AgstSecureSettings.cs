@@ -153,7 +153,7 @@ namespace GSMConf.Controls.AGSTControls
 
             // The large font uses width 765 with 38 extra height; the normal font uses 658 with
             // 35.
-            var normSize = pgCurrSecurity.GetNeedSize(isLarge ? largeFontSize : width, bonusSizeW: 0, isLarge ? larBnusH : smlBnusH, 0);
+            var normSize = pgCurrSecurity.GetNeedSize(isLarge ? largeFontSize : width, wightPadding: 0, isLarge ? larBnusH : smlBnusH, 0);
 
             tpMain.SetHeightRow(roundPanel1, normSize.Height);
 

@@ -136,10 +136,10 @@ namespace GSMConf.Controls.AGSTControls
 
         private void AgstUwbSettings_Load(object sender, EventArgs e)
         {
-            LookUpEditExtention.InitLookUp(ref rieMode, EnumHelper.GetLueDataList<SoundModes, int>(false, false).ToArray(), dataSource: config, dataMember: nameof(config.soundmode));
-            LookUpEditExtention.InitLookUp(ref lueUwbTxPower, EnumHelper.GetLueDataList<UwbTxPowerType, int>(false, false).ToArray(), dataSource: config, dataMember: nameof(config.uwbTxPower));
-            LookUpEditExtention.InitLookUp(ref lueBleGroup, EnumHelper.GetLueDataList<UwbTagGroup, int>(false, true).ToArray(), dataSource: config, dataMember: nameof(config.bleGroup));
-            LookUpEditExtention.InitLookUp(ref lueBleTxPower, EnumHelper.GetLueDataList<BleTxPowerType, int>(false, false).ToArray(), dataSource: config, dataMember: nameof(config.bleTxPower));
+            LookUpEditExtention.InitLookUp(ref rieMode, EnumHelper.GetLueDataList<SoundModes, int>(false, false).ToArray(), parrent: config, name: nameof(config.soundmode));
+            LookUpEditExtention.InitLookUp(ref lueUwbTxPower, EnumHelper.GetLueDataList<UwbTxPowerType, int>(false, false).ToArray(), parrent: config, name: nameof(config.uwbTxPower));
+            LookUpEditExtention.InitLookUp(ref lueBleGroup, EnumHelper.GetLueDataList<UwbTagGroup, int>(false, true).ToArray(), parrent: config, name: nameof(config.bleGroup));
+            LookUpEditExtention.InitLookUp(ref lueBleTxPower, EnumHelper.GetLueDataList<BleTxPowerType, int>(false, false).ToArray(), parrent: config, name: nameof(config.bleTxPower));
             var tagGroup = EnumHelper.GetLueDataList<UwbSaveTagGroup, int>(false, true).ToList();
             ricbTagGroup.FillingItems(tagGroup.Select(x => x.name).ToArray());
             // The masks limit length only. Three to five digits still allows 100 or 99999, so the

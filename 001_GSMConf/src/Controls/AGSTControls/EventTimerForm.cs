@@ -273,7 +273,7 @@ namespace GSMConf.Controls.AGSTControls
         private async static void ShowWarning()
         {
             DialogRequest dialogRequest = new DialogRequest(DialogKind.Info, ResourceTextUI.EventTimerForm_ShowWarning_DialogTitle, ResourceTextUI.EventTimerForm_ShowWarning_DialogMessage);
-            await DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
+            await GlobalParams.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace GSMConf.Controls.AGSTControls
             this.tablePanel2 = new DevExpress.Utils.Layout.TablePanel();
             this.sbReload = new DevExpress.XtraEditors.SimpleButton();
             this.tpStatus = new DevExpress.Utils.Layout.TablePanel();
-            this.customStepProgress = new GSMConf.Controls.AGSTControls.CustomStepProgress();
+            this.customStepProgress = new CustomStepProgress();
             this.tablePanel1 = new DevExpress.Utils.Layout.TablePanel();
             this.lblMac = new GSMConf.Controls.AuxiliaryUserControl.LabelRoundIndicator();
             this.tablePanel5 = new DevExpress.Utils.Layout.TablePanel();

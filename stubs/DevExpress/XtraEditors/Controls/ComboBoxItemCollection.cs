@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public int Add(object item) => List.Add(item);
 
-        public void AddRange(object[] items)
+        public void AddRange(ICollection items)
         {
             foreach (var item in items)
                 List.Add(item);

@@ -47,6 +47,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool UseMaskAsDisplayFormat { get; set; }
 
+        public bool ValidateOnEnterKey { get; set; }
+
         public bool HideSelection { get => hideSelection; set { hideSelection = value; OnPropertiesChanged(); } }
 
         bool hideSelection = true;

@@ -65,7 +65,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
         /// Applies the same selection to every field holding a GridControl whose main view is a
         /// GridView.
         /// </summary>
-        public static void SetFocusInFormRowInAllGrid(System.Windows.Forms.Control control, int counter = 0 , int[] rows = null)
+        public static void SetFocusInFormRowInAllGrid(this System.Windows.Forms.Control control, int counter = 0 , int[] rows = null)
         {
             // Private fields declared in base classes are not returned by this lookup.
             foreach (var field in control.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public))
@@ -95,7 +95,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
         }
 
 
-        public static void SetFocusInFormRowInAllGridFromOtherModule<T>(BaseControl control, 
+        public static void SetFocusInFormRowInAllGridFromOtherModule<T>(this BaseControl control, 
                                                                         IAGDevice agDevice, 
                                                                         int counter = 0, 
                                                                         int[] rows = null)

@@ -12,7 +12,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
         /// height 20 with padding 10 give a height of 110.
         /// </summary>
         public static Size GetNeedSize(this PropertyGridControl propertyGridControl,
-            int wight, int wightPadding, int height, int heightPadding)
+            int wight, int wightPadding, int height, int heightPadding = 0)
         {
             var visibleRowCount = CountVisibleRows(propertyGridControl.Rows.ToArray());
 
@@ -23,7 +23,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
         }
 
         public static Size GetNeedSize(this PropertyGridControl propertyGridControl,
-            double wight, double wightPadding, double height, double heightPadding)
+            double wight, double wightPadding, double height, double heightPadding = 0)
         {
             var visibleRowCount = CountVisibleRows(propertyGridControl.Rows.ToArray());
 

@@ -17,7 +17,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
         /// give 390. Height counts visible rows the same way the property grid does.
         /// </summary>
         public static Size GetNeedSize(this VGridControl vGridControl,
-            int wightRow, int wightHeader, int wightPadding, int heightColumn, int heightPadding)
+            int wightRow, int wightHeader, int wightPadding, int heightColumn, int heightPadding = 0)
         {
             var visibleRowCount = CountVisibleRows(vGridControl.Rows.ToArray());
 
