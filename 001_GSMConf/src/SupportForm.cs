@@ -11,6 +11,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using GSMConf.Domain;
+using GSMConf.Domain.Mail;
 using GSMConf.Domain.Session;
 using GSMConf.FormHelper;
 using Microsoft.Extensions.Logging;
