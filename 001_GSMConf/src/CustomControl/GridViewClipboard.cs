@@ -832,6 +832,38 @@ namespace GSMConf.CustomControl
             return SetCopiedTable(copiedRows);
         }
 
+        /// <summary>
+        /// Copies the selected rows (whole rows or the rows of selected cells) as a block of all
+        /// their visible columns. One row is not a block, and the caller falls back to the focused
+        /// row.
+        /// </summary>
+        private bool TryCopySelectedCompatibleRowsAsTable()
+        {
+            if (!_isCopyMode)
+            {
+                return false;
+            }
+
+            CloseEditor();
+            PostEditor();
+
+            int[] rowHandles = GetSelectedRowHandlesForPaste()
+                .Where(rowHandle => rowHandle >= 0)
+                .OrderBy(rowHandle => GetVisibleIndex(rowHandle))
+                .ToArray();
+            if (rowHandles.Length <= 1)
+            {
+                return false;
+            }
+
+            List<CopiedGridRowData> copiedRows = rowHandles
+                .Select(CreateVisibleColumnsRowData)
+                .Where(row => row != null && row.Cells.Count > 0)
+                .ToList();
+
+            return SetCopiedTable(copiedRows);
+        }
+
         private bool TryPasteCompatibleCells()
         {
             if (!_isCopyMode)
@@ -1228,6 +1260,23 @@ namespace GSMConf.CustomControl
             }
 
             return GetSelectedCellsForPaste().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The first row of a pasted block: the focused row, otherwise the topmost selected row.
+        /// </summary>
+        private int GetStartRowHandleForTablePaste()
+        {
+            if (FocusedRowHandle >= 0)
+            {
+                return FocusedRowHandle;
+            }
+
+            return GetSelectedRowHandlesForPaste()
+                .Where(rowHandle => rowHandle >= 0)
+                .OrderBy(rowHandle => GetVisibleIndex(rowHandle))
+                .DefaultIfEmpty(-1)
+                .First();
         }
 
         private GridCell[] GetSelectedCellsForSingleRowCopy()

@@ -18,6 +18,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ControlHelper = GSMConf.FormHelper.ControlHelper;
+using AgstIndoorAnchorCoordinate = GSMConf.Configs.AGST.IndoorAnchorCoordinate;
+using AgstIndoorWifiConfiguration = GSMConf.Configs.AGST.IndoorWifiConfiguration;
 
 namespace GSMConf.Controls.AGSTControls;
 

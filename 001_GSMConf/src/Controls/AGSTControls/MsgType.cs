@@ -18,5 +18,15 @@ public enum MsgType
     /// <summary>
     /// Ответ от прибора на унформацию о подключённом клиенте
     /// </summary>
-    connectDevice
+    connectDevice,
+
+    /// <summary>
+    /// Команда журнала обмена (так её называет журнал COM-порта)
+    /// </summary>
+    data = command,
+
+    /// <summary>
+    /// Команда, к тексту которой добавляется код ошибки, если прибор её не выполнил
+    /// </summary>
+    bad = command
 }
