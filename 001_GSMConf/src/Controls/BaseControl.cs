@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using DevExpress.Utils;
@@ -125,6 +126,34 @@ namespace GSMConf.Controls
 			return s1;
 		}
 
+		/// <summary>
+		/// Подпись для конфигуратора Alvavio (s1) или для остальных (s2)
+		/// </summary>
+		public string GetCaptionFromAlvavio(string s1, string s2)
+		{
+			if (Session.ApplicationParameter.TypeConfigurator != TypeConf.Alvavio)
+			{
+				return s2;
+			}
+			return s1;
+		}
+
+		// Место вызова для ChatContext
+		protected string GetCaller([CallerMemberName] string caller = null)
+		{
+			return caller;
+		}
+
+		protected string GetSourcePath([CallerFilePath] string path = null)
+		{
+			return path;
+		}
+
+		protected int GetLineNumber([CallerLineNumber] int line = 0)
+		{
+			return line;
+		}
+
 		public bool DevTypeIs(TypeDevevice typeDev)
 		{
 			return agDevice.DevTypeIs(typeDev);
@@ -133,6 +162,32 @@ namespace GSMConf.Controls
 		public bool ContainsModule(int id)
 		{
 			return agDevice.ContainsModule(id);
+		}
+
+		// Члены IModuleControl по умолчанию: страница без своего конфига ничего не пишет
+		public virtual BaseConfig MainConfig => null;
+
+		public virtual ModuleTreeItem treeNode { get; }
+
+		public virtual string serverContent { get; set; }
+
+		public virtual void BeforeControlShow()
+		{
+			StartUpdateControlStatus();
+		}
+
+		public virtual bool BeforeWriteConfig()
+		{
+			return true;
+		}
+
+		public virtual void CloseControl()
+		{
+		}
+
+		public virtual IEnumerable<CommandEntry> GetFullConfig(bool isProfile)
+		{
+			return MainConfig?.GetFullCommandsToWrite(GetModuleConfig(), isProfile);
 		}
 
 		private void BaseControl_VisibleChanged(object sender, EventArgs e)

@@ -17,7 +17,6 @@ using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
-using GSMConf.Properties;
 using LookUpEditWithHints;
 using Microsoft.Extensions.Logging;
 using Polly;
@@ -36,7 +35,7 @@ using System.Windows.Forms;
 namespace GSMConf.Controls.AGSTControls
 {
     [ControlId("agst-camera")]
-    public partial class AgstCameraSettings : GSMConf.BaseControls.BaseControl, GSMConf.BaseControls.IModuleControl
+    public partial class AgstCameraSettings : BaseControl, GSMConf.BaseControls.IModuleControl
     {
         private readonly InvokeContainer invoker;
 

@@ -20,7 +20,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using GSMConf.Usb.Agst;
 using DevExpress.XtraGrid;
 using DryIoc;
 using LookUpEditWithHints;

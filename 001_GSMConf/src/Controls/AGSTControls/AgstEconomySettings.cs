@@ -13,7 +13,6 @@ using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.Controls.Utility;
 using GSMConf.CustomControl;
-using GSMConf.CustomControl.VGrid;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;

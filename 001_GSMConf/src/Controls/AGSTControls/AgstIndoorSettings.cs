@@ -10,10 +10,7 @@ using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Navigation;
-using GSMConf.Enums;
 using GSMConf.FormHelper;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
@@ -21,6 +18,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ControlHelper = GSMConf.FormHelper.ControlHelper;
+using AgstIndoorAnchorCoordinate = GSMConf.Configs.AGST.IndoorAnchorCoordinate;
+using AgstIndoorWifiConfiguration = GSMConf.Configs.AGST.IndoorWifiConfiguration;
 
 namespace GSMConf.Controls.AGSTControls;
 

@@ -4,7 +4,6 @@ using GSMConf.Configs;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.UI;
 using Microsoft.Extensions.Logging;
 using System.Collections.Generic;
 using System.Reflection;

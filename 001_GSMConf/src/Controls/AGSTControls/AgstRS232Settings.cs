@@ -9,7 +9,6 @@ using GSMConf.Configs.AGST;
 using GSMConf.CustomControl;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Interfaces;
 using GSMConf.FormHelper;
 using GSMConf.Devices;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
