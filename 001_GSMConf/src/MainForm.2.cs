@@ -25,13 +25,11 @@ using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.DialogSystem;
 using GSMConf.Domain.Session;
-using GSMConf.Utils;
 using DevExpress.LookAndFeel;
 using GSMConf.Controls.AGSTControls;
 using GSMConf.Controls.AuxiliaryUserControl;
 using GSMConf.Controls.AuxiliaryUserControl.DeviceAccounting;
 using GSMConf.Domain.Utils;
-using GSMConf.Infrastructure.Data;
 
 
 
@@ -324,7 +322,7 @@ namespace GSMConf {
                     // Only controls with ControlIdAttribute publish their module config.
                     if (Attribute.GetCustomAttribute((achiCtrl as BaseControl).GetType(), typeof(ControlIdAttribute)) != null)
                     {
-                        ddIoC.Instance.Moduleconf = (achiCtrl as BaseControl).GetModuleConfig();
+                        dd.Instance.Moduleconf = (achiCtrl as BaseControl).GetModuleConfig();
                     }
                     ConnectedDeviceItem it = agw.EditValue as ConnectedDeviceItem;
                     if (it != null && tvModules.FocusedNode != null)
@@ -570,7 +568,7 @@ namespace GSMConf {
         {
             DialogRequest DRequest = new DialogRequest(DialogKind.EnterSecurePassword, title: ResourceTextUI.MainForm_AskPass_DialogTitle, "", new Domain.DialogSystem.DialogDataRequest.SecurePasswordDialogDataRequest(it));
 
-            DialogHandlerResult result = await ddIoC.DialogManager.DialogEnqueueSingleDetachedAsync(DRequest, "ErrorForm", "Введите пароль", 905);
+            DialogHandlerResult result = await dd.DialogManager.DialogEnqueueSingleDetachedAsync(DRequest, "ErrorForm", "Введите пароль", 905);
 
             if (result.DialogResult == DialogResult.OK)
             {
@@ -661,7 +659,7 @@ namespace GSMConf {
 
         private async void barBtnReadConfFromFile_ItemClick(object sender, ItemClickEventArgs e) {
             string filePath = GetProfilePath();           
-            await LoadOrApplyProfile(filePath);
+            await TryLoadStartProfile(filePath);
         }
 
         public int ApplyProfileToDev()

@@ -2,7 +2,6 @@ using DevExpress.XtraVerticalGrid.Rows;
 using DryIoc;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
-using GSMConf.Controls.BaseControls;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;

@@ -12,7 +12,6 @@ using Microsoft.Extensions.Logging;
 using DryIoc;
 using Container = DryIoc.Container;
 using System;
-using GSMConf.AuxiliaryUserControl;
 using GSMConf.Configs;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.CustomControl;

@@ -35,7 +35,7 @@ using System.Windows.Forms;
 namespace GSMConf.Controls.AGSTControls
 {
     [ControlId("agst-camera")]
-    public partial class AgstCameraSettings : GSMConf.BaseControls.BaseControl, GSMConf.BaseControls.IModuleControl
+    public partial class AgstCameraSettings : BaseControl, GSMConf.BaseControls.IModuleControl
     {
         private readonly InvokeContainer invoker;
 

@@ -1,4 +1,3 @@
-using AgstPropertyGrid;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.Utils.Layout;
@@ -13,6 +12,7 @@ using GSMConf.BaseControls;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;
 using GSMConf.CustomControl;
+using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Configs;
 using GSMConf.Domain.Device;

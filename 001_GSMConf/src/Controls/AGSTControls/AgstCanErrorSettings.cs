@@ -15,6 +15,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using GSMConf.Configs;
 using GSMConf.Configs.AGST;
+using GSMConf.BaseControls;
 using GSMConf.CustomControl;
 using GSMConf.CustomControl.AxuliaryControl;
 using GSMConf.Devices;

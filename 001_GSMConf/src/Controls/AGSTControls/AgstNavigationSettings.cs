@@ -22,7 +22,6 @@ using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
 using GSMConf.BaseControls;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
-using GSMConf.Controls.AuxiliaryUserControl.ControlVisibility;
 using GSMConf.Controls.Utility;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;

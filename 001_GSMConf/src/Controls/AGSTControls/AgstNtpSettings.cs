@@ -25,6 +25,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using static GSMConf.Controls.RepositoryItemLookUpEditHintsExtention;
 
 namespace GSMConf.Controls.AGSTControls {
     [ControlId("agst-ntptime")]

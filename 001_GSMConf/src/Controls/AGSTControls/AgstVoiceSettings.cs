@@ -20,7 +20,6 @@ using GSMConf.FormHelper;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Command;
 using GSMConf.Controls.Utility;
-using GSMConf.Resources;
 
 namespace GSMConf.Controls.AGSTControls
 {

@@ -10,7 +10,6 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.MyExtention;
-using GSMConf.Domain.Physic.Utility;
 using GSMConf.Domain.Utility;
 using GSMConf.FormHelper;
 using Microsoft.Extensions.Logging;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using GSMConf.IO;
 using GSMConf.Domain;
 using DevExpress.XtraEditors;
 
