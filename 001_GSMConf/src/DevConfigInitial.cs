@@ -9,7 +9,7 @@ namespace GSMConf
 {
 	public class DevConfigInitial : LongDevProcess
 	{
-		public DevConfigInitial(MainForm form, IAGDevice dev) : base(form, dev) { }
+		public DevConfigInitial(MainForm form, IAGDevice dev = null) : base(form, dev) { }
 
 		/// <summary>
 		/// Invoke runs the UI setup on the form thread and waits for it before Work, which does
