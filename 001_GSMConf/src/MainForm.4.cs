@@ -16,6 +16,7 @@ using GSMConf.Domain.SecurityDevice;
 using GSMConf.Domain.Session;
 using GSMConf.Domain.UpdateApp;
 using GSMConf.Domain.Version;
+using GSMConf.Domain.Version.ChangeVersionHandler;
 using GSMConf.Forms;
 using GSMConf.Forms.License;
 using GSMConf.Service.Session;
