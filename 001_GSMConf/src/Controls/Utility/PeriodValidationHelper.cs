@@ -1,3 +1,4 @@
+using GSMConf.Domain.Validation;
 using Microsoft.Extensions.Logging;
 
 namespace GSMConf.Controls.Utility

@@ -1,4 +1,4 @@
-namespace GSMConf.Controls.Utility
+namespace GSMConf.Domain.Validation
 {
     /// <summary>
     /// Проверка целого числа из текста на диапазон [min; max]

@@ -1,6 +1,6 @@
 using System.Globalization;
 
-namespace GSMConf.Controls.Utility
+namespace GSMConf.Domain.Validation
 {
     /// <summary>
     /// Проверка дробного числа из текста (через точку или запятую) на диапазон [min; max]

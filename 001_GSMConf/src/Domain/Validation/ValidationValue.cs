@@ -1,4 +1,4 @@
-namespace GSMConf.Controls.Utility
+namespace GSMConf.Domain.Validation
 {
     /// <summary>
     /// Итог проверки введённого числа на диапазон
