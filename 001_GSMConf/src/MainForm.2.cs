@@ -29,7 +29,6 @@ using GSMConf.Utils;
 using DevExpress.LookAndFeel;
 using GSMConf.Controls.AGSTControls;
 using GSMConf.Controls.AuxiliaryUserControl;
-using GSMConf.Controls.AuxiliaryUserControl.DeviceAccounting;
 using GSMConf.Domain.Utils;
 using GSMConf.Infrastructure.Data;
 

@@ -40,14 +40,7 @@ namespace GSMConf
     using GSMConf.Domain.Service.DB;
     using GSMConf.Domain.UpdateApp;
     using GSMConf.Forms;
-    using GSMConf.Forms.HotButton;
     using GSMConf.Forms.License;
-    using GSMConf.Forms.MainFormRealization.EventControl;
-    using GSMConf.Forms.MainFormRealization.HotButton;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.ResetVersion;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.Server;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.Version;
-    using GSMConf.Forms.MainFormRealization.ProgramStateControl;
     using GSMConf.Protocol;
     using GSMConf.Controls.AuxiliaryUserControl;
     using GSMConf.Controls.ControlAssistant;
@@ -56,11 +49,8 @@ namespace GSMConf
     using GSMConf.Transport;
     using GSMConf.Transport.Protocol;
     using USBDevices;
-    using Language;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.Event;
     using GSMConf.Controls;
     using GSMConf.Configs.AGST;
-    using GSMConf.Forms.MainFormRealization.ProgramStateControl.Control;
     using GSMConf.Domain.View;
     using Squirrel;
     using System.Net.Http;
@@ -72,7 +62,6 @@ namespace GSMConf
     using GSMConf.Domain.Timer;
     using GSMConf.Domain.Process;
     using GSMConf.Abstracts.Enums;
-    using GSMConf.Forms.MainFormRealization.MainAssistant.Event.Interfaces;
     using GSMConf.Abstracts.Logger;
 
     /*[::Project_cs:MainForm.cs]*/
