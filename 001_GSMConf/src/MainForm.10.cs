@@ -13,13 +13,10 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using DryIoc;
 using GlobalProjectParameter;
-using GSMConf.controls;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.USB;
-using GSMConf.DTO;
-using GSMConf.Properties;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -94,7 +91,7 @@ namespace GSMConf
             // marshalled through Invoke.
             Invoke(new Action(() => MakeSetRemoveDevice(devKind, usbList)));
 
-            usbList.ForEach(ConnectFoundDevice);
+            usbList.ForEach(NewDeviseConnectedAsync);
         }
 
         private void MakeSetRemoveDevice(DeviceKind devKind, List<IUSBDevice> usbList)
