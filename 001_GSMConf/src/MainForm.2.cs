@@ -28,7 +28,6 @@ using GSMConf.Domain.Session;
 using DevExpress.LookAndFeel;
 using GSMConf.Controls.AGSTControls;
 using GSMConf.Controls.AuxiliaryUserControl;
-using GSMConf.Controls.AuxiliaryUserControl.DeviceAccounting;
 using GSMConf.Domain.Utils;
 
 
