@@ -1,6 +1,8 @@
 // Stand-in for FTDI's D2XX driver wrapper (a device driver that can't be had here). It holds only
-// the members that USBDevices.USBDeviceFTDI calls.
+// the members that USBDevices.USBDeviceFTDI calls; the device behind it is the simulated tracker
+// (stubs/TrackerDevice) when GSMCONF_SIM_DEVICE=ftdi, else no device is attached.
 using System;
+using TrackerDevice;
 
 namespace LowLevelAPI
 {
@@ -33,22 +35,41 @@ namespace LowLevelAPI
             public string SerialNumber;
         }
 
+        private SimulatedTracker device;
+        private int handle;
+
         public bool IsOpen { get; private set; }
 
         public FT_STATUS GetNumberOfDevices(ref uint devcount)
         {
-            devcount = 0;
+            var tracker = SimulatedTracker.On("ftdi");
+            devcount = tracker != null && tracker.Present ? 1u : 0u;
             return FT_STATUS.FT_OK;
         }
 
+        /// <summary>
+        /// Fills the nodes of the attached devices; ID is the vendor id (high word) and product id.
+        /// </summary>
         public FT_STATUS GetDeviceList(FT_DEVICE_INFO_NODE[] devicelist)
         {
+            var tracker = SimulatedTracker.On("ftdi");
+            if (tracker != null && tracker.Present && devicelist.Length > 0)
+                devicelist[0] = new FT_DEVICE_INFO_NODE { ID = (SimulatedTracker.VendorId << 16) | SimulatedTracker.ProductId, LocId = 1, SerialNumber = tracker.Serial };
             return FT_STATUS.FT_OK;
         }
 
         public FT_STATUS OpenBySerialNumber(string serialnumber)
         {
-            return FT_STATUS.FT_DEVICE_NOT_FOUND;
+            var tracker = SimulatedTracker.On("ftdi");
+            if (tracker == null || tracker.Serial != serialnumber)
+                return FT_STATUS.FT_DEVICE_NOT_FOUND;
+            var opened = tracker.Open();
+            if (opened <= 0)
+                return FT_STATUS.FT_DEVICE_NOT_FOUND;
+            device = tracker;
+            handle = opened;
+            IsOpen = true;
+            return FT_STATUS.FT_OK;
         }
 
         public FT_STATUS SetBaudRate(uint baudRate) => IsOpen ? FT_STATUS.FT_OK : FT_STATUS.FT_DEVICE_NOT_OPENED;
@@ -61,6 +82,8 @@ namespace LowLevelAPI
 
         public FT_STATUS Close()
         {
+            device?.Close(handle);
+            device = null;
             IsOpen = false;
             return FT_STATUS.FT_OK;
         }
@@ -68,13 +91,31 @@ namespace LowLevelAPI
         public FT_STATUS Write(byte[] dataBuffer, int numBytesToWrite, ref uint numBytesWritten)
         {
             numBytesWritten = 0;
-            return FT_STATUS.FT_IO_ERROR;
+            if (!IsOpen)
+                return FT_STATUS.FT_DEVICE_NOT_OPENED;
+            var data = new byte[numBytesToWrite];
+            Array.Copy(dataBuffer, data, numBytesToWrite);
+            var written = device.Write(handle, data);
+            if (written < 0)
+                return FT_STATUS.FT_IO_ERROR;
+            numBytesWritten = (uint)written;
+            return FT_STATUS.FT_OK;
         }
 
+        /// <summary>
+        /// Returns at once with what the device has sent, up to numBytesToRead bytes (possibly none).
+        /// </summary>
         public FT_STATUS Read(byte[] dataBuffer, uint numBytesToRead, ref uint numBytesRead)
         {
             numBytesRead = 0;
-            return FT_STATUS.FT_IO_ERROR;
+            if (!IsOpen)
+                return FT_STATUS.FT_DEVICE_NOT_OPENED;
+            var data = device.Read(handle, (int)Math.Min(numBytesToRead, (uint)dataBuffer.Length));
+            if (data == null)
+                return FT_STATUS.FT_IO_ERROR;
+            data.CopyTo(dataBuffer, 0);
+            numBytesRead = (uint)data.Length;
+            return FT_STATUS.FT_OK;
         }
 
         public FT_STATUS Purge(FTOH_API.PURGE purgemask) => IsOpen ? FT_STATUS.FT_OK : FT_STATUS.FT_DEVICE_NOT_OPENED;
