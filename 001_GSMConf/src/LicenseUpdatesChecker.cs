@@ -39,8 +39,8 @@ class LicenseUpdatesChecker
 			}
 			catch (HttpResponseExceptionRetryHandlerExtends exception)
 			{
-				// A HttpResponseExceptionRetryHandlerExtends only logs and moves to the next key; any other exception ends the loop,
-				// keeping keys already collected.
+				// A HttpResponseExceptionRetryHandlerExtends only logs and moves to the next key; any
+				// other exception ends the loop, keeping keys already collected.
 				logger.LogWarning(ResourceTextUI.InspectorUpdatesLicense_CheckUpdated_notConnectedInternet);
 				logger.LogDebug(exception, $"Произошла ошибка в момент обращения к серверу лицензий. Номер ключа: {item?.ServerKey?.LicenseNumber}");
 			}

@@ -143,8 +143,8 @@ namespace IntegrationService.Managers.License
         /// <param name="licenseKeys">Информация о обновляемых лицензиях.</param>
         private async Task ExecuteUpdateLicenseStatus(List<ILicenseKey> licenseKeys)
         {
-            // Only a HttpResponseExceptionRetryHandlerExtends clears this flag. It also stops the loop, so the remaining keys
-            // are not queried.
+            // Only a HttpResponseExceptionRetryHandlerExtends clears this flag. It also stops the
+            // loop, so the remaining keys are not queried.
             _isConnected = true;
             foreach (var licenseKey in licenseKeys)
             {
