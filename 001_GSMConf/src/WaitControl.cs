@@ -255,7 +255,7 @@ namespace GSMConf
                         circularProgressBar1.Value = Double.IsNaN(progress) ? 0 : progress > 100 ? 100 : (int)progress;
                         // In per-element reporting only the current count is shown, and it is
                         // cleared on completion. A count of 0 leaves the previous text.
-                        if (formatData != Domain.Constant.Constants.FileProcces.Element) {
+                        if (formatData != FileProcces.Element) {
                             string? appendText = formatData is null ? null : Environment.NewLine + " " + formatData;
                             circularProgressBar1.Text = total == 0 ? string.Format(ResourceTextUI.WaitControl_OnProgress_ProgressText, Environment.NewLine) :
                                 string.Format(ResourceTextUI.WaitControl_OnProgress_ProgressTextMulti, current, total, appendText);

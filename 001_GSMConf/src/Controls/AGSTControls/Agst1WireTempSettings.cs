@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GSMConf.BaseControls;
 using GSMConf.Configs.AGST;
 using GSMConf.Controls.Utility;
+using GSMConf.CustomControl;
 using GSMConf.CustomControl.AxuliaryControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
@@ -63,7 +64,7 @@ namespace GSMConf.Controls.AGSTControls
             var index = gvTemps.GetFocusedDataSourceRowIndex();
             // Sensors are numbered from 1 on the device, so data row 0 sends
             // "1WIREGETONESLAVEID1;".
-            var cmd = await agDevice.chat.ProcessCommandBlocked($"1WIREGETONESLAVEID{(index + 1)};", 1, context: new ChatContext());
+            var cmd = await agDevice.chat.ProcessCommandBlocked($"1WIREGETONESLAVEID{(index + 1)};", 1, chatContext: new ChatContext());
             if (cmd.reply != null && !string.IsNullOrEmpty(cmd.reply.reply))
             {
                 var c = cmd.reply.reply.Split(',');

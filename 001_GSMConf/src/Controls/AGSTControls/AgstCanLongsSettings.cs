@@ -670,7 +670,7 @@ namespace GSMConf.Controls.AGSTControls
             resources.ApplyResources(this.svgImageBox1, "svgImageBox1");
             this.svgImageBox1.Name = "svgImageBox1";
             this.tpParamertA2.SetRow(this.svgImageBox1, 0);
-            this.svgImageBox1.SvgImage = global::ResourcesFiles.___Restart;
+            this.svgImageBox1.SvgImage = global::GSMConf.ResourcesFiles.___Restart;
             this.svgImageBox1.TabStop = false;
             this.svgImageBox1.Click += new System.EventHandler(this.svgImageBox1_Click);
             // 

@@ -1220,7 +1220,7 @@ namespace GSMConf.Controls.AGSTControls
         /// </summary>
         private async Task DownloadFiles(string filtre = null, string title = null)
         {
-            var dialogmanager = new OpenFileDialogManager(appConfig);
+            var dialogmanager = new OpenFileDialogManager(appConfig, IdentifierDialogIndex.Position1);
 
             var openFileDialog = dialogmanager.GetOpenFileDialog();
 

@@ -396,7 +396,7 @@ namespace GSMConf.Controls.AGSTControls
                 tpSelectModeButtons.SetColumnVisible(chkColSim3, false);
                 tpSelectMode.SetRowVisible(rieSelectMode3, false);
             }
-            AuxiliaryUserControl.ControlExtention.SplitContainerExtention.AutoSizeSplitter(this);
+            AuxiliaryUserControl.ControlExtention.SplitContainerExtention.AutoSizeSplitter(this, EventArgs.Empty);
 
         }
 

@@ -62,7 +62,7 @@ namespace GSMConf.Controls.AGSTControls
         /// The grid edits copies held on the form. EventTimer is written only on save, so Cancel
         /// leaves it unchanged.
         /// </summary>
-        public EventTimerForm(ILogger log, EventTimer eventTimer, int type, bool allowSelectEmpty, int typeEvent = 0)
+        public EventTimerForm(ILogger log, EventTimer eventTimer, int type, bool allowSelectEmpty = false, int typeEvent = 0)
         {
             EventTimer = eventTimer;
             InitializeComponent();
