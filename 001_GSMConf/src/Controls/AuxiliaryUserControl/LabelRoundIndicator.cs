@@ -91,7 +91,8 @@ namespace GSMConf.Controls.AuxiliaryUserControl
         {
             lblCaption.Appearance.Font = new Font("Tahoma", isLarge ? 10F : 8.25F, FontStyle.Bold);
             lblDescription.Appearance.Font = new Font("Tahoma", isLarge ? 12F : 10F, FontStyle.Regular);
-            roundPanel.Height = lblDescription.Appearance.Font.Height + 10;
+            lblCaption.Height = lblCaption.Appearance.Font.Height + lblCaption.Padding.Vertical + 4;
+            roundPanel.Height = lblDescription.Appearance.Font.Height + roundPanel.Padding.Vertical + 4;
         }
 
         private void UpdateStyle()
