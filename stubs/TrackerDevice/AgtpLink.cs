@@ -1,7 +1,8 @@
 // Stands in for the tracker device (no device can be had here): the device's side of the AGTP
-// framing, as laid out at the top of the program's AgtpFrame.cs. A frame is the start byte 0x7E,
-// a little-endian uint16 length of the whole frame, packets back to back (type, uint16 UID,
-// uint16 body length, body) and the CRC-16/MODBUS of everything before it, low byte first.
+// framing, as laid out at the top of the program's AgtpFrame.cs. A frame is 0x3E, an int32 length
+// of the whole frame, 0x02, an int32 packet count, the packets, then the 1-Wire CRC-8 of
+// everything before it and a 0. A packet is its type, an int32 length (9 + body), a uint16 UID,
+// the body and the CRC-16/MODBUS of the packet's bytes before it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -49,13 +50,14 @@ namespace TrackerDevice
 
     internal static class Agtp
     {
-        public const byte StartByte = 0x7E;
-        public const int HeaderSize = 3;
-        public const int CrcSize = 2;
-        public const int PacketHeaderSize = 5;
+        public const byte StartByte = 0x3E;
+        public const byte ProtocolByte = 0x02;
+        public const int HeaderSize = 10;
+        public const int TailSize = 2;
+        public const int PacketOverhead = 9;
 
         /// <summary>
-        /// Largest frame the device takes, and the largest it sends (the program takes up to 4096).
+        /// Largest frame the device takes, and the largest it sends.
         /// </summary>
         public const int MaxFrameSize = 4096;
 
@@ -71,25 +73,43 @@ namespace TrackerDevice
             return crc;
         }
 
+        /// <summary>
+        /// CRC-8 of 1-Wire devices (polynomial 0x31 reflected, start 0).
+        /// </summary>
+        public static byte Crc8(byte[] data, int offset, int length)
+        {
+            byte crc = 0;
+            for (int i = offset; i < offset + length; i++)
+            {
+                crc ^= data[i];
+                for (int bit = 0; bit < 8; bit++)
+                    crc = (crc & 1) != 0 ? (byte)((crc >> 1) ^ 0x8C) : (byte)(crc >> 1);
+            }
+            return crc;
+        }
+
         public static byte[] Frame(IList<Packet> packets)
         {
             var frame = new MemoryStream();
-            frame.Write(new byte[HeaderSize], 0, HeaderSize);
+            frame.WriteByte(StartByte);
+            frame.Write(new byte[4], 0, 4);
+            frame.WriteByte(ProtocolByte);
+            frame.Write(BitConverter.GetBytes(packets.Count), 0, 4);
             foreach (var p in packets)
             {
-                frame.WriteByte((byte)p.type);
-                frame.Write(BitConverter.GetBytes(p.uid), 0, 2);
-                frame.Write(BitConverter.GetBytes((ushort)p.body.Length), 0, 2);
-                frame.Write(p.body, 0, p.body.Length);
+                var packet = new byte[PacketOverhead + p.body.Length];
+                packet[0] = (byte)p.type;
+                BitConverter.GetBytes(packet.Length).CopyTo(packet, 1);
+                BitConverter.GetBytes(p.uid).CopyTo(packet, 5);
+                p.body.CopyTo(packet, 7);
+                BitConverter.GetBytes(Crc16(packet, 0, packet.Length - 2)).CopyTo(packet, packet.Length - 2);
+                frame.Write(packet, 0, packet.Length);
             }
-            frame.Write(new byte[CrcSize], 0, CrcSize);
+            frame.Write(new byte[TailSize], 0, TailSize);
 
             var bytes = frame.ToArray();
-            bytes[0] = StartByte;
-            BitConverter.GetBytes((ushort)bytes.Length).CopyTo(bytes, 1);
-            var crc = Crc16(bytes, 0, bytes.Length - CrcSize);
-            bytes[bytes.Length - 2] = (byte)crc;
-            bytes[bytes.Length - 1] = (byte)(crc >> 8);
+            BitConverter.GetBytes(bytes.Length).CopyTo(bytes, 1);
+            bytes[bytes.Length - 2] = Crc8(bytes, 0, bytes.Length - 2);
             return bytes;
         }
 
@@ -100,15 +120,15 @@ namespace TrackerDevice
         {
             var frames = new List<byte[]>();
             var current = new List<Packet>();
-            var size = HeaderSize + CrcSize;
+            var size = HeaderSize + TailSize;
             foreach (var p in packets)
             {
-                var packetSize = PacketHeaderSize + p.body.Length;
+                var packetSize = PacketOverhead + p.body.Length;
                 if (current.Count > 0 && size + packetSize > MaxFrameSize)
                 {
                     frames.Add(Frame(current));
                     current = new List<Packet>();
-                    size = HeaderSize + CrcSize;
+                    size = HeaderSize + TailSize;
                 }
                 current.Add(p);
                 size += packetSize;
@@ -135,8 +155,8 @@ namespace TrackerDevice
         }
 
         /// <summary>
-        /// Returns the frames found, each as its packets; a frame whose packets do not fit it is
-        /// returned empty.
+        /// Returns the frames found, each as its packets (a packet with a wrong CRC is left out).
+        /// A 0x3E that starts no frame counts as text; a frame with a wrong CRC is dropped whole.
         /// </summary>
         public List<List<Packet>> TakeFrames()
         {
@@ -154,9 +174,10 @@ namespace TrackerDevice
 
                 if (buffer.Count < Agtp.HeaderSize)
                     break;
-                int length = buffer[1] | (buffer[2] << 8);
-                if (length < Agtp.HeaderSize + Agtp.CrcSize || length > Agtp.MaxFrameSize)
+                var length = BitConverter.ToInt32(buffer.GetRange(1, 4).ToArray(), 0);
+                if (length < Agtp.HeaderSize + Agtp.TailSize || length > Agtp.MaxFrameSize || buffer[5] != Agtp.ProtocolByte)
                 {
+                    AddText(buffer.GetRange(0, 1));
                     buffer.RemoveAt(0);
                     continue;
                 }
@@ -164,14 +185,9 @@ namespace TrackerDevice
                     break;
 
                 var frame = buffer.GetRange(0, length).ToArray();
-                var crc = Agtp.Crc16(frame, 0, length - Agtp.CrcSize);
-                if (frame[length - 2] != (byte)crc || frame[length - 1] != (byte)(crc >> 8))
-                {
-                    buffer.RemoveAt(0);
-                    continue;
-                }
                 buffer.RemoveRange(0, length);
-                frames.Add(Split(frame));
+                if (frame[length - 2] == Agtp.Crc8(frame, 0, length - 2))
+                    frames.Add(Split(frame));
             }
             return frames;
         }
@@ -202,19 +218,20 @@ namespace TrackerDevice
         private static List<Packet> Split(byte[] frame)
         {
             var packets = new List<Packet>();
-            var end = frame.Length - Agtp.CrcSize;
+            var end = frame.Length - Agtp.TailSize;
             var pos = Agtp.HeaderSize;
-            while (pos < end)
+            while (end - pos >= Agtp.PacketOverhead)
             {
-                if (pos + Agtp.PacketHeaderSize > end)
-                    return new List<Packet>();
-                int bodyLength = BitConverter.ToUInt16(frame, pos + 3);
-                if (pos + Agtp.PacketHeaderSize + bodyLength > end)
-                    return new List<Packet>();
-                var body = new byte[bodyLength];
-                Array.Copy(frame, pos + Agtp.PacketHeaderSize, body, 0, bodyLength);
-                packets.Add(new Packet { type = (PacketType)frame[pos], uid = BitConverter.ToUInt16(frame, pos + 1), body = body });
-                pos += Agtp.PacketHeaderSize + bodyLength;
+                var length = BitConverter.ToInt32(frame, pos + 1);
+                if (length < Agtp.PacketOverhead || length > end - pos)
+                    break;
+                if (Agtp.Crc16(frame, pos, length - 2) == BitConverter.ToUInt16(frame, pos + length - 2))
+                {
+                    var body = new byte[length - Agtp.PacketOverhead];
+                    Array.Copy(frame, pos + 7, body, 0, body.Length);
+                    packets.Add(new Packet { type = (PacketType)frame[pos], uid = BitConverter.ToUInt16(frame, pos + 5), body = body });
+                }
+                pos += length;
             }
             return packets;
         }

@@ -83,6 +83,10 @@ namespace TrackerDevice
                 case "FL_GET_NUM":
                     var last = (ushort)(records.Pages - 1);
                     return Binary(name, new byte[] { 0, 0, (byte)last, (byte)(last >> 8) });
+                case "FL_ERASE":
+                    records.Erase();
+                    Log("records erased");
+                    return (ResponseCode.NO_ERRORS, echo);
                 case "READDIR":
                     return ReadDir(arg);
                 case "READFILE":

@@ -254,10 +254,10 @@ namespace TrackerDevice
                             following.Add(new List<Packet> { piece });
                         break;
                     case PacketType.FILE_OPEN_REQ:
-                        replies.Add(OpenUpload(p.body));
+                        replies.Add(OpenUpload(p));
                         break;
                     case PacketType.FILE_PIECE_DATA_REQ:
-                        replies.Add(TakePiece(p.body));
+                        replies.Add(TakePiece(p));
                         break;
                     default:
                         replies.Add(Ack(p, ResponseCode.PARM_ERROR));
@@ -338,9 +338,10 @@ namespace TrackerDevice
         }
 
         /// <summary>
-        /// FILE_OPEN_RESP asks for the piece of a file from an offset (int32 size, int32 offset,
-        /// byte, uint16 CRC, uint16 name length, name); the device sends it as FILE_PIECE_DATA_REQ
-        /// (byte handle, int32 offset, uint16 length, data).
+        /// FILE_OPEN_RESP asks for the piece of a listed file from an offset (uint16 UID of the
+        /// listing entry, 2 bytes, int32 offset, byte handle, uint16 CRC, uint16 name length,
+        /// name); the device sends it as FILE_PIECE_DATA_REQ (byte handle, int32 offset, uint16
+        /// length, data).
         /// </summary>
         private Packet FilePiece(byte[] request)
         {
@@ -365,70 +366,80 @@ namespace TrackerDevice
 
         /// <summary>
         /// FILE_OPEN_REQ (int32 size, uint16 CRC, uint16, uint16 name length, name): the device
-        /// answers FILE_OPEN_RESP with the offset to send from, the handle for the pieces and the
-        /// CRC of the file it already holds under that name (0 when none).
+        /// answers FILE_OPEN_RESP (UID of the request, code, 0, int32 bytes of the file already
+        /// there, byte handle for the pieces, uint16 CRC of the file it holds under that name, 0
+        /// when none).
         /// </summary>
-        private Packet OpenUpload(byte[] request)
+        private Packet OpenUpload(Packet request)
         {
+            var body = request.body;
+            var code = ResponseCode.PARM_ERROR;
             var upload = new Upload();
             ushort held = 0;
-            if (request.Length >= 10 && 10 + BitConverter.ToUInt16(request, 8) <= request.Length)
+            byte handle = 0;
+            if (inLoader)
+                code = ResponseCode.BAD_CONDITION;
+            else if (body.Length >= 10 && 10 + BitConverter.ToUInt16(body, 8) <= body.Length)
             {
-                upload.size = BitConverter.ToInt32(request, 0);
-                upload.crc = BitConverter.ToUInt16(request, 4);
-                upload.path = TrackerFlash.Normalize(Encoding.Unicode.GetString(request, 10, BitConverter.ToUInt16(request, 8)));
-                var existing = inLoader ? null : flash.Read(upload.path);
+                upload.size = BitConverter.ToInt32(body, 0);
+                upload.crc = BitConverter.ToUInt16(body, 4);
+                upload.path = TrackerFlash.Normalize(Encoding.Unicode.GetString(body, 10, BitConverter.ToUInt16(body, 8)));
+                var existing = flash.Read(upload.path);
                 if (existing != null)
                     held = Agtp.Crc16(existing, 0, existing.Length);
+                handle = ++nextUpload;
+                uploads[handle] = upload;
+                code = ResponseCode.NO_ERRORS;
             }
 
-            var handle = ++nextUpload;
-            if (!inLoader && upload.path != null)
-                uploads[handle] = upload;
-
-            var body = new byte[11];
-            BitConverter.GetBytes(upload.size).CopyTo(body, 0);
-            BitConverter.GetBytes(0).CopyTo(body, 4);
-            body[8] = handle;
-            BitConverter.GetBytes(held).CopyTo(body, 9);
-            return Out(PacketType.FILE_OPEN_RESP, body);
+            var reply = new byte[11];
+            BitConverter.GetBytes(request.uid).CopyTo(reply, 0);
+            reply[2] = (byte)code;
+            reply[8] = handle;
+            BitConverter.GetBytes(held).CopyTo(reply, 9);
+            return Out(PacketType.FILE_OPEN_RESP, reply);
         }
 
         /// <summary>
         /// A piece of a file being sent: taken when it starts where the file ends so far. The
-        /// answer (FILE_PIECE_DATA_RESP) is the bytes held and the size; a whole file whose CRC
-        /// matches goes to the flash, one that does not is dropped and asked for again from 0.
+        /// answer (FILE_PIECE_DATA_RESP: UID of the piece, code, 0, int32 bytes held) tells where
+        /// the next piece starts; a whole file goes to the flash when its CRC matches, else the
+        /// code stops the sending.
         /// </summary>
-        private Packet TakePiece(byte[] piece)
+        private Packet TakePiece(Packet request)
         {
-            var body = new byte[8];
+            var piece = request.body;
+            var code = ResponseCode.NO_ERRORS;
+            var held = 0;
             if (piece.Length < 7 || !uploads.TryGetValue(piece[0], out var upload))
-                return Out(PacketType.FILE_PIECE_DATA_RESP, body);
-
-            var offset = BitConverter.ToInt32(piece, 1);
-            int length = BitConverter.ToUInt16(piece, 5);
-            if (offset == upload.data.Length && 7 + length <= piece.Length && offset + length <= upload.size)
-                upload.data.Write(piece, 7, length);
-
-            if (upload.data.Length == upload.size)
+                code = ResponseCode.NOT_EXISTS;
+            else
             {
-                var data = upload.data.ToArray();
-                uploads.Remove(piece[0]);
-                if (Agtp.Crc16(data, 0, data.Length) == upload.crc)
+                var offset = BitConverter.ToInt32(piece, 1);
+                int length = BitConverter.ToUInt16(piece, 5);
+                if (offset == upload.data.Length && 7 + length <= piece.Length && offset + length <= upload.size)
+                    upload.data.Write(piece, 7, length);
+                held = (int)upload.data.Length;
+
+                if (held == upload.size)
                 {
-                    flash.Write(upload.path, data);
-                    Log("file received " + upload.path);
-                }
-                else
-                {
-                    upload.data = new MemoryStream();
-                    uploads[piece[0]] = upload;
+                    uploads.Remove(piece[0]);
+                    var data = upload.data.ToArray();
+                    if (Agtp.Crc16(data, 0, data.Length) == upload.crc)
+                    {
+                        flash.Write(upload.path, data);
+                        Log("file received " + upload.path);
+                    }
+                    else
+                        code = ResponseCode.PARM_ERROR;
                 }
             }
 
-            BitConverter.GetBytes((int)upload.data.Length).CopyTo(body, 0);
-            BitConverter.GetBytes(upload.size).CopyTo(body, 4);
-            return Out(PacketType.FILE_PIECE_DATA_RESP, body);
+            var reply = new byte[8];
+            BitConverter.GetBytes(request.uid).CopyTo(reply, 0);
+            reply[2] = (byte)code;
+            BitConverter.GetBytes(held).CopyTo(reply, 4);
+            return Out(PacketType.FILE_PIECE_DATA_RESP, reply);
         }
 
         private DateTimeOffset Now()

@@ -55,6 +55,12 @@ namespace TrackerDevice
             return page;
         }
 
+        public void Erase()
+        {
+            data = new byte[0];
+            File.WriteAllBytes(path, data);
+        }
+
         /// <summary>
         /// Unix time, latitude and longitude in degrees, speed in km/h and course of a record.
         /// </summary>
