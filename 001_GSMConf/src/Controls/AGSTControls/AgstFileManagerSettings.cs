@@ -1172,7 +1172,7 @@ namespace GSMConf.Controls.AGSTControls
                     action = new Action<int, int, string>(_invoker.mainForm.UpdateProgress);
                 }
 
-                await _deviceFileManager.ChatFileWriteProcessBlocked(paths, action);
+                await _deviceFileManager.SendFileInDevice(paths, action);
 
                 _fileProcess.Stop(ResourceTextUI.AgstFileManagerSettings_SendFileInDevice_StopProcess);
                 await RefreshDir();

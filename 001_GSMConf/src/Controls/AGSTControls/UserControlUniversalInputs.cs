@@ -126,7 +126,7 @@ namespace GSMConf.Controls.AGSTControls
 
         public override IEnumerable<CommandEntry> GetStatusCommands()
         {
-            return config.GetReadCommandList(parentControl.GetModuleConfig(), isLoaded, agDevice, agDevice.DeviceReadType.Type == EDeviceReadType.Profile, true);
+            return config.GetReadCommandList(parentControl.GetModuleConfig(), isLoaded, agDevice, agDevice.DeviceReadType.Type == DeviceReadType.Profile, true);
         }
         #endregion
 

@@ -8,7 +8,7 @@ namespace GSMConf.Domain.ComPort
     /// <summary>
     /// Читает текст, который устройство выдаёт в COM-порт (USB CDC), и сообщает о состоянии порта
     /// </summary>
-    public class ReaderComInputData
+    public class ReaderComInputData : IDisposable
     {
         private readonly ComPortProperties comPort;
         private readonly ILogger logger;
@@ -68,6 +68,18 @@ namespace GSMConf.Domain.ComPort
             {
                 SetError(e);
             }
+        }
+
+        /// <summary>
+        /// Closes the port at once, without the state changes of Disconnect.
+        /// </summary>
+        public void Dispose()
+        {
+            if (serialPort == null)
+                return;
+            serialPort.DataReceived -= SerialPort_DataReceived;
+            serialPort.Dispose();
+            serialPort = null;
         }
 
         private void SerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)

@@ -59,6 +59,7 @@ namespace GSMConf.Domain.Device
         SpecRead = Profile,
         StartConfig = Profile,
         StatusBlock = Profile,
+        Type = Profile,
         Ascii = Profile,
 
         byDevice = Device,
@@ -77,6 +78,7 @@ namespace GSMConf.Domain.Device
         Read = Device,
         ReadDevice = Device,
         Reconnect = Device,
+        RemoteDevice = Device,
         Rs232 = Device,
         Simple = Device,
         Usb = Device
