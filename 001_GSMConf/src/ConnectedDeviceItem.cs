@@ -22,6 +22,11 @@ namespace GSMConf
         internal IDeviceStatus devStatus => deviceScope.Resolve<IDeviceStatus>();
         public IDeviceTransport devTransport;
 
+        /// <summary>
+        /// The item's link in the main form's ModuleConnection, removed when the item closes.
+        /// </summary>
+        public DevExpress.XtraBars.BarItemLink cbDevicesListControl { get; set; }
+
         public DeviceStatus Status => devTransport is USBTransport usb
             ? (usb.state == AGUsbState.Disconnected ? DeviceStatus.Disconnected : DeviceStatus.Operable)
             : DeviceStatus.Profile;

@@ -15,6 +15,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Timers;
 using System.Windows.Forms;
+// A device made from a profile file has no firmware to update.
+using aglogistics = GSMConf.Devices.ProfileDevice;
 
 namespace GSMConf
 {
@@ -307,7 +309,7 @@ namespace GSMConf
                         });
                         var dialogTitle = string.Format(ResourceTextUI.FwUpdater_CheckLockalUpdateFWToUpdate_DialogTitle, (isMostNewVersion || isMostNewVersionStable) ? null : "      ");
                         var dialogMessage = (isMostNewVersion || isMostNewVersionStable) ? ResourceTextUI.FwUpdater_CheckLockalUpdateFWToUpdate_DialogMessage : string.Format(ResourceTextUI.FwUpdater_CheckLockalUpdateFWToUpdate_DialogMessageNotUpdated, CurrDevVer);
-                        var dialogRequest = new DialogRequest(DialogKind.QuestionFullScreenCustomButton, title: dialogTitle, message: dialogMessage, parameter: new FullScreanCustomButtonDialogDataRequest(buttonRequests, prop));
+                        var dialogRequest = new DialogRequest(DialogKind.QuestionFullScreenCustomButton, title: dialogTitle, message: dialogMessage, dialogDataRequest: new FullScreanCustomButtonDialogDataRequest(buttonRequests, prop));
 
                         var res = await dd.DialogManager.DialogEnqueueSingleOneKeyDetachedAsync(dialogRequest, FwUpdateDialogKey);
                         dialogResult = res.DialogResult;

@@ -1,6 +1,7 @@
 // The files also name this class "dd", "GlobalData" and, for its colours and number format,
 // "AppColors", "RequestAppColors", "StatusColors", "ThemeColors", "LibraryColors",
-// "LibraryParameters" and "SharedContext".
+// "LibraryParameters" and "SharedContext"; for its command lists "CommandListState", for its
+// main form "MainFormHolder", for its dialog manager "DialogManagerCustomSingle".
 global using dd = global::GlobalParams;
 global using GlobalData = global::GlobalParams;
 global using AppColors = global::GlobalParams;
@@ -10,6 +11,9 @@ global using ThemeColors = global::GlobalParams;
 global using LibraryColors = global::GlobalParams;
 global using LibraryParameters = global::GlobalParams;
 global using SharedContext = global::GlobalParams;
+global using CommandListState = global::GlobalParams;
+global using MainFormHolder = global::GlobalParams;
+global using DialogManagerCustomSingle = global::GlobalParams;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;

@@ -163,7 +163,7 @@ namespace GSMConf
         private async Task UpdateDevice(DevConfigInitial? init, string fws)
         {
             // The overlay is closed here only when the update reports failure.
-            if (await fwUpdater.TryToUpdateDevFw(UpdatesType.STABLE_FW, fws, forseUpdateToStable: true, this) == false)
+            if (await fwUpdater.TryToUpdateDevFw(UpdatesType.STABLE_FW, fws, isManual: true, this) == false)
             {
                 CloseOverlay(init);
             }

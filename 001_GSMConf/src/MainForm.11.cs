@@ -2,6 +2,7 @@ using System.Linq;
 using DevExpress.XtraBars;
 using Microsoft.Extensions.Logging;
 using ProfileAgDevice = GSMConf.Devices.ProfileDevice;
+using ParsedAgDevice = global::AGgs.AGstStandartDevice;
 
 namespace GSMConf
 {
@@ -124,7 +125,7 @@ namespace GSMConf
                     // AGST replaces any existing type flags with ASN1 and drops module 1009 from
                     // the device's module list.
                     agDevice.TypeDevevice = GSMConf.Domain.TypeDevevice.ASN1;
-                    configModule = agDevice.modules.FirstOrDefault(r => r.Id == 1009);
+                    configModule = agDevice.modules.FirstOrDefault(r => r.id == 1009);
                     if (configModule != null)
                     {
                         agDevice.modules.Remove(configModule);
@@ -189,7 +190,7 @@ namespace GSMConf
                     parsedAgDevice = agDevice as ParsedAgDevice;
                     if (parsedAgDevice != null)
                     {
-                        FillDeviceModulesTree(devItem.deviceScope, agDevice, agDevice.modules, 0, parsedAgDevice.moduleInfos);
+                        FillDeviceModulesTree(devItem.deviceScope, agDevice, agDevice.modules, 0, parsedAgDevice.actualModulesCount);
                         CloseOverlay(init, true);
                         EndCreateModule?.Invoke();
                     }
@@ -251,14 +252,14 @@ namespace GSMConf
                 {
                     InitDevState(devItem);
                     barBtnReadConfFromFile.Caption = ResourceTextUI.MainForm_CbDevices_barBtnReadConfFromFile_ApplayProfile;
-                    browserMainUserControl1.SetOpenState(open: false);
+                    browserMainUserControl1.SetOpenState(isOpenState: false);
                     btnCreateProfile.Enabled = true;
                 }
                 else
                 {
                     btnCreateProfile.Enabled = false;
                     barBtnReadConfFromFile.Caption = ResourceTextUI.MainForm_CbDevices_barBtnReadConfFromFile_OpenProfile;
-                    browserMainUserControl1.SetOpenState(open: true);
+                    browserMainUserControl1.SetOpenState(isOpenState: true);
                     if (tvModules.FindNodeByFieldValue("ModuleName", "11") != null)
                     {
                         tvModules.FindNodeByFieldValue("ModuleName", "11").Visible = false;
@@ -297,7 +298,7 @@ namespace GSMConf
                         tvModules.FindNodeByFieldValue("ModuleName", "11").Visible = false;
                     }
                     barBtnReadConfFromFile.Caption = ResourceTextUI.MainForm_CbDevices_barBtnReadConfFromFile_OpenProfile;
-                    browserMainUserControl1.SetOpenState(open: true);
+                    browserMainUserControl1.SetOpenState(isOpenState: true);
                 }
                 // Node 256 is hidden whatever the device is.
                 if (tvModules.FindNodeByFieldValue("ModuleName", "256") != null)

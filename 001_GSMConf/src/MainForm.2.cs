@@ -99,7 +99,7 @@ namespace GSMConf {
                 // being connected is skipped by serial.
                 if (device?.serial != it?.serial && device.agDevice.dontClose)
                 {
-                    await LongProcess.Start(progress: ResourceTextUI.MainForm_SaveCurrentConfigureFromModeProfile_Progress_ApplaySetting);
+                    await LongProcess.Start(msg: ResourceTextUI.MainForm_SaveCurrentConfigureFromModeProfile_Progress_ApplaySetting);
 
                     List<MultiCommandTaskEntry> taskEntries = new List<MultiCommandTaskEntry>();
                     DevConfigWrite.MakeNodeCommandsForWrite(device.agDevice.viewInfo.moduleTree, taskEntries);
@@ -193,7 +193,7 @@ namespace GSMConf {
                     content.CommandContent = string.Join("\r\n", contents);
                     // SaveProfileForm returns the path that was written. Later iterations and the
                     // next connection read the profile from that path.
-                    autoLoadedProfilePath = SaveProfileForm(content, Path.GetFileName(autoLoadedProfilePath), autoLoadedProfilePath, true);
+                    autoLoadedProfilePath = SaveBinProfileDialog(content, Path.GetFileName(autoLoadedProfilePath), autoLoadedProfilePath, true);
                     // Collected and removed after the loop. Removing from connectedDevices inside
                     // the foreach would throw InvalidOperationException.
                     removelist.Add(device);
@@ -240,11 +240,12 @@ namespace GSMConf {
             {
                 // Invoke runs the menu change on the UI thread.
                 Invoke(new Action(() => this.ModuleConnection.ItemLinks.Remove(it.cbDevicesListControl)));
+                DisposeProfileModule(it);
             }
 
             if (connectedDevices.Count > 0)
             {
-                agw.ItemIndex = connectedDevices.Count;
+                agw.ItemIndex = connectedDevices.Count - 1;
             }
             else
             {
@@ -405,7 +406,7 @@ namespace GSMConf {
 
         bool IsDeviceSupported(DeviceFirmware fw)
         {
-            return Supported.Supported.IsDeviceQueryIsSupported(fw.deviceClass);
+            return DeviceFactory.IsSupportedDevice(fw.deviceClass);
         }
 
         private int FillDeviceModulesTree(IResolverContext scope, IAGDevice dev, List<ConfigModule> modules, int parentTreeId, int total)
@@ -417,7 +418,7 @@ namespace GSMConf {
                 // Counted before any skip, so progress reaches total even when modules are left
                 // out or fail.
                 counterModules++;
-                ShowWaitProgress(counterModules, total);
+                OnProgressInvoke(counterModules, total);
                 IModuleControl ctrl = null;
                 // Modules 55, 58 and 62 get no node, and neither do their children.
                 if (module.id != 55 && module.id != 58 && module.id != 62)
@@ -669,7 +670,7 @@ namespace GSMConf {
                 List<CommandEntry> commands = null;
                
                 //Получение команд из профиля
-                var device = connectedDevices.Where(x => x.selected).FirstOrDefault();
+                var device = connectedDevices.Where(x => x == agw.EditValue).FirstOrDefault();
                 // The selected device provides the read commands. With no selected device, nothing
                 // is applied and 0 is returned.
                 if (device != null)  

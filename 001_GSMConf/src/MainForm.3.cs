@@ -249,7 +249,7 @@ namespace GSMConf
                 this.init = new DevConfigInitial(this);
                 // The catch block below cancels this.init, so this.init is assigned before any
                 // step after it that can throw.
-                await this.init.Start(true, ResourceTextUI.MainForm_LoadProfile_ConfigStart_Message, doLockedMenu: true, true, 5);
+                await this.init.Start(true, ResourceTextUI.MainForm_LoadProfile_ConfigStart_Message, needText: true, true, 5);
 
                 var deviceScope = DryIoc.ResolverContext.OpenScope(DryContainer.GetInstance().Container);
 
@@ -317,12 +317,13 @@ namespace GSMConf
             var newItem = new ConnectedDeviceItem()
             {
                 deviceScope = deviceScope,
+                devTransport = deviceScope.Resolve<IDeviceTransport>(),
                 serial = adev.serial,
                 serialDefault = serialDefault,
                 
             };
             connectedDevices.Add(newItem);
-            agw.ItemIndex = connectedDevices.Count;
+            agw.ItemIndex = connectedDevices.Count - 1;
         }
 
         public void CloseDefaultProfileifNeed()

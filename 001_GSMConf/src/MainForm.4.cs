@@ -79,6 +79,7 @@ namespace GSMConf
             overlay = new Transparent(this);
             waitControl = overlay.GetWaitControl();
             InitializeComponent();
+            devStatePanel = new DeviceStatePanel(barManager);
             ProfileManagerSession = new ProfileManagerSession();
             AppDomain.CurrentDomain.UnhandledException += UnhandledExceptionHandle;
             // LoadConfig runs before the logger is created, so logger is still null for everything

@@ -16,6 +16,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using GSMConf.Domain.DialogSystem;
 using GSMConf.Service;
+// The logical device of a profile file.
+using lc = GSMConf.Devices.ProfileDevice;
 
 namespace GSMConf
 {
@@ -199,7 +201,7 @@ namespace GSMConf
         private void ShowUserAgrement()
         {
             var filePath = Path.Combine(GSMConf.Domain.Session.StoragePath.documentsDir, $"{nameof(ResourcesFiles.UserAgreement)}.rtf");
-            GSMConf.Domain.Tools.FileVerificationUtility.CopyResource(ResourcesFiles.UserAgreement, filePath);
+            ResourceLoader.CopyResource(ResourcesFiles.UserAgreement, filePath);
             var user = new UserAgreeForm(filePath);
             user.WindowState = FormWindowState.Maximized;
             if ((int)user.ShowDialog() >= 0) 

@@ -473,7 +473,7 @@ public partial class MainForm : XtraForm
 
     private void bbiUpdateRemoteResource_ItemClick(object sender, ItemClickEventArgs e)
     {
-        _updateAppSystem.RestartUpdateRemoteResource();
+        ResourceLoader.RestartUpdateRemoteResource();
     }
 
     private async void barButtonUpdateFwToStable_ItemClick(object sender, ItemClickEventArgs e)
@@ -608,7 +608,7 @@ public partial class MainForm : XtraForm
         return loggerApp;
     }
 
-    public ILogger CreateLogger(CustomControl.LogRealization.ILogWriter logWriter, string path, CustomControl.CollapseRealization.ICollapseIndicator collapseIndicator)
+    public ILogger CreateLogger(CustomControl.LogRealization.ILogWriter logWriter, string path, CustomControl.CollapseRealization.ICollapseIndicator collapseIndicator = null)
     {
         // If path is absolute, Path.Combine returns it unchanged and appDataDir is ignored.
         var progLogPath = Path.Combine(StoragePath.appDataDir, path);

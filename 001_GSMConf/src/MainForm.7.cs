@@ -20,7 +20,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using agstBase = GSMConf.Base.AGSTBase;
 using AgstStrings = GSMConf.Domain.AgstStrings;
 
 namespace GSMConf
@@ -280,9 +279,9 @@ namespace GSMConf
                     if (val.agDevice.DeviceReadType.Type != DeviceReadType.BootStrap)
                     {
                         logger.LogInformation(ResourceTextUI.MainForm_barCheckItem1_RestartDevice);
-                        waitFormManager.HideWaitForm();
+                        waitControl.Close();
                         deviceRestart = new DevConfigRestart(this, val.agDevice, barCheckButtonRead);
-                        await deviceRestart.Start(showMessage: true, ResourceTextUI.MainForm_barCheckItem1_Restart, false, false);
+                        await deviceRestart.Start(isEnableCancle: true, ResourceTextUI.MainForm_barCheckItem1_Restart, false, false);
                         return;
                     }
                     logger.LogWarning(ResourceTextUI.MainForm_barCheckItem1_RestartProfileImpossible);

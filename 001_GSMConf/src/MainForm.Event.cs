@@ -29,7 +29,7 @@ namespace GSMConf
                 // The initialisation wait message is shown before connecting, and the same object
                 // is handed to ConnectDevice.
                 var _init = new DevConfigInitial(this);
-                await _init.Start(waitMessage: ResourceTextUI.MainForm_InitialiseDevice_WaitMessage);
+                await _init.Start(msg: ResourceTextUI.MainForm_InitialiseDevice_WaitMessage);
                 logger.LogInformation(ResourceTextUI.MainForm_InitialiseDevice_FindDevise, dev.serial);
                 await ConnectDevice(dev, _init);
             }

@@ -121,6 +121,7 @@ namespace GSMConf
         internal AppConfig appSettings => appConfig;
         internal AppConfig AppSettingsManager => appConfig;
         internal AppConfig Settings => appConfig;
+        private AppConfig profileSettings => appConfig;
 
         internal GSMConf.View.IV mainView;
 
@@ -324,7 +325,7 @@ namespace GSMConf
         private BarSubItem barSubItemServer;
         private BarButtonItem barButtonItem9;
         private BarButtonItem barButtonItem8;
-        private BarLinkContainerItem barLinkContainerItem1;
+        private BarLinkContainerItem barLinkContainerItem1 = new BarLinkContainerItem();
         private Bar bar15;
         private BarButtonItem btnCreateProfile;
         private BarStaticItem barStaticItem11;
@@ -449,13 +450,58 @@ namespace GSMConf
         private DevConfigRead agp { get => devConfigRead; set => devConfigRead = value; }
         private DevConfigWrite devClassWrite { get => devConfigWrite; set => devConfigWrite = value; }
         private DevConfigWrite deviceWrite { get => devConfigWrite; set => devConfigWrite = value; }
-        private DevConfigRestart agr { get => devConfigRestart; set => devConfigRestart = value; }
+        internal DevConfigRestart agr { get => devConfigRestart; set => devConfigRestart = value; }
         private DevConfigRestart deviceRestart { get => devConfigRestart; set => devConfigRestart = value; }
         private BinDataRead binDataReadProcess { get => binDataRead; set => binDataRead = value; }
         internal DevExpress.XtraEditors.LookUpEdit deviceBarCombo => cbDevices;
         internal DevExpress.XtraEditors.LookUpEdit barItemDevices => cbDevices;
         internal ListBoxLogControl lcLog => listBoxLog;
         internal BarStaticItem barStaticItemStatus => srvState6;
+        internal BarStaticItem agx => srvState6;
+        private BarStaticItem barDeviceName => lblAhcProductID;
+        internal BarButtonItem ahf => barBtnUnlock1;
+        private BarButtonItem barBtnLicenseByIMEI => barBtnUnlock1;
+        private BarCheckItem barCheckButtonReadLogsTop2 => barCheckButtonReadLogsTop;
+        internal BarCheckItem readProgress => barCheckButtonReadRecords;
+        private Bar topPanelControl => DevActionBar;
+        private BarLinkContainerItem ModuleConnection => barLinkContainerItem1;
+        internal DevExpress.XtraEditors.LookUpEdit deviceSelector => cbDevices;
+        internal DevExpress.XtraEditors.LookUpEdit deviceLookUp => cbDevices;
+        internal DevExpress.XtraEditors.LookUpEdit devicesEdit => cbDevices;
+        private DevExpress.XtraEditors.LookUpEdit barBleDevicesComboBox => cbDevices;
+        private DevExpress.XtraEditors.LookUpEdit SortConfigurationModuleComboBoxEdit => cbDevices;
+        private ListBoxLogControl beLogFilter => listBoxLog;
+        private ListBoxLogControl wsvcTimerControl => listBoxLog;
+        private CustomControl.TreeListCustom fioTreeViewCtrl => tvModules;
+        internal DevExpress.Utils.SvgImageCollection ahe => svgToolIcons;
+        internal DevExpress.Utils.SvgImageCollection serverStateImages => svgLevelIndicator;
+        internal DevExpress.Utils.SvgImageCollection navStatusImages => svgSwitchState;
+        internal DevExpress.Utils.SvgImageCollection antStatusImages => svgStatusIndicator;
+        private ResourceLoadManager resourceExtension => resourceLoadManager;
+        private ResourceLoadManager startupScore => resourceLoadManager;
+        internal DeviceStatePanel agm => devStatePanel;
+        internal DeviceStatePanel devicePanel => devStatePanel;
+        internal DeviceStatePanel deviceManager => devStatePanel;
+        internal DeviceStatePanel memoryMonitor => devStatePanel;
+
+        // The other names the files give these methods.
+        internal Action<int, int, string> ahl => OnProgressInvoke;
+        internal Action<int, int, string> ShowProgress => OnProgressInvoke;
+        internal Action<int, int, string> UpdateProgress => OnProgressInvoke;
+        internal Action<int, int, string> UpdateReadProgress => OnProgressFileExecuteMillBytes;
+        internal Action<int, int, string> ahm => OnProgressFileExecuteMillBytes;
+        internal Action<int, int, string> UpdateWriteProgress => OnProgressFileExecuteBytes;
+        internal Task<bool> LoadOrApplyProfile(string filePath) => TryLoadStartProfile(filePath);
+        internal string SaveWrittenProfile(IAGDevice dev, byte[] profBytes) => SaveBinProfileToFolder(dev, profBytes);
+        internal string SaveServerPasswordFile(IAGDevice dev, string devSrvPass) => SaveDbfPasswordToFolder(dev, devSrvPass);
+        internal string SaveProfileFile(IAGDevice dev, byte[] profBytes) => SaveBinProfileDialog(dev, profBytes);
+        internal string SaveDeviceProfileToFile(IAGDevice dev, byte[] profBytes, string filepath) => SaveBinProfileDialog(dev, profBytes, filepath);
+        internal string SaveDevionCustomLocation(DeviceProfileContent dev, string filepath, string fullpath, bool fileIsOpen) => SaveBinProfileDialog(dev, filepath, fullpath, fileIsOpen);
+
+        /// <summary>
+        /// Memory of the selected device in the status bar.
+        /// </summary>
+        internal DeviceStatePanel devStatePanel;
 
         /* Project_cs:Function:MainForm:ParseCommandPanel:Getter:GetParseCommandVisible:bool */
         private bool GetParseCommandVisible()

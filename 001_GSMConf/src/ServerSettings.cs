@@ -11,6 +11,8 @@ using static GSMConf.Domain.Device.EncodingDevice;
 using GSMConf.Domain.DevServer;
 using GSMConf.Domain.DialogSystem;
 using GSMConf.Domain.License.Models;
+// The remote-configuration server's token reply, not the licence server's.
+using GetAccessTokenResponse = GSMConf.Domain.DevServer.GetAccessTokenResponse;
 using GSMConf.Domain.MyExtension;
 using GSMConf.Domain.MyExtention;
 using GSMConf.Domain.SecurityDevice;

@@ -23,6 +23,8 @@ namespace DevExpress.XtraBars
 
         public AppearanceObject Pressed { get; } = new AppearanceObject();
 
+        public AppearanceObject Disabled { get; } = new AppearanceObject();
+
         /// <summary>Sets the font of the item in every state.</summary>
         public void SetFont(Font font)
         {

@@ -34,6 +34,13 @@ namespace GSMConf.Configs.AGST
         public string ToolTip;
         public bool InStatusBar;
 
+        /// <summary>
+        /// Last raw reading of the level parameter.
+        /// </summary>
+        public int Value;
+
+        public TypeConfigNumber Type => Id == LevelParamID.PovarMobileBattery ? TypeConfigNumber.Percent : TypeConfigNumber.Millivolts;
+
         public void UpdateItem(PowerSrc type,  CommandEntry cmd)
         {
             if (Id == LevelParamID.PovarMobileBattery) SetCharge(cmd);

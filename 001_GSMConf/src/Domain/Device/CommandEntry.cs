@@ -43,5 +43,23 @@ namespace GSMConf.Domain.Device
         public bool isBinAnswer;
 
         public DateTime time;
+
+        /// <summary>
+        /// Second name of the setting: a profile line may name it under either.
+        /// </summary>
+        public string secCommand;
+
+        /// <summary>
+        /// Left out when the device is queried.
+        /// </summary>
+        public bool noQueriedCmd;
+
+        /// <summary>
+        /// False once the device has answered that it has no such command.
+        /// </summary>
+        public bool IsSupported()
+        {
+            return reply?.status != CommandResult.NOT_EXISTS;
+        }
     }
 }

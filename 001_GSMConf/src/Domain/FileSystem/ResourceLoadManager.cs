@@ -180,7 +180,7 @@ namespace GSMConf.Domain.FileSystem
                 title,
                 content);
 
-            var res = await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dalogRequest, dialogId: "QuestionUpdateResource");
+            var res = await dd.DialogManager.DialogEnqueueSingleOneKeyDetachedAsync(dalogRequest, keyName: "QuestionUpdateResource");
 
             return res.DialogResult == DialogResult.Yes;
         }

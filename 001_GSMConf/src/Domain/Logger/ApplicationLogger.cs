@@ -26,6 +26,12 @@ namespace GSMConf.Domain.Logger
             _progDebugLogPath = progDebugLogPath;
         }
 
+        /// <summary>
+        /// Factory of the main logger, set by CreateLogger: loggers made from it (ILogger&lt;T&gt;
+        /// of pages and devices) write where the main logger writes.
+        /// </summary>
+        public Microsoft.Extensions.Logging.ILoggerFactory LoggerFactory { get; private set; }
+
         public Microsoft.Extensions.Logging.ILogger CreateLogger()
         {
             var configuration = BaseConfiguration(_sink, _progLogPath);
@@ -34,7 +40,8 @@ namespace GSMConf.Domain.Logger
                 configuration.WriteTo.File(Path.Combine(_progDebugLogPath, DebugLogFileName),
                     restrictedToMinimumLevel: LogEventLevel.Debug, rollingInterval: RollingInterval.Day);
             }
-            return ToMicrosoftLogger(configuration);
+            LoggerFactory = new SerilogLoggerFactory(configuration.CreateLogger(), true);
+            return LoggerFactory.CreateLogger(nameof(GSMConf));
         }
 
         /// <summary>

@@ -210,7 +210,7 @@ namespace GSMConf.Domain.UpdateApp
                 if (!changeTypeConf)
                 {
                     var quesRestart = new DialogRequest(DialogKind.QuestionFullScreen, ResourceTextUI.InstallerApplication_Install_TitleRestart, ResourceTextUI.InstallerApplication_Install_MessageRestart);
-                    userReload = (await DialogManager.DialogEnqueueSingleDetachedAsync(quesRestart)).DialogResult;
+                    userReload = (await dd.DialogManager.DialogEnqueueSingleDetachedAsync(quesRestart)).DialogResult;
                 }
 
                 if (userReload == DialogResult.Yes)
@@ -220,7 +220,7 @@ namespace GSMConf.Domain.UpdateApp
                         _logger.LogInformation(ResourceTextUI.InstallerApplication_Install_ReloadApp);
 
                         // Перезапуск приложения
-                        MainForm.TryClosing(true);
+                        dd.mainForm.TryClosing(true);
                         UpdateManager.RestartApp();
                         manager.Dispose();
 

@@ -90,7 +90,7 @@ namespace GSMConf.Domain.UpdateApp
                     ResourceTextUI.VersionControllerForUpdates_GetInstallByPath_DialogInformation_Title,
                     string.Format(ResourceTextUI.VersionControllerForUpdates_GetInstallByPath_DialogInformation_Message, ex.Message));
                 // Вывод сообщения
-                await DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
+                await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
                 return null;
             }
         }
@@ -142,7 +142,7 @@ namespace GSMConf.Domain.UpdateApp
                     ResourceTextUI.VersionControllerForUpdates_GetInstallByPath_DialogInformation_Title,
                     string.Format(ResourceTextUI.VersionControllerForUpdates_GetInstallByPath_DialogInformation_Message, ex.Message));
                 // Вывод сообщения
-                await DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
+                await dd.DialogManager.DialogEnqueueSingleDetachedAsync(dialogRequest);
                 return null;
             }
         }

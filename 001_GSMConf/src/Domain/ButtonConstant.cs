@@ -1,0 +1,7 @@
+namespace GSMConf.Domain
+{
+    public static class ButtonConstant
+    {
+        public const string HiphenWithSpace = " - ";
+    }
+}

@@ -1,0 +1,9 @@
+namespace GSMConf.Domain
+{
+    /// <summary>
+    /// Registered per device scope by MainForm.RegisterModuleControls; no file resolves it.
+    /// </summary>
+    public class CrashReportSessionLogParse
+    {
+    }
+}

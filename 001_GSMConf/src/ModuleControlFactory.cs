@@ -1,0 +1,9 @@
+namespace GSMConf
+{
+    /// <summary>
+    /// Registered per device scope by MainForm.RegisterModuleControls; no file resolves it.
+    /// </summary>
+    public class ModuleControlFactory
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GSMConf.View
+{
+    /// <summary>
+    /// The main window's view (MainForm.mainView).
+    /// </summary>
+    public interface IV
+    {
+    }
+}
