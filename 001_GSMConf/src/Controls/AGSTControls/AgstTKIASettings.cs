@@ -1,6 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using GSMConf.BaseControls;
 using GSMConf.Configs;
