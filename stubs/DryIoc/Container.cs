@@ -28,6 +28,8 @@ namespace DryIoc
             }
         }
 
+        public void Register<TService>(Reuse reuse = null) => Register(typeof(TService), typeof(TService), reuse);
+
         public void RegisterPlaceholder(Type serviceType)
         {
             lock (registrations)

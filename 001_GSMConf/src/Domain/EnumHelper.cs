@@ -54,6 +54,14 @@ namespace GSMConf.Domain
         }
 
         /// <summary>
+        /// The member's number as the device's text gives it, e.g. "3".
+        /// </summary>
+        public static string ToIntToString(this Enum value)
+        {
+            return Convert.ToInt64(value).ToString();
+        }
+
+        /// <summary>
         /// The descriptions of the described members set in a flags value.
         /// </summary>
         public static IEnumerable<string> GetFlagsDescription(Enum flags)

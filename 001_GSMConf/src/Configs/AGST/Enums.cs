@@ -422,11 +422,13 @@ namespace GSMConf.Configs.AGST
     }
 
     /// <summary>
-    /// Both values are explicit and far from zero. default(UniversalInputPullMode) is 0, which is
-    /// neither member, so a value read as 0 must be handled rather than assumed to be one of these.
+    /// The values are the characters of the INPUTPULL command ('U', 'L'). UI_FLOATING (0, no pull)
+    /// has no description, so look-up lists leave it out; an input whose character is neither
+    /// reads as it.
     /// </summary>
     public enum UniversalInputPullMode
     {
+        UI_FLOATING = 0,
         [DescriptionResource(typeof(ResourceEnum), "UniversalInputPullMode_UI_PULL_UP")]
         UI_PULL_UP = 85,
         [DescriptionResource(typeof(ResourceEnum), "UniversalInputPullMode_UI_PULL_DOWN")]

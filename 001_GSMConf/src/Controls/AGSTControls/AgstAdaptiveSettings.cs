@@ -197,7 +197,7 @@ namespace GSMConf.Controls.AGSTControls
                 }
             }
 
-            if (drivingQalityConfig?.vechType == (long)VehicleType.Car)
+            if (drivingQalityConfig?.vechType == (long)VechicleType.car)
             {
                 foreach (var item in config.DiscrListParam)
                 {
@@ -495,7 +495,7 @@ namespace GSMConf.Controls.AGSTControls
                     // make ToDictionary throw. A supported id missing from the enum throws in the
                     // loop below. Either failure is only logged, and ListParam is left partly
                     // filled.
-                    var dict = Enum.GetValues(typeof(T)).Cast<Enum>().ToDictionary(Convert.ToInt32, GetEnumDescription);
+                    var dict = Enum.GetValues(typeof(T)).Cast<Enum>().ToDictionary(Convert.ToInt32, e => e.GetDescription());
                     foreach (int param in conf.supportedParams)
                     {
                         conf.ListParam[i1] = new LueDataType<int>(param, $"{param} - {dict?[param]}", string.Format(ResourceTextUI.AgstAdaptiveSettings_ParameterFormat, param, dict?[param]));

@@ -457,7 +457,7 @@ namespace GSMConf.Controls.AGSTControls
                     logger.LogInformation(ResourceTextUI.AgstCameraSettings_ReadFileFromFullPath_Cancellation, fullpath);
                     return null;
                 }
-                ebu.Cancel();
+                taskCancel.Cancel();
 
                 var mstask = tasks.FirstOrDefault();
                 // The buffer is sized to fullSize, and part replies are appended in command order.

@@ -366,7 +366,7 @@ namespace GSMConf.Controls.AGSTControls
                 {
                     // Parser settings are checked only when an id type is set. Rows with
                     // CAN_ID_NONE keep their parser values unchecked.
-                    if (param.idConf.idType != AgstCanIdTypes.CAN_ID_NONE)
+                    if (param.idConf.idType != CANidType.OFF_TYPE)
                     {
                         if (param.type == CanGenericParamTypes.GENERIC_CAN_TYPE_DISCRETE)
                         {

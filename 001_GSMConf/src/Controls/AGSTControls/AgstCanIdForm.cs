@@ -345,7 +345,7 @@ public class AgstCanIdForm : DevExpress.XtraEditors.XtraForm
         // with the flag on. The data key rows are editable only for the two composite types.
         if (e.Row == rowIdVal || e.Row == rowIsNeedMask)
         {
-            if (conf.idType == CANidType.CAN_BASIC_2_0_PROTOCOL)
+            if (conf.idType == CANidType.OFF_TYPE)
             {
                 e.Row.Properties.ReadOnly = true;
                 e.Row.Appearance.ForeColor = DevExpress.Skins.CommonSkins.GetSkin(LookAndFeel)
@@ -360,7 +360,7 @@ public class AgstCanIdForm : DevExpress.XtraEditors.XtraForm
         }
         if (e.Row == rowIdMask)
         {
-            if (conf.isNeedIdMask == true && conf.idType != CANidType.CAN_BASIC_2_0_PROTOCOL)
+            if (conf.isNeedIdMask == true && conf.idType != CANidType.OFF_TYPE)
             {
                 e.Row.Properties.ReadOnly = false;
                 e.Row.Appearance.ForeColor = DevExpress.Skins.CommonSkins.GetSkin(LookAndFeel)

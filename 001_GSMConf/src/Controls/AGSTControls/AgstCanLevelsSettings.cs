@@ -463,7 +463,7 @@ namespace GSMConf.Controls.AGSTControls
                 }
 
                 var fix = p.idConf.CheckValuesAndFix();
-                if (p.idConf.idType != CanIdType.OnChange)
+                if (p.idConf.idType != CANidType.OFF_TYPE)
                 {
                     fix.AddRange(p.parcerConf.CheckValuesAndFix());
                 }

@@ -404,12 +404,12 @@ namespace GSMConf.Controls.AGSTControls
                 // UpdatePorogVoltage here runs before the INPUTPULL reply. The handler does not
                 // reset the threshold itself, because the selector already equals the stored pull
                 // mode and isChanged is false.
-                if (((UniversalInputPullMode?)rieStep?.EditValue) == UniversalInputPullMode.UI_PULL_DOWN && universalConf.inputs[counter - 1].modeAd != 'A' && lastmode == (int)AgstUniversalInputModes.Analog && universalConf.inputs[counter - 1].porog == "2.5")
+                if (((UniversalInputPullMode?)rieStep?.EditValue) == UniversalInputPullMode.UI_PULL_DOWN && universalConf.inputs[counter - 1].modeAd != 'A' && lastmode == (int)AgstUniversalInputModes.UM_ANALOG && universalConf.inputs[counter - 1].porog == "2.5")
                 {
                     rieStep_EditValueChanged(rieStep, null);
                     UpdatePorogVoltage(counter - 1);
                 }
-                else if (lastmode == (int)AgstUniversalInputModes.Analog)
+                else if (lastmode == (int)AgstUniversalInputModes.UM_ANALOG)
                 {
                     rieStep_EditValueChanged(rieStep, null);
                     UpdatePorogVoltage(counter - 1);

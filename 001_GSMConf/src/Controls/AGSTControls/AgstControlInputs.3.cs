@@ -67,7 +67,7 @@ namespace GSMConf.Controls.AGSTControls
 			// Counter is 1-based and appended after a literal zero, e.g. counter 3 gives
 			// "INPUTMODE03=…".
 			var ret = (await agDevice.chat.ProcessCommandBlocked($"INPUTMODE0{counter:0}={par};", 10)).reply;
-			if (ret is null || ret.status != AgstDeviceReplyStatus.ok)
+			if (ret is null || ret.status != Domain.Device.CommandResult.ok)
 			{
 				baseLogger.LogWarning(ResourceTextUI.AgstControlInputs_rieDiscrStep_EditValueChanged_CommandNotOk, counter);
 			}

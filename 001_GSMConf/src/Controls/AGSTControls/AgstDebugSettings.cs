@@ -19,6 +19,7 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.FormHelper;
+using Stream = GSMConf.Configs.AGST.Stream;
 
 namespace GSMConf.Controls.AGSTControls;
 

@@ -84,7 +84,7 @@ namespace GSMConf.Controls.AGSTControls
 
             RepositoryItemLookUpEditHintsExtention.InitRepositoryLookUp(ref rieLuAlarmState, EnumHelper.GetLueDataList<AgstInputAlarmState, AgstInputAlarmState>(false, false).ToArray(), rieLuSource_BeforeShowingTooltip, rie_EditValueChanged);
 
-            RepositoryItemLookUpEditHintsExtention.InitRepositoryLookUp(ref rieLuAlarmStateDisabled, new LueDataType<UniversalInputPullMode>[] { new LueDataType<UniversalInputPullMode>(UniversalInputPullMode.NONE, "", ResourceTextConfig.AgstDiscreteInputsSettings_AgstDiscreteInputsSettings_rieLuAlarmStateDisabled_toolTip) }, rieLuSource_BeforeShowingTooltip, rie_EditValueChanged);
+            RepositoryItemLookUpEditHintsExtention.InitRepositoryLookUp(ref rieLuAlarmStateDisabled, new LueDataType<UniversalInputPullMode>[] { new LueDataType<UniversalInputPullMode>(UniversalInputPullMode.UI_FLOATING, "", ResourceTextConfig.AgstDiscreteInputsSettings_AgstDiscreteInputsSettings_rieLuAlarmStateDisabled_toolTip) }, rieLuSource_BeforeShowingTooltip, rie_EditValueChanged);
  
             rieLuAlarmStateDisabled.ReadOnly = true;
             

@@ -153,10 +153,10 @@ namespace GSMConf.Controls.AGSTControls
             isMobile = agDevice.DevTypeIs(TypeDevevice.Mobill);
 
             List<LueDataType<int>> list = EnumHelper.GetLueDataList<EventSource, int>(agDevice);
-            // The sleep list renames the command item and drops ET_TIME; the wake list keeps
-            // ET_TIME.
+            // The sleep list renames the command item and drops ET_PERIODIC; the wake list keeps
+            // ET_PERIODIC.
             list.Find(s => s.id == (int)EventSource.ET_COMMAND).name = ResourceEnum.EventSource_ET_COMMAND_ECONOMYTRIGGER;
-            list.Remove(s => s.id == (int)EventSource.ET_TIME);
+            list.Remove(s => s.id == (int)EventSource.ET_PERIODIC);
             List<LueDataType<int>> listWake = EnumHelper.GetLueDataList<EventSource, int>(agDevice);
             listWake.Find(s => s.id == (int)EventSource.ET_COMMAND).name = ResourceEnum.EventSource_ET_COMMAND_ECONOMYDETRIGGER;
             var selfConf = agDevice.GetModuleConfig(typeof(AgstEventsEconomySettings));
@@ -167,7 +167,7 @@ namespace GSMConf.Controls.AGSTControls
             if (!isMobile)
             {
                 // Removal is by position, so it depends on the order EnumHelper returns. The sleep
-                // list has already lost ET_TIME, so index 7 here counts after that removal.
+                // list has already lost ET_PERIODIC, so index 7 here counts after that removal.
                 list.RemoveRange(7, 2);
                 listWake.RemoveRange(7, 2);
             }
@@ -271,7 +271,7 @@ namespace GSMConf.Controls.AGSTControls
 
         public void CheckBeforeWrite()
         {
-            if (_economyEventConfig.wakeSource == (int)EventSource.ET_TIME)
+            if (_economyEventConfig.wakeSource == (int)EventSource.ET_PERIODIC)
             {
                 // The wake period is limited to 0..64800 before writing. The rieConditionNumber
                 // mask accepts up to five digits, so 99999 can be typed and is caught only here.
@@ -446,13 +446,13 @@ namespace GSMConf.Controls.AGSTControls
         /// </summary>
         private void SelectConditonCellEdit(BaseRow baseRow, int source, int type)
         {
-            bool isPeriod = (source == ((int)EventSource.ET_TIME));
+            bool isPeriod = (source == ((int)EventSource.ET_PERIODIC));
 
-            if (source == ((int)EventSource.ET_FLAG))
+            if (source == ((int)EventSource.ET_FLAGS))
             {
                 baseRow.Properties.RowEdit = rieLuConditionFlag;
             }
-            else if (source == ((int)EventSource.ET_INPUT))
+            else if (source == ((int)EventSource.ET_DISCRETE_INPUT))
             {
                 baseRow.Properties.RowEdit = rieLuConditionInputs;
             }
@@ -464,11 +464,11 @@ namespace GSMConf.Controls.AGSTControls
                     // channels[0]. A zero or out-of-range type, or a missing adaptiveConf, lands
                     // in the catch and shows the empty editor.
                     var type2 = adaptiveConf.channels[type - 1].type;
-                    if (type2 == (int)AdaptiveType.AT_LEVEL)
+                    if (type2 == (int)AdaptiveType.ADAPTIVE_TYPE_LEVEL)
                     {
                         baseRow.Properties.RowEdit = rieLuConditionLevelAdaptive;
                     }
-                    else if (type2 == ((int)AdaptiveType.AT_DISCRETE))
+                    else if (type2 == ((int)AdaptiveType.ADAPTIVE_TYPE_DISCRETE))
                     {
                         baseRow.Properties.RowEdit = rieLuConditionDiscrAdaptive;
                     }
@@ -482,7 +482,7 @@ namespace GSMConf.Controls.AGSTControls
                     baseRow.Properties.RowEdit = rieLuConditionEmpty;
                 }
             }
-            else if (source == ((int)EventSource.ET_COMPOSITE))
+            else if (source == ((int)EventSource.ET_LOGIC))
             {
                 var list = GenerateCompositeList();
                 // The list is rebuilt on every call, but it is assigned only when the row is not
@@ -498,7 +498,7 @@ namespace GSMConf.Controls.AGSTControls
                     baseRow.Properties.RowEdit = rieChEConditionComposite;
                 }
             }
-            else if (source == (int)EventSource.ET_DEVINPUTDISCRETE)
+            else if (source == (int)EventSource.ET_DISCRETE_PARAM)
             {
                 int index = type;
                 // type is read as a DiscrParamId here. For an undefined id the row keeps whatever
@@ -524,7 +524,7 @@ namespace GSMConf.Controls.AGSTControls
             {
                 baseRow.Properties.RowEdit = rieStateForButtons;
             }
-            else if (source == (int)EventSource.ET_TIME_PERIOD)
+            else if (source == (int)EventSource.ET_TIMER)
             {
                 // Each row gets its own button editor, so each click handler writes to the
                 // matching condition, sleep or wake.
@@ -558,11 +558,11 @@ namespace GSMConf.Controls.AGSTControls
         /// </summary>
         private void SelectTypeCellEdit(BaseRow baseRow, int source, int type)
         {
-            if (source == ((int)EventSource.ET_DEVINPUTDISCRETE))
+            if (source == ((int)EventSource.ET_DISCRETE_PARAM))
             {
                 baseRow.Properties.RowEdit = rieLuTypeForDiscr;
             }
-            else if (source == ((int)EventSource.ET_INPUT))
+            else if (source == ((int)EventSource.ET_DISCRETE_INPUT))
             {
                 // Mobile devices have no input type choice, so the placeholder editor is shown.
                 if (isMobile)
@@ -574,11 +574,11 @@ namespace GSMConf.Controls.AGSTControls
                     baseRow.Properties.RowEdit = rieLuTypeForInputs;
                 }
             }
-            else if (source == ((int)EventSource.ET_FLAG))
+            else if (source == ((int)EventSource.ET_FLAGS))
             {
                 baseRow.Properties.RowEdit = rieLuTypeForFlags;
             }
-            else if (source == ((int)EventSource.ET_COMPOSITE))
+            else if (source == ((int)EventSource.ET_LOGIC))
             {
                 baseRow.Properties.RowEdit = rieLuTypeForComposite;
             }
@@ -603,7 +603,7 @@ namespace GSMConf.Controls.AGSTControls
             {
                 baseRow.Properties.RowEdit = rieDeviceInputsFlags;
             }
-            else if (source == (int)EventSource.ET_TIME_PERIOD)
+            else if (source == (int)EventSource.ET_TIMER)
             {
                 baseRow.Properties.RowEdit = rieLuTypeForTimer;
             }
@@ -766,7 +766,7 @@ namespace GSMConf.Controls.AGSTControls
                 // clears the condition. A timer source rebuilds its text from the timer settings.
                 if (sender != null)
                 {
-                    if (_economyEventConfig.source != (int)EventSource.ET_TIME_PERIOD)
+                    if (_economyEventConfig.source != (int)EventSource.ET_TIMER)
                         _economyEventConfig.Condition = "";
                     else
                         _economyEventConfig.Condition = _economyEventConfig.timer.TimerConditionTxt(_economyEventConfig.type, ref bufferCondition);
@@ -784,7 +784,7 @@ namespace GSMConf.Controls.AGSTControls
 
                 if (sender != null)
                 {
-                    if (_economyEventConfig.wakeSource != (int)EventSource.ET_TIME_PERIOD)
+                    if (_economyEventConfig.wakeSource != (int)EventSource.ET_TIMER)
                         _economyEventConfig.WakeCondition = "";
                     else
                         _economyEventConfig.WakeCondition = _economyEventConfig.timerWake.TimerConditionTxt(_economyEventConfig.wakeType, ref bufferCondition);
@@ -813,8 +813,8 @@ namespace GSMConf.Controls.AGSTControls
                 else
                     type = _economyEventConfig.source;
 
-                if (type == (int)EventSource.ET_FLAG ||
-                    type == (int)EventSource.ET_DEVINPUTDISCRETE)
+                if (type == (int)EventSource.ET_FLAGS ||
+                    type == (int)EventSource.ET_DISCRETE_PARAM)
                 {
                     if (e.CellText != "")
                     {

@@ -406,7 +406,7 @@ namespace GSMConf.Controls.AGSTControls
         {
             // Only timer rows are touched. bufferCondition is one field shared by every row and is
             // passed by ref to the timer.
-            if (row.source == (int)EventSource.Timer)
+            if (row.source == (int)EventSource.ET_TIMER)
             {
                 row.Condition = row.timer.TimerConditionTxt(row.type, ref bufferCondition);
             }
@@ -593,7 +593,7 @@ namespace GSMConf.Controls.AGSTControls
             for (int i = 0; i < 15; i++)
             {
                 //i is Actual Index of row in table 
-                if (i != rowIndex && config.events[i].source != (int)EventSource.Off && Enum.IsDefined(typeof(EventSource), config.events[i].source))
+                if (i != rowIndex && config.events[i].source != (int)EventSource.ET_OFF && Enum.IsDefined(typeof(EventSource), config.events[i].source))
                 {
                     var txt = config.events[i].alias != null ? " " + config.events[i].alias : "";
                     list.Add(new LueDataType<int>(i + 1, $"{i + 1}{txt}"));

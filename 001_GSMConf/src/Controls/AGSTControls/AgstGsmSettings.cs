@@ -444,7 +444,7 @@ namespace GSMConf.Controls.AGSTControls {
             // A profile always keeps every option.
             if (version < 9 | !b) {
                 if (!isProfile) {
-                    tempList.Remove(tempList.FirstOrDefault(x => x.id is (int)ModemNetType.Both));
+                    tempList.Remove(tempList.FirstOrDefault(x => x.id is (int)ModemNetType.AutoSwitch));
                 }
             }
 

@@ -80,7 +80,7 @@ public partial class AgstIndoorSettings : BaseControl, IModuleControl
             if (string.IsNullOrWhiteSpace(ssid) || ssid.Length < 1)
             {
                 ControlMessageExtention.ShowErrorMsgAndSetFocus(ResourceTextUI.AgstIndoorSettings_BeforeWriteConfig_SsidUncorrected,
-                    ebt, teNavWifiSsid, true, GetModuleConfig(), agDevice);
+                    invkContainer, teNavWifiSsid, true, GetModuleConfig(), agDevice);
                 return false;
             }
 
@@ -89,7 +89,7 @@ public partial class AgstIndoorSettings : BaseControl, IModuleControl
             if (ssid.Length > 32)
             {                
                 ControlMessageExtention.ShowErrorMsgAndSetFocus(ResourceTextUI.AgstIndoorSettings_BeforeWriteConfig_SsidUncorrectedMaxValue,
-                    ebt, teNavWifiSsid, true, GetModuleConfig(), agDevice);
+                    invkContainer, teNavWifiSsid, true, GetModuleConfig(), agDevice);
                 return false;
             }
 
@@ -99,14 +99,14 @@ public partial class AgstIndoorSettings : BaseControl, IModuleControl
             if (string.IsNullOrWhiteSpace(password) || password.Length < 8)
             {
                 ControlMessageExtention.ShowErrorMsgAndSetFocus(ResourceTextUI.AgstIndoorSettings_BeforeWriteConfig_PasswordMinUncorrected,
-                    ebt, teNavWifiPassword, true, GetModuleConfig(), agDevice);
+                    invkContainer, teNavWifiPassword, true, GetModuleConfig(), agDevice);
                 return false;
             }
 
             if (password.Length > 64)
             {
                 ControlMessageExtention.ShowErrorMsgAndSetFocus(ResourceTextUI.AgstIndoorSettings_BeforeWriteConfig_PasswordMaxUncorrected,
-                    ebt, teNavWifiPassword, true, GetModuleConfig(), agDevice);
+                    invkContainer, teNavWifiPassword, true, GetModuleConfig(), agDevice);
                 return false;
             }
         }

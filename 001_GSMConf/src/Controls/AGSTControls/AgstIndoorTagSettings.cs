@@ -131,9 +131,9 @@ namespace GSMConf.Controls.AGSTControls
 
         private void UpdateTypeFilterMode()
         {
-	        // With filter mode None the size spin and its label are disabled; the stored size in
+	        // With filter mode Off the size spin and its label are disabled; the stored size in
 	        // _config is left unchanged.
-	        secNavigationFilterSize.Enabled = labelControl4.Enabled = _config.NavigationFilterMode != NavigationFilterType.None;
+	        secNavigationFilterSize.Enabled = labelControl4.Enabled = _config.NavigationFilterMode != (int)NavigationFilterType.Off;
         }
 
         public void CloseControl()

@@ -83,7 +83,7 @@ namespace GSMConf.Controls.AGSTControls
                 // The blacklist grid is bound only from version 7; earlier versions hide the tab
                 // header.
                 gccBlackList.DataSource = config.BlueBlackListMarkerAir;
-                gcBlackListSerialNumber.FieldName = nameof(AgstBlackListMarkerAir.BlackListMarkerAirPin);
+                gcBlackListSerialNumber.FieldName = nameof(Configs.AGST.Bluetooth.BlueBlackListMarkerAir.BlackListMarkerAirPin);
             }
 
 
@@ -93,7 +93,7 @@ namespace GSMConf.Controls.AGSTControls
             if (GSMConf.Domain.Session.ApplicationParameter.TypeConfigurator != GSMConf.Domain.TypeConf.Glonass)
                 labelControl2.ToolTip += ResourceTextUI.AgstMarkerAir_AgstMarkerAir_Load_NameAddNotGlonarus;
             gccBluePin.DataSource = config.BluetoothPins;
-            gcPin.FieldName = nameof(AgstBluetoothPins.Pin);
+            gcPin.FieldName = nameof(BluetoothPin.Pin);
             this.UpdateData();
 
             // A null largeFont setting is taken as the normal font.

@@ -317,10 +317,10 @@ namespace GSMConf.Controls.AGSTControls {
             var test = config.ParseNTPCONTROL(answerNTP?.reply);
             // A state of 2 or above ends polling and unlocks the rows; state 3 is also logged as a
             // warning.
-            if (test.State >= 2) {
+            if (test.type >= 2) {
                 timer.Stop();
                 SetReadOnlyRow(false);
-                if (test.State == 3) {
+                if (test.type == 3) {
                     logger.LogWarning(ResourceTextUI.AgstNtpSettings_Timer_Tick_Item13);
                 }
             }

@@ -316,7 +316,7 @@ namespace GSMConf.Controls.AGSTControls
 
                 indexSelect.Clear();
 
-                if (idCan.idType >= CanLLIDT.ExId64 || idCan.isNeedIdMask)
+                if (idCan.idType >= CANidType.STANDART_COMPOSITE_ID_TYPE || idCan.isNeedIdMask)
                 {
                     // Keeps parts whose BusNum shares at least one bit with canBusMask.
                     var PartsInCanBusMask = canConf.Parts.Values.Where(p => (p.BusNum & canBusMask) > 0).ToList();
@@ -338,7 +338,7 @@ namespace GSMConf.Controls.AGSTControls
                         }).ToList();
                     }
 
-                    if (idCan.idType >= CanLLIDT.ExId64)
+                    if (idCan.idType >= CANidType.STANDART_COMPOSITE_ID_TYPE)
                     {
                         PartsInCanBusMask = PartsInCanBusMask.Where(p =>
                         {

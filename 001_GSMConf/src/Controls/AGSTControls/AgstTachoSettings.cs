@@ -129,7 +129,7 @@ namespace GSMConf.Controls.AGSTControls
                 // Mode 3 forces the first RS232 binding to mode "4" at 9600 baud, format "3".
                 // Leaving mode 3 resets the binding to "0" only while it still holds "4", so a
                 // binding set to any other mode stays as it is.
-                if (config.mode == (int)TachoMode.mode3)
+                if (config.mode == (int)TachoMode.TM_VDO_RS232_1)
                 {
                     confrs232.bindRS232s[0].mode = "4";
                     confrs232.bindRS232s[0].baudrate = 9600;
@@ -147,7 +147,7 @@ namespace GSMConf.Controls.AGSTControls
             {
                 // Mode 2 sets the first RS485 bus to 19200 baud, format 0, and returns, which
                 // skips the mode 5 branch.
-                if (config.mode == (int)TachoMode.mode2)
+                if (config.mode == (int)TachoMode.TM_SHTRIH_RS485_1)
                 {
                     confrs485.Rs485Buses[0].baudrate = 19200;
                     confrs485.Rs485Buses[0].format = 0;
@@ -157,7 +157,7 @@ namespace GSMConf.Controls.AGSTControls
                 }
 
                 // Mode 5 needs a second RS485 bus; with only one bus, nothing is changed.
-                if (confrs485.Rs485Buses?.Count > 1 && config.mode == (int)TachoMode.mode5)
+                if (confrs485.Rs485Buses?.Count > 1 && config.mode == (int)TachoMode.TM_SHTRIH_RS485_2)
                 {
                     confrs485.Rs485Buses[1].baudrate = 19200;
                     confrs485.Rs485Buses[1].format = 0;
@@ -509,10 +509,10 @@ namespace GSMConf.Controls.AGSTControls
             var getrs = new LueDataType<int>[]
             {
                 new LueDataType<int>(-1, ResourceTextUI.AgstTachoSettings_AgstTachoSettings_Load_ModeZeero),
-                new LueDataType<int>((int)TachoMode.mode0, ResourceTextUI.AgstTachoSettings_AgstTachoSettings_Load_Mode0),
-                new LueDataType<int>((int)TachoMode.mode1, ResourceTextUI.AgstTachoSettings_AgstTachoSettings_Load_Mode1),
-                new LueDataType<int>((int)TachoMode.mode2, ResourceTextUI.AgstTachoSettings_AgstTachoSettings_Load_Mode2),
-                new LueDataType<int>((int)TachoMode.mode3, ResourceTextUI.AgstTachoSettings_AgstTachoSettings_Load_Mode3),
+                new LueDataType<int>((int)TachoMode.TM_OFF, ResourceTextUI.AgstTachoSettings_AgstTachoSettings_Load_Mode0),
+                new LueDataType<int>((int)TachoMode.TM_SHTRIH_CAN_1, ResourceTextUI.AgstTachoSettings_AgstTachoSettings_Load_Mode1),
+                new LueDataType<int>((int)TachoMode.TM_SHTRIH_RS485_1, ResourceTextUI.AgstTachoSettings_AgstTachoSettings_Load_Mode2),
+                new LueDataType<int>((int)TachoMode.TM_VDO_RS232_1, ResourceTextUI.AgstTachoSettings_AgstTachoSettings_Load_Mode3),
             };
 
             RepositoryItemLookUpEditHintsExtention.InitRepositoryLookUp(ref rieMode, lds2.ToArray(), null, RieMode_EditValueChanged, SearchMode.AutoFilter);

@@ -147,7 +147,7 @@ namespace GSMConf.Controls.AGSTControls
                 }
                 if (!config.tkams[nmbRow].isActual)
                 {
-                    e.Appearance.ForeColor = GSMConf.Domain.Style.Warning;
+                    e.Appearance.ForeColor = dd.Instance.Warning;
                 }
                 else
                 {
@@ -160,7 +160,7 @@ namespace GSMConf.Controls.AGSTControls
             {
                 if (!AgstGsmSettings.checkPin(config.tkams[nmbRow].pin) && config.tkams[nmbRow].serNumCmd > 0)
                 {
-                    e.Appearance.ForeColor = GSMConf.Domain.Style.Warning;
+                    e.Appearance.ForeColor = dd.Instance.Warning;
 
                 }
                 else

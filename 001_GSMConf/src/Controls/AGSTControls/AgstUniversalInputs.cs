@@ -325,7 +325,7 @@ namespace GSMConf.Controls.AGSTControls
 
             RepositoryItemLookUpEditHintsExtention.InitRepositoryLookUp(ref rieLuPullModeDisabled, new[]
                 {
-                    new LueDataType<UniversalInputPullMode>(UniversalInputPullMode.UI_PULL_NOT_USED, "",
+                    new LueDataType<UniversalInputPullMode>(UniversalInputPullMode.UI_FLOATING, "",
                         ResourceEnum.AgstUniversalInputs_AgstUniversalInputs_Load_rieLuPullModeDisabled_ToolTip, true)
                 }, rieLuSource_BeforeShowingTooltip<UniversalInputPullMode>, rieCbActions_EditValueChanged,
                 searchMode: SearchMode.AutoFilter);

@@ -169,7 +169,7 @@ namespace GSMConf.Controls.AGSTControls {
 
             // A missing result or reply counts as a rejection. The warning is logged, but the
             // check box keeps the new value.
-            if (res?.reply == null || res.reply.status != Domain.Device.CommandReplyEntry.Status.Ok) {
+            if (res?.reply == null || res.reply.status != Domain.Device.CommandResult.Ok) {
                 baseLogger.LogWarning(ResourceTextUI.UserControlAnalogInputs_ChkIsDiscr_EditValueChanged_CommandNotOk, counter);
             }
         }
@@ -181,7 +181,7 @@ namespace GSMConf.Controls.AGSTControls {
             // Sends the threshold string that BuffSeparator_MouseMove last stored for this input.
             var res = await agDevice.chat.ProcessCommandBlocked($"POROGVOLT{counter}={analogConf.analogInputs[counter - 1].porog};", 2, new ChatContext(nameof(BuffSeparator_MouseUp), "AGConf\\Controls\\AGSTControls\\Control\\UserControlAnalogInputs.cs", 150), false);
 
-            if (res?.reply == null || res.reply.status != Domain.Device.CommandReplyEntry.Status.Ok)
+            if (res?.reply == null || res.reply.status != Domain.Device.CommandResult.Ok)
             {
                 baseLogger.LogWarning(ResourceTextUI.UserControlAnalogInputs_BuffSeparator_MouseUp_CommandNotOk, counter);   
 

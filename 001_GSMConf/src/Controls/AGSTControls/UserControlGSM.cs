@@ -197,7 +197,7 @@ namespace GSMConf.Controls.AGSTControls
 
             // Negative stages and the range NOSIM..BLOCKED count as errors. Each distinct "SIM n:
             // description" line is added once; a repeat only clears message.
-            if ((int)state < 0 || ((int)state >= (int)GsmStages.STAGE_GSM_NOSIM && (int)state <= (int)GsmStages.STAGE_GSM_BLOCKED))
+            if ((int)state < 0 || ((int)state >= (int)GsmStages.STAGE_GSM_ERROR_POWER && (int)state <= (int)GsmStages.STAGE_GSM_ERROR_WRONG_PASSWORD))
             {
                 // currSim is zero-based; the label shows it one-based.
                 string message = $"SIM {config.currSim + 1}: {EnumHelper.GetDescription(state, false)}";
@@ -218,7 +218,7 @@ namespace GSMConf.Controls.AGSTControls
                 // Update stages are logged only when they change, so repeated polls of the same
                 // stage write one entry. A failed update is logged as a warning.
                 if ((int)state >= (int)GsmStages.STAGE_GSM_UPDATING
-                    && (int)state <= (int)GsmStages.STAGE_GSM_UPDATING_END
+                    && (int)state <= (int)GsmStages.STAGE_GSM_UPDATING_FAIL
                     && state != _lastStateUpdate)
                 {
                     _lastStateUpdate = state;

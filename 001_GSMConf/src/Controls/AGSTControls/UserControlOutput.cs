@@ -196,7 +196,7 @@ namespace GSMConf.Controls.AGSTControls
                 String.Format("OUT{0}={1};", counter, outputConf.outputs[counter - 1].state), 2,
                 new ChatContext());
             var answer = result.reply;
-            if (answer == null || answer.status != CommandReplyEntry.eStatus.Ok)
+            if (answer == null || answer.status != CommandResult.Ok)
             {
                 baseLogger.LogWarning(ResourceTextUI.UserControlOutput_Btn_CheckedChanged_CommandNotOk, counter);
             }

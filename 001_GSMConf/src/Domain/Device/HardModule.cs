@@ -48,13 +48,27 @@ namespace GSMConf.Domain.Device
         /// </summary>
         public static void fillSuppIds<T>(string ids, ICollection<T> supported, Func<int, T> toParam, ref List<int> unknown)
         {
+            fillSuppIds(typeof(T), ids, supported, toParam, ref unknown);
+        }
+
+        /// <summary>
+        /// The same for a list of plain ids (a base config's supportedParams); T is the enum that
+        /// names the known ids.
+        /// </summary>
+        public static void fillSuppIds<T>(string ids, ICollection<int> supported, Func<int, int> toParam, ref List<int> unknown)
+        {
+            fillSuppIds(typeof(T), ids, supported, toParam, ref unknown);
+        }
+
+        private static void fillSuppIds<TParam>(System.Type enumType, string ids, ICollection<TParam> supported, Func<int, TParam> toParam, ref List<int> unknown)
+        {
             if (string.IsNullOrWhiteSpace(ids))
                 return;
             foreach (var s in ids.Split(new[] { ',', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 if (!int.TryParse(s, out var id))
                     continue;
-                if (Enum.IsDefined(typeof(T), id))
+                if (Enum.IsDefined(enumType, id))
                 {
                     if (!supported.Contains(toParam(id)))
                         supported.Add(toParam(id));

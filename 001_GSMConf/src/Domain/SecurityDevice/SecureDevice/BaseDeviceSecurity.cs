@@ -186,7 +186,7 @@ namespace GSMConf.Domain.SecurityDevice.SecureDevice
 
 
 
-        public void ParseCurrentPassword(string reply, bool isApplyEncoding)
+        public void ParseCurrentPassword(string reply, bool isApplyEncoding = false)
         {
             ParseSetSecureReply(reply, DeviceSecurityDataStart, isApplyEncoding);
         }
