@@ -4,7 +4,6 @@ using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
-using GSMConf.Resources;
 using DevExpress.XtraBars;
 using Microsoft.Extensions.Logging;
 using System;

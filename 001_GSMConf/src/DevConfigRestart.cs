@@ -2,7 +2,6 @@ using GSMConf.Controls;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
-using GSMConf.Resources;
 using DevExpress.XtraBars;
 using Microsoft.Extensions.Logging;
 using System;

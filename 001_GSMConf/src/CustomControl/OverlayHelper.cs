@@ -11,7 +11,7 @@ namespace GSMConf.CustomControl
     {
         private static readonly Dictionary<Control, Control> Overlays = new();
 
-        public static void StartWait(Control control)
+        public static void StartWait(this Control control)
         {
             if (control == null || Overlays.ContainsKey(control))
             {
@@ -38,7 +38,18 @@ namespace GSMConf.CustomControl
             overlay.BringToFront();
         }
 
-        public static void StopWait(Control control)
+        /// <summary>
+        /// Brings an overlay started before the element was shown back to the front.
+        /// </summary>
+        public static void TryShowWait(this Control control)
+        {
+            if (control != null && Overlays.TryGetValue(control, out var overlay))
+            {
+                overlay.BringToFront();
+            }
+        }
+
+        public static void StopWait(this Control control)
         {
             if (control == null || !Overlays.TryGetValue(control, out var overlay))
             {

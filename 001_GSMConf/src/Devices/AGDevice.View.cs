@@ -32,11 +32,15 @@ namespace GSMConf.Devices
 
         public List<Tuple<bool, System.Windows.Forms.Timer>> timersNeedOf { get; set; } = new List<Tuple<bool, System.Windows.Forms.Timer>>();
 
+        public event Action Disconect;
+
         /// <summary>
-        /// Stops the pages' timers; the pages themselves go with the device scope.
+        /// Stops the pages' timers and tells who waits on the device that it is gone; the pages
+        /// themselves go with the device scope.
         /// </summary>
         public void Dispose()
         {
+            Disconect?.Invoke();
             foreach (var timer in timersNeedOf)
             {
                 timer.Item2.Stop();

@@ -284,7 +284,7 @@ namespace GSMConf.Devices
 			if (len <= 0) throw new FileFormatException(ResourceTextUI.DeviceProfile_ParseProfileContent_FileConfigurationCorrupted);
 			dev.ModulesContent = content.Skip(blockModulesIndex).Take(len).ToArray();
 			//ищем к концу команд
-			int currentIndex = ButeOperation.LastIndexOf(content, EncodingDevice.Base.GetBytes(startCmdContent));
+			int currentIndex = FindSubArray(content, EncodingDevice.Base.GetBytes(startCmdContent));
 			if (currentIndex > 0) currentIndex += startCmdContent.Length;
 			// If the search gives a negative index, commands start right after the command marker
 			// found above.

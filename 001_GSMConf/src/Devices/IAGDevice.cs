@@ -38,4 +38,9 @@ public interface IAGDevice : IAGDeviceBase, IDisposable
     /// loop.
     /// </summary>
     List<Tuple<bool, System.Windows.Forms.Timer>> timersNeedOf { get; set; }
+
+    /// <summary>
+    /// Raised when the device goes away (its pages are disposed).
+    /// </summary>
+    event Action Disconect;
 }

@@ -26,6 +26,15 @@ namespace GSMConf.Devices {
 			return module;
 		}
 
+		public static Device.ConfigModule GetModuleConfig<TControl>(this IAGDevice agDevice, bool isAllowEmpty = false) =>
+			agDevice.GetModuleConfig(typeof(TControl), isAllowEmpty);
+
+		/// <summary>
+		/// The serial as a number (0 when it is not one), for the wiring that changed at a serial.
+		/// </summary>
+		public static int getSerialNum(this IAGDevice agDevice) =>
+			int.TryParse(agDevice.serial, out int serial) ? serial : 0;
+
 		public static Device.ConfigModule FindModule(this IAGDevice agDevice, int id) {
 			foreach (var module in agDevice.modules) {
 				if (module.id == id)

@@ -11,8 +11,11 @@ namespace GSMConf.Domain
         public MinVersionAttribute(int version, Type control)
         {
             this.version = version;
+            this.control = control;
         }
 
         public int version { get; }
+
+        public Type control { get; }
     }
 }

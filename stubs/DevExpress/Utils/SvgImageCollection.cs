@@ -72,7 +72,8 @@ namespace DevExpress.Utils
         }
 
         // The image of the key as a bitmap of the size; SVG images are not drawn, so it is blank.
-        public Image GetImage(string key, Size size) => this[key] == null ? null : new Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height));
+        // The palette is not applied either.
+        public Image GetImage(string colorName, Size finalSize, object palette = null) => this[colorName] == null ? null : new Bitmap(Math.Max(1, finalSize.Width), Math.Max(1, finalSize.Height));
 
         public void BeginInit()
         {

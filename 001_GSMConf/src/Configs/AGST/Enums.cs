@@ -138,6 +138,37 @@ namespace GSMConf.Configs.AGST
         RECORD_CANSTATUS = 70,
         [DescriptionResource(typeof(ResourceEnum), "RecordTypes_RECORD_DISCR_PARAMS")]
         RECORD_DISCR_PARAMS = 73,
+        /// <summary>
+        /// Record types of modules this list does not offer (no description, so the list skips them);
+        /// the records page names them when it drops a missing module's types. Their numbers lie past
+        /// the listed ones, so dropping them leaves every listed type in place.
+        /// </summary>
+        RT_ALARM = 200,
+        RT_OPEN_BOX = 201,
+        RT_REMOTE_FILE_READ = 202,
+        RT_MAN_OVERBOARD_FROM_FLAG = 203,
+        RT_MAN_OVERBOARD_FROM_BUTTON = 204,
+        RT_LOW_BATTARY = 205,
+        RT_SYSTEM_INFO = 206,
+        RT_RESET = 207,
+        RT_POWER_LOST = 208,
+        RT_START_STOP = 209,
+        RT_MOTO_HOURS_NORMAL = 210,
+        RT_MOTO_HOURS_SHUTDOWN = 211,
+        RT_SPEED_FUEL_LEVEL_RPM = 212,
+        RT_TANK = 213,
+        RT_RPM_OIL_ALERT = 214,
+        RT_RPM_HOURS = 215,
+        RT_T_RPM = 216,
+        RT_RPM_OIL = 217,
+        RT_TIME_ENGINE_BEGIN = 218,
+        RT_TIME_ENGINE_STOP = 219,
+        RT_TIME_ENGINE_CURRENT = 220,
+        RT_CAN_OIL = 221,
+        RT_EVENT_T1 = 222,
+        RT_CAN_LEVEL_SENSOR1 = 223,
+        RT_CAN_LEVEL_SENSOR2 = 224,
+        RT_DIG_IN_ON = 225,
     }
 
     /// <summary>

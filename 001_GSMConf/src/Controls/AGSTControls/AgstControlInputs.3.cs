@@ -6,6 +6,7 @@ using GSMConf.BaseControls;
 using GSMConf.Configs.AGST;
 using GSMConf.Controls.AuxiliaryUserControl.ControlExtention;
 using GSMConf.CustomControl;
+using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Forms;
 using Microsoft.Extensions.Logging;

@@ -285,6 +285,21 @@ partial class DeviceStatusMonitor : IDeviceStatus, IDisposable {
         OnUpdateGsmState?.Invoke(state, dd.mainForm.lblGsm, dd.mainForm.svgGsm);
     }
 
+    private void CallBack_ASNState(CommandEntry cmd) {
+        CalculateGsmState(cmd, out GsmStatus state);
+        _isUpdatingAsnState = false;
+
+        if (container.mainForm.InvokeRequired) {
+            container.mainForm.Invoke(() => {
+                    OnUpdateAsnState?.Invoke(state, dd.mainForm.lblAsn, dd.mainForm.svgASN);
+                }
+            );
+            return;
+        }
+
+        OnUpdateAsnState?.Invoke(state, dd.mainForm.lblAsn, dd.mainForm.svgASN);
+    }
+
     private void CallBack_WIFIState(CommandEntry cmd) {
         WifiStatus state = new();
         if (cmd is not null && cmd.reply is not null &&

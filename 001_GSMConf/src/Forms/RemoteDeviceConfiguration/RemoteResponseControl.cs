@@ -191,6 +191,8 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration
             catch { }
         }
 
+        private int[] GetSelectedRow() => gvCommands.GetSelectedRows();
+
         private string GetSelectedCommand()
         {
             var stringBuilder = new StringBuilder();

@@ -4,7 +4,7 @@ using System.Text.Json.Serialization;
 namespace GSMConf.Domain.License.Models;
 
 /// <summary>
-/// Members have implicit numbers 0 to 5; NotChecked is 0 and is therefore the default value.
+/// Members have implicit numbers 0 to 8; NotChecked is 0 and is therefore the default value.
 /// </summary>
 [Serializable]
 [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
@@ -26,5 +26,14 @@ public enum LicenseClientStatus
     Warning,
 
     [EnumMember(Value = "blocked")]
-    Blocked
+    Blocked,
+
+    [EnumMember(Value = "active")]
+    Active,
+
+    [EnumMember(Value = "end_of_test")]
+    EndOfTest,
+
+    [EnumMember(Value = "test")]
+    Test
 }

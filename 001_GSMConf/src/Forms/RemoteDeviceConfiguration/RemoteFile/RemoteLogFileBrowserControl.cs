@@ -27,7 +27,6 @@ using DevExpress.XtraTreeList.Nodes;
 using GSMConf.Domain.MyExtention;
 using GSMConf.Domain.Session;
 using GSMConf.Forms.RemoteDeviceConfiguration;
-using GSMConf.Interface;
 using GSMConf.Service;
 
 namespace GSMConf.Forms.RemoteDeviceConfiguration.RemoteFile;

@@ -9,7 +9,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class ClipboardRowCopyingEventArgs : EventArgs
     {
-        public ClipboardRowCopyingEventArgs(int rowHandle, IDictionary<GridColumn, object> values)
+        public ClipboardRowCopyingEventArgs(int rowHandle, IDictionary<GridColumn, ClipboardCellValue> values)
         {
             RowHandle = rowHandle;
             Values = values;
@@ -18,8 +18,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
 
         /// <summary>The text copied for each column; the handler may change it.</summary>
-        public IDictionary<GridColumn, object> Values { get; }
+        public IDictionary<GridColumn, ClipboardCellValue> Values { get; }
 
         public bool Cancel { get; set; }
+    }
+
+    /// <summary>One copied cell: its text, which a ClipboardRowCopying handler may replace.</summary>
+    public class ClipboardCellValue
+    {
+        public object Value { get; set; }
     }
 }

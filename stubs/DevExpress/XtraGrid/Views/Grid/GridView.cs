@@ -924,13 +924,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (int row in GetSelectedRows())
             {
                 var selected = IsCellSelectMode ? GetSelectedCells(row) : columns.ToArray();
-                var values = new Dictionary<GridColumn, object>();
+                var values = new Dictionary<GridColumn, ClipboardCellValue>();
                 foreach (var column in columns.Where(c => selected.Contains(c)))
-                    values[column] = GetRowCellDisplayText(row, column);
+                    values[column] = new ClipboardCellValue { Value = GetRowCellDisplayText(row, column) };
                 var e = new ClipboardRowCopyingEventArgs(row, values);
                 ClipboardRowCopying?.Invoke(this, e);
                 if (!e.Cancel)
-                    lines.Add(string.Join("\t", values.Values.Select(v => v?.ToString() ?? string.Empty)));
+                    lines.Add(string.Join("\t", values.Values.Select(v => v.Value?.ToString() ?? string.Empty)));
             }
             if (lines.Count > 0)
                 Clipboard.SetText(string.Join(Environment.NewLine, lines));
