@@ -32,8 +32,9 @@ namespace GSMConf
             Visible = false;
             Owner = tocover;
 
-            // dwmapi.dll exists only from major version 6 onward, so older systems skip the call.
-            if (Environment.OSVersion.Version.Major >= 6) {
+            // dwmapi.dll exists only on Windows from major version 6 onward, so older systems and other
+            // platforms skip the call.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6) {
                 int policy = 1;
                 DwmSetWindowAttribute(
                     tocover.Handle, DWMWA_TRANSITIONS_FORCEDISABLED, ref policy, 4);
@@ -68,7 +69,7 @@ namespace GSMConf
             // events no longer reference it.
             Owner.LocationChanged -= Cover_LocationChanged;
             Owner.ClientSizeChanged -= Cover_ClientSizeChanged;
-            if (!Owner.IsDisposed && Environment.OSVersion.Version.Major >= 6) {
+            if (!Owner.IsDisposed && Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6) {
                 int policy = 1;
                 DwmSetWindowAttribute(
                     Owner.Handle, DWMWA_TRANSITIONS_FORCEDISABLED, ref policy, 4);

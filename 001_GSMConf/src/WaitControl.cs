@@ -134,7 +134,7 @@ namespace GSMConf
 
                 // A minimised main form is restored first, so the centring below works from its
                 // real bounds.
-                if (mainForm.IsFormMinimized()) {
+                if (mainForm.IsFormMinimized() && Environment.OSVersion.Platform == PlatformID.Win32NT) {
                     ShowWindow(mainForm.Handle, SW_RESTORE);
                 }
                 // Minimising is disabled while the wait window is up. Both Close methods turn it
@@ -162,10 +162,10 @@ namespace GSMConf
             BringToFront();
             SetLocation();
 
-            // Seconds become milliseconds: 15 gives 15000. Must be at least 1 second, since
-            // Timer.Interval rejects values below 1.
+            // Seconds become milliseconds: 15 gives 15000. Timer.Interval rejects values below 1,
+            // so 0 (DevConfigInitial's default) gives the shortest delay.
             _secondsToshow = secondsToShow * 1000;
-            timer.Interval = _secondsToshow;
+            timer.Interval = Math.Max(1, _secondsToshow);
             timer.Start();
             // Stops any fill animation left from a previous show. ResetValue has already emptied
             // the ring.
@@ -285,7 +285,9 @@ namespace GSMConf
         private void WaitControl_Shown(object sender, EventArgs e) {
             // Clips the borderless form to rounded corners with a 20 px ellipse. The region uses
             // the size at first show and is not recomputed on resize.
-            Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
+            // Gdi32 is there only on Windows.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
         }
     }
 }
