@@ -7,7 +7,10 @@ namespace GSMConf.Devices
     /// </summary>
     public class AgDeviceViewInfo
     {
-        public BindingList<ModuleTreeItem> moduleTree { get; set; } = new BindingList<ModuleTreeItem>();
+        /// <summary>
+        /// Null until the main form builds the tree for the device.
+        /// </summary>
+        public BindingList<ModuleTreeItem> moduleTree { get; set; }
 
         /// <summary>
         /// Tree node of the page last opened; -1 before any.
