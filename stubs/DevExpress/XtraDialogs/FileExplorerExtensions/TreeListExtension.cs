@@ -171,6 +171,8 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
         TreeViewShellItemLink Add(int parentId, string name, string path)
         {
             var link = new TreeViewShellItemLink(nextId++, parentId, name, path);
+            // Folders read are shown at once by Publish or Rebuild, not one by one.
+            items.RaiseListChangedEvents = false;
             items.Add(link);
             return link;
         }
