@@ -26,10 +26,16 @@ namespace DevExpress.XtraTabbedMdi
             set
             {
                 if (mdiParent != null)
+                {
                     mdiParent.MdiChildActivate -= MdiParent_MdiChildActivate;
+                    mdiParent.Shown -= MdiParent_Shown;
+                }
                 mdiParent = value;
                 if (mdiParent != null)
+                {
                     mdiParent.MdiChildActivate += MdiParent_MdiChildActivate;
+                    mdiParent.Shown += MdiParent_Shown;
+                }
             }
         }
 
@@ -41,11 +47,21 @@ namespace DevExpress.XtraTabbedMdi
         {
         }
 
+        // The MDI area shows only while there are MDI children: Mono stacks the MDI client's
+        // window above the parent's own docked controls, whatever their z-order.
+        private void MdiParent_Shown(object sender, EventArgs e)
+        {
+            foreach (Control control in mdiParent.Controls)
+                if (control is MdiClient)
+                    control.Visible = mdiParent.MdiChildren.Length > 0;
+        }
+
         private void MdiParent_MdiChildActivate(object sender, EventArgs e)
         {
             var child = mdiParent.ActiveMdiChild;
             if (child == null)
                 return;
+            child.Parent.Visible = true;
             child.WindowState = FormWindowState.Maximized;
             child.BringToFront();
         }
