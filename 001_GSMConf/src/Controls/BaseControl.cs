@@ -77,7 +77,7 @@ namespace GSMConf.Controls
 		private void BaseControl_Load(object sender, EventArgs e)
 		{
 			dd.mainForm.BigFontChanged += LargeFontChanged;
-			LargeFontChanged(appConfig.largeFont.Value);
+			LargeFontChanged(appConfig.largeFont ?? false);
 			storageControlUserManipulation.LoadControllSetting();
 			SplitContainerExtention.AutoSizeSplitter(sender, e);
 		}
