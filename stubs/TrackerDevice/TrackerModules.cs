@@ -13,6 +13,12 @@ namespace TrackerDevice
     {
         private const ushort ClassArray = 1;
         private const ushort ClassList = 2;
+        private const ushort Nmb = 6;
+        private const ushort Send = 8;
+        private const ushort Receive = 9;
+        private const ushort Fix = 10;
+        private const ushort ModuleIdCount = 21;
+        private const ushort UmAnalog = 35;
 
         private class Module
         {
@@ -34,7 +40,17 @@ namespace TrackerDevice
             new Module(2, 10, (ClassArray, 2), (ClassList, 0)), // gsm: one modem with two SIM cards
             new Module(7, 7, (ClassArray, 3)),                  // servers: three
             new Module(8, 5),                                   // records
-            new Module(63, 1)                                   // file_manager
+            new Module(9, 6),                                   // economy
+            new Module(58, 1),                                  // ecoevents (economy's events)
+            new Module(10, 3, (Send, 4), (Receive, 4)),         // events: four sent, four received
+            new Module(4, 2, (Fix, 4)),                         // discrete_inputs: four
+            new Module(5, 2, (Fix, 2)),                         // discrete_outputs: two
+            new Module(6, 1),                                   // analog_input
+            new Module(20, 3, (ModuleIdCount, 4), (UmAnalog, 4)), // universal_inputs: four
+            new Module(39, 4, (Nmb, 8)),                        // modbus_params: eight slots
+            new Module(43, 1, (ModuleIdCount, 2)),              // can: two
+            new Module(63, 1),                                  // file_manager
+            new Module(73, 1)                                   // allcontrol
         };
 
         private static readonly Module[] Loader =
