@@ -43,6 +43,7 @@ namespace TrackerDevice
             new Module(9, 6),                                   // economy
             new Module(58, 1),                                  // ecoevents (economy's events)
             new Module(10, 3, (Send, 4), (Receive, 4)),         // events: four sent, four received
+            new Module(29, 1),                                  // adaptive (its parameter lists serve the events page)
             new Module(4, 2, (Fix, 4)),                         // discrete_inputs: four
             new Module(5, 2, (Fix, 2)),                         // discrete_outputs: two
             new Module(6, 1),                                   // analog_input
