@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (not served by any registry): a panel that lays its controls out in a
 // grid of rows and columns. A row or column is Absolute (its size in pixels), AutoSize (as large as
-// its largest control) or Relative/Percent (a share, by its size value, of the space left). Each
+// its largest control) or Relative/Percent (a share, by its size value, of the space left; with none,
+// the last row or column takes it). Each
 // control sits in the cell given by SetRow/SetColumn (spanning SetRowSpan/SetColumnSpan cells);
 // a control docked Fill, or left at the default anchor and not auto-sized, fills its cell,
 // otherwise it keeps its size and is placed by its Anchor. Hidden rows and columns take no space
@@ -194,6 +195,10 @@ namespace DevExpress.Utils.Layout
                 given += sizes[i];
                 last = i;
             }
+            // With no relative entry the last visible one takes the space left (as TableLayoutPanel does).
+            for (int i = n - 1; last < 0 && i >= 0; i--)
+                if ((rows ? (TablePanelEntity)Rows[i] : Columns[i]).Visible)
+                    last = i;
             if (last >= 0)
                 sizes[last] += left - given;
             return sizes;
