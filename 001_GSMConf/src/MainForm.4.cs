@@ -389,7 +389,7 @@ namespace GSMConf
             agk = ApplicationParameter.ApplicationConfiguration;
 
             // An empty updatePath selects the built-in update address for the configurator type.
-            // The beta address is always built in.
+            // The beta address is built in; the ServerAddresses setting can replace it.
             if (string.IsNullOrEmpty(agk.updatePath))
             {
                 if (ApplicationParameter.TypeConfigurator == TypeConf.Ust)
@@ -409,11 +409,11 @@ namespace GSMConf
             // Ссылка на бета версию
             if (ApplicationParameter.TypeConfigurator == TypeConf.Ust)
             {
-                UpdateAppSystem.BetaUrl = "https://updates.example/ZKA01/beta";
+                UpdateAppSystem.BetaUrl = ServerAddress.Resolve("https://updates.example/ZKA01/beta");
             }
             else
             {
-                UpdateAppSystem.BetaUrl = "https://updates.example/zdu03/beta/";
+                UpdateAppSystem.BetaUrl = ServerAddress.Resolve("https://updates.example/zdu03/beta/");
             }
 
             //Если в файле настроек не указан размер формы, то задаем размер по умолчанию

@@ -172,7 +172,7 @@ namespace GSMConf
 
         FwUpdater fwUpdater = null;
 
-        private readonly System.Windows.Forms.Timer CheckUpdatesConfTimer;
+        private readonly System.Windows.Forms.Timer CheckUpdatesConfTimer = new System.Windows.Forms.Timer { Interval = 60 * 60 * 1000 };
 
         readonly List<ModuleTreeItem> AllControlsTreeNodes = new List<ModuleTreeItem>();
 
