@@ -17,7 +17,7 @@ namespace GSMConf.Domain
     /// </summary>
     public class AppConfig : INotifyPropertyChanged
     {
-        private string _devicesConfigsPath;
+        private string _devicesConfigsPath = StoragePath.documentsDir + "configs";
         private string _devDbfPath;
         private string _progLogPath;
         private string _progDebugLogPath;
@@ -26,7 +26,7 @@ namespace GSMConf.Domain
         private string _PassPath;
         private string _sessionPath = StoragePath.documentsDir + "sessions";
         private string _lastSessionServerPath;
-        private string _pathAutoProfile;
+        private string _pathAutoProfile = StoragePath.defaultProfilePath;
         private string _autoLoadedProfilePath;
         private string _lastPathBrowser;
         private string _docPath = StoragePath.documentsDir;
@@ -146,7 +146,7 @@ namespace GSMConf.Domain
             set => Set(ref _lastSessionServerPath, value);
         }
 
-        /// <summary>Profile applied by default to a device.</summary>
+        /// <summary>Profile applied by default to a device, and opened at start when none is attached.</summary>
         public string pathAutoProfile
         {
             get => _pathAutoProfile;
