@@ -1,7 +1,8 @@
 // Stand-in for DevExpress (not served by any registry): DevExpress.XtraPdfViewer.PdfViewer. It shows
-// the loaded document's text (or, when its text cannot be read, its name and page count) and the
-// web links it holds. A click on a link raises UriOpening and then opens the link unless cancelled;
-// the context menu (Copy, Select all) raises PopupMenuShowing first.
+// the loaded document's text (or, when its text cannot be read, its name and page count; a rich-text
+// document as formatted text) and the web links it holds. A click on a link raises UriOpening and
+// then opens the link unless cancelled; the context menu (Copy, Select all) raises
+// PopupMenuShowing first.
 using System;
 using System.Diagnostics;
 using System.Drawing;
@@ -13,18 +14,18 @@ namespace DevExpress.XtraPdfViewer
 {
     public class PdfViewer : UserControl
     {
-        private readonly TextBox text;
+        private readonly RichTextBox text;
         private readonly FlowLayoutPanel links;
         private readonly BarButtonItem copyItem = new BarButtonItem { Caption = "Copy" };
         private readonly BarButtonItem selectAllItem = new BarButtonItem { Caption = "Select All" };
 
         public PdfViewer()
         {
-            text = new TextBox
+            text = new RichTextBox
             {
                 Multiline = true,
                 ReadOnly = true,
-                ScrollBars = ScrollBars.Both,
+                ScrollBars = RichTextBoxScrollBars.Both,
                 WordWrap = true,
                 Dock = DockStyle.Fill,
                 BackColor = SystemColors.Window
@@ -54,11 +55,14 @@ namespace DevExpress.XtraPdfViewer
         public void LoadDocument(string path)
         {
             var document = PdfDocumentText.Read(path);
-            text.Text = document.Text.Length > 0
-                ? document.Text.Replace("\r\n", "\n").Replace("\n", Environment.NewLine)
-                : document.PageCount > 0
-                    ? $"{Path.GetFileName(path)}{Environment.NewLine}{document.PageCount} page(s)"
-                    : Path.GetFileName(path);
+            if (document.Text.StartsWith(@"{\rtf", StringComparison.Ordinal))
+                text.Rtf = document.Text;
+            else
+                text.Text = document.Text.Length > 0
+                    ? document.Text.Replace("\r\n", "\n").Replace("\n", Environment.NewLine)
+                    : document.PageCount > 0
+                        ? $"{Path.GetFileName(path)}{Environment.NewLine}{document.PageCount} page(s)"
+                        : Path.GetFileName(path);
             text.Select(0, 0);
             links.Controls.Clear();
             foreach (var link in document.Links)
