@@ -94,8 +94,8 @@ namespace GSMConf
                 }
                 GSMConf.Devices.IAGDevice agDevice = devItem.agDevice;
                 logger.LogDebug("Выбрали устройство");
-                tvModules.KeyFieldName = "Id";
-                tvModules.ParentFieldName = "ParentId";
+                tvModules.KeyFieldName = "treeId";
+                tvModules.ParentFieldName = "treeParentId";
                 pcContainerControl.Controls.Clear();
                 if (agDevice == null)
                 {
