@@ -190,8 +190,6 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
             if (link.ChildrenLoaded)
                 return false;
             link.ChildrenLoaded = true;
-            // The tree is rebuilt once the folders are read (Publish), not at each one added.
-            items.RaiseListChangedEvents = false;
             int before = items.Count;
             try
             {
