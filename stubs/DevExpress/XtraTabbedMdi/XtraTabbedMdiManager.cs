@@ -1,7 +1,10 @@
 // Stand-in for DevExpress (not served by any registry): DevExpress.XtraTabbedMdi.XtraTabbedMdiManager,
 // which shows the MDI children of its parent form as tabs. The stand-in keeps WinForms' own MDI
-// child windows and brings a child to the front when it becomes active.
+// child windows and brings a child to the front when it becomes active. The empty MDI area is hidden
+// until a child shows (the tabbed manager shows no such area; under Mono it would cover the parent's
+// other controls).
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -28,13 +31,13 @@ namespace DevExpress.XtraTabbedMdi
                 if (mdiParent != null)
                 {
                     mdiParent.MdiChildActivate -= MdiParent_MdiChildActivate;
-                    mdiParent.Shown -= MdiParent_Shown;
+                    mdiParent.Load -= MdiParent_Load;
                 }
                 mdiParent = value;
                 if (mdiParent != null)
                 {
                     mdiParent.MdiChildActivate += MdiParent_MdiChildActivate;
-                    mdiParent.Shown += MdiParent_Shown;
+                    mdiParent.Load += MdiParent_Load;
                 }
             }
         }
@@ -47,13 +50,16 @@ namespace DevExpress.XtraTabbedMdi
         {
         }
 
-        // The MDI area shows only while there are MDI children: Mono stacks the MDI client's
-        // window above the parent's own docked controls, whatever their z-order.
-        private void MdiParent_Shown(object sender, EventArgs e)
+        private void MdiParent_Load(object sender, EventArgs e)
         {
-            foreach (Control control in mdiParent.Controls)
-                if (control is MdiClient)
-                    control.Visible = mdiParent.MdiChildren.Length > 0;
+            SetClientVisible(mdiParent.MdiChildren.Length > 0);
+        }
+
+        private void SetClientVisible(bool visible)
+        {
+            var client = mdiParent.Controls.OfType<MdiClient>().FirstOrDefault();
+            if (client != null)
+                client.Visible = visible;
         }
 
         private void MdiParent_MdiChildActivate(object sender, EventArgs e)
@@ -61,7 +67,7 @@ namespace DevExpress.XtraTabbedMdi
             var child = mdiParent.ActiveMdiChild;
             if (child == null)
                 return;
-            child.Parent.Visible = true;
+            SetClientVisible(true);
             child.WindowState = FormWindowState.Maximized;
             child.BringToFront();
         }
