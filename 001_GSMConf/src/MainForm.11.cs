@@ -103,13 +103,13 @@ namespace GSMConf
                 }
                 cbDevices.Properties.Buttons[0].Enabled = true;
                 barSerial.Caption = agDevice.serial;
-                cbDevices.Properties.DisplayMember = "seriesSerial";
+                cbDevices.Properties.DisplayMember = "serial";
                 cbDevices.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.SingleClick;
                 // The automatic default profile shows its Text, and its button and drop-down are
                 // turned off.
                 if (agDevice.profilepath == profileSettings.pathAutoProfile)
                 {
-                    cbDevices.Properties.DisplayMember = "Text";
+                    cbDevices.Properties.DisplayMember = "serialDefault";
                     barSerial.Caption = ResourceTextUI.MainForm_CbDevices_SelectedIndexChanged_ProfileByDefualt;
                     cbDevices.Properties.Buttons[0].Enabled = false;
                     cbDevices.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.Never;

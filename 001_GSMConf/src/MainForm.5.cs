@@ -47,7 +47,7 @@ namespace GSMConf
                 CheckCustomColor();
                 timerDeviceDetect.Start();
 
-                cbDevices.Properties.DisplayMember = "name";
+                cbDevices.Properties.DisplayMember = "serial";
                 cbDevices.Properties.DataSource = connectedDevices;
                 topPanelControl.AppendBarItemToLinks(barCheckButtonWrite);
                 topPanelControl.AppendBarItemToLinks(barButtonClrRecords);
