@@ -94,8 +94,8 @@ namespace GSMConf
                 }
                 GSMConf.Devices.IAGDevice agDevice = devItem.agDevice;
                 logger.LogDebug("Выбрали устройство");
-                tvModules.KeyFieldName = "Id";
-                tvModules.ParentFieldName = "ParentId";
+                tvModules.KeyFieldName = "treeId";
+                tvModules.ParentFieldName = "treeParentId";
                 pcContainerControl.Controls.Clear();
                 if (agDevice == null)
                 {
@@ -241,7 +241,7 @@ namespace GSMConf
                     // The last opened module, when set, wins over the node focused above.
                     if (!string.IsNullOrEmpty(lastModule))
                     {
-                        tvModules.SetFocusedNode(tvModules.FindNodeByFieldValue("ModuleName", lastModule));
+                        tvModules.SetFocusedNode(tvModules.FindNodeByFieldValue("devModuleId", lastModule));
                     }
                 }
                 else
@@ -260,54 +260,54 @@ namespace GSMConf
                     btnCreateProfile.Enabled = false;
                     barBtnReadConfFromFile.Caption = ResourceTextUI.MainForm_CbDevices_barBtnReadConfFromFile_OpenProfile;
                     browserMainUserControl1.SetOpenState(isOpenState: true);
-                    if (tvModules.FindNodeByFieldValue("ModuleName", "11") != null)
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "11") != null)
                     {
-                        tvModules.FindNodeByFieldValue("ModuleName", "11").Visible = false;
+                        tvModules.FindNodeByFieldValue("devModuleId", "11").Visible = false;
                     }
-                    if (tvModules.FindNodeByFieldValue("ModuleName", "256") != null)
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "256") != null)
                     {
-                        tvModules.FindNodeByFieldValue("ModuleName", "256").Visible = false;
+                        tvModules.FindNodeByFieldValue("devModuleId", "256").Visible = false;
                     }
                 }
                 // Disconnected devices lose the modules that need a live link and are offered as a
                 // profile to open.
                 if (MainForm.CheckDisconnectedDevice(devItem))
                 {
-                    if (tvModules.FindNodeByFieldValue("ModuleName", "258") != null)
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "258") != null)
                     {
-                        tvModules.FindNodeByFieldValue("ModuleName", "258").Visible = false;
+                        tvModules.FindNodeByFieldValue("devModuleId", "258").Visible = false;
                     }
-                    if (tvModules.FindNodeByFieldValue("ModuleName", "72") != null)
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "72") != null)
                     {
-                        tvModules.FindNodeByFieldValue("ModuleName", "72").Visible = false;
+                        tvModules.FindNodeByFieldValue("devModuleId", "72").Visible = false;
                     }
-                    if (tvModules.FindNodeByFieldValue("ModuleName", "74") != null)
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "74") != null)
                     {
-                        tvModules.FindNodeByFieldValue("ModuleName", "74").Visible = false;
+                        tvModules.FindNodeByFieldValue("devModuleId", "74").Visible = false;
                     }
-                    if (tvModules.FindNodeByFieldValue("ModuleName", "131") != null)
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "131") != null)
                     {
-                        tvModules.FindNodeByFieldValue("ModuleName", "131").Visible = false;
+                        tvModules.FindNodeByFieldValue("devModuleId", "131").Visible = false;
                     }
-                    if (tvModules.FindNodeByFieldValue("ModuleName", "262") != null)
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "262") != null)
                     {
-                        tvModules.FindNodeByFieldValue("ModuleName", "262").Visible = false;
+                        tvModules.FindNodeByFieldValue("devModuleId", "262").Visible = false;
                     }
-                    if (tvModules.FindNodeByFieldValue("ModuleName", "11") != null)
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "11") != null)
                     {
-                        tvModules.FindNodeByFieldValue("ModuleName", "11").Visible = false;
+                        tvModules.FindNodeByFieldValue("devModuleId", "11").Visible = false;
                     }
                     barBtnReadConfFromFile.Caption = ResourceTextUI.MainForm_CbDevices_barBtnReadConfFromFile_OpenProfile;
                     browserMainUserControl1.SetOpenState(isOpenState: true);
                 }
                 // Node 256 is hidden whatever the device is.
-                if (tvModules.FindNodeByFieldValue("ModuleName", "256") != null)
+                if (tvModules.FindNodeByFieldValue("devModuleId", "256") != null)
                 {
-                    tvModules.FindNodeByFieldValue("ModuleName", "256").Visible = false;
+                    tvModules.FindNodeByFieldValue("devModuleId", "256").Visible = false;
                 }
                 // A node that was only hidden is still found, so a device with module 11 keeps its
                 // log and flash commands hidden.
-                if (tvModules.FindNodeByFieldValue("ModuleName", "11") != null)
+                if (tvModules.FindNodeByFieldValue("devModuleId", "11") != null)
                 {
                     barCheckButtonReadLogs.Visibility = BarItemVisibility.Never;
                     barButtonFlashFormat.Visibility = BarItemVisibility.Never;
@@ -325,10 +325,10 @@ namespace GSMConf
                 // throws, and the outer catch skips the remaining toolbar and reset-default steps.
                 if (agDevice.TypeDevevice.HasFlag(GSMConf.Domain.TypeDevevice.ASN1))
                 {
-                    tvModules.FindNodeByFieldValue("ModuleName", "72").Visible = false;
-                    tvModules.FindNodeByFieldValue("ModuleName", "131").Visible = false;
-                    tvModules.FindNodeByFieldValue("ModuleName", "259").Visible = false;
-                    tvModules.FindNodeByFieldValue("ModuleName", "515").Visible = false;
+                    tvModules.FindNodeByFieldValue("devModuleId", "72").Visible = false;
+                    tvModules.FindNodeByFieldValue("devModuleId", "131").Visible = false;
+                    tvModules.FindNodeByFieldValue("devModuleId", "259").Visible = false;
+                    tvModules.FindNodeByFieldValue("devModuleId", "515").Visible = false;
                     barCheckRestart.Visibility = BarItemVisibility.Never;
                     barBtnTime.Visibility = BarItemVisibility.Never;
                     barButtonCheckFwUpdata.Visibility = BarItemVisibility.Never;

@@ -429,7 +429,7 @@ namespace GSMConf
             // treeListColumn1
             // 
             resources.ApplyResources(this.treeListColumn1, "treeListColumn1");
-            this.treeListColumn1.FieldName = "SubModule";
+            this.treeListColumn1.FieldName = "caption";
             this.treeListColumn1.Name = "treeListColumn1";
             this.treeListColumn1.OptionsColumn.AllowEdit = false;
             this.treeListColumn1.OptionsColumn.AllowMove = false;
