@@ -34,7 +34,7 @@ namespace GSMConf.Domain
         private Size? _formSize;
         private Point? _formLocation;
         private int _windowState;
-        private bool? _largeFont;
+        private bool? _largeFont = false;
         private bool? _shownLargeFont;
         private bool? _largeImages;
         private bool? _ShowLog;
