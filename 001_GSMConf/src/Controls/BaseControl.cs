@@ -77,7 +77,7 @@ namespace GSMConf.Controls
 		private void BaseControl_Load(object sender, EventArgs e)
 		{
 			dd.mainForm.BigFontChanged += LargeFontChanged;
-			LargeFontChanged(appConfig.largeFont ?? false);
+			LargeFontChanged(appConfig.largeFont.Value);
 			storageControlUserManipulation.LoadControllSetting();
 			SplitContainerExtention.AutoSizeSplitter(sender, e);
 		}

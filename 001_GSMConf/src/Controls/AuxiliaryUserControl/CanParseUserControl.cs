@@ -204,7 +204,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl
             }
         }
         private double rowWidth { get => bigfont ? 24 : 21.05; }
-        private bool bigfont { get => appConfig.largeFont ?? false; }
+        private bool bigfont { get => appConfig.largeFont.Value; }
 
         private int pBit { get => bigfont ? 4 : 2; }
 
