@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using GSMConf.Domain.DevServer;
@@ -31,6 +32,42 @@ namespace GSMConf.Tests.Remote
             Assert.Equal("secret", (string)body["password"]);
             Assert.Equal("A-1", response.AccessToken);
             Assert.Equal("R-1", response.RefreshToken);
+        }
+
+        [Fact]
+        public async Task LoggedInSessionSendsACommandAndReadsTheDeviceReply()
+        {
+            using var listener = new LocalJsonServer();
+            listener.Reply(200, "{\"access_token\":\"A-1\",\"refresh_token\":\"R-1\"}");
+            listener.Reply(200, "{\"devices\":[{\"virtual_id\":1002,\"query_id\":5,\"commands\":[{\"command\":\"GALIAS;\",\"result\":\"success\"}]}]}");
+            listener.Reply(200, "{\"devices\":[{\"device_id\":860002,\"virtual_id\":1002,\"queries\":[{\"query_id\":5,\"commands\":[{\"query\":\"GALIAS;\",\"status\":\"done\",\"result\":\"success\",\"reply\":\"ALIAS=Truck 2\",\"reply_date\":\"2026-12-14T01:33:37Z\"}]}]}]}");
+            var server = LocalServer(listener);
+            server.password = "operator-pass";
+            var config = new OnlineConfig(null);
+            var token = await config.ExecuteRequestAsync<GetAccessTokenResponse>(server, "gettoken");
+            server.accessToken = token.AccessToken;
+            server.refreshTime = DateTime.Now.AddHours(1);
+            config.SetServer(server);
+            var service = new RemoteDeviceService(config, NullLogger.Instance);
+            service.SetServer(server);
+
+            var queued = await service.AddCommandRequest(new List<Device> { new Device { virtual_id = 1002, commands = new List<Commands> { new Commands { command = "GALIAS;" } } } });
+            var status = await service.GetCommandRequestStatus(new List<Device> { new Device { virtual_id = 1002, queries = new List<Queries> { new Queries { query_id = queued.devices[0].query_id } } } });
+
+            Assert.Equal("/gettoken", listener.Next().Path);
+            var add = listener.Next();
+            Assert.Equal("/addcommands", add.Path);
+            Assert.Equal("Bearer A-1", add.Authorization);
+            var addBody = JObject.Parse(add.Body);
+            Assert.Equal(1002, (int)addBody["devices"][0]["virtual_id"]);
+            Assert.Equal("GALIAS;", (string)addBody["devices"][0]["commands"][0]["command"]);
+            var ask = listener.Next();
+            Assert.Equal("/getstatus", ask.Path);
+            Assert.Equal(5, (int)JObject.Parse(ask.Body)["devices"][0]["queries"][0]["query_id"]);
+            var reply = status.devices[0].queries[0].commands[0];
+            Assert.Equal(StatusResponce.done, reply.status);
+            Assert.Equal(StateResponce.success, reply.result);
+            Assert.Equal("ALIAS=Truck 2", reply.reply);
         }
 
         [Fact]
