@@ -34,7 +34,8 @@ namespace TrackerDevice
             new Module(2, 10, (ClassArray, 2), (ClassList, 0)), // gsm: one modem with two SIM cards
             new Module(7, 7, (ClassArray, 3)),                  // servers: three
             new Module(8, 5),                                   // records
-            new Module(63, 1)                                   // file_manager
+            new Module(63, 1),                                  // file_manager
+            new Module(73, 1)                                   // allcontrol: the manual-commands node opens its page
         };
 
         private static readonly Module[] Loader =
