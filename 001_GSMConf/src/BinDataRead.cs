@@ -102,8 +102,8 @@ namespace GSMConf
 					MainForm.logger.LogInformation(ResourceTextUI.BinDataRead_OnReadBinDataTaskCompleted_SuccessfulReadingStatistic,
 						(DateTime.UtcNow - ReadWriteStartTime).TotalSeconds);
 
-					// The folder is opened in Explorer only when the default location is used.
-					if (customDir is null) Process.Start(binPath);
+					// The folder is opened in Explorer (on Windows) only when the default location is used.
+					if (customDir is null && Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(binPath);
 					finish = true;
 				}
 			}

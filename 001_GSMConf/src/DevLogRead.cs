@@ -69,8 +69,8 @@ namespace GSMConf
                 (DateTime.UtcNow - ReadWriteStartTime).TotalSeconds);
 
 
-            // The folder is opened only when errorCounter is above zero.
-            if (errorCounter > 0)
+            // The folder is opened (in Explorer, on Windows) only when errorCounter is above zero.
+            if (errorCounter > 0 && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 Process.Start(pathDevLogs);
             }
