@@ -172,7 +172,8 @@ namespace GSMConf
 
         FwUpdater fwUpdater = null;
 
-        private readonly System.Windows.Forms.Timer CheckUpdatesConfTimer;
+        // The periodic update check (MainForm_Shown starts it); the code names no period: hourly.
+        private readonly System.Windows.Forms.Timer CheckUpdatesConfTimer = new System.Windows.Forms.Timer { Interval = 60 * 60 * 1000 };
 
         readonly List<ModuleTreeItem> AllControlsTreeNodes = new List<ModuleTreeItem>();
 
