@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using GSMConf.Devices;
 using GSMConf.Domain;
+using GSMConf.Domain.Session;
 using GSMConf.Domain.Version;
+using Microsoft.Extensions.Logging.Abstractions;
 using Xunit;
 
 namespace GSMConf.Tests.Domain
@@ -48,6 +51,20 @@ namespace GSMConf.Tests.Domain
                     Directory.Delete(folder, true);
                 }
             }
+        }
+
+        // With no settings file (first start) the defaults name the built-in default profile, which
+        // the start opens when no device is attached; its header must name a supported device class.
+        [Fact]
+        public void FirstStartDefaultsOpenTheBuiltInProfile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "GSMConf.Tests." + Guid.NewGuid().ToString("N"), AppConfigConstant.AppJsonName);
+
+            var config = AppConfigurationManager.Load(file);
+
+            Assert.Equal(StoragePath.defaultProfilePath, config.pathAutoProfile);
+            string version = DeviceProfile.GetConfVersionFromByteArray(GSMConf.ResourcesFiles.profile, NullLogger.Instance);
+            Assert.True(DeviceFactory.IsSupportedDevice(new DeviceFirmware(version).deviceClass));
         }
     }
 }
