@@ -52,6 +52,8 @@ public class DeviceFactory
             dev = deviceScope.Resolve<Func<string, GSMConf.Domain.DeviceFirmware, GSMConf.Domain.Device.DeviceReadTypeClass, AGDevice>>().Invoke(sn, fw, new GSMConf.Domain.Device.DeviceReadTypeClass(GSMConf.Domain.Device.DeviceReadType.Device));
             deviceScope.Use(dev);
         }
+        // Pages resolved in this scope take the device's read type (AgstCanFiltersSettings).
+        deviceScope.Use(dev.DeviceReadType);
 
         return dev;
     }

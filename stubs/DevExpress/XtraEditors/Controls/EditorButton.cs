@@ -192,7 +192,19 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event CollectionChangeEventHandler CollectionChanged;
 
-        public EditorButton this[int index] => (EditorButton)List[index];
+        // A new button editor has one (ellipsis) button: it is made when first asked for by index,
+        // unless buttons were set or cleared before (as designers and pages do).
+        internal bool DefaultPending { get; set; }
+
+        public EditorButton this[int index]
+        {
+            get
+            {
+                if (DefaultPending && List.Count == 0)
+                    Add(new EditorButton());
+                return (EditorButton)List[index];
+            }
+        }
 
         public int Add(EditorButton button) => List.Add(button);
 
@@ -240,6 +252,18 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnRemoveComplete(int index, object value)
         {
             CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Remove, value));
+        }
+
+        protected override void OnInsert(int index, object value)
+        {
+            DefaultPending = false;
+            base.OnInsert(index, value);
+        }
+
+        protected override void OnClear()
+        {
+            DefaultPending = false;
+            base.OnClear();
         }
 
         protected override void OnClearComplete()

@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public RepositoryItemButtonEdit()
         {
-            Buttons = new EditorButtonCollection();
+            Buttons = new EditorButtonCollection { DefaultPending = true };
             Buttons.CollectionChanged += (s, e) => OnPropertiesChanged();
         }
 
