@@ -69,15 +69,31 @@ namespace DevExpress.XtraEditors
         {
         }
 
+        // An item asked for before the list has a window or a height is shown once it has both.
+        int pendingVisibleIndex = -1;
+
         public void MakeItemVisible(int index)
         {
             if (index < 0 || index >= Items.Count)
                 return;
+            if (!IsHandleCreated || ClientSize.Height < ItemHeight)
+            {
+                pendingVisibleIndex = index;
+                return;
+            }
+            pendingVisibleIndex = -1;
             int visible = Math.Max(1, ClientSize.Height / Math.Max(1, ItemHeight));
             if (index < TopIndex)
                 TopIndex = index;
             else if (index >= TopIndex + visible)
                 TopIndex = index - visible + 1;
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (pendingVisibleIndex >= 0)
+                MakeItemVisible(Math.Min(pendingVisibleIndex, Items.Count - 1));
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)
