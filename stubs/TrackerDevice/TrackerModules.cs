@@ -40,6 +40,7 @@ namespace TrackerDevice
             new Module(2, 10, (ClassArray, 2), (ClassList, 0)), // gsm: one modem with two SIM cards
             new Module(7, 7, (ClassArray, 3)),                  // servers: three
             new Module(8, 5),                                   // records
+            new Module(12, 1),                                  // secure (the author a written profile carries)
             new Module(9, 6),                                   // economy
             new Module(58, 1),                                  // ecoevents (economy's events)
             new Module(10, 3, (Send, 4), (Receive, 4)),         // events: four sent, four received
