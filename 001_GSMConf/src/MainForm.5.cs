@@ -410,7 +410,8 @@ namespace GSMConf
             logger.LogDebug($"Click on the {e.Item.Caption} ...");
             Directory.CreateDirectory(agk.devLogsPath);
             var psi = new System.Diagnostics.ProcessStartInfo { FileName = agk.devLogsPath, UseShellExecute = true };
-            System.Diagnostics.Process.Start(psi);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                System.Diagnostics.Process.Start(psi);
         }
 
         private async void barCheckButtonRead_CheckedChanged(object sender, ItemClickEventArgs e)

@@ -103,14 +103,16 @@ public partial class MainForm : XtraForm
     {
         logger.LogDebug(@"Событие открытия папки с профилями устройств Button_Click{item}", e.Item.Caption);
         Directory.CreateDirectory(agk.devicesConfigsPath);
-        Process.Start(agk.devicesConfigsPath);
+        if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            Process.Start(agk.devicesConfigsPath);
     }
 
     private void barButtonBinDirOpen_ItemClick(object sender, ItemClickEventArgs e)
     {
         logger.LogDebug(@"Событие открытия обычного бинарного файла Button_Click{item}", e.Item.Caption);
         Directory.CreateDirectory(agk.devBinDataPath);
-        Process.Start(agk.devBinDataPath);
+        if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            Process.Start(agk.devBinDataPath);
     }
 
     public void MainForm_HelpRequested(string help = null)
