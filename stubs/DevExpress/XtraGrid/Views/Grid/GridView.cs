@@ -132,6 +132,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.CurrentCellChanged += OnCurrentCellChanged;
             display.SelectionChanged += OnDisplaySelectionChanged;
             display.CellMouseClick += OnCellMouseClick;
+            display.CellMouseDoubleClick += OnCellMouseDoubleClick;
             display.MouseUp += OnDisplayMouseUp;
             display.ColumnWidthChanged += OnColumnWidthChanged;
             display.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
@@ -156,6 +157,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             display.CurrentCellChanged -= OnCurrentCellChanged;
             display.SelectionChanged -= OnDisplaySelectionChanged;
             display.CellMouseClick -= OnCellMouseClick;
+            display.CellMouseDoubleClick -= OnCellMouseDoubleClick;
             display.MouseUp -= OnDisplayMouseUp;
             display.ColumnWidthChanged -= OnColumnWidthChanged;
             display.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
@@ -594,6 +596,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var hit = CalcHitInfo(e.Location);
             pressedFocusedCell = hit.InRowCell && hit.RowHandle == FocusedRowHandle && hit.Column == FocusedColumn;
+        }
+
+        // The second click of a double click is a row click with Clicks 2 (as the callers' e.Clicks == 2 expects).
+        private void OnCellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            RowClick?.Invoke(this, new RowClickEventArgs(new MouseEventArgs(e.Button, 2, e.X, e.Y, e.Delta), HandleAt(e.RowIndex)));
         }
 
         private void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
