@@ -69,6 +69,9 @@ namespace GSMConf.Controls.AGSTControls
             // panel's own BeforeControlShow runs.
             foreach (BaseControl control in controls)
             {
+                // The panels are shown on this page, one under another.
+                control.Dock = DockStyle.Top;
+                Controls.Add(control);
                 control.StartUpdateControlStatus();
                 (control as IModuleControl).BeforeControlShow();
             }
