@@ -59,6 +59,14 @@ namespace DevExpress.XtraEditors
 
         protected virtual TextBoxBase CreateTextBox() => new TextBox();
 
+        // A one-line editor with AutoHeight keeps the height of its text line, whatever bounds a layout gives it.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (box is TextBox line && !line.Multiline && Properties?.AutoHeight != false)
+                height = line.PreferredHeight;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         // The typed text as the edit value (a text editor keeps the string).
         protected virtual object ParseText(string text) => text;
 

@@ -1,10 +1,12 @@
 // Stand-in for DevExpress (not served by any registry): a panel that lays its controls out in a
-// grid of rows and columns. A row or column is Absolute (its size in pixels), AutoSize (as large as
-// its largest control) or Relative/Percent (a share, by its size value, of the space left; with none,
-// the last row or column takes it). Each
+// grid of rows and columns. A row or column is Absolute (its size in pixels, or its
+// controls' size when larger and a relative entry can give the space), AutoSize (as large as
+// its largest control) or Relative/Percent (a share, by its size value, of the space left, but no
+// less than its auto-sized controls; with none, the last row or column takes it). Each
 // control sits in the cell given by SetRow/SetColumn (spanning SetRowSpan/SetColumnSpan cells);
 // a control docked Fill, or left at the default anchor and not auto-sized, fills its cell,
-// otherwise it keeps its size and is placed by its Anchor. Hidden rows and columns take no space
+// otherwise it keeps its size and is placed by its Anchor (a filling control that keeps its own
+// height is centred in the row). Hidden rows and columns take no space
 // and hide their controls.
 using System;
 using System.Collections.Generic;
@@ -144,6 +146,7 @@ namespace DevExpress.Utils.Layout
             int n = rows ? Rows.Count : Columns.Count;
             var sizes = new int[n];
             var content = new int[n];
+            var least = new int[n];
             foreach (Control c in Controls)
             {
                 var cell = CellOf(c);
@@ -153,9 +156,17 @@ namespace DevExpress.Utils.Layout
                     continue;
                 var w = Wanted(c);
                 content[index] = Math.Max(content[index], rows ? w.Height : w.Width);
+                if (c.AutoSize)
+                    least[index] = Math.Max(least[index], rows ? w.Height : w.Width);
             }
             int fixedTotal = 0;
             float relTotal = 0;
+            bool anyRelative = false;
+            for (int i = 0; i < n; i++)
+            {
+                var e = rows ? (TablePanelEntity)Rows[i] : Columns[i];
+                anyRelative |= e.Visible && e.Style != TablePanelEntityStyle.Absolute && e.Style != TablePanelEntityStyle.AutoSize;
+            }
             for (int i = 0; i < n; i++)
             {
                 var e = rows ? (TablePanelEntity)Rows[i] : Columns[i];
@@ -164,7 +175,9 @@ namespace DevExpress.Utils.Layout
                 switch (e.Style)
                 {
                     case TablePanelEntityStyle.Absolute:
-                        sizes[i] = (int)Math.Round(e.Size);
+                        // A control larger than its absolute row or column (a layout control or group
+                        // laid out taller at design time) keeps its size while a relative entry can give the space.
+                        sizes[i] = Math.Max((int)Math.Round(e.Size), anyRelative ? content[i] : 0);
                         fixedTotal += sizes[i];
                         break;
                     case TablePanelEntityStyle.AutoSize:
@@ -186,12 +199,33 @@ namespace DevExpress.Utils.Layout
                 return sizes;
             int left = Math.Max(0, available - fixedTotal);
             int given = 0, last = -1;
+            // A relative entry whose share is smaller than an auto-sized control in it (a label) takes
+            // that control's size; the others share what remains.
+            var atLeast = new bool[n];
+            int room = left;
+            float share = relTotal;
+            for (bool again = true; again;)
+            {
+                again = false;
+                for (int i = 0; i < n; i++)
+                {
+                    var e = rows ? (TablePanelEntity)Rows[i] : Columns[i];
+                    if (!e.Visible || e.Style == TablePanelEntityStyle.Absolute || e.Style == TablePanelEntityStyle.AutoSize || atLeast[i])
+                        continue;
+                    if (share > 0 && room * Math.Max(0f, e.Size) / share < least[i])
+                    {
+                        atLeast[i] = again = true;
+                        room = Math.Max(0, room - least[i]);
+                        share -= Math.Max(0f, e.Size);
+                    }
+                }
+            }
             for (int i = 0; i < n; i++)
             {
                 var e = rows ? (TablePanelEntity)Rows[i] : Columns[i];
                 if (!e.Visible || e.Style == TablePanelEntityStyle.Absolute || e.Style == TablePanelEntityStyle.AutoSize)
                     continue;
-                sizes[i] = relTotal > 0 ? (int)(left * Math.Max(0f, e.Size) / relTotal) : 0;
+                sizes[i] = atLeast[i] ? least[i] : share > 0 ? (int)(room * Math.Max(0f, e.Size) / share) : 0;
                 given += sizes[i];
                 last = i;
             }
@@ -273,6 +307,9 @@ namespace DevExpress.Utils.Layout
             if (c.Dock == DockStyle.Fill || (c.Dock == DockStyle.None && c.Anchor == defaultAnchor && !c.AutoSize))
             {
                 setBounds(c, inner);
+                // A control that keeps its own height (a one-line editor) is centred in its row, level with its label.
+                if (c.Height < inner.Height)
+                    setBounds(c, new Rectangle(inner.Left, inner.Top + (inner.Height - c.Height) / 2, inner.Width, c.Height));
                 return;
             }
             var size = c.AutoSize ? c.GetPreferredSize(Size.Empty) : c.Size;
