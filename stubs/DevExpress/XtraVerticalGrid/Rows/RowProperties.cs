@@ -52,7 +52,10 @@ namespace DevExpress.XtraVerticalGrid.Rows
             }
         }
 
-        public string ToolTip { get; set; }
+        // Never null, like the caption: a null set gives the empty text.
+        public string ToolTip { get => toolTip; set => toolTip = value ?? string.Empty; }
+
+        private string toolTip = string.Empty;
 
         public bool ReadOnly { get; set; }
 
