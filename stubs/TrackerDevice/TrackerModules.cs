@@ -19,6 +19,8 @@ namespace TrackerDevice
         private const ushort Fix = 10;
         private const ushort ModuleIdCount = 21;
         private const ushort UmAnalog = 35;
+        private const ushort KInpOutCount = 36;
+        private const ushort KDevVer = 37;
 
         private class Module
         {
@@ -45,7 +47,9 @@ namespace TrackerDevice
             new Module(58, 1),                                  // ecoevents (economy's events)
             new Module(10, 3, (Send, 4), (Receive, 4)),         // events: four sent, four received
             new Module(29, 1),                                  // adaptive (its parameter lists serve the events page)
-            new Module(4, 2, (Fix, 4)),                         // discrete_inputs: four
+            // discrete_inputs: three; the page takes kDevVer as the count and kInpOutCount as the mask
+            // of the inputs' numbers (CreateAndFillSupportedInputs)
+            new Module(4, 2, (Fix, 3), (KDevVer, 3), (KInpOutCount, 7)),
             new Module(5, 2, (Fix, 2)),                         // discrete_outputs: two
             new Module(6, 1),                                   // analog_input
             new Module(20, 3, (ModuleIdCount, 4), (UmAnalog, 4)), // universal_inputs: four

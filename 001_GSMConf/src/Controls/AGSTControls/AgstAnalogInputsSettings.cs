@@ -52,6 +52,7 @@ namespace GSMConf.Controls.AGSTControls
             if (agDevice.DeviceReadType.Type == DeviceReadType.Reconnect)
             {
                 agDevice.InputControlsList.Add(this);
+                invoker.mainForm.ProfileManagerSession.CommunicationControlSession.AddCommunicationControls(agDevice, new UserControlAnalogInputs(agDevice, baseLogger, config, invoker, appConfig, version, this));
             }
         }
         public BaseConfig MainConfig => config;

@@ -102,7 +102,8 @@ namespace GSMConf.Controls.AGSTControls
             mask_manual.Mask.EditMask = "([0-9]*([.]?|[,]?)[0-9]*)";
             gcCoeff.ColumnEdit = mask_manual;
            // Only a native device registers this page as an input control.
-           if (agDevice.DeviceReadType.Type == DeviceReadType.NativeDevice) { agDevice.InputControlsList.Add(this); }
+           if (agDevice.DeviceReadType.Type == DeviceReadType.NativeDevice) { agDevice.InputControlsList.Add(this);
+             invoker.mainForm.ProfileManagerSession.CommunicationControlSession.AddCommunicationControls(agDevice, new UserControlOutput(agDevice, logger, config, invoker, appConfig, version, this)); }
         }
 
         private void rieCbActions_EditValueChanged(object sender, EventArgs e)

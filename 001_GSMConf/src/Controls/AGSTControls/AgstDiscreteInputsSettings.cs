@@ -97,7 +97,10 @@ namespace GSMConf.Controls.AGSTControls
             // The panel joins the input-control list only when the device is reading the main
             // config.
             if (agDevice.DeviceReadType.Type == DeviceReadType.MainConfig)
+            {
                 agDevice.InputControlsList.Add(this);
+                invoker.mainForm.ProfileManagerSession.CommunicationControlSession.AddCommunicationControls(agDevice, new UserControlDiscreteInputs(agDevice, logger, config, invoker, appConfig, version, this));
+            }
 
             // Inputs that already have a logging period of 1 to 3600 get their linked analogue
             // input switched to digital use on creation.

@@ -132,6 +132,7 @@ namespace GSMConf.Controls.AGSTControls
             if (agDevice.DeviceReadType.Type == DeviceReadType.Simple)
             {
                 agDevice.InputControlsList.Add(this);
+                invoker.mainForm.ProfileManagerSession.CommunicationControlSession.AddCommunicationControls(agDevice, new UserControlUniversalInputs(agDevice, logger, config, invoker, appConfig, version, this));
             }
         }
 

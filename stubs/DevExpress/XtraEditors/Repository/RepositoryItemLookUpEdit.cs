@@ -79,11 +79,15 @@ namespace DevExpress.XtraEditors.Repository
             return GetDisplayValueByKeyValue(editValue);
         }
 
-        // Keys match when equal, also when boxed as different numeric or enum types.
+        // Keys match when equal, also when boxed as different numeric or enum types (a char as its code).
         static bool KeysEqual(object a, object b)
         {
             if (Equals(a, b))
                 return true;
+            if (a is char ca)
+                a = (int)ca;
+            if (b is char cb)
+                b = (int)cb;
             if (!(a is IConvertible) || !(b is IConvertible) || a is string || b is string)
                 return false;
             try
