@@ -56,7 +56,21 @@ namespace TrackerDevice
             new Module(39, 4, (Nmb, 8)),                        // modbus_params: eight slots
             new Module(43, 1, (ModuleIdCount, 2)),              // can: two
             new Module(63, 1),                                  // file_manager
-            new Module(73, 1)                                   // allcontrol
+            new Module(73, 1),                                  // allcontrol
+            new Module(14, 1),                                  // voice
+            new Module(15, 1),                                  // rs232
+            new Module(16, 1),                                  // rs485
+            new Module(22, 1),                                  // wifi
+            new Module(23, 1),                                  // ntptime
+            new Module(24, 1),                                  // tacho
+            new Module(64, 1),                                  // can_filters
+            new Module(65, 1),                                  // can_discr_params
+            new Module(66, 1),                                  // can_level_params
+            new Module(67, 1),                                  // can_long_params
+            new Module(68, 1),                                  // can_generic_params
+            new Module(69, 1),                                  // can_service
+            new Module(70, 1),                                  // canerror
+            new Module(71, 1)                                   // canreq
         };
 
         private static readonly Module[] Loader =
