@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors
 {
     public class PopupBaseEdit : ButtonEdit
     {
-        ToolStripDropDown dropDown;
+        PopupDropDown dropDown;
         PopupCloseMode closeMode;
 
         public override string EditorTypeName => "PopupBaseEdit";
@@ -64,7 +64,7 @@ namespace DevExpress.XtraEditors
             else
                 content.Width = width;
             var host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true, DropShadowEnabled = Properties.ShowPopupShadow };
+            dropDown = new PopupDropDown { Padding = Padding.Empty, AutoClose = true, DropShadowEnabled = Properties.ShowPopupShadow };
             dropDown.Items.Add(host);
             closeMode = PopupCloseMode.Normal;
             dropDown.Closed += OnDropDownClosed;
@@ -95,7 +95,7 @@ namespace DevExpress.XtraEditors
             if (!IsPopupOpen)
                 return;
             closeMode = mode;
-            dropDown.Close();
+            dropDown.Dismiss();
         }
 
         void OnDropDownClosed(object sender, ToolStripDropDownClosedEventArgs e)
@@ -124,6 +124,7 @@ namespace DevExpress.XtraEditors
                 var d = dropDown;
                 dropDown = null;
                 d.Closed -= OnDropDownClosed;
+                d.Dismiss();
                 d.Dispose();
             }
             base.Dispose(disposing);

@@ -290,6 +290,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 LayoutChanged();
                 return;
             }
+            // A refresh that leaves the rows in place (a page's status poll) keeps the open editor.
+            if (ActiveEditor != null && display.RowCount == DisplayRowCount)
+            {
+                display.Invalidate();
+                return;
+            }
             syncing = true;
             try
             {
