@@ -359,9 +359,17 @@ namespace DevExpress.XtraVerticalGrid
             syncing = true;
             try
             {
-                HideEditor();
+                var shown = lines.Select(l => l.Properties).ToList();
                 lines.Clear();
                 AddLines(Rows, 0);
+                // A refresh that leaves the rows and records in place (a page's status poll) keeps the open editor.
+                if (ActiveEditor != null && display.RowCount == lines.Count && display.ColumnCount == Math.Max(RecordCount, 1)
+                    && lines.Select(l => l.Properties).SequenceEqual(shown))
+                {
+                    display.Invalidate();
+                    return;
+                }
+                HideEditor();
                 display.CurrentCell = null;
                 display.RowCount = 0;
                 int records = RecordCount;
