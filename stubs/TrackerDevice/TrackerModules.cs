@@ -17,6 +17,9 @@ namespace TrackerDevice
         private const ushort Send = 8;
         private const ushort Receive = 9;
         private const ushort Fix = 10;
+        private const ushort DataCount = 11;
+        private const ushort CList = 4;
+        private const ushort CanComIn = 19;
         private const ushort ModuleIdCount = 21;
         private const ushort UmAnalog = 35;
         private const ushort KInpOutCount = 36;
@@ -58,16 +61,16 @@ namespace TrackerDevice
             new Module(63, 1),                                  // file_manager
             new Module(73, 1),                                  // allcontrol
             new Module(14, 1),                                  // voice
-            new Module(15, 1),                                  // rs232
-            new Module(16, 1),                                  // rs485
+            new Module(15, 2, (DataCount, 1)),                  // rs232: one port (version 2: IGLA sensors)
+            new Module(16, 2, (Nmb, 1)),                        // rs485: one bus (version 2: the bus grid)
             new Module(22, 1),                                  // wifi
             new Module(23, 1),                                  // ntptime
-            new Module(24, 1),                                  // tacho
-            new Module(64, 1),                                  // can_filters
-            new Module(65, 1),                                  // can_discr_params
-            new Module(66, 1),                                  // can_level_params
-            new Module(67, 1),                                  // can_long_params
-            new Module(68, 1),                                  // can_generic_params
+            new Module(24, 2),                                  // tacho (version 2: TACHOSTATE)
+            new Module(64, 1, (CList, 4)),                      // can_filters: four
+            new Module(65, 1, (ModuleIdCount, 4)),              // can_discr_params: four
+            new Module(66, 1, (CList, 4)),                      // can_level_params: four
+            new Module(67, 1, (CanComIn, 4)),                   // can_long_params: four
+            new Module(68, 1, (CList, 4)),                      // can_generic_params: four
             new Module(69, 1),                                  // can_service
             new Module(70, 1),                                  // canerror
             new Module(71, 1)                                   // canreq

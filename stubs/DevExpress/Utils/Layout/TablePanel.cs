@@ -112,7 +112,21 @@ namespace DevExpress.Utils.Layout
                 PerformLayout();
         }
 
-        Cell CellOf(Control control) => cells.TryGetValue(control, out var c) ? c : Cell.Default;
+        // A cell past the last row or column (a designer that kept the index of a removed column)
+        // is taken as the last one.
+        Cell CellOf(Control control)
+        {
+            var c = cells.TryGetValue(control, out var found) ? found : Cell.Default;
+            if ((Rows == null || c.Row < Rows.Count || Rows.Count == 0) && (Columns == null || c.Column < Columns.Count || Columns.Count == 0))
+                return c;
+            return new Cell
+            {
+                Row = Math.Min(c.Row, Math.Max(0, Rows.Count - 1)),
+                Column = Math.Min(c.Column, Math.Max(0, Columns.Count - 1)),
+                RowSpan = c.RowSpan,
+                ColumnSpan = c.ColumnSpan
+            };
+        }
 
         // The size a control asks for in its cell, with its margins: its preferred size when
         // auto-sized, else its own size (not the size this panel stretched it to).
