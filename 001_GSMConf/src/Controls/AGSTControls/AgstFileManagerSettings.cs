@@ -967,12 +967,12 @@ namespace GSMConf.Controls.AGSTControls
             // Both paths are normalised first, so ".." parts are resolved. The separator added to
             // the base stops a sibling such as "...\FILES\1234" from matching a base of
             // "...\FILES\123". The equality branch accepts the base folder itself, with or without
-            // a trailing backslash. Case is ignored, as it is in Windows paths.
+            // a trailing separator. Case is ignored, as it is in Windows paths.
             string basePath = Path.GetFullPath(_basePath);
             string fullPath = Path.GetFullPath(path);
-            string baseWithSeparator = basePath.TrimEnd('\\') + "\\";
+            string baseWithSeparator = basePath.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             return fullPath.StartsWith(baseWithSeparator, StringComparison.OrdinalIgnoreCase)
-                || string.Equals(fullPath.TrimEnd('\\'), basePath.TrimEnd('\\'), StringComparison.OrdinalIgnoreCase);
+                || string.Equals(fullPath.TrimEnd(Path.DirectorySeparatorChar), basePath.TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase);
         }
 
         private async void simpleButton1_Click(object sender, EventArgs e)
