@@ -15,7 +15,6 @@ namespace GSMConf.Domain.Device
         RS232,
         Remote,
         BootStrap,
-        Comparison,
 
         AgDevice = Profile,
         AGS32 = Profile,
@@ -23,6 +22,7 @@ namespace GSMConf.Domain.Device
         Cache = Profile,
         CATALOG = Profile,
         CFG = Profile,
+        Comparison = Profile,
         ConfigDevice = Profile,
         ConfigProfile = Profile,
         Dev = Profile,
