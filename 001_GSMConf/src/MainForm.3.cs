@@ -42,14 +42,14 @@ namespace GSMConf
             // When a path is given, no dialog is shown and that file is written directly.
             if (string.IsNullOrEmpty(filepath))
             {
-                // The name is the serial up to its first '_', followed by the current time twice
+                // The name is the serial up to its first '_', followed by the current date and time
                 // and the profile extension.
-                var filenamedType = $"{dev.serial.Split('_').First()}_{now}_{now}.{ConfiguratorTypeConstant.FormatProfile}";
+                var filenamedType = $"{dev.serial.Split('_').First()}_{now:yyMMdd}_{now:HHmmss}{ConfiguratorTypeConstant.FormatProfile}";
                 var dirThisToSave = string.Join(@"\", filenamedType.Split('\\').RemoveAt(filenamedType.Split('\\').Length - 1));
                 var fileOpenDialog = new FileDialogCustom.SaveFileDialogManager(agk, FileDialogCustom.IdentifierDialogIndex.Position15,
                     dirThisToSave);
                 var sfd = fileOpenDialog.GetSaveFileDialog();
-                sfd.Filter = $"{ConfiguratorTypeConstant.FormatProfile} (*.{ConfiguratorTypeConstant.FormatProfile})|*.{ConfiguratorTypeConstant.FormatProfile}";
+                sfd.Filter = $"{ConfiguratorTypeConstant.FormatProfile} (*{ConfiguratorTypeConstant.FormatProfile})|*{ConfiguratorTypeConstant.FormatProfile}";
                 sfd.FileName = filenamedType;
 
                 // Cancel returns null, so callers must treat null as "not saved".
@@ -79,7 +79,7 @@ namespace GSMConf
         internal string SaveBinProfileDialog(DeviceProfileContent dev, string filepath, string fullpath, bool fileIsOpen= false)
         {
             var now = DateTime.Now;
-            var filenamedType = $"{filepath.Split('_').First()}_{now}_{now}.{ConfiguratorTypeConstant.FormatProfile}";
+            var filenamedType = $"{filepath.Split('_').First()}_{now:yyMMdd}_{now:HHmmss}{ConfiguratorTypeConstant.FormatProfile}";
             if (!fileIsOpen)
             {
                 // The dialog starts in the folder of fullpath, which is everything before its last
@@ -88,7 +88,7 @@ namespace GSMConf
                 var fileOpenDialog = new FileDialogCustom.SaveFileDialogManager(agk, FileDialogCustom.IdentifierDialogIndex.Position14,
                     dirThisToSave);
                 var sfd = fileOpenDialog.GetSaveFileDialog();
-                sfd.Filter = $"{ConfiguratorTypeConstant.FormatProfile} (*.{ConfiguratorTypeConstant.FormatProfile})|*.{ConfiguratorTypeConstant.FormatProfile}";
+                sfd.Filter = $"{ConfiguratorTypeConstant.FormatProfile} (*{ConfiguratorTypeConstant.FormatProfile})|*{ConfiguratorTypeConstant.FormatProfile}";
                 sfd.FileName = filenamedType;
 
                 if (sfd.ShowDialog() == DialogResult.Cancel)
@@ -126,10 +126,10 @@ namespace GSMConf
             if (!string.IsNullOrEmpty(custompath))
             {
                 // The folder of custompath is kept, and its name prefix gets fresh timestamps. For
-                // example, "C:\p\ABC_old" becomes "C:\p\ABC_{now}_{now}" with the profile
+                // example, "C:\p\ABC_old" becomes "C:\p\ABC_<yyMMdd>_<HHmmss>" with the profile
                 // extension.
                 writedir = Path.Combine(Path.GetDirectoryName(custompath),
-                    $"{Path.GetFileName(custompath).Split('_').First()}_{now}_{now}.{ConfiguratorTypeConstant.FormatProfile}");
+                    $"{Path.GetFileName(custompath).Split('_').First()}_{now:yyMMdd}_{now:HHmmss}{ConfiguratorTypeConstant.FormatProfile}");
             }
             else
             {
@@ -137,11 +137,11 @@ namespace GSMConf
                 // types keep the whole serial.
                 if (dev.DeviceReadType.Type == DeviceReadType.ReadProfile)
                 {
-                    writedir = Path.Combine(writedir, $"{ dev.serial.Split('_').First()}_{now}_{now}.{ConfiguratorTypeConstant.FormatProfile}");
+                    writedir = Path.Combine(writedir, $"{ dev.serial.Split('_').First()}_{now:yyMMdd}_{now:HHmmss}{ConfiguratorTypeConstant.FormatProfile}");
                     }
                 else
                 {
-                    writedir = Path.Combine(writedir, $"{dev.serial}_{now}_{now}.{ConfiguratorTypeConstant.FormatProfile}");
+                    writedir = Path.Combine(writedir, $"{dev.serial}_{now:yyMMdd}_{now:HHmmss}{ConfiguratorTypeConstant.FormatProfile}");
                 }
             }
 
