@@ -19,6 +19,8 @@ namespace TrackerDevice
         private const ushort Fix = 10;
         private const ushort ModuleIdCount = 21;
         private const ushort UmAnalog = 35;
+        private const ushort KInpOutCount = 36;
+        private const ushort KDevVer = 37;
 
         private class Module
         {
@@ -45,14 +47,30 @@ namespace TrackerDevice
             new Module(58, 1),                                  // ecoevents (economy's events)
             new Module(10, 3, (Send, 4), (Receive, 4)),         // events: four sent, four received
             new Module(29, 1),                                  // adaptive (its parameter lists serve the events page)
-            new Module(4, 2, (Fix, 4)),                         // discrete_inputs: four
+            // discrete_inputs: three; the page takes kDevVer as the count and kInpOutCount as the mask
+            // of the inputs' numbers (CreateAndFillSupportedInputs)
+            new Module(4, 2, (Fix, 3), (KDevVer, 3), (KInpOutCount, 7)),
             new Module(5, 2, (Fix, 2)),                         // discrete_outputs: two
             new Module(6, 1),                                   // analog_input
             new Module(20, 3, (ModuleIdCount, 4), (UmAnalog, 4)), // universal_inputs: four
             new Module(39, 4, (Nmb, 8)),                        // modbus_params: eight slots
             new Module(43, 1, (ModuleIdCount, 2)),              // can: two
             new Module(63, 1),                                  // file_manager
-            new Module(73, 1)                                   // allcontrol
+            new Module(73, 1),                                  // allcontrol
+            new Module(14, 1),                                  // voice
+            new Module(15, 1),                                  // rs232
+            new Module(16, 1),                                  // rs485
+            new Module(22, 1),                                  // wifi
+            new Module(23, 1),                                  // ntptime
+            new Module(24, 1),                                  // tacho
+            new Module(64, 1),                                  // can_filters
+            new Module(65, 1),                                  // can_discr_params
+            new Module(66, 1),                                  // can_level_params
+            new Module(67, 1),                                  // can_long_params
+            new Module(68, 1),                                  // can_generic_params
+            new Module(69, 1),                                  // can_service
+            new Module(70, 1),                                  // canerror
+            new Module(71, 1)                                   // canreq
         };
 
         private static readonly Module[] Loader =
