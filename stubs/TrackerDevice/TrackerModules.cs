@@ -73,7 +73,9 @@ namespace TrackerDevice
             new Module(68, 1, (CList, 4)),                      // can_generic_params: four
             new Module(69, 1),                                  // can_service
             new Module(70, 1),                                  // canerror
-            new Module(71, 1)                                   // canreq
+            // canreq: its list names no count parameter, so the count (4) goes under id 0; the program
+            // reads that id also as its second-set flag and shows five rows
+            new Module(71, 1, (0, 4))
         };
 
         private static readonly Module[] Loader =
