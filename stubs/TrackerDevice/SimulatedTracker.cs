@@ -10,6 +10,8 @@
 //   GSMCONF_SIM_LOCKED    hex mask of locked functions GLOCK reports (default 0)
 //   GSMCONF_SIM_DIR       folder of its settings, clock, flash and records
 //                         (default <temp>/gsmconf-sim/<serial>)
+// In its boot loader the device is flashed by the USB loader stand-in (stubs/UsbFwLoader), another
+// process: they meet in that folder (bootloader, firmware.txt, firmware.bin; see LoaderMarker).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -29,13 +31,28 @@ namespace TrackerDevice
         /// </summary>
         private const string LoaderVersion = "ATBL";
 
+        /// <summary>
+        /// File in its folder while the boot loader runs (content: its bridge, ag or ftdi); the
+        /// USB loader finds the device by it and removes it to start the application.
+        /// </summary>
+        private const string LoaderMarker = "bootloader";
+
+        /// <summary>
+        /// The version of the firmware the USB loader wrote (beside it firmware.bin, the image).
+        /// </summary>
+        private const string FlashedVersionFile = "firmware.txt";
+
         private const int RebootMs = 3000;
         private const int MaxPieceData = 1024 - 7;
 
         private static readonly Lazy<SimulatedTracker> instance = new Lazy<SimulatedTracker>(Create);
 
         private readonly object sync = new object();
-        private readonly string firmware;
+        private readonly string deviceClass;
+        private readonly string madeFirmware;
+        private readonly string folder;
+        private readonly string bridge;
+        private string firmware;
         private readonly uint lockedFunctions;
         private readonly string clockPath;
         private readonly TrackerSettings settings;
@@ -70,7 +87,10 @@ namespace TrackerDevice
         private SimulatedTracker(string serial, string deviceClass, string version, uint locked, string folder)
         {
             Serial = serial;
-            firmware = deviceClass + "-" + version;
+            this.deviceClass = deviceClass;
+            madeFirmware = deviceClass + "-" + version;
+            this.folder = folder;
+            bridge = (Environment.GetEnvironmentVariable("GSMCONF_SIM_DEVICE") ?? "").Trim().ToLowerInvariant() == "ftdi" ? "ftdi" : "ag";
             lockedFunctions = locked;
             clockPath = Path.Combine(folder, "clock.txt");
             if (File.Exists(clockPath))
@@ -82,6 +102,9 @@ namespace TrackerDevice
             records = new TrackerRecords(Path.Combine(folder, "records.bin"), Now().UtcDateTime);
             if (isNew)
                 flash.Write(@"SPI\LOG\TRACK.CSV", Encoding.ASCII.GetBytes(TrackText()));
+            // Powered on, it starts its application, not the boot loader.
+            File.Delete(Path.Combine(folder, LoaderMarker));
+            firmware = Flashed();
             Log("boot " + firmware + " serial " + Serial);
         }
 
@@ -212,9 +235,19 @@ namespace TrackerDevice
         private void Tick()
         {
             var now = DateTime.UtcNow;
+            // The USB loader removed the marker: it asks the boot loader to start the application.
+            if (inLoader && !rebootInto.HasValue && !File.Exists(Path.Combine(folder, LoaderMarker)))
+                ScheduleReboot(false, false);
             if (rebootInto.HasValue && now >= rebootDue)
             {
                 inLoader = rebootInto.Value;
+                if (inLoader)
+                    File.WriteAllText(Path.Combine(folder, LoaderMarker), bridge);
+                else
+                {
+                    File.Delete(Path.Combine(folder, LoaderMarker));
+                    firmware = Flashed();
+                }
                 rebootInto = null;
                 generation++;
                 rebootUntil = rebootDue.AddMilliseconds(RebootMs);
@@ -225,6 +258,24 @@ namespace TrackerDevice
                 settings.Save();
                 Log(inLoader ? "boot loader " + LoaderVersion : "boot " + firmware + " serial " + Serial);
             }
+        }
+
+        /// <summary>
+        /// The firmware it runs: the one the USB loader wrote last (firmware.txt: the firmware
+        /// file's version, e.g. COM_-13.31), else the one it was made with. A firmware of its family
+        /// (its class starts with the firmware's name before '-') keeps its class with the
+        /// firmware's version number: COM_-13.31 makes a COM_12HZ report COM_12HZ-13.31.
+        /// </summary>
+        private string Flashed()
+        {
+            var path = Path.Combine(folder, FlashedVersionFile);
+            var written = File.Exists(path) ? File.ReadAllText(path).Trim() : "";
+            var dash = written.IndexOf('-');
+            if (written.Length == 0)
+                return madeFirmware;
+            if (dash > 0 && deviceClass.StartsWith(written.Substring(0, dash), StringComparison.OrdinalIgnoreCase))
+                return deviceClass + written.Substring(dash);
+            return written;
         }
 
         private void Answer(List<Packet> frame)
