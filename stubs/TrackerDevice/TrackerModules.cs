@@ -54,7 +54,9 @@ namespace TrackerDevice
             // of the inputs' numbers (CreateAndFillSupportedInputs)
             new Module(4, 2, (Fix, 3), (KDevVer, 3), (KInpOutCount, 7)),
             new Module(5, 2, (Fix, 2)),                         // discrete_outputs: two
-            new Module(6, 1),                                   // analog_input
+            // analog_input: two; its list names no count parameter, so the count goes under id 0 (read
+            // also as the second-set flag: the page shows three rows)
+            new Module(6, 1, (0, 2)),
             new Module(20, 3, (ModuleIdCount, 4), (UmAnalog, 4)), // universal_inputs: four
             new Module(39, 4, (Nmb, 8)),                        // modbus_params: eight slots
             new Module(43, 1, (ModuleIdCount, 2)),              // can: two

@@ -208,7 +208,7 @@ namespace DevExpress.XtraTreeList
             }
             ShowNodes();
             var refocus = focusedKey != null ? FindNodeByKeyID(focusedKey) : focusedId >= 0 ? FindNode(n => n.Id == focusedId) : null;
-            SetFocus(refocus ?? Nodes.FirstNode, false);
+            SetFocus(refocus ?? Nodes.FirstNode, refocus == null);
         }
 
         private object KeyOf(TreeListNode node) => string.IsNullOrEmpty(KeyFieldName) ? null : ListSourceAccess.GetValue(node.Record, KeyFieldName);

@@ -14,7 +14,7 @@ namespace GSMConf.Configs.AGST
         private readonly ILogger<AgstAnalogInputsConfig> logger;
 
         [CommandList( InBlockCommand = CmdInBlockIndex.Control, ControlParamType = HardModuleParamType.Localization)]
-        public BindingList<AnalogInput> analogInputs { get; set; }
+        public BindingList<AnalogInput> analogInputs { get; set; } = new BindingList<AnalogInput>();
 
         [CommandId("PERIODANALOG"), DefaultValue(3600)]
         public int period { get; set; }

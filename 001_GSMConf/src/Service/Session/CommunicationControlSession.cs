@@ -38,11 +38,17 @@ namespace GSMConf.Service.Session
         }
 
         /// <summary>
-        /// Панели связи устройства; null, если их нет
+        /// Панели связи устройства (список заводится при первом запросе: "Все настройки" берут его
+        /// один раз и обходят без проверки, в том числе у профиля без панелей)
         /// </summary>
         public List<IModuleControl> GetCommunicationControls(IAGDevice agDevice)
         {
-            return _communicationControls.TryGetValue(agDevice, out var controls) ? controls : null;
+            if (!_communicationControls.TryGetValue(agDevice, out var controls))
+            {
+                controls = new List<IModuleControl>();
+                _communicationControls[agDevice] = controls;
+            }
+            return controls;
         }
 
         public void SetUserControlGns(IAGDevice agDevice, UserControlGns userControlGns)
