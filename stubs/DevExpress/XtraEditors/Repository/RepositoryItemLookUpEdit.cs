@@ -79,16 +79,19 @@ namespace DevExpress.XtraEditors.Repository
             return GetDisplayValueByKeyValue(editValue);
         }
 
-        // Keys match when equal, also when boxed as different numeric or enum types (a char as its code).
+        // Keys match when equal, also when boxed as different numeric or enum types (a char as its code);
+        // a string matches a key of another type by the key's text (a mode "1" stored as text, key 1).
         static bool KeysEqual(object a, object b)
         {
             if (Equals(a, b))
                 return true;
+            if (a is string || b is string)
+                return Convert.ToString(a, System.Globalization.CultureInfo.InvariantCulture) == Convert.ToString(b, System.Globalization.CultureInfo.InvariantCulture);
             if (a is char ca)
                 a = (int)ca;
             if (b is char cb)
                 b = (int)cb;
-            if (!(a is IConvertible) || !(b is IConvertible) || a is string || b is string)
+            if (!(a is IConvertible) || !(b is IConvertible))
                 return false;
             try
             {

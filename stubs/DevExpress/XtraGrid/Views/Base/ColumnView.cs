@@ -343,14 +343,15 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (column == null)
                 return string.Empty;
-            return GetDisplayText(column, GetRowCellValue(rowHandle, column), GetDataSourceRowIndex(rowHandle));
+            return GetDisplayText(column, GetRowCellValue(rowHandle, column), GetDataSourceRowIndex(rowHandle), GetRowCellRepositoryItem(rowHandle, column));
         }
 
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName));
 
-        internal string GetDisplayText(GridColumn column, object value, int listSourceIndex)
+        // A cell shows its value through the editor it gets (CustomRowCellEdit may give it another than the column's).
+        internal string GetDisplayText(GridColumn column, object value, int listSourceIndex, RepositoryItem cellEdit = null)
         {
-            string text = !column.DisplayFormat.IsEmpty ? column.DisplayFormat.GetDisplayText(value) : column.RealColumnEdit.GetDisplayText(value);
+            string text = !column.DisplayFormat.IsEmpty ? column.DisplayFormat.GetDisplayText(value) : (cellEdit ?? column.RealColumnEdit).GetDisplayText(value);
             if (CustomColumnDisplayText != null)
             {
                 var e = new CustomColumnDisplayTextEventArgs(column, value, text, listSourceIndex);
