@@ -7,7 +7,7 @@
 // a control docked Fill, or left at the default anchor and not auto-sized, fills its cell,
 // otherwise it keeps its size and is placed by its Anchor (a filling control that keeps its own
 // height is centred in the row). Hidden rows and columns take no space
-// and hide their controls.
+// and hide their controls. An auto-sized panel gives each row its content's height.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -277,7 +277,8 @@ namespace DevExpress.Utils.Layout
                 return;
             var area = DisplayRectangle;
             var widths = Measure(false, area.Width, false);
-            var heights = Measure(true, area.Height, false);
+            // An auto-sized panel takes its height from its rows, so each row is as high as its content.
+            var heights = Measure(true, area.Height, AutoSize);
             var xs = Offsets(widths, area.Left);
             var ys = Offsets(heights, area.Top);
             foreach (Control c in Controls)
