@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using System.Threading.Tasks;
-using DevExpress.Utils;
 using GSMConf.Domain.Session;
 using GSMConf.Domain.Version;
 using Newtonsoft.Json;
@@ -545,17 +543,6 @@ namespace GSMConf.Domain
         public void NotifyConfigChanged(string propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
-
-        /// <summary>
-        /// Makes the default fonts of the controls follow largeFont.
-        /// </summary>
-        public Task DefaultFontSettingsAsync()
-        {
-            bool large = largeFont == true;
-            AppearanceObject.DefaultFont = large ? FontParameter.BigFont : FontParameter.LittleFont;
-            AppearanceObject.DefaultMenuFont = large ? FontParameter.BigMenuFont : FontParameter.LittleMenuFont;
-            return Task.CompletedTask;
         }
 
         public void Save()

@@ -141,7 +141,7 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         readonly AppearanceObject owner;
-        internal bool useBackColor, useForeColor, useBorderColor, useFont, useTextOptions, useImage;
+        internal bool useBackColor, useForeColor, useBorderColor, useFont, useTextOptions;
         bool highPriority;
 
         internal AppearanceOptions(AppearanceObject owner)
@@ -160,7 +160,6 @@ namespace DevExpress.Utils
         public bool UseBorderColor { get => useBorderColor; set => SetUse(ref useBorderColor, value); }
         public bool UseFont { get => useFont; set => SetUse(ref useFont, value); }
         public bool UseTextOptions { get => useTextOptions; set => SetUse(ref useTextOptions, value); }
-        public bool UseImage { get => useImage; set => SetUse(ref useImage, value); }
         public bool HighPriority { get => highPriority; set => SetUse(ref highPriority, value); }
 
         internal void Assign(AppearanceOptions source)
@@ -170,7 +169,6 @@ namespace DevExpress.Utils
             useBorderColor = source.useBorderColor;
             useFont = source.useFont;
             useTextOptions = source.useTextOptions;
-            useImage = source.useImage;
             highPriority = source.highPriority;
         }
     }

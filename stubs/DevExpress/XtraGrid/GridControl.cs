@@ -19,8 +19,6 @@ namespace DevExpress.XtraGrid
 
         public const int NewItemRowHandle = int.MinValue + 1;
 
-        public const int AutoFilterRowHandle = int.MinValue + 2;
-
         private readonly GridDisplay display;
         private object dataSource;
         private string dataMember = string.Empty;
@@ -138,8 +136,6 @@ namespace DevExpress.XtraGrid
         public DefaultBoolean UseDirectXPaint { get; set; } = DefaultBoolean.Default;
 
         public bool UseEmbeddedNavigator { get; set; }
-
-        public bool ShowOnlyPredefinedDetails { get; set; }
 
         /// <summary>Reads the rows again from the data source.</summary>
         public void RefreshDataSource() => mainView?.RefreshData();

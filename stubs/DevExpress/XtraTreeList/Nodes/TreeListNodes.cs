@@ -22,8 +22,6 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public TreeListNode FirstNode => nodes.Count > 0 ? nodes[0] : null;
 
-        public TreeListNode LastNode => nodes.Count > 0 ? nodes[nodes.Count - 1] : null;
-
         internal void Add(TreeListNode node)
         {
             node.ParentNode = parent;

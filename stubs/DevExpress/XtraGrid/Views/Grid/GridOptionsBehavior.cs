@@ -10,7 +10,5 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
 
         public GridEditingMode EditingMode { get; set; }
-
-        public bool AutoPopulateColumns { get; set; } = true;
     }
 }

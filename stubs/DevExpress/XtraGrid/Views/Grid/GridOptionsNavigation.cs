@@ -7,7 +7,5 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool UseTabKey { get; set; } = true;
 
         public bool AutoFocusNewRow { get; set; }
-
-        public bool EnterMoveNextColumn { get; set; }
     }
 }

@@ -17,10 +17,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool ShowAutoFilterRow { get; set; }
 
-        public bool ShowHorizontalLines { get; set; } = true;
-
-        public bool ShowVerticalLines { get; set; } = true;
-
         public DefaultBoolean ShowErrorPanel { get; set; } = DefaultBoolean.Default;
 
         public bool ColumnAutoWidth { get; set; } = true;
@@ -30,9 +26,5 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowCellMerge { get; set; }
 
         public NewItemRowPosition NewItemRowPosition { get; set; }
-
-        public bool EnableAppearanceEvenRow { get; set; }
-
-        public bool EnableAppearanceOddRow { get; set; }
     }
 }

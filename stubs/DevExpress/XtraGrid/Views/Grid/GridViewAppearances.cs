@@ -7,19 +7,11 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
 
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
 
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
 
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
-
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
 
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
 

@@ -35,7 +35,5 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InDataRow => InRow && RowHandle >= 0;
 
         public bool InColumn => HitTest == GridHitTest.Column;
-
-        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
     }
 }
