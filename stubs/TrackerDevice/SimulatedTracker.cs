@@ -8,6 +8,8 @@
 //   GSMCONF_SIM_CLASS     device class, the firmware name before '-' (default COM_12HZ)
 //   GSMCONF_SIM_FIRMWARE  firmware version number (default 13.30)
 //   GSMCONF_SIM_LOCKED    hex mask of locked functions GLOCK reports (default 0)
+//   GSMCONF_SIM_SECURE    version of its security module (default 1; from 2 on it offers the
+//                         factory reset)
 //   GSMCONF_SIM_DIR       folder of its settings, clock, flash and records
 //                         (default <temp>/gsmconf-sim/<serial>)
 // In its boot loader the device is flashed by the USB loader stand-in (stubs/UsbFwLoader), another

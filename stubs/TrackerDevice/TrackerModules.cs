@@ -45,7 +45,7 @@ namespace TrackerDevice
             new Module(2, 10, (ClassArray, 2), (ClassList, 0)), // gsm: one modem with two SIM cards
             new Module(7, 7, (ClassArray, 3)),                  // servers: three
             new Module(8, 5),                                   // records
-            new Module(12, 1),                                  // secure (the author a written profile carries)
+            new Module(12, SecureVersion()),                    // secure (the author a written profile carries)
             new Module(9, 6),                                   // economy
             new Module(58, 1),                                  // ecoevents (economy's events)
             new Module(10, 3, (Send, 4), (Receive, 4)),         // events: four sent, four received
@@ -84,6 +84,15 @@ namespace TrackerDevice
         {
             new Module(50, 1)                                   // MODULE_BOOT
         };
+
+        /// <summary>
+        /// The security module's version: GSMCONF_SIM_SECURE, default 1; from 2 on the program offers
+        /// the factory reset.
+        /// </summary>
+        private static ushort SecureVersion()
+        {
+            return ushort.TryParse(Environment.GetEnvironmentVariable("GSMCONF_SIM_SECURE"), out var version) ? version : (ushort)1;
+        }
 
         /// <summary>
         /// MODULES_RESP bodies: whole records, at most maxBody bytes each.
