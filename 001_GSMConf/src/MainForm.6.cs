@@ -96,7 +96,8 @@ public partial class MainForm : XtraForm
         // Creates the folder first so the shell has something to open. This does nothing if the
         // folder exists.
         Directory.CreateDirectory(agk.progLogPath);
-        Process.Start(agk.progLogPath);
+        if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            Process.Start(agk.progLogPath);
     }
 
     private void barButtonShowDevProfilesPath_ItemClick(object sender, ItemClickEventArgs e)
@@ -464,7 +465,8 @@ public partial class MainForm : XtraForm
     {
         logger.LogDebug(@"Событие открытия папки с профилями бинарных файлов Button_Click{item}", e.Item.Caption);
         Directory.CreateDirectory(agk.devDbfPath);
-        Process.Start(agk.devDbfPath);
+        if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            Process.Start(agk.devDbfPath);
     }
 
     private void barButtonCheckFwUpdata_ItemClick(object sender, ItemClickEventArgs e)
