@@ -1173,7 +1173,7 @@ namespace GSMConf {
             }
         }
         /// <summary>
-        ///   Находит локализованную строку, похожую на Binary data deletion is not supported by this type of equipment.
+        ///   Находит локализованную строку, похожую на Clearing the records is not allowed by the device licence.
         /// </summary>
         internal static string MainForm_barButtonClrRecords_DeleteBinDataImpossible {
             get {
