@@ -32,7 +32,8 @@ namespace GSMConf
         /// Connects a device the USB scan found: its transport in a scope of its own, the chat
         /// (which asks the device for its info at once), the device made for the firmware it
         /// reports, and its modules. The device is then listed and selected; the selection builds
-        /// its tree and closes init. On any failure init is closed and the scope released.
+        /// its tree and closes init. On any failure init is closed and the scope released. A device
+        /// in its boot loader is offered its firmware instead (UpdateDevice).
         /// </summary>
         private async Task ConnectDevice(IUSBDevice usbDevice, DevConfigInitial init)
         {
@@ -65,6 +66,13 @@ namespace GSMConf
 
                 var fw = new DeviceFirmware(chat.currentVersion.Version);
                 IAGDevice adev = IsDeviceSupported(fw) ? DeviceFactory.CreateDevice(deviceScope, fw, usbDevice.serial) : null;
+                // In its boot loader a device reports the bare loader name (ATBL): it is given its firmware.
+                if (adev == null && fw.versionNumber.Length == 0)
+                {
+                    deviceScope.Dispose();
+                    await UpdateDevice(init, fw.sourceVersion);
+                    return;
+                }
                 if (adev == null)
                 {
                     logger.LogError(ResourceTextUI.MainForm_ConnectDevice_UnsupportedDevise);
