@@ -78,15 +78,43 @@ namespace Squirrel
         }
 
         /// <summary>
-        /// Starts the running executable again with the same arguments and ends this process.
+        /// Starts the newest installed version with the same arguments and ends this process: as
+        /// Update.exe does, the program of the running one's name in the app-{version} folder of
+        /// the highest version beside the running program's folder, else the running program.
         /// </summary>
         public static void RestartApp()
         {
             var executable = Assembly.GetEntryAssembly().Location;
+            SemanticVersion newest = null;
+            foreach (var folder in Directory.GetDirectories(Path.GetDirectoryName(Path.GetDirectoryName(executable)), "app-*"))
+            {
+                var version = FolderVersion(folder);
+                var installed = Path.Combine(folder, Path.GetFileName(executable));
+                if (version > newest && File.Exists(installed))
+                {
+                    newest = version;
+                    executable = installed;
+                }
+            }
             var arguments = string.Join(" ", Environment.GetCommandLineArgs().Skip(1)
                 .Select(argument => "\"" + argument.Replace("\"", "\\\"") + "\""));
             Process.Start(new ProcessStartInfo(executable, arguments) { UseShellExecute = false });
             Environment.Exit(0);
+        }
+
+        /// <summary>
+        /// The version an app-{version} folder names, or null when its name holds none.
+        /// </summary>
+        private static SemanticVersion FolderVersion(string folder)
+        {
+            try
+            {
+                return new SemanticVersion(Path.GetFileName(folder).Substring(4));
+            }
+            catch (ArgumentException)
+            {
+                return null;
+            }
         }
 
         /// <summary>
