@@ -27,6 +27,11 @@ namespace GSMConf
         /// </summary>
         public DevExpress.XtraBars.BarItemLink cbDevicesListControl { get; set; }
 
+        /// <summary>
+        /// The live device chosen last in the device list: an applied profile's values go to it.
+        /// </summary>
+        public bool selected { get; set; }
+
         public DeviceStatus Status => devTransport is USBTransport usb
             ? (usb.state == AGUsbState.Disconnected ? DeviceStatus.Disconnected : DeviceStatus.Operable)
             : DeviceStatus.Profile;

@@ -250,6 +250,8 @@ namespace GSMConf
                 }
                 if (!(devItem.agDevice is ProfileAgDevice))
                 {
+                    foreach (ConnectedDeviceItem item in connectedDevices)
+                        item.selected = item == devItem;
                     InitDevState(devItem);
                     barBtnReadConfFromFile.Caption = ResourceTextUI.MainForm_CbDevices_barBtnReadConfFromFile_ApplayProfile;
                     browserMainUserControl1.SetOpenState(isOpenState: false);

@@ -670,7 +670,7 @@ namespace GSMConf {
                 List<CommandEntry> commands = null;
                
                 //Получение команд из профиля
-                var device = connectedDevices.Where(x => x == agw.EditValue).FirstOrDefault();
+                var device = connectedDevices.Where(x => x.selected).FirstOrDefault();
                 // The selected device provides the read commands. With no selected device, nothing
                 // is applied and 0 is returned.
                 if (device != null)  

@@ -274,12 +274,14 @@ namespace GSMConf
                 if (adev == null || !IsDeviceSupported(adev.fw))
                 {
                     deviceLogger.LogWarning(ResourceTextUI.MainForm_LoadProfile_UnsuppordAppThisProfile);
+                    init.CancelWithPriority("");
                     return;
                 }
 
                 if (!await adev.GetSupportedModules())
                 {
                     deviceLogger.LogWarning(ResourceTextUI.MainForm_LoadProfile_FiledLoadProfile);
+                    init.CancelWithPriority("");
                     return;
                 }
 

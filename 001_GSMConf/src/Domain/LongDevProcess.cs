@@ -76,12 +76,15 @@ namespace GSMConf.Domain
         }
 
         /// <summary>
-        /// The user closed the wait window: the work is cancelled and the process stops at once.
+        /// The user closed the wait window or the work failed: the work is cancelled, the wait
+        /// window closed (a process's own Stop may leave it open) and the process stops at once.
         /// </summary>
         public virtual void CancelWithPriority(string barStateLblMsg)
         {
             _devIsCancelWithpriority = true;
             _cancTocenSource?.Cancel();
+            FormClear();
+            _form.waitControl.Close();
             Stop(barStateLblMsg);
         }
 
