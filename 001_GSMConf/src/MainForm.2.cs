@@ -724,7 +724,6 @@ namespace GSMConf {
                 }
 
                 taskEntries.ForEach(x => { x.excludeReadCmd = true; }); 
-                commands?.ForEach(x => x.command = x.command + "?");
                 if (taskEntries != null && commands != null) 
                 {
                     //Находим соответствие по команде без параметров (baseCommand) AT+GBON? = AT+GBON=1;
