@@ -503,7 +503,7 @@ namespace GSMConf
                     {
                         var valueless = new List<MultiCommandTaskEntry>();
                         DevConfigWrite.MakeNodeCommandsForWrite(val.agDevice.viewInfo.moduleTree, valueless);
-                        byte[] data = DeviceProfile.GetProfileBytes(val.agDevice, valueless);
+                        byte[] data = DeviceProfile.GetProfileBytes(val.agDevice, valueless, false);
                         // result stays null when building or saving throws, so the path, icon and
                         // device flag below are left unchanged.
                         result = SaveBinProfileToFolder(val.agDevice, data);

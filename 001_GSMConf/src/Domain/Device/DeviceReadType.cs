@@ -8,7 +8,6 @@ namespace GSMConf.Domain.Device
     /// </summary>
     public enum DeviceReadType
     {
-        None,
         Device,
         Profile,
         BLE,
@@ -71,6 +70,7 @@ namespace GSMConf.Domain.Device
         LiveData = Device,
         MainConfig = Device,
         NativeDevice = Device,
+        None = Device,
         OneDimensional = Device,
         Online = Device,
         OnlyMode = Device,
