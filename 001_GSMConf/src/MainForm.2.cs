@@ -670,7 +670,7 @@ namespace GSMConf {
                 List<CommandEntry> commands = null;
                
                 //Получение команд из профиля
-                var device = connectedDevices.Where(x => x == agw.EditValue).FirstOrDefault();
+                var device = connectedDevices.Where(x => x.selected).FirstOrDefault();
                 // The selected device provides the read commands. With no selected device, nothing
                 // is applied and 0 is returned.
                 if (device != null)  
@@ -724,7 +724,6 @@ namespace GSMConf {
                 }
 
                 taskEntries.ForEach(x => { x.excludeReadCmd = true; }); 
-                commands?.ForEach(x => x.command = x.command + "?");
                 if (taskEntries != null && commands != null) 
                 {
                     //Находим соответствие по команде без параметров (baseCommand) AT+GBON? = AT+GBON=1;

@@ -8,7 +8,6 @@ namespace GSMConf.Domain.Device
     /// </summary>
     public enum DeviceReadType
     {
-        None,
         Device,
         Profile,
         BLE,
@@ -42,6 +41,7 @@ namespace GSMConf.Domain.Device
         FullConfig = Profile,
         FullConfigFromFlash = Profile,
         HalfImportWithChildConfig = Profile,
+        Lazy = Profile,
         Memory = Profile,
         Net = Profile,
         Normal = Profile,
@@ -67,10 +67,10 @@ namespace GSMConf.Domain.Device
         DevicePolling = Device,
         eWR = Device,
         Ini = Device,
-        Lazy = Device,
         LiveData = Device,
         MainConfig = Device,
         NativeDevice = Device,
+        None = Device,
         OneDimensional = Device,
         Online = Device,
         OnlyMode = Device,
