@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (not served by any registry): the text editor, a WinForms TextBox host.
-// Typing sets EditValue to the text; setting EditValue shows its display text.
+// Typing sets EditValue to the text; setting EditValue shows its display text (its edit text while
+// the box is being edited).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -20,6 +21,8 @@ namespace DevExpress.XtraEditors
             box.Dock = DockStyle.Fill;
             box.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             box.TextChanged += OnBoxTextChanged;
+            box.GotFocus += (s, e) => RefreshDisplay();
+            box.LostFocus += (s, e) => RefreshDisplay();
             ForwardEvents(box);
             Controls.Add(box);
             box.BringToFront();
@@ -104,8 +107,9 @@ namespace DevExpress.XtraEditors
         {
             if (box == null)
                 return;
-            string text = Properties.GetDisplayText(EditValue);
-            if (box.Text == text)
+            // The box being edited shows the edit text; the display text only while it is not.
+            string text = box.Focused && !box.ReadOnly ? Properties.GetEditText(EditValue) : Properties.GetDisplayText(EditValue);
+            if (Text == text)
                 return;
             updatingBox = true;
             try
@@ -177,6 +181,15 @@ namespace DevExpress.XtraEditors
 
         // Text ranges the program colours through CustomHighlightText (see UpdateTextHighlight).
         public event EventHandler<TextEditCustomHighlightTextEventArgs> CustomHighlightText;
+
+        // The memo gives its text with Windows line breaks; the rich text box holds bare "\n".
+        public override string Text
+        {
+            get => base.Text?.Replace("\r\n", "\n").Replace("\n", "\r\n");
+            set => base.Text = value;
+        }
+
+        protected override object ParseText(string text) => text.Replace("\r\n", "\n").Replace("\n", "\r\n");
 
         public string[] Lines
         {

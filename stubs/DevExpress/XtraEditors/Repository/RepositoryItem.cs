@@ -165,13 +165,29 @@ namespace DevExpress.XtraEditors.Repository
             return RaiseCustomDisplayText(editValue, text);
         }
 
+        // The text of an editor being edited: the value in EditFormat, without CustomDisplayText or NullText.
+        internal string GetEditText(object editValue)
+        {
+            IsEditText = true;
+            try
+            {
+                return GetDisplayText(EditFormat, editValue);
+            }
+            finally
+            {
+                IsEditText = false;
+            }
+        }
+
+        protected internal bool IsEditText { get; private set; }
+
         // The value shown for an edit value; look-up editors put their display member here.
         protected internal virtual object ConvertDisplayValue(object editValue) => editValue;
 
         internal string RaiseCustomDisplayText(object value, string text)
         {
             var handler = (CustomDisplayTextEventHandler)Events[customDisplayText];
-            if (handler == null)
+            if (handler == null || IsEditText)
                 return text;
             var e = new CustomDisplayTextEventArgs(value, text);
             handler((object)OwnerEdit ?? this, e);

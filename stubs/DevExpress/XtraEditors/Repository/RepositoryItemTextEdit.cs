@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
-            if ((editValue == null || editValue is System.DBNull) && !string.IsNullOrEmpty(NullText))
+            if ((editValue == null || editValue is System.DBNull) && !string.IsNullOrEmpty(NullText) && !IsEditText)
                 return RaiseCustomDisplayText(editValue, NullText);
             return base.GetDisplayText(format, editValue);
         }
