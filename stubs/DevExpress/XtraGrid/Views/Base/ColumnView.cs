@@ -414,8 +414,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int SelectedRowsCount => GetSelectedRows().Length;
 
+        /// <summary>The boolean field that holds the rows' selection (a check box selector's), or null.</summary>
+        internal virtual string SelectionField => null;
+
         public int[] GetSelectedRows()
         {
+            if (SelectionField != null)
+                return Enumerable.Range(0, rows.Count).Where(h => GetRowCellValue(h, SelectionField) is bool b && b).ToArray();
             if (IsCellSelectMode)
                 return selectedCells.Select(c => c.RowHandle).Distinct().OrderBy(h => h).ToArray();
             if (!OptionsSelection.MultiSelect)
@@ -459,8 +464,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ClearSelection()
         {
-            if (selectedRows.Count == 0 && selectedCells.Count == 0)
+            var checkedRows = SelectionField != null ? GetSelectedRows() : new int[0];
+            if (selectedRows.Count == 0 && selectedCells.Count == 0 && checkedRows.Length == 0)
                 return;
+            foreach (int h in checkedRows)
+                SetRowCellValue(h, SelectionField, false);
             selectedRows.Clear();
             selectedCells.Clear();
             OnSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
@@ -480,7 +488,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal bool IsCellSelected(int rowHandle, GridColumn column) =>
             IsCellSelectMode ? selectedCells.Any(c => c.RowHandle == rowHandle && c.Column == column) : IsRowSelected(rowHandle);
 
-        private void OnSelectionChanged(CollectionChangeAction action, int rowHandle)
+        internal void OnSelectionChanged(CollectionChangeAction action, int rowHandle)
         {
             OnSelectionShown();
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(action, rowHandle));

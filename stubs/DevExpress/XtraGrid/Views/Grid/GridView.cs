@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (not served by any registry): the table view of a GridControl. It shows
 // its rows and visible columns in the grid control's hosted WinForms grid, raises the style,
 // custom-draw, click and editing events there, and opens the columns' repository item editors
-// over the cells.
+// over the cells. In CheckBoxRowSelect a check box selector column comes first.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -215,6 +215,33 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private bool IsShownRow(int rowHandle) => IsDataRow(rowHandle) || rowHandle == GridControl.NewItemRowHandle && HasNewItemRow;
 
+        internal override string SelectionField =>
+            OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect && !string.IsNullOrEmpty(OptionsSelection.CheckBoxSelectorField)
+                ? OptionsSelection.CheckBoxSelectorField : null;
+
+        // The check box selector column of CheckBoxRowSelect, bound to CheckBoxSelectorField.
+        private GridColumn checkBoxSelector;
+
+        /// <summary>The columns the hosted grid shows: the check box selector first, then the visible columns.</summary>
+        private List<GridColumn> ShownColumns
+        {
+            get
+            {
+                var columns = VisibleColumns.ToList();
+                if (SelectionField == null)
+                    return columns;
+                if (checkBoxSelector?.FieldName != SelectionField)
+                    checkBoxSelector = new GridColumn
+                    {
+                        FieldName = SelectionField, Caption = " ", ColumnEdit = new RepositoryItemCheckEdit(),
+                        OptionsColumn = { AllowEdit = false, AllowSort = DefaultBoolean.False }
+                    };
+                checkBoxSelector.Width = OptionsSelection.CheckBoxSelectorColumnWidth > 0 ? OptionsSelection.CheckBoxSelectorColumnWidth : 30;
+                columns.Insert(0, checkBoxSelector);
+                return columns;
+            }
+        }
+
         private static bool IsCheckColumn(GridColumn column)
         {
             var type = Nullable.GetUnderlyingType(column.ColumnType) ?? column.ColumnType;
@@ -247,7 +274,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     : (VertScrollVisibility == ScrollVisibility.Never ? ScrollBars.Horizontal : ScrollBars.Both);
                 if (rowHeight > 0)
                     display.RowTemplate.Height = rowHeight;
-                foreach (var column in VisibleColumns)
+                foreach (var column in ShownColumns)
                 {
                     DataGridViewColumn target = IsCheckColumn(column) ? new DataGridViewCheckBoxColumn { ThreeState = false } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                     target.Tag = column;
@@ -284,7 +311,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (display == null || IsUpdating)
                 return;
-            if (display.Columns.Count != VisibleColumns.Count
+            if (display.Columns.Count != ShownColumns.Count
                 || display.Columns.Cast<DataGridViewColumn>().Any(c => c.Tag is GridColumn column && IsCheckColumn(column) != c is DataGridViewCheckBoxColumn))
             {
                 LayoutChanged();
@@ -438,7 +465,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (column != null)
                     cells.Add(new GridCell(handle, column));
             }
-            if (OptionsSelection.MultiSelect)
+            // With a check box selector only its check boxes select rows.
+            if (SelectionField != null)
+                OnSelectionShown();
+            else if (OptionsSelection.MultiSelect)
                 SetSelectionFromDisplay(rows, IsCellSelection ? cells : new List<GridCell>());
         }
 
@@ -626,6 +656,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 RowCellClick?.Invoke(this, cellClick);
             }
             RowClick?.Invoke(this, new RowClickEventArgs(mouse, handle));
+            if (e.Button == MouseButtons.Left && column != null && column == checkBoxSelector && IsDataRow(handle))
+            {
+                bool selected = IsRowSelected(handle);
+                SetRowCellValue(handle, column, !selected);
+                OnSelectionChanged(selected ? CollectionChangeAction.Remove : CollectionChangeAction.Add, handle);
+                return;
+            }
             if (e.Button != MouseButtons.Left || column == null || ActiveEditor != null || !pressedFocusedCell || FocusedRowHandle != handle || FocusedColumn != column)
                 return;
             if (display.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
