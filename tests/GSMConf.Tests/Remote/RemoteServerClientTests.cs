@@ -71,17 +71,17 @@ namespace GSMConf.Tests.Remote
         }
 
         [Fact]
-        public async Task RefusedPasswordGivesNoTokenInsteadOfAnError()
+        public async Task RefusedPasswordIsReportedAsAProtocolError()
         {
             using var listener = new LocalJsonServer();
             listener.Reply(401, "");
             var server = LocalServer(listener);
             server.password = "wrong";
 
-            var response = await new OnlineConfig(null).ExecuteRequestAsync<GetAccessTokenResponse>(server, "gettoken");
+            var error = await Assert.ThrowsAsync<System.Net.WebException>(() => new OnlineConfig(null).ExecuteRequestAsync<GetAccessTokenResponse>(server, "gettoken"));
 
             Assert.Equal("/gettoken", listener.Next().Path);
-            Assert.Null(response);
+            Assert.Equal(System.Net.WebExceptionStatus.ProtocolError, error.Status);
         }
 
         [Fact]

@@ -63,8 +63,8 @@ public class OnlineConfig
 
     /// <summary>
     /// Получение токена: "gettoken" - по паролю, а без пароля - обновление истекшего токена;
-    /// "refreshtoken" - обновление по refresh-токену. Null - токен не выдан (нет данных для входа,
-    /// действующий токен не требует обновления или сервер отказал в доступе).
+    /// "refreshtoken" - обновление по refresh-токену. Null - токен не выдан (нет данных для входа или
+    /// действующий токен не требует обновления); отказ сервера в доступе - WebException (ProtocolError).
     /// </summary>
     public async Task<T> ExecuteRequestAsync<T>(Server server, string typeReq) where T : class
     {
@@ -93,7 +93,7 @@ public class OnlineConfig
         if (response.StatusCode is HttpStatusCode.Unauthorized or HttpStatusCode.Forbidden)
         {
             logger?.LogDebug("{server}:{login} Сервер отказал в выдаче токена {status}", server.addrServer, server.login, response.StatusCode);
-            return null;
+            throw new WebException(response.ReasonPhrase, WebExceptionStatus.ProtocolError);
         }
 
         response.EnsureSuccessStatusCode();
