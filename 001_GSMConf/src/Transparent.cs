@@ -8,10 +8,14 @@ namespace GSMConf
     public class Transparent : XtraForm
     {
         public WaitControl WaitControl;
+        // The covered form, kept apart from Owner: under Mono, Application.Exit disposes MainForm (which sets
+        // Owner to null) before it raises this overlay's FormClosing.
+        private readonly MainForm cover;
         [DllImport("dwmapi.dll")]
         private static extern int DwmSetWindowAttribute(IntPtr hWnd, int attr, ref int value, int attrLen);
         private const int DWMWA_TRANSITIONS_FORCEDISABLED = 3;
         public Transparent(MainForm tocover) {
+            cover = tocover;
             CreateWaitControl(tocover);
             BackColor = System.Drawing.Color.Black;
             Opacity = 0.3;
@@ -67,12 +71,12 @@ namespace GSMConf
         protected override void OnFormClosing(FormClosingEventArgs e) {
             // Detach the handlers so the closed overlay stops following the owner and the owner's
             // events no longer reference it.
-            Owner.LocationChanged -= Cover_LocationChanged;
-            Owner.ClientSizeChanged -= Cover_ClientSizeChanged;
-            if (!Owner.IsDisposed && Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6) {
+            cover.LocationChanged -= Cover_LocationChanged;
+            cover.ClientSizeChanged -= Cover_ClientSizeChanged;
+            if (!cover.IsDisposed && Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6) {
                 int policy = 1;
                 DwmSetWindowAttribute(
-                    Owner.Handle, DWMWA_TRANSITIONS_FORCEDISABLED, ref policy, 4);
+                    cover.Handle, DWMWA_TRANSITIONS_FORCEDISABLED, ref policy, 4);
             }
             base.OnFormClosing(e);
         }
