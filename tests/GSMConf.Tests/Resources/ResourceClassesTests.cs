@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading;
 using Xunit;
 
 namespace GSMConf.Tests.Resources
@@ -38,6 +40,52 @@ namespace GSMConf.Tests.Resources
                     string.Format(text, args);
                 }
             }
+        }
+
+        // The second language (the ru satellite): every key resolves (a key it lacks falls back to the
+        // neutral text), and each text keeps the holes of the neutral one, so it formats with exactly
+        // the arguments its callers pass.
+        [Theory]
+        [InlineData("GSMConf.ResourceTextUI")]
+        [InlineData("GSMConf.ResourceTextConfig")]
+        [InlineData("GSMConf.ResourceEnum")]
+        [InlineData("GSMConf.Domain.GlobalText")]
+        public void EveryKeyKeepsItsHolesInRussian(string className)
+        {
+            var type = Assembly.Load("GSMConf").GetType(className, true);
+            var keys = type.GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Where(p => p.PropertyType == typeof(string))
+                .ToList();
+            // The properties read with the thread's interface culture, as the program reads them.
+            var thread = Thread.CurrentThread;
+            var culture = thread.CurrentUICulture;
+            try
+            {
+                thread.CurrentUICulture = CultureInfo.InvariantCulture;
+                var neutral = keys.Select(p => (string)p.GetValue(null)).ToList();
+                thread.CurrentUICulture = CultureInfo.GetCultureInfo("ru-RU");
+                for (int i = 0; i < keys.Count; i++)
+                {
+                    var text = (string)keys[i].GetValue(null);
+                    Assert.True(text != null, keys[i].Name);
+                    Assert.True(Holes(neutral[i]).SequenceEqual(Holes(text)), keys[i].Name + ": " + text);
+                    int count = Holes(neutral[i]).Where(h => h.All(char.IsDigit)).Select(h => int.Parse(h) + 1).DefaultIfEmpty(0).Max();
+                    if (count > 0)
+                    {
+                        string.Format(text, Enumerable.Range(0, count).Select(n => (object)n).ToArray());
+                    }
+                }
+            }
+            finally
+            {
+                thread.CurrentUICulture = culture;
+            }
+        }
+
+        // The holes of a text ({0}, {1:X2} or a named template hole such as {Culture}), by name or number.
+        private static string[] Holes(string text)
+        {
+            return Regex.Matches(text, @"(?<!\{)\{(\w+)[,:]?[^{}]*\}").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().OrderBy(h => h).ToArray();
         }
     }
 }
