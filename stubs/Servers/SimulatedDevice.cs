@@ -116,8 +116,8 @@ namespace Servers
         }
 
         /// <summary>
-        /// The profile: version line, module records, the settings as "NAME=value;" lines and the
-        /// end mark, cut into pieces that reach the data file one by one.
+        /// The profile: version line, module records (those a tracker announces), the settings as
+        /// "NAME=value;" lines and the end mark, cut into pieces that reach the data file one by one.
         /// </summary>
         private void StartProfileExport()
         {
@@ -125,7 +125,7 @@ namespace Servers
             profile.AddRange(Encoding.ASCII.GetBytes(config.version + StartModules));
             foreach (int module in config.modules)
             {
-                profile.AddRange(ModuleRecord((uint)module, 1));
+                profile.AddRange(TrackerDevice.TrackerModules.Record((uint)module));
             }
 
             profile.AddRange(ModuleRecord(0xFFFFFFFF, 0));
@@ -142,7 +142,7 @@ namespace Servers
         }
 
         /// <summary>
-        /// A module record: its length (8), the module id and its version.
+        /// A record without parameters: its length (8), the module id and its version (the list's end).
         /// </summary>
         private static byte[] ModuleRecord(uint id, ushort version)
         {

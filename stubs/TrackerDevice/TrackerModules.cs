@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace TrackerDevice
 {
@@ -117,6 +118,16 @@ namespace TrackerDevice
             }
             bodies.Add(body.ToArray());
             return bodies;
+        }
+
+        /// <summary>
+        /// The record of one of the application's modules (also the profile of the
+        /// remote-configuration server stand-in's devices, which links this file).
+        /// </summary>
+        public static byte[] Record(uint id)
+        {
+            Module m = Application.Single(a => a.id == id);
+            return Record(m.id, m.version, m.parameters);
         }
 
         private static byte[] Record(uint id, ushort version, (ushort id, byte value)[] parameters)
