@@ -2,7 +2,8 @@
 // settings and answers the text commands the program sends: "NAME=value;" stores the value,
 // "GNAME;" (or "NAME;", "NAME?") reads it, both answered "NAME=value"; an unknown name is not
 // supported. "CONFREQUEST=0;" makes it export its profile into this week's data file, one piece
-// each time the server lists its files, the last piece ending with "##########".
+// each time the server lists its files, the last piece ending with "##########"; an export asked
+// for during another follows it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -133,7 +134,6 @@ namespace Servers
             profile.AddRange(DeviceText.GetBytes(string.Concat(settings.Select(s => $"{s.Key}={s.Value};\r\n"))));
             profile.AddRange(Encoding.ASCII.GetBytes(EndProfile));
 
-            upload.Clear();
             int piece = (profile.Count + UploadPieces - 1) / UploadPieces;
             for (int start = 0; start < profile.Count; start += piece)
             {
