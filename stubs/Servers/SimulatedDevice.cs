@@ -2,7 +2,8 @@
 // settings and answers the text commands the program sends: "NAME=value;" stores the value,
 // "GNAME;" (or "NAME;", "NAME?") reads it, both answered "NAME=value"; an unknown name is not
 // supported. "CONFREQUEST=0;" makes it export its profile into this week's data file, one piece
-// each time the server lists its files, the last piece ending with "##########".
+// each time the server lists its files, the last piece ending with "##########"; an export asked
+// for during another follows it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -116,8 +117,8 @@ namespace Servers
         }
 
         /// <summary>
-        /// The profile: version line, module records, the settings as "NAME=value;" lines and the
-        /// end mark, cut into pieces that reach the data file one by one.
+        /// The profile: version line, module records (those a tracker announces), the settings as
+        /// "NAME=value;" lines and the end mark, cut into pieces that reach the data file one by one.
         /// </summary>
         private void StartProfileExport()
         {
@@ -125,7 +126,7 @@ namespace Servers
             profile.AddRange(Encoding.ASCII.GetBytes(config.version + StartModules));
             foreach (int module in config.modules)
             {
-                profile.AddRange(ModuleRecord((uint)module, 1));
+                profile.AddRange(TrackerDevice.TrackerModules.Record((uint)module));
             }
 
             profile.AddRange(ModuleRecord(0xFFFFFFFF, 0));
@@ -133,7 +134,6 @@ namespace Servers
             profile.AddRange(DeviceText.GetBytes(string.Concat(settings.Select(s => $"{s.Key}={s.Value};\r\n"))));
             profile.AddRange(Encoding.ASCII.GetBytes(EndProfile));
 
-            upload.Clear();
             int piece = (profile.Count + UploadPieces - 1) / UploadPieces;
             for (int start = 0; start < profile.Count; start += piece)
             {
@@ -142,7 +142,7 @@ namespace Servers
         }
 
         /// <summary>
-        /// A module record: its length (8), the module id and its version.
+        /// A record without parameters: its length (8), the module id and its version (the list's end).
         /// </summary>
         private static byte[] ModuleRecord(uint id, ushort version)
         {
