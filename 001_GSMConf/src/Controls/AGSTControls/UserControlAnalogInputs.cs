@@ -107,6 +107,7 @@ namespace GSMConf.Controls.AGSTControls {
         /// later rebinds do not subscribe twice.
         /// </summary>
         private void SetDataFromAnalogConf(bool loadForm = false) {
+            AddInputControls();
 
             int counter = 1;
             foreach (var model in analogConf.analogInputs) {
@@ -125,7 +126,7 @@ namespace GSMConf.Controls.AGSTControls {
                 if (loadForm) {
                     chkBox.EditValueChanged += new System.EventHandler(this.ChkIsDiscr_EditValueChanged);
 
-                    Control c = this.groupAnalog.Controls["btnAnalog" + counter] as SimpleButton;
+                    Control c = this.groupAnalog.Controls["btnInput" + counter] as SimpleButton;
                     c.Click += new EventHandler(this.btnInput_Click);
 
 
@@ -216,6 +217,7 @@ namespace GSMConf.Controls.AGSTControls {
         }
 
         private void UpdateAnalogProgressBar() {
+            AddInputControls();
             int counter = 1;
             foreach (var model in analogConf.analogInputs) {
                 var lbl = this.groupAnalog.Controls["lblResult" + counter] as LabelControl;
@@ -248,6 +250,35 @@ namespace GSMConf.Controls.AGSTControls {
                 }
                 buffSepar.Location = new System.Drawing.Point((int)((progrBar.Width / maxporog) * setPorog) + progrBar.Location.X + offset, buffSepar.Location.Y);
                 counter++;
+            }
+        }
+
+        /// <summary>
+        /// The designer builds input 1's controls only. Every further input of analogConf.analogInputs
+        /// gets copies of them, named with its index and placed one input's height lower; the panel
+        /// grows by that height.
+        /// </summary>
+        private void AddInputControls() {
+            var originals = new Control[] { chkIsDiscr1, svgImageBox1, lblResult1, separator1, btnInput1, trackbar1 };
+            int height = chkIsDiscr1.Bottom + 6 - trackbar1.Top;
+            for (int counter = 2; counter <= analogConf.analogInputs.Count; counter++) {
+                if (this.groupAnalog.Controls["chkIsDiscr" + counter] != null) {
+                    continue;
+                }
+                var chkBox = new CheckEdit();
+                chkBox.Properties.Caption = chkIsDiscr1.Properties.Caption.Replace("1", counter.ToString());
+                chkBox.Properties.ValueChecked = chkIsDiscr1.Properties.ValueChecked;
+                chkBox.Properties.ValueUnchecked = chkIsDiscr1.Properties.ValueUnchecked;
+                var copies = new Control[] { chkBox, new SvgImageBoxCustom { SvgImage = svgImageBox1.SvgImage, TabStop = false }, new LabelControl { BorderStyle = lblResult1.BorderStyle },
+                    new SeparatorControl { BackColor = separator1.BackColor }, new SimpleButton { Text = btnInput1.Text.Replace("1", counter.ToString()) }, new ProgressBarControl() };
+                this.Height += height;
+                for (int i = 0; i < copies.Length; i++) {
+                    copies[i].Name = originals[i].Name.Replace("1", counter.ToString());
+                    copies[i].Font = originals[i].Font;
+                    copies[i].Anchor = originals[i].Anchor;
+                    copies[i].Bounds = new System.Drawing.Rectangle(originals[i].Left, originals[i].Top + (counter - 1) * height, originals[i].Width, originals[i].Height);
+                    this.groupAnalog.Controls.Add(copies[i]);
+                }
             }
         }
 
