@@ -765,6 +765,7 @@ namespace DevExpress.XtraVerticalGrid
 
         private RepositoryItem defaultTextItem;
         private RepositoryItem defaultCheckItem;
+        private readonly Dictionary<Type, RepositoryItem> enumItems = new Dictionary<Type, RepositoryItem>();
 
         /// <summary>The editor of a value cell: the row's, else one for the value's type; after CustomRecordCellEdit.</summary>
         private RepositoryItem GetEditor(RowProperties properties, int recordIndex, bool forEditing)
@@ -784,9 +785,11 @@ namespace DevExpress.XtraVerticalGrid
                 return defaultCheckItem ??= new RepositoryItemCheckEdit();
             if (type != null && type.IsEnum)
             {
+                if (enumItems.TryGetValue(type, out var item1))
+                    return item1;
                 var combo = new RepositoryItemComboBox { TextEditStyle = TextEditStyles.DisableTextEditor };
                 combo.Items.AddRange(Enum.GetValues(type).Cast<object>().ToArray());
-                return combo;
+                return enumItems[type] = combo;
             }
             return defaultTextItem ??= new RepositoryItemTextEdit();
         }
@@ -824,27 +827,18 @@ namespace DevExpress.XtraVerticalGrid
             ShowingEditor?.Invoke(this, cancel);
             if (cancel.Cancel)
                 return;
-            var editor = GetEditor(line.Properties, record, true).CreateEditor();
-            editor.EditValue = GetCellValue(line.Properties, record);
-            var properties = line.Properties;
-            editor.EditValueChanged += (s, e) =>
-            {
-                if (ActiveEditor == editor)
-                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(properties.Row, record, line.CellIndex, editor.EditValue));
-            };
             var bounds = display.GetCellDisplayRectangle(record, lineIndex, false);
             if (bounds.Width <= 0 || bounds.Height <= 0)
-            {
-                editor.Dispose();
                 return;
-            }
+            var editor = GetInPlaceEditor(GetEditor(line.Properties, record, true));
+            editor.EditValue = GetCellValue(line.Properties, record);
+            editor.IsModified = false;
             ActiveEditor = editor;
-            editingProperties = properties;
+            editingProperties = line.Properties;
             editingRecord = record;
+            editingCellIndex = line.CellIndex;
             editor.Bounds = bounds;
-            editor.KeyDown += OnEditorKeyDown;
-            editor.Leave += OnEditorLeave;
-            display.Controls.Add(editor);
+            editor.Visible = true;
             editor.Focus();
             // Typing replaces the value; selected once the editor has settled its focus.
             if (editor is TextEdit text)
@@ -853,6 +847,27 @@ namespace DevExpress.XtraVerticalGrid
 
         private RowProperties editingProperties;
         private int editingRecord;
+        private int editingCellIndex;
+        private readonly Dictionary<RepositoryItem, BaseEdit> inPlaceEditors = new Dictionary<RepositoryItem, BaseEdit>();
+
+        /// <summary>The in-place editor of a repository item: made on its first edit, then hidden between edits.</summary>
+        private BaseEdit GetInPlaceEditor(RepositoryItem item)
+        {
+            if (inPlaceEditors.TryGetValue(item, out var editor))
+                return editor;
+            editor = item.CreateEditor();
+            editor.Visible = false;
+            editor.EditValueChanged += (s, e) =>
+            {
+                if (ActiveEditor == editor)
+                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(editingProperties.Row, editingRecord, editingCellIndex, editor.EditValue));
+            };
+            editor.KeyDown += OnEditorKeyDown;
+            editor.Leave += OnEditorLeave;
+            display.Controls.Add(editor);
+            inPlaceEditors.Add(item, editor);
+            return editor;
+        }
 
         private void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
@@ -884,7 +899,7 @@ namespace DevExpress.XtraVerticalGrid
         public bool PostEditor()
         {
             var editor = ActiveEditor;
-            if (editor == null)
+            if (editor == null || !editor.IsModified)
                 return true;
             object value = editor.EditValue;
             var validate = new BaseContainerValidateEditorEventArgs(value);
@@ -892,6 +907,8 @@ namespace DevExpress.XtraVerticalGrid
             if (!validate.Valid)
                 return OnInvalidValue(validate.ErrorText, value);
             value = validate.Value;
+            // Posted once: a CellValueChanged handler that posts again finds nothing new to post.
+            editor.IsModified = false;
             if (!Equals(value, GetCellValue(editingProperties, editingRecord)))
             {
                 try
@@ -900,6 +917,7 @@ namespace DevExpress.XtraVerticalGrid
                 }
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException)
                 {
+                    editor.IsModified = true;
                     return OnInvalidValue(ex.Message, value);
                 }
             }
@@ -922,11 +940,8 @@ namespace DevExpress.XtraVerticalGrid
             if (editor == null)
                 return;
             ActiveEditor = null;
-            editor.KeyDown -= OnEditorKeyDown;
-            editor.Leave -= OnEditorLeave;
             bool hadFocus = editor.ContainsFocus;
-            display.Controls.Remove(editor);
-            editor.Dispose();
+            editor.Visible = false;
             if (hadFocus)
                 display.Focus();
         }
