@@ -601,7 +601,7 @@ namespace GSMConf
             {
                 // Only the first module whose id contains this text is used, and its control must
                 // be AgstServersSettings or the cast throws.
-                if (mdt.id.Contains("AgstModulesServers"))
+                if (mdt.id.Contains("agst-servers"))
                 {
                     m = ((AgstServersSettings)mdt.control).GetModuleConfig();
                     break;
