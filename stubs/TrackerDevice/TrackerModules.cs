@@ -21,6 +21,7 @@ namespace TrackerDevice
         private const ushort CList = 4;
         private const ushort CanComIn = 19;
         private const ushort ModuleIdCount = 21;
+        private const ushort ServersCount = 30;
         private const ushort UmAnalog = 35;
         private const ushort KInpOutCount = 36;
         private const ushort KDevVer = 37;
@@ -43,7 +44,7 @@ namespace TrackerDevice
         {
             new Module(1, 12),                                  // navigation
             new Module(2, 10, (ClassArray, 2), (ClassList, 0)), // gsm: one modem with two SIM cards
-            new Module(7, 7, (ClassArray, 3)),                  // servers: three
+            new Module(7, 7, (ClassArray, 3), (ServersCount, 3)), // servers: three (the status bar's count)
             new Module(8, 5),                                   // records
             new Module(12, 1),                                  // secure (the author a written profile carries)
             new Module(9, 6),                                   // economy
