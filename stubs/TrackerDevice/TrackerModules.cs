@@ -62,6 +62,7 @@ namespace TrackerDevice
             new Module(43, 1, (ModuleIdCount, 2)),              // can: two
             new Module(63, 1),                                  // file_manager
             new Module(73, 1),                                  // allcontrol
+            new Module(74, 1),                                  // chat
             new Module(14, 1),                                  // voice
             new Module(15, 2, (DataCount, 1)),                  // rs232: one port (version 2: IGLA sensors)
             new Module(16, 2, (Nmb, 1)),                        // rs485: one bus (version 2: the bus grid)
