@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (not served by any registry): two panels with a movable splitter
 // between them, side by side (Horizontal) or one above the other. SplitterPosition is the size of
 // the fixed panel (Panel1 unless FixedPanel says Panel2).
+// SplitterMoved is raised whenever SplitterPosition changes, by code or by a drag.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -51,6 +52,7 @@ namespace DevExpress.XtraEditors
                     return;
                 splitterPosition = value;
                 PerformLayout();
+                SplitterMoved?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -159,7 +161,6 @@ namespace DevExpress.XtraEditors
                 return;
             dragOffset = -1;
             Capture = false;
-            SplitterMoved?.Invoke(this, EventArgs.Empty);
         }
     }
 
