@@ -27,6 +27,7 @@ namespace DevExpress.XtraEditors
             toolTip = new ControlToolTip(this);
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             SetProperties(CreateRepositoryItem());
+            DataBindings.CollectionChanged += OnDataBindingsChanged;
         }
 
         public virtual string EditorTypeName => "BaseEdit";
@@ -165,6 +166,36 @@ namespace DevExpress.XtraEditors
 
         public virtual void SelectAll()
         {
+        }
+
+        // Mono's WinForms reads a simple binding's source only when the binding is made; as on .NET,
+        // a bound editor shows the new value when its INotifyPropertyChanged source reports it.
+        void OnDataBindingsChanged(object sender, CollectionChangeEventArgs e)
+        {
+            if (e.Element is Binding binding && binding.DataSource is INotifyPropertyChanged source)
+            {
+                source.PropertyChanged -= OnBoundSourceChanged;
+                source.PropertyChanged += OnBoundSourceChanged;
+            }
+        }
+
+        void OnBoundSourceChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (IsDisposed)
+            {
+                ((INotifyPropertyChanged)sender).PropertyChanged -= OnBoundSourceChanged;
+                return;
+            }
+            if (InvokeRequired)
+            {
+                BeginInvoke(new PropertyChangedEventHandler(OnBoundSourceChanged), sender, e);
+                return;
+            }
+            foreach (Binding binding in DataBindings)
+            {
+                if (binding.DataSource == sender && (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == binding.BindingMemberInfo.BindingField))
+                    binding.ReadValue();
+            }
         }
 
         // Where the parts of the editor lie, for hit tests.
