@@ -62,7 +62,7 @@ namespace DevExpress.XtraEditors
                 if (Equals(value, editValue))
                     return;
                 var e = new ChangingEventArgs(editValue, value);
-                properties.RaiseEditValueChanging(e);
+                properties.RaiseEditValueChanging(this, e);
                 if (e.Cancel)
                 {
                     OnEditValueRejected();
@@ -155,7 +155,7 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged()
         {
             RefreshDisplay();
-            properties.RaiseEditValueChanged(EventArgs.Empty);
+            properties.RaiseEditValueChanged(this, EventArgs.Empty);
         }
 
         // A handler cancelled the change: the control shows the old value again.

@@ -249,11 +249,12 @@ namespace DevExpress.XtraEditors.Repository
             }
         }
 
-        protected internal virtual void RaiseEditValueChanging(ChangingEventArgs e) =>
-            ((ChangingEventHandler)Events[editValueChanging])?.Invoke((object)OwnerEdit ?? this, e);
+        // The sender is the editor whose value changes: editors that share this item tell apart so.
+        protected internal virtual void RaiseEditValueChanging(BaseEdit sender, ChangingEventArgs e) =>
+            ((ChangingEventHandler)Events[editValueChanging])?.Invoke(sender, e);
 
-        protected internal virtual void RaiseEditValueChanged(EventArgs e) =>
-            ((EventHandler)Events[editValueChanged])?.Invoke((object)OwnerEdit ?? this, e);
+        protected internal virtual void RaiseEditValueChanged(BaseEdit sender, EventArgs e) =>
+            ((EventHandler)Events[editValueChanged])?.Invoke(sender, e);
 
         protected void OnPropertiesChanged()
         {
