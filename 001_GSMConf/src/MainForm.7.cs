@@ -323,9 +323,9 @@ namespace GSMConf
                     if (fullconfig.Count > 0)
                     {
                         string[] separator = new[] { "\r\n" };
-                        // The trailing ';' is trimmed and empty lines are skipped. Lines must be
-                        // separated by CRLF; a bare LF keeps lines joined.
-                        var commands = commandLogMainFormControl1.GetCommand().TrimEnd(';').Split(separator, StringSplitOptions.RemoveEmptyEntries);
+                        // The trailing ';' of each line is trimmed and empty lines are skipped.
+                        // Lines must be separated by CRLF; a bare LF keeps lines joined.
+                        var commands = commandLogMainFormControl1.GetCommand().Split(separator, StringSplitOptions.RemoveEmptyEntries).Select(c => c.TrimEnd(';')).ToArray();
                         foreach (var command1 in fullconfig)
                         {
                             for (int i = 0; i < commands.Length; i++)
