@@ -389,7 +389,8 @@ namespace GSMConf {
 
                 // ================= SCREEN =================
                 sb.AppendLine("===== ЭКРАН =====");
-                var dpi = form.DeviceDpi;
+                using var graphics = form.CreateGraphics();
+                var dpi = (int)graphics.DpiX;
                 sb.AppendLine($"DPI приложения: {dpi}");
                 sb.AppendLine($"Разрешение экрана: {Screen.PrimaryScreen.Bounds.Width}x{Screen.PrimaryScreen.Bounds.Height}");
                 sb.AppendLine($"Количество экранов: {Screen.AllScreens.Length}");

@@ -13,12 +13,13 @@ namespace GSMConf.FormHelper
         public static ToolTipController ToolTipController { get; } = new ToolTipController();
 
         /// <summary>
-        /// Binds the editor's value (EditValue of an editor, else Text) two-way to a property of
-        /// dataSource; the property is written as soon as the value changes.
+        /// Binds the editor's value (EditValue of an editor, Checked of a check box, else Text)
+        /// two-way to a property of dataSource; the property is written as soon as the value
+        /// changes.
         /// </summary>
         public static void SetDataSource(this Control control, object dataSource, string dataMember, bool formattingEnabled = true)
         {
-            string propertyName = control is BaseEdit ? nameof(BaseEdit.EditValue) : nameof(Control.Text);
+            string propertyName = control is BaseEdit ? nameof(BaseEdit.EditValue) : control is CheckBox ? nameof(CheckBox.Checked) : nameof(Control.Text);
             control.DataBindings.Clear();
             control.DataBindings.Add(propertyName, dataSource, dataMember, formattingEnabled, DataSourceUpdateMode.OnPropertyChanged);
         }
