@@ -659,7 +659,7 @@ namespace GSMConf {
 
         private async void barBtnReadConfFromFile_ItemClick(object sender, ItemClickEventArgs e) {
             string filePath = GetProfilePath();           
-            await TryLoadStartProfile(filePath);
+            await LoadOrApplyProfile(filePath);
         }
 
         public int ApplyProfileToDev()

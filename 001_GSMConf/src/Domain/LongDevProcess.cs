@@ -89,11 +89,9 @@ namespace GSMConf.Domain
         }
 
         /// <summary>
-        /// The module tree is locked while the process runs; its button shows it running.
-        /// </summary>
-        /// <summary>
-        /// The button stays as the user left it: checking it from here would raise its
-        /// CheckedChanged and start that button's own job (creating a profile would write the device).
+        /// The module tree is locked while the process runs. The button stays as the user left it:
+        /// checking it from here would raise its CheckedChanged and start that button's own job
+        /// (creating a profile would write the device).
         /// </summary>
         protected void FormPrepare(bool isEnableCancle, string msg)
         {
