@@ -29,6 +29,12 @@ namespace GSMConf.Tests.Devices
         /// </summary>
         internal HashSet<string> Refused { get; } = new HashSet<string>();
 
+        /// <summary>
+        /// Commands answered with binary data, by the command without its ';': the reply is
+        /// "NAME=" followed by the bytes.
+        /// </summary>
+        internal Dictionary<string, byte[]> Binary { get; } = new Dictionary<string, byte[]>();
+
         internal string Version { get; set; } = "COM_12HZ-13.30";
 
         internal List<byte[]> FramesReceived { get; } = new List<byte[]>();
@@ -91,6 +97,12 @@ namespace GSMConf.Tests.Devices
                     var name = command.TrimEnd(';').Split('=')[0];
                     byte status = 0;
                     string text;
+                    if (Binary.TryGetValue(command.TrimEnd(';'), out var data))
+                    {
+                        var reply = Encoding.GetEncoding(1251).GetBytes(name.Split(',')[0] + "=").Concat(data);
+                        Send(0x81, BitConverter.GetBytes(packetUid).Concat(new[] { status }).Concat(reply).ToArray());
+                        break;
+                    }
                     if (Refused.Contains(name))
                     {
                         status = 2;

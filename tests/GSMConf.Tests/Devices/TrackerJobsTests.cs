@@ -118,6 +118,31 @@ namespace GSMConf.Tests.Devices
             Assert.Equal(File.ReadAllBytes(Path.Combine(TestEnvironment.TrackerFolder, "records.bin")), File.ReadAllBytes(file));
         }
 
+        // A record page whose CRC does not hold is refused: the read logs the bad data and keeps
+        // none of that page's records.
+        [Fact]
+        public async Task RecordPageWithAWrongChecksumIsNotKept()
+        {
+            var page = Enumerable.Range(0, 256).Select(i => (byte)i).ToArray();
+            var crc = AgtpWire.Crc16(page);
+            page[100] ^= 0x01;
+            var fake = new FakeAgtpDevice();
+            fake.Binary["FL_GET_NUM"] = new byte[4];
+            fake.Binary["FL_READ_CRC,0"] = page.Concat(new[] { (byte)crc, (byte)(crc >> 8) }).ToArray();
+            var chat = new AgtpDeviceChat(NullLogger<DeviceChat>.Instance, new InvokeContainer { mainForm = tracker.Form }, fake);
+            await WaitFor(() => chat.currentVersion != null);
+            var device = new AGgs.AGstStandartDevice(fake.serial, new DeviceFirmware(fake.Version), new DeviceReadTypeClass(DeviceReadType.Device),
+                chat, NullLogger<AGgs.AGstStandartDevice>.Instance);
+            string folder = Path.Combine(TestEnvironment.Root, "bad-records");
+
+            await tracker.OnWindow(() => new BinDataRead(tracker.Form, device, null, folder).Start().AsTask());
+            await WaitFor(() => tracker.LoggedText().Contains(ResourceTextUI.BinDataRead_checkBinData_InvalidData));
+            await chat.Close();
+
+            Assert.Contains(ResourceTextUI.BinDataRead_checkBinData_InvalidData, tracker.LoggedText());
+            Assert.All(Directory.GetFiles(folder), file => Assert.Empty(File.ReadAllBytes(file)));
+        }
+
         // The unlock window, with a code the device refuses for its locked function: the refusal is
         // logged and the function stays in the list of locked ones.
         [Fact]

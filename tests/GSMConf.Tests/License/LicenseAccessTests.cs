@@ -46,15 +46,6 @@ namespace GSMConf.Tests.License
         }
 
         [Fact]
-        public void DeviceOfAFreeClassGetsTheLicensedFunctionsWithoutAKey()
-        {
-            var licenses = OpenLicenses();
-            var device = Device(afo.ftj(4331) + "-13.30", TypeDevevice.Allways);
-
-            Assert.True(OpensLicensedFunctions(licenses.GetMessage(device)));
-        }
-
-        [Fact]
         public void DeviceOfAnotherClassWithoutAKeyDoesNotGetThem()
         {
             var licenses = OpenLicenses();

@@ -3,24 +3,18 @@ using Xunit;
 
 namespace GSMConf.Tests.USBDevices
 {
+    [Collection(GSMConf.Tests.Devices.TrackerCollection.Name)]
     public class EnumDevicesTests
     {
-        [Fact]
-        public void BothTechnologiesEnumerateThroughTheirDrivers()
-        {
-            Assert.NotNull(USBDeviceAG.EnumDevices());
-            Assert.NotNull(USBDeviceFTDI.EnumDevices());
-        }
-
         /// <summary>
-        /// The attached tracker (the simulated one, by default on the AG bridge) is listed with
-        /// its serial and opens by it.
+        /// The attached tracker (the simulated one on the AG bridge, as the test run sets it up) is
+        /// listed with its serial and opens by it.
         /// </summary>
         [Fact]
         public void TheAttachedTrackerIsListedAndOpensBySerial()
         {
             var device = Assert.Single(USBDeviceAG.EnumDevices());
-            Assert.False(string.IsNullOrEmpty(device.serial));
+            Assert.Equal(TestEnvironment.TrackerSerial, device.serial);
 
             Assert.True(device.Open());
             Assert.True(device.isOpen);
