@@ -35,24 +35,25 @@ namespace GSMConf.Tests.Devices
         public ConnectedTracker()
         {
             string documents = Path.Combine(TestEnvironment.Root, "documents");
-            ApplicationParameter.ApplicationConfiguration = new AppConfig
-            {
-                devicesConfigsPath = Path.Combine(documents, "configs"),
-                sessionPath = Path.Combine(documents, "sessions"),
-                devDbfPath = Path.Combine(documents, "devDbf"),
-                devLogsPath = Path.Combine(documents, "devlogs"),
-                devBinDataPath = Path.Combine(documents, "bins"),
-                PassPath = Path.Combine(documents, "pass"),
-                progLogPath = Path.Combine(TestEnvironment.Root, "logs"),
-                progDebugLogPath = Path.Combine(TestEnvironment.Root, "debuglogs"),
-                IsUpdateRemoteResource = false
-            };
+            // The settings the program reads at start (other tests may hold the same object).
+            AppConfig settings = ApplicationParameter.ApplicationConfiguration;
+            settings.devicesConfigsPath = Path.Combine(documents, "configs");
+            settings.sessionPath = Path.Combine(documents, "sessions");
+            settings.devDbfPath = Path.Combine(documents, "devDbf");
+            settings.devLogsPath = Path.Combine(documents, "devlogs");
+            settings.devBinDataPath = Path.Combine(documents, "bins");
+            settings.PassPath = Path.Combine(documents, "pass");
+            settings.progLogPath = Path.Combine(TestEnvironment.Root, "logs");
+            settings.progDebugLogPath = Path.Combine(TestEnvironment.Root, "debuglogs");
+            settings.IsUpdateRemoteResource = false;
             GlobalParams.Initialize();
             var made = new ManualResetEventSlim();
             windowThread = new Thread(() =>
             {
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 Form = new MainForm();
                 _ = Form.Handle;
+                SynchronizationContext.SetSynchronizationContext(new WindowContext(Form));
                 made.Set();
                 Application.Run();
             }) { IsBackground = true };

@@ -40,7 +40,6 @@ namespace GSMConf.Tests.Remote
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            ApplicationParameter.ApplicationConfiguration = new AppConfig();
             ApplicationParameter.ApplicationConfiguration.ServerAddresses["fwupdate.example:24874"] = $"127.0.0.1:{port}";
             byte[] query = null;
             var server = new Thread(() =>
