@@ -96,13 +96,15 @@ namespace GSMConf.Tests.Devices
         }
 
         /// <summary>
-        /// The lines the program has logged so far (its log file, Information and up).
+        /// The lines the program has logged so far (its daily log files, Information and up).
         /// </summary>
         internal string LoggedText()
         {
-            string file = Directory.GetFiles(Form.appSettings.progLogPath, "log-*.txt").Single();
-            using var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
-            return reader.ReadToEnd();
+            return string.Concat(Directory.GetFiles(Form.appSettings.progLogPath, "log-*.txt").Select(file =>
+            {
+                using var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+                return reader.ReadToEnd();
+            }));
         }
 
         public void Dispose()
