@@ -1,7 +1,10 @@
 // Stand-in for DevExpress (not served by any registry): two panels with a movable splitter
 // between them, side by side (Horizontal) or one above the other. SplitterPosition is the size of
 // the fixed panel (Panel1 unless FixedPanel says Panel2).
-// SplitterMoved is raised whenever SplitterPosition changes, by code or by a drag.
+// SplitterMoved is raised whenever SplitterPosition changes, by code or by a drag, once the change
+// has settled: it is queued to the message loop (one event for a run of changes, reporting the last
+// position), and not raised while IsSplitterFixed locks the splitter or before the container has
+// its window.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -19,6 +22,7 @@ namespace DevExpress.XtraEditors
         SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1;
         SplitPanelVisibility panelVisibility;
         int dragOffset = -1;
+        bool movePending;
 
         public SplitContainerControl()
         {
@@ -52,7 +56,15 @@ namespace DevExpress.XtraEditors
                     return;
                 splitterPosition = value;
                 PerformLayout();
-                SplitterMoved?.Invoke(this, EventArgs.Empty);
+                if (movePending || !IsHandleCreated)
+                    return;
+                movePending = true;
+                BeginInvoke((Action)(() =>
+                {
+                    movePending = false;
+                    if (!IsSplitterFixed)
+                        SplitterMoved?.Invoke(this, EventArgs.Empty);
+                }));
             }
         }
 
