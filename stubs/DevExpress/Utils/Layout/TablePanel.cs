@@ -140,11 +140,18 @@ namespace DevExpress.Utils.Layout
 
         Size NaturalSize(Control c)
         {
-            if (sizes.TryGetValue(c, out var s) && c.Size == s.Placed)
-                return s.Natural;
-            sizes[c] = (c.Size, Size.Empty);
-            return c.Size;
+            if (!sizes.TryGetValue(c, out var s))
+                s = (c.Size, Size.Empty);
+            // Only a side changed since this panel placed the control (by code, or stretched by its
+            // anchors when the panel is resized) takes the new size. A side this panel holds below the
+            // control's own size reads back late under Mono (0 px as 1, or an earlier clamp), so a
+            // size up to its own is taken as placed.
+            var natural = new Size(Placed(c.Width, s.Placed.Width, s.Natural.Width) ? s.Natural.Width : c.Width, Placed(c.Height, s.Placed.Height, s.Natural.Height) ? s.Natural.Height : c.Height);
+            sizes[c] = (natural, s.Placed);
+            return natural;
         }
+
+        static bool Placed(int side, int placed, int natural) => side == placed || (placed < natural && side <= natural);
 
         void SetBounds(Control c, Rectangle bounds)
         {
@@ -299,7 +306,7 @@ namespace DevExpress.Utils.Layout
                     continue;
                 int r2 = Math.Min(Rows.Count, cell.Row + cell.RowSpan), c2 = Math.Min(Columns.Count, cell.Column + cell.ColumnSpan);
                 var bounds = Rectangle.FromLTRB(xs[cell.Column], ys[cell.Row], xs[c2], ys[r2]);
-                Place(c, bounds, SetBounds);
+                Place(c, bounds, NaturalSize(c), SetBounds);
             }
         }
 
@@ -314,7 +321,7 @@ namespace DevExpress.Utils.Layout
             return at;
         }
 
-        static void Place(Control c, Rectangle cell, Action<Control, Rectangle> setBounds)
+        static void Place(Control c, Rectangle cell, Size natural, Action<Control, Rectangle> setBounds)
         {
             var m = c.Margin;
             var inner = new Rectangle(cell.Left + m.Left, cell.Top + m.Top, Math.Max(0, cell.Width - m.Horizontal), Math.Max(0, cell.Height - m.Vertical));
@@ -327,7 +334,7 @@ namespace DevExpress.Utils.Layout
                     setBounds(c, new Rectangle(inner.Left, inner.Top + (inner.Height - c.Height) / 2, inner.Width, c.Height));
                 return;
             }
-            var size = c.AutoSize ? c.GetPreferredSize(Size.Empty) : c.Size;
+            var size = c.AutoSize ? c.GetPreferredSize(Size.Empty) : natural;
             var a = c.Anchor;
             int w = (a & (AnchorStyles.Left | AnchorStyles.Right)) == (AnchorStyles.Left | AnchorStyles.Right) || c.Dock == DockStyle.Top || c.Dock == DockStyle.Bottom
                 ? inner.Width : Math.Min(size.Width, inner.Width);
