@@ -6,8 +6,9 @@ namespace GSMConf.Tests
 {
     /// <summary>
     /// Set when the test assembly loads, before any test runs, whatever the caller's environment:
-    /// the program's settings folder (XDG_CONFIG_HOME, read once by StoragePath) and the simulated
-    /// tracker (its environment is read once per process) get folders of this run, removed at exit.
+    /// the program's settings folder (XDG_CONFIG_HOME, read once by StoragePath), the desktop and
+    /// the simulated tracker (its environment is read once per process) get folders of this run,
+    /// removed at exit.
     /// </summary>
     internal static class TestEnvironment
     {
@@ -25,7 +26,14 @@ namespace GSMConf.Tests
         [ModuleInitializer]
         internal static void Set()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Root, "config"));
+            string config = Path.Combine(Root, "config");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+            // Mono's file dialogs open on the desktop folder (XDG_DESKTOP_DIR) and stop on a
+            // message box when it is missing.
+            string desktop = Path.Combine(Root, "desktop");
+            Directory.CreateDirectory(desktop);
+            Directory.CreateDirectory(config);
+            File.WriteAllText(Path.Combine(config, "user-dirs.dirs"), $"XDG_DESKTOP_DIR=\"{desktop}\"\n");
             Environment.SetEnvironmentVariable("GSMCONF_SIM_DEVICE", "ag");
             Environment.SetEnvironmentVariable("GSMCONF_SIM_SERIAL", TrackerSerial);
             Environment.SetEnvironmentVariable("GSMCONF_SIM_CLASS", "COM_12HZ");

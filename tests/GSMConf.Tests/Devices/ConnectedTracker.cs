@@ -1,26 +1,22 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AGgs;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using GSMConf.Domain.Device;
 using GSMConf.Domain.Session;
-using GSMConf.Domain.USB;
-using Microsoft.Extensions.Logging.Abstractions;
-using USBDevices;
+using Xunit;
 
 namespace GSMConf.Tests.Devices
 {
     /// <summary>
-    /// The program's main window, made as Program.Main makes it (not shown) on a thread of its own
-    /// that runs its message loop, with its folders under the run's folder; and the simulated
-    /// tracker connected as MainForm.ConnectDevice connects a device the USB scan found: its
-    /// transport, the chat (whose callbacks go through the window), the device made for the
-    /// firmware it reports, and its modules.
+    /// The program's main window, made as Program.Main makes it on a thread of its own that runs
+    /// its message loop, with its folders under the run's folder, and shown: its own USB scan
+    /// connects the simulated tracker, lists it and reads its settings, as at a user's start.
     /// </summary>
     public sealed class ConnectedTracker : IDisposable
     {
@@ -31,6 +27,11 @@ namespace GSMConf.Tests.Devices
         internal AgtpDeviceChat Chat { get; }
 
         internal IAGDevice Device { get; }
+
+        /// <summary>
+        /// The tracker in the window's device list.
+        /// </summary>
+        internal ConnectedDeviceItem Item { get; private set; }
 
         public ConnectedTracker()
         {
@@ -46,6 +47,9 @@ namespace GSMConf.Tests.Devices
             settings.progLogPath = Path.Combine(TestEnvironment.Root, "logs");
             settings.progDebugLogPath = Path.Combine(TestEnvironment.Root, "debuglogs");
             settings.IsUpdateRemoteResource = false;
+            // No modal user agreement at start, no "what's new" window after the first read.
+            settings.userAgree = true;
+            settings.showAboutForm = false;
             GlobalParams.Initialize();
             var made = new ManualResetEventSlim();
             windowThread = new Thread(() =>
@@ -61,17 +65,32 @@ namespace GSMConf.Tests.Devices
             windowThread.Start();
             made.Wait();
 
-            var usbDevice = USBDeviceAG.EnumDevices().Single();
-            var transport = new USBTransport(usbDevice, NullLogger<USBTransport>.Instance);
-            transport.Open();
-            Chat = new AgtpDeviceChat(NullLogger<DeviceChat>.Instance, new InvokeContainer { mainForm = Form }, transport);
-            for (var i = 0; i < 100 && Chat.currentVersion == null; i++)
+            // Shown, the window starts its USB scan, which finds the tracker, connects it, lists
+            // and selects it; its pages are then read.
+            var read = SettingsReadEnd();
+            Form.Invoke(new Action(Form.Show));
+            read.GetAwaiter().GetResult();
+            Item = (ConnectedDeviceItem)Form.Invoke(new Func<ConnectedDeviceItem>(() => Form.connectedDevices.Single()));
+            Chat = (AgtpDeviceChat)Item.agDevice.chat;
+            Device = Item.agDevice;
+        }
+
+        /// <summary>
+        /// The end of the window's next settings read (of a device, or of a profile from its file).
+        /// </summary>
+        internal Task SettingsReadEnd()
+        {
+            var end = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+            Action ended = null;
+            ended = () =>
             {
-                Thread.Sleep(50);
-            }
-            Device = new AGstStandartDevice(usbDevice.serial, new DeviceFirmware(Chat.currentVersion.Version),
-                new DeviceReadTypeClass(DeviceReadType.Device), Chat, NullLogger<AGstStandartDevice>.Instance);
-            Device.GetSupportedModules().GetAwaiter().GetResult();
+                Form.EndLoadConfigRead -= ended;
+                end.TrySetResult(true);
+            };
+            Form.Invoke(new Action(() => Form.EndLoadConfigRead += ended));
+            var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(30));
+            timeout.Token.Register(() => end.TrySetException(new TimeoutException("no settings read ended")));
+            return end.Task;
         }
 
         /// <summary>
@@ -93,6 +112,38 @@ namespace GSMConf.Tests.Devices
                 }
             }));
             return done.Task;
+        }
+
+        /// <summary>
+        /// Answers the file dialog the window opens next (Mono's own dialog form) with this file,
+        /// as a user types its name and presses Save or Open.
+        /// </summary>
+        internal async Task AnswerFileDialog(string path)
+        {
+            var answered = false;
+            for (var i = 0; i < 200 && !answered; i++)
+            {
+                await Task.Delay(50);
+                Form.Invoke(new Action(() =>
+                {
+                    var dialog = Application.OpenForms.Cast<System.Windows.Forms.Form>()
+                        .Where(form => form.Visible && form.GetType().Name == "DialogForm")
+                        .Select(form => form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form))
+                        .OfType<FileDialog>().FirstOrDefault();
+                    if (dialog != null)
+                    {
+                        MonoDialogControl<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                        MonoDialogControl<Button>(dialog, "openSaveButton").PerformClick();
+                        answered = true;
+                    }
+                }));
+            }
+            Assert.True(answered, "no file dialog opened");
+        }
+
+        private static T MonoDialogControl<T>(FileDialog dialog, string name)
+        {
+            return (T)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
         }
 
         /// <summary>
