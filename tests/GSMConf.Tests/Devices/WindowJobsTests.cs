@@ -147,6 +147,32 @@ namespace GSMConf.Tests.Devices
             });
         }
 
+        // A profile whose module block is damaged still opens, with the built-in profile's pages,
+        // and its pages read the file's settings; the damage is logged.
+        [Fact]
+        public async Task ProfileWithADamagedModuleBlockOpensWithTheBuiltInPages()
+        {
+            var content = DeviceProfile.ParseProfileContent(ResourcesFiles.profile);
+            content.ModulesContent = Enumerable.Repeat((byte)0x55, 40).ToArray();
+            content.CommandContent = content.CommandContent.Replace("ALIAS=SimTracker;", "ALIAS=Damaged;");
+            string file = Path.Combine(TestEnvironment.Root, "damaged.atg");
+            File.WriteAllBytes(file, DeviceProfile.GetProfileBytes(content));
+
+            var profile = await OpenProfile(file);
+            try
+            {
+                var opened = await OpenPage<AgstGsmSettings, AgstGsmConfig>(profile);
+
+                Assert.IsType<ProfileDevice>(profile.agDevice);
+                Assert.Equal("Damaged", opened.alias);
+                Assert.Contains(ResourceTextUI.AgstDeviceChatProfiler_GetModulesListAsync_BinCorrupted, tracker.LoggedText());
+            }
+            finally
+            {
+                await CloseProfile(profile);
+            }
+        }
+
         // Apply profile, in the menu of an opened profile, gives the profile's values to the pages
         // of the tracker chosen last in the device list (here the built-in profile, while the
         // tracker's GSM page holds other values).
