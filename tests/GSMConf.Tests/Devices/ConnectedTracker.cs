@@ -121,7 +121,7 @@ namespace GSMConf.Tests.Devices
         internal async Task AnswerFileDialog(string path)
         {
             var answered = false;
-            for (var i = 0; i < 200 && !answered; i++)
+            for (var i = 0; i < 600 && !answered; i++)
             {
                 await Task.Delay(50);
                 Form.Invoke(new Action(() =>
