@@ -737,9 +737,8 @@ namespace GSMConf {
                             taskCommand.reply = new CommandReplyEntry() { status = CommandResult.CHAT_OPERATION_ABORTED };
                             foreach (CommandEntry command in commands)
                             {
-                                string[] splitCmd = command.command.Split('=');
-                                // Commands whose text splits into anything other than exactly two
-                                // parts are never matched.
+                                // The value is all after the first '=' (an event's command holds its own '=').
+                                string[] splitCmd = command.command.Split(new[] { '=' }, 2);
                                 if (splitCmd.Length == 2 && taskCommand.baseCommand == splitCmd[0])
                                 {
                                     taskCommand.reply.reply = splitCmd[1].TrimEnd(';');
