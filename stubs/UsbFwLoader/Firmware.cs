@@ -38,20 +38,14 @@ namespace UsbFwLoader
         }
 
         /// <summary>
-        /// CRC-16/MODBUS (start 0xFFFF) of the file with its checksum field zero, over the length
-        /// the program takes (the file length as uint16).
+        /// The program's checksum of the file (CRC.cheksumm) with its checksum field zero, over the
+        /// length the program takes (the file length as uint16).
         /// </summary>
         private static ushort Checksum(byte[] file)
         {
-            ushort crc = 0xFFFF;
-            var count = (ushort)file.Length;
-            for (int i = 0; i < count; i++)
-            {
-                crc ^= i == 4 || i == 5 ? (byte)0 : file[i];
-                for (int bit = 0; bit < 8; bit++)
-                    crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
-            }
-            return crc;
+            var unsigned = (byte[])file.Clone();
+            unsigned[4] = unsigned[5] = 0;
+            return GSMConf.Domain.CRC.cheksumm(unsigned, (ushort)file.Length);
         }
     }
 }
