@@ -101,6 +101,7 @@ namespace AGgs
                 // Pruning runs before filling. A node whose id was not reported is dropped along
                 // with its whole subtree, even if some children were reported.
                 RemoveUnregisteredModules(hwModules, modules);
+                actualModulesCount = 0;
                 ProcessingModules(hwModules, modules);
             }
 
