@@ -77,7 +77,7 @@ namespace GSMConf.Configs.AGST
             if (action == CommandWorkActions.Parse && reply != null)
             {
                 var str = reply.reply.Split(',');
-                for (var i = 0; i < temps.Count - 1; i++)
+                for (var i = 0; i < temps.Count && i < str.Length; i++)
                 {
                     if (str != null && str[i] != null) temps[i].addr = str[i];
                 }
