@@ -66,7 +66,7 @@ namespace GSMConf.Configs.AGST
                                 Parts[newKey].FillDataChangeArray(data);
                                 Parts[newKey].Data = data;
 
-                                if (ulong.TryParse(dl[3], out ulong value))
+                                if (dl.Count > 3 && ulong.TryParse(dl[3], out ulong value))
                                 {
                                     // This is the interval since the previous message. The
                                     // subtraction is unsigned, so a time lower than the previous
