@@ -183,7 +183,7 @@ namespace GSMConf.Configs.AGST
                     idConf.ParseString(parsed[1] + "," + parsed[2] + "," + parsed[3]);
                 }
 
-                if (int.TryParse(parsed[left], NumberStyles.HexNumber, CultureInfo.InvariantCulture.NumberFormat, out int val))
+                if (parsed.Length > left && int.TryParse(parsed[left], NumberStyles.HexNumber, CultureInfo.InvariantCulture.NumberFormat, out int val))
                 {
                     canBusMask = val;
                 }
