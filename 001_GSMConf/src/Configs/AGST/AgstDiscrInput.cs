@@ -103,7 +103,7 @@ namespace GSMConf.Configs.AGST
             set
             {
                 periodWrStorage = value;
-                PeriodChenged(this, null);
+                PeriodChenged?.Invoke(this, null);
             }
         }
 
