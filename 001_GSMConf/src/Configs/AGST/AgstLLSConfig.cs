@@ -400,7 +400,8 @@ namespace GSMConf.Configs.AGST
             {
                 if (action == CommandWorkActions.Set)
                 {
-                    return "LLSPARAMS<id>=" + this.addr + ",0,0,0;";
+                    string value = (dd.Instance.formatHEX != 1) ? this.addr : ConvertHexToDecimalIfNeed(this.addr);
+                    return "LLSPARAMS<id>=" + value + ",0,0,0;";
                 }
             }
             return null;
