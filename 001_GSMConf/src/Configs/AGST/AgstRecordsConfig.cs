@@ -152,11 +152,11 @@ namespace GSMConf.Configs.AGST
         private void ParceCompactCmd(int groupIndex, string reply)
         {
             string[] hex = new string[32];
-            int length = reply.Length / 2;
-            
             string normolizedReply = reply;
             if (reply.Length % 2 != 0)
                 normolizedReply = "0" + reply;
+            int length = normolizedReply.Length / 2;
+            
             for (int i = 0; i < length; i++)
             {
                 hex[i] = normolizedReply.Substring(i * 2, 2);
