@@ -52,14 +52,14 @@ namespace GSMConf.Configs.AGST
 		        if (int.TryParse(param?[0], out int allRecords))
 			        this.allRecords = allRecords;
 
-		        if (int.TryParse(param?[4], out int maxRecords))
+		        if (int.TryParse(param?.ElementAtOrDefault(4), out int maxRecords))
 			        this.maxRecords = maxRecords;
 
 		        param = param.Skip(1).Take(3).ToArray();
 
 		        for (int i = 0; i < servers?.Count; i++)
 		        {
-			        if (int.TryParse(param?[i], out int recordsValue))
+			        if (int.TryParse(param?.ElementAtOrDefault(i), out int recordsValue))
 				        servers[i].records = recordsValue;
 		        }
 	        }
