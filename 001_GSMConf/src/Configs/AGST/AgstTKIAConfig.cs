@@ -100,7 +100,7 @@ namespace GSMConf.Configs.AGST
                         countOut = num;
                     }
                     // Weight is an optional eighth field.
-                    if (str.Length > 7 && double.TryParse(str[7].Replace(".", ","), out double weight))
+                    if (str.Length > 7 && double.TryParse(str[7], NumberStyles.Float, CultureInfo.InvariantCulture, out double weight))
                     {
                         this.weight = weight;
                     }
