@@ -303,7 +303,7 @@ namespace GSMConf.Configs.AGST
                         // into a dot.
                         currVal = dbl.ToString("0.000").Replace(',', '.') + ' ' + GlobalText.Volt;
                     }
-                    if (val.Length >= 7)
+                    if (val.Length >= 8)
                     {
                         // When field 7 is unreadable, dVal stays 0, so counter and frequency show
                         // "0".
@@ -311,7 +311,7 @@ namespace GSMConf.Configs.AGST
                         float.TryParse(val[7].Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture.NumberFormat, out dVal);
                         if (val[1] == "M")
                         {
-                            if (float.TryParse(val[8].Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture.NumberFormat, out dVal))
+                            if (val.Length >= 9 && float.TryParse(val[8].Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture.NumberFormat, out dVal))
                             {
                                 clearVal = dVal;
                                 currVolt = (int)(dVal * 1000);
