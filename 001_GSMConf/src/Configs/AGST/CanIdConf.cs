@@ -415,8 +415,9 @@ namespace GSMConf.Configs.AGST
             }
             if (IdMaskCheck(_idMask) != null)
             {
+                bool wasMaskNeeded = _isNeedIdMask;
                 this.IdMaskSetDefault();
-                if (isNeedIdMask)
+                if (wasMaskNeeded)
                 {
                     outMesagges.Add(ResourceTextConfig.CanIdConf_CheckValuesAndFix_MaskSetDefualt);
                 }
