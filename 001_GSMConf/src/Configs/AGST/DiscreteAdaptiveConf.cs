@@ -90,8 +90,8 @@ namespace GSMConf.Configs.AGST
 				// as "0".
 				maskEvents = tokens[4].TrimStart('0');
 
-				if (Int32.TryParse(tokens[1], out res))
-					eventsEnabled = (res > 0);
+				if (Int32.TryParse(tokens[3], out res))
+					eventsEnabled = ((res & 0x01) == 0x01);
 			}
 
 			// With seven or more tokens, this block overwrites what the block above set.
