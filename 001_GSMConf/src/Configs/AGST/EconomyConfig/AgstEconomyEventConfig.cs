@@ -21,7 +21,7 @@ namespace GSMConf.Configs.AGST.EconomyConfig
         public string time { get; set; }
         public EventTimer timer { get; set; } = new EventTimer();
         public string eventType { get; set; }
-        private readonly Array valuesEvent = Enum.GetValues(typeof(EventActions));
+        private readonly Array valuesEvent = Enum.GetValues(typeof(EconomyActions));
         public EventTimer timerWake { get; set; } = new EventTimer();
         public AgstEconomyEventConfig(ILogger<AgstEconomyEventConfig> logger) : base(logger)
         {
