@@ -171,7 +171,7 @@ namespace GSMConf.Configs.AGST
                 // The day follows the hour's carry and wraps within 1..31. Device day "01" with
                 // parrent +1 gives 0, which becomes 31.
                 shortDays = StringShift(offshortDays, 31, -parrent, 1);
-                int monthParrent = NeedParrentShift(shortDays, parrent);
+                int monthParrent = NeedParrentShift(shortDays, 31, parrent - 1);
                 offmonth = String.IsNullOrEmpty(subVal) ? 0.ToString() : subVal;
                 month = this.SetSelectedValuesWithUTC<TypeMonth>(offmonth,-monthParrent);
                 hours = month;
@@ -293,7 +293,7 @@ namespace GSMConf.Configs.AGST
             return valNum;
         }
         /// <summary>
-        /// Day carry: -1 if num plus shift is below 0, +1 if above maxVal, otherwise 0 (also for
+        /// Day carry: -1 if num plus shift is below 0, +1 if at or above maxVal, otherwise 0 (also for
         /// non-numeric num). The default shift -utc turns a local hour back into device time.
         /// </summary>
         public int NeedParrentShift(string num, int maxVal = 24, int? shift = null)
@@ -303,13 +303,13 @@ namespace GSMConf.Configs.AGST
             {
                 val += shift.Value;
                 if (val < 0) return -1;
-                else if (val > maxVal) return +1;
+                else if (val >= maxVal) return +1;
             }
             return 0;
         }
 
         /// <summary>
-        /// Adds shift and wraps once into minval..maxVal-1, so the shift must stay smaller than the
+        /// Adds shift and wraps once into the maxVal values starting at minval, so the shift must stay smaller than the
         /// range. Non-numeric num is returned as is. The result is not zero-padded, so "22" with
         /// shift 3 gives "1".
         /// </summary>
@@ -320,7 +320,7 @@ namespace GSMConf.Configs.AGST
             {
                 val = val + shift.Value;
                 if (val < minval) val = maxVal + val;
-                else if (val >= maxVal) val = val - maxVal;
+                else if (val >= maxVal + minval) val = val - maxVal;
                 return val.ToString();
             }
             return num;
