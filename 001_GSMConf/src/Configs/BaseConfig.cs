@@ -735,7 +735,7 @@ namespace GSMConf.Configs
                         throw new ArgumentOutOfRangeException(string.Format(ResourceTextConfig.BaseConfig_ProcessSimpleCommand_EnumOutOfRange, reply.reply, tmp.Name, prop.Name));
                     }
 
-                    var ttt = Convert.ChangeType(hui, tmp);
+                    var ttt = Enum.ToObject(tmp, hui);
                     prop.SetValue(thisInstance, ttt);
                 }
                 else if (defaultValue is int)
@@ -1083,7 +1083,7 @@ namespace GSMConf.Configs
                     && mConf.ConfParamsExtended.ContainsKey(cmdListAttr.countEntity)
                     && cmdListAttr.ExtendedIndex >= 0
                     && mConf.ConfParamsExtended[cmdListAttr.countEntity] != null
-                    && mConf.ConfParamsExtended[cmdListAttr.countEntity].Count >= (cmdListAttr.ExtendedIndex - 1) // 4-1
+                    && mConf.ConfParamsExtended[cmdListAttr.countEntity].Count > cmdListAttr.ExtendedIndex // index within the list
                     && int.TryParse(mConf.ConfParamsExtended[cmdListAttr.countEntity][cmdListAttr.ExtendedIndex], out var count))
                 {
                     listCountChild = count;
@@ -1168,7 +1168,7 @@ namespace GSMConf.Configs
                     && mConf.ConfParamsExtended.ContainsKey(cmdListAttr.countEntity)
                     && cmdListAttr.ExtendedIndex >= 0
                     && mConf.ConfParamsExtended[cmdListAttr.countEntity] != null
-                    && mConf.ConfParamsExtended[cmdListAttr.countEntity].Count >= (cmdListAttr.ExtendedIndex - 1) // 4-1
+                    && mConf.ConfParamsExtended[cmdListAttr.countEntity].Count > cmdListAttr.ExtendedIndex // index within the list
                     && int.TryParse(mConf.ConfParamsExtended[cmdListAttr.countEntity][cmdListAttr.ExtendedIndex], out var count))
                 {
                     var countExtended = count;
