@@ -43,9 +43,9 @@ namespace GSMConf.Configs.AGST
                     string[] items = lines[i].Split(',');
                     // A group whose first field is "0" is skipped, so any row already at that
                     // index keeps its previous values.
-                    if (items?[0] != "0")
+                    if (items?[0] != "0" && items.Length >= 15)
                     {
-                        if (errors.Count < i + 1)
+                        while (errors.Count < i + 1)
                         {
                             errors.Add(new AgstCanErrorPart());
                         }
