@@ -130,6 +130,7 @@ namespace GSMConf.Configs.AGST
             if (action == CommandWorkActions.ReadReply && reply != null)
             {
                 string[] parts = reply.reply.Split(',');
+                if (parts.Length < 14) return null;
 
                 if (int.TryParse(parts[0], out int result))
                 {
