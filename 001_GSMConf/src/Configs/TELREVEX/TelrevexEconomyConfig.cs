@@ -183,8 +183,11 @@ namespace GSMConf.Configs.AGST {
                 // An empty or missing reply leaves the previous powerUsed and powerUsedIs
                 // unchanged.
                 if (!string.IsNullOrEmpty(reply?.reply)) {
-                    powerUsed = ParsePower(reply);
-                    powerUsedIs = (PowerSrc)ParsePower<Enum>(reply);
+                    var parsedUsed = ParsePower<Enum>(reply);
+                    if (parsedUsed != null) {
+                        powerUsed = ParsePower(reply);
+                        powerUsedIs = (PowerSrc)parsedUsed;
+                    }
                 }
             }
             return null;
