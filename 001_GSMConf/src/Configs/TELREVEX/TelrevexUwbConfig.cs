@@ -2,6 +2,7 @@ namespace GSMConf.Configs.AGST {
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Globalization;
     using System.Linq;
     using GSMConf.Configs.AGST.ModuleUwb;
     using GSMConf.Domain;
@@ -166,7 +167,7 @@ namespace GSMConf.Configs.AGST {
         /// Seconds since local midnight, so 13:05:09 gives 47109.
         /// </summary>
         private int getSeconds() { // get a number of seconds today
-            string[] time = DateTime.Now.ToString().Split(' ')[1].Split(':');
+            string[] time = DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture).Split(':');
             int tempHour = Convert.ToInt32(time[0]);
             int tempMin = Convert.ToInt32(time[1]) + tempHour * 60;
             return Convert.ToInt32(time[2]) + tempMin * 60;
