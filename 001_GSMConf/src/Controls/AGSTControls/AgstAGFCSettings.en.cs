@@ -115,23 +115,20 @@ namespace GSMConf.Controls.AGSTControls
             for (int i = 1; i < config.AGFCconf.Count; i++)
             {
                 var item = config.AGFCconf[i];
-                // The address is always parsed as hex. For example, "D3" gives 211, which lies
-                // inside 208–215 (D0–D7).
-                if (int.TryParse(item.addr, System.Globalization.NumberStyles.HexNumber, CultureInfo.InvariantCulture.NumberFormat, out int addr))
+                // The address is parsed in the current display format. For example, "D3" gives 211,
+                // which lies inside 208–215 (D0–D7).
+                var style = dd.Instance.formatHEX != 2 ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer;
+                if (int.TryParse(item.addr, style, CultureInfo.InvariantCulture.NumberFormat, out int addr))
                 {
                     // 0 and 255 mark an address that is unset or cleared, so they pass without a
                     // range check.
                     if (addr != 0 && addr != 255)
                     {
-                        // The range check runs only when formatHEX is not 2, that is, in hex
-                        // display mode.
-                        if (dd.Instance.formatHEX != 2)
+                        // The range check runs in both hex and decimal display modes.
+                        if (addr < 208 || addr > 215)
                         {
-                            if (addr < 208 || addr > 215)
-                            {
-                                ControlMessageExtention.ShowErrorMsgAndSetFocus(string.Format(ResourceTextUI.AgstTKFCSettings_BeforeWriteConfig_AddresOutOfRange, item.nmb), invoker, gvAGFC, i, gcAddr, noErr, GetModuleConfig(), agDevice);
-                                noErr = false;
-                            }
+                            ControlMessageExtention.ShowErrorMsgAndSetFocus(string.Format(ResourceTextUI.AgstTKFCSettings_BeforeWriteConfig_AddresOutOfRange, item.nmb), invoker, gvAGFC, i, gcAddr, noErr, GetModuleConfig(), agDevice);
+                            noErr = false;
                         }
                     }
                 }
@@ -196,7 +193,8 @@ namespace GSMConf.Controls.AGSTControls
 
             // Other cells of rows whose address is "00" or "FF" are greyed out. The address cell
             // keeps its normal colour so it still reads as editable.
-            if (config.AGFCconf[e.RowHandle].addr == "00" || config.AGFCconf[e.RowHandle].addr == "FF")
+            var dataRow = gvAGFC.GetDataSourceRowIndex(e.RowHandle);
+            if (dataRow >= 0 && dataRow < config.AGFCconf.Count && (config.AGFCconf[dataRow].addr == "00" || config.AGFCconf[dataRow].addr == "FF"))
             {
                 if (e.Column != gcAddr) e.Appearance.ForeColor = CommonSkins.GetSkin(LookAndFeel).Colors["DisabledText"];
             }
