@@ -120,7 +120,7 @@ namespace GSMConf.Controls.AGSTControls
                 pgSettings.Cursor = System.Windows.Forms.Cursors.Hand;
             }
             else
-                pgSettings.setCursor(System.Windows.Forms.Cursors.Arrow);
+                pgSettings.Cursor = System.Windows.Forms.Cursors.Arrow;
 
             }
 
