@@ -117,9 +117,6 @@ namespace GSMConf.Controls.AGSTControls
                 if (!string.IsNullOrEmpty(name))
                 {
                     e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(name, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
-
-                    config.NotifyConfigChanged();
-                    gvAnInp.PostEditor();
                 }
             }
             else if (e.Column == gcNumber)
