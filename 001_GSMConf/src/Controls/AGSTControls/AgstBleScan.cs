@@ -381,6 +381,7 @@ public partial class AgstBleScan : BaseControl, IModuleControl
                     isActual = dev.isActual, UnsequreState = dev.UnsequreState, actualCntr = dev.actualCntr
                 };
                 config.UniqueBleDevs.Add(bldev);
+                temp.Add(bldev);
                 int i = config.UniqueBleDevs.Count - 1;
                 // Numbering is one-based with a trailing semicolon, so the third row gets "3;".
                 config.UniqueBleDevs[i].nmb = string.Format("{0};", (i + 1));
