@@ -378,7 +378,10 @@ namespace GSMConf.Controls.AGSTControls
         {
             if (gvCam.CalcHitInfo(e.X, e.Y).Column == gcWatch)
             {
-                Configs.AGST.AgstCamera camera = config.Cameraconf[e.RowHandle];
+                var index = gvCam.GetDataSourceRowIndex(e.RowHandle);
+                if (index < 0 || index >= config.Cameraconf.Count)
+                    return;
+                Configs.AGST.AgstCamera camera = config.Cameraconf[index];
                 // The image is downloaded again from the device on every click. The size must be
                 // positive to build read commands.
                 if (camera.canShowImage && camera.imagesize > 0)
