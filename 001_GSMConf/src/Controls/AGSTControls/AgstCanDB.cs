@@ -305,7 +305,7 @@ namespace GSMConf.Controls.AGSTControls
             {
                 // The editor for the parameter column depends on the row's type. Types other than
                 // the three listed keep the column's default editor.
-                switch (config.dbParams[e.RowHandle].typeParam)
+                switch (config.dbParams[gvLevels.GetDataSourceRowIndex(e.RowHandle)].typeParam)
                 {
                     case (int)ParamType.Level:
                         e.RepositoryItem = rieLevel;
