@@ -239,7 +239,7 @@ namespace GSMConf.Controls.AGSTControls
 		/// </summary>
 		private void fillFilters(List<AgstCanFilter> sourceList, Int32 div, CANidType type, ref Int32 cellCntr)
 		{
-			for (int cnt = 0; cnt < sourceList.Count;)
+			for (int cnt = 0; cnt < sourceList.Count && cellCntr < config.CANFilters.Count;)
 			{
 				UInt32 Id;
 				UInt32 Msk;
@@ -265,7 +265,7 @@ namespace GSMConf.Controls.AGSTControls
 				config.CANFilters[cellCntr].filtId = Id;
 				config.CANFilters[cellCntr].filtMask = Msk;
 				cellCntr++;
-				if (cellCntr >= config.CANFilters.Count - 1) break;
+				if (cellCntr >= config.CANFilters.Count) break;
 			}
 		}
 		private Boolean isCorrectFilterForSave(UInt32 paramId, UInt32 paramMask, CANidType paramType, CANidType checkedType)
