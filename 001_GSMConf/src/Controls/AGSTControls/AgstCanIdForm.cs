@@ -84,7 +84,7 @@ public class AgstCanIdForm : DevExpress.XtraEditors.XtraForm
         {
             if (!string.IsNullOrEmpty(e.NewValue.ToString()))
             {
-                properties[key] = uint.Parse(e.NewValue.ToString(), NumberStyles.HexNumber);
+                properties[key] = uint.Parse(StripHexPrefix(e.NewValue.ToString()), NumberStyles.HexNumber);
             }
             else
             {
@@ -97,6 +97,7 @@ public class AgstCanIdForm : DevExpress.XtraEditors.XtraForm
     {
         // Live capture runs only when the parseRealTime row is checked and the device reads over
         // RS-232. Reading is started only if it is not already running.
+        pgApp.PostEditor();
         if ((bool)row?.Properties?.Value && agDevice.DeviceReadType.Type == GSMConf.Domain.Device.DeviceReadType.Rs232)
         {
 
@@ -299,7 +300,7 @@ public class AgstCanIdForm : DevExpress.XtraEditors.XtraForm
     private void AgstCanIdForm_FormClosing(object sender, FormClosingEventArgs e)
     {
         // Runs on every close: OK, Cancel, Escape, and a failed tick.
-        if (needOffCan) agDevice.CanControl.btnStartReadingCanBuffer_Click(null, null);
+        if (needOffCan && agDevice.CanControl._isStarted) agDevice.CanControl.btnStartReadingCanBuffer_Click(null, null);
     }
     private void AgstCanIdForm_FormClosed(object sender, FormClosedEventArgs e)
     {
@@ -430,7 +431,7 @@ public class AgstCanIdForm : DevExpress.XtraEditors.XtraForm
         uint a;
         // HexNumber accepts hex digits only, with no "0x" prefix, in the range 0 to FFFFFFFF.
         // Range rules per field come from the conf checks.
-        if (uint.TryParse(e.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture.NumberFormat, out a))
+        if (uint.TryParse(StripHexPrefix(e.Text), NumberStyles.HexNumber, CultureInfo.InvariantCulture.NumberFormat, out a))
         {
             if (pgCanID.FocusedRow == rowIdVal)
             {
@@ -451,6 +452,8 @@ public class AgstCanIdForm : DevExpress.XtraEditors.XtraForm
         }
         return msg;
     }
+    private static string StripHexPrefix(string text)
+    => text != null && text.StartsWith("0x", StringComparison.Ordinal) ? text.Substring(2) : text;
     private string ParseInt(TextEdit textEdit)
     {
         string msg = null;
