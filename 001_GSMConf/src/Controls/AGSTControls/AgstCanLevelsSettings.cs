@@ -138,6 +138,7 @@ namespace GSMConf.Controls.AGSTControls
                                                      };
                         config.ListParam =
                             config.ListParam.Concat(searchAdd).ToArray();
+                        rieParamsHints.DataSource = config.ListParam;
                     }
                 }
             }
@@ -216,7 +217,7 @@ namespace GSMConf.Controls.AGSTControls
             }
 
             // The tire-pressure option row is hidden for modules below version 2.
-            if (moduleConfig.version < 2)
+            if (moduleConfig != null && moduleConfig.version < 2)
             {
                 tpSetting.SetRowVisible(chePressure, false);
                 tpParameters.SetRowVisible(tpSetting, false);
@@ -363,7 +364,7 @@ namespace GSMConf.Controls.AGSTControls
                                 : "";
                 // The row's bus mask is checked against the number of CAN buses before the form
                 // opens, and the form receives that mask.
-                config.levelParams[gvLevels.FocusedRowHandle].canBusMask =
+                focusedRow.canBusMask =
                     AgstCanLevelParam.CheckCanMask(focusedRow.canBusMask, canConf.CANBuses.Count);
                 AgstCanIdForm form = new AgstCanIdForm(appConfig, agDevice, focusedRow.canBusMask, baseLogger);
                 form.Text = string.Format(ResourceTextUI.AgstCanLevelsSettings_rieButtonIdKey_ButtonClick_CanIdFormTitle,
