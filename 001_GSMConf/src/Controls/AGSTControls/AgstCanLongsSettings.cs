@@ -122,10 +122,10 @@ namespace GSMConf.Controls.AGSTControls
                         // last ':'. A reply "A:B" for param 7 gives "7 - B"; a reply without ':'
                         // is used whole.
                         var val = new[] {new LueDataType<int>(param, $"{param} - " + (pred.reply.reply.Split(':').LastOrDefault()))};
-                        // Each accepted reply replaces ListParam with a new, longer array.
-                        // Anything that took the earlier array, such as the lookup bound in Load,
-                        // keeps the earlier list.
+                        // Each accepted reply replaces ListParam with a new, longer array, and the
+                        // parameter lookup is bound to the new array.
                         config.ListParam = config.ListParam.Concat(val).ToArray();
+                        rieParamsHints.DataSource = config.ListParam;
                     }
             }
         }
