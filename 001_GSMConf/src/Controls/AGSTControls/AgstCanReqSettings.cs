@@ -209,9 +209,10 @@ namespace GSMConf.Controls.AGSTControls
             for (var rowNumber = 0; rowNumber < config.reqParams.Count; rowNumber++)
             {
                 AgstCanReq canReq = config.reqParams[rowNumber];
-                // The identifier is hex text. Convert throws on characters that are not hex digits
-                // and returns 0 for null.
-                int type = Convert.ToInt32(canReq.parami2, 16);
+                // The identifier is hex text. Text that is null, empty or not valid hex gives -1,
+                // which fails the range checks.
+                if (!Int32.TryParse(canReq.parami2, System.Globalization.NumberStyles.HexNumber, CultureInfo.InvariantCulture.NumberFormat, out int type))
+                    type = -1;
                 int typeCan = System.Convert.ToInt32(canReq.paramC);
                 if (canReq.period > 0 && canReq.parami1 > 0)
                 {
