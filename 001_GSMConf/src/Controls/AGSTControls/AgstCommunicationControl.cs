@@ -178,8 +178,8 @@ namespace GSMConf.Controls.AGSTControls
             userControl.AutoSize = true;
             userControl.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             tablePanel.Controls.Add(userControl);
-            tablePanel.SetColumn(userControl, 1);
-            tablePanel.SetRow(userControl, 1);
+            tablePanel.SetColumn(userControl, 0);
+            tablePanel.SetRow(userControl, 0);
             userControl.Dock = DockStyle.Fill;
             tablePanel.AutoSize = true;
             tablePanel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
