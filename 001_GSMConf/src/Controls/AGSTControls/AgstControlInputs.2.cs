@@ -98,7 +98,7 @@ namespace GSMConf.Controls.AGSTControls
                         }
                         if (item.currVolt > 0)
                         {
-                            trackbar.Position = 30 / item.currVolt * 100;
+                            trackbar.Position = item.currVolt * 100 / 30000;
                         }
                         else
                         {
@@ -134,6 +134,10 @@ namespace GSMConf.Controls.AGSTControls
                 {
                     e.NewValue = maxporog;
                 }
+            }
+            else if (!string.IsNullOrEmpty(e.NewValue.ToString()))
+            {
+                return;
             }
             // An empty entry is stored and sent as "0".
             if (string.IsNullOrEmpty(e.NewValue.ToString()))
