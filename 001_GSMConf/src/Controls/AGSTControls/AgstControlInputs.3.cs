@@ -119,7 +119,7 @@ namespace GSMConf.Controls.AGSTControls
 		{
 			// Fires before the editor commits the value; empty input is not sent and the reply is
 			// not checked.
-			if (!string.IsNullOrEmpty(e.NewValue.ToString()))
+			if (!string.IsNullOrEmpty(e.NewValue?.ToString()))
 			{
 				await agDevice.chat.ProcessCommandBlocked($"FREQPERIOD={e.NewValue};", 10);
 			}
@@ -127,7 +127,7 @@ namespace GSMConf.Controls.AGSTControls
 
 		private async void FQcoeff_EditValueChanging(object sender, ChangingEventArgs e)
 		{
-			if (!string.IsNullOrEmpty(e.NewValue.ToString()))
+			if (!string.IsNullOrEmpty(e.NewValue?.ToString()))
 			{
 				await agDevice.chat.ProcessCommandBlocked($"FREQCOEFF={e.NewValue};", 10);
 			}
