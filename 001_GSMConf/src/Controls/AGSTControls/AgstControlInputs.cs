@@ -406,6 +406,10 @@ public partial class AgstControlInputs : BaseControl, IModuleControl
     /// </summary>
     private async void SendImpulse(int number)
     {
+        if (number > indicators.Count)
+        {
+            return;
+        }
         CommandEntry cmd = await agDevice.chat.ProcessCommandBlocked($"INPULSE{number}={indicators[number - 1].duration};");
 
         bool anyError = cmd.reply?.status != 0;
