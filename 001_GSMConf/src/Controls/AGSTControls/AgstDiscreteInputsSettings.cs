@@ -120,6 +120,8 @@ namespace GSMConf.Controls.AGSTControls
         }
         private string rieLuSource_BeforeShowingTooltip(object sender, BeforeShowHintEventArgs e)
         {
+            if (e.Item is LueDataType<UniversalInputPullMode> pullItem)
+                return pullItem.tool_tip;
             return ((LueDataType<AgstInputAlarmState>)e.Item).tool_tip;
         }
 
@@ -320,7 +322,6 @@ namespace GSMConf.Controls.AGSTControls
                     config.inputs[i].mode = 'A';
                     config.NotifyConfigChanged();
                     gcDiscrInputs.RefreshDataSource();
-                    rez = true;
                 }
             }
             return rez;
