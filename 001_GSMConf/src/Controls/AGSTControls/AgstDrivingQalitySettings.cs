@@ -225,6 +225,7 @@ namespace GSMConf.Controls.AGSTControls
             chkMobile_CheckedChanged(null, null);
             pgDrivingQ.PostEditor();
             pgSpeedLimits.PostEditor();
+            pgTilt.PostEditor();
             return true;
         }
 
