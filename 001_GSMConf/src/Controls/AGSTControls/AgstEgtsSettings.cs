@@ -207,7 +207,7 @@ namespace GSMConf.Controls.AGSTControls
         private void rieTeVin_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // Refuses any edit that would make the VIN longer than 17 characters.
-            if ((e.NewValue as string).Length > 17)
+            if ((e.NewValue as string)?.Length > 17)
             {
                 e.Cancel = true;
             }
