@@ -655,7 +655,7 @@ namespace GSMConf.Controls.AGSTControls
 
         private void rieBtnTimer_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            var ev = config.events[gvEvents.FocusedRowHandle];
+            var ev = config.events[gvEvents.GetFocusedDataSourceRowIndex()];
             var frm = new EventTimerForm(logger, ev.timer, ev.type);
             var res = frm.ShowDialog();
             // The new condition is applied on any dialog result except Cancel.
