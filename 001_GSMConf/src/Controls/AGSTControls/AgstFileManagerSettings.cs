@@ -231,7 +231,7 @@ namespace GSMConf.Controls.AGSTControls
         }
         private void UpdateButton()
         {
-            sbSD.Text = string.Format(ResourceEnum.AgstFileManagerSettings_UpdateButton_Text, config.DeviceMemoryStorage.MemoryExternal.TypeMemoryName);
+            sbSD.Text = string.Format(ResourceEnum.AgstFileManagerSettings_UpdateButton_Text, config.DeviceMemoryStorage?.MemoryExternal?.TypeMemoryName);
         }
         #endregion
 
@@ -336,7 +336,6 @@ namespace GSMConf.Controls.AGSTControls
                     if (!string.IsNullOrEmpty(readedstring))
                     {
                         string data = readedstring.Split(',')[0];
-                        string path = readedstring.Split(',')[1];
                         if (data == "NO FILE")
                         {
                             //Устройство вернуло ошибку - что больше нет файлов
@@ -346,6 +345,7 @@ namespace GSMConf.Controls.AGSTControls
                         {
                             try
                             {
+                                string path = readedstring.Split(',')[1];
                                 if (isNestedDirectory)
                                 {
                                     ParseNestedDirectory(fullpath, data, path);
@@ -1115,7 +1115,7 @@ namespace GSMConf.Controls.AGSTControls
             }
             catch (Exception ex)
             {
-                logger.LogWarning(ResourceTextUI.AgstFileManagerSettings_UpdateProgresMemory_Exception, sizeMemory.TypeMemoryName);
+                logger.LogWarning(ResourceTextUI.AgstFileManagerSettings_UpdateProgresMemory_Exception, sizeMemory?.TypeMemoryName);
                 logger.LogDebug(ex, "Ошибка при расчете свободного места для {@sizeMemory}", sizeMemory);
             }
         }
