@@ -332,7 +332,7 @@ namespace GSMConf.Controls.AGSTControls {
 
         private void teAlias_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            if (this.teAlias.Text.Length>16)
+            if ((e.NewValue?.ToString() ?? string.Empty).Length>16)
             {
                 e.Cancel = true;
             }
