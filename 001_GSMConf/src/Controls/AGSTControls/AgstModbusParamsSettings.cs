@@ -498,7 +498,7 @@ public partial class AgstModbusParamsSettings : BaseControl, IModuleControl
             gcReg.ToolTip = ResourceTextUI.AgstModbusParamsSettings_ConfigReaded_RegistrToolTip;
             rieAddress.ResetMaskSettings();
             rieReg.ResetMaskSettings();
-            rieAddress.AddMask(@"[0-9A-Fa-f]{0,3}", gcAddr);
+            rieAddress.AddMask(@"[0-9]{0,3}", gcAddr);
             rieReg.AddMask(@"[0-9]{0,5}", gcReg);
         }
 
