@@ -460,13 +460,14 @@ namespace GSMConf.Controls.AGSTControls
             {
                 ControlMessageExtention.ShowErrorMsgAndSetFocus(ResourceTextUI.AgstNavigationSettings_BeforeWriteConfig_NotSelecteddynMode, invoker,
                     pgcNav, "dynMode", re, GetModuleConfig(), agDevice);
+                re = false;
             }
             // filterBack is checked against 0..4 and filterStick against 0..60, with their own
             // out-of-range messages.
             config.filterBack = PeriodValidationHelper.GetVerifiedPeriodValueInt(config.filterBack, 0, ResourceTextUI.AgstNavigationSettings_BeforeWriteConfig_filterBack_OutOfRange, 4);
             config.filterStick = PeriodValidationHelper.GetVerifiedPeriodValueInt(config.filterStick, 0, ResourceTextUI.AgstNavigationSettings_BeforeWriteConfig_filterStick_OutOfRange, 60);
 
-            return true;
+            return re;
         }
 
         private void UpdateDataSource()
