@@ -299,11 +299,12 @@ namespace GSMConf.Controls.AGSTControls {
                     // Polling runs every 2000 ms and stops in Timer_Tick once the state reaches 2
                     // or more.
                     timer.Start();
+                    rowTest.Properties.ReadOnly = true;
                 }
                 else {
                     logger.LogWarning(ResourceTextUI.AgstNtpSettings_pgNTP_MouseDown_CommandNotOk, answerNTP?.baseCommand, answerNTP?.reply?.status);
+                    SetReadOnlyRow(false);
                 }
-                rowTest.Properties.ReadOnly = true;
                 config.NotifyConfigChanged();
                 pgNTP.RefreshAllProperties();
             }
