@@ -35,7 +35,7 @@ namespace GSMConf.Controls.AGSTControls
         private readonly Timer timer = new Timer { Interval = 1000 };
         private readonly Timer hoverHintTimer = new Timer { Interval = 1000 };
         private readonly List<PropertyInfo> propList;
-        private readonly char decimalSeparator = ',';
+        private readonly char decimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
         private readonly AgstCanConfig canConf;
         private readonly CanIdConf idCan;
         private readonly IAGDevice agDevice;
@@ -467,7 +467,7 @@ namespace GSMConf.Controls.AGSTControls
                         // The 64-character string feeds both bit grids: chars 0..31 go to bit32
                         // and chars 32..63 go to bit164.
                         string tempMess = mess.ToBinaryString(64);
-                        if (bitString != tempMess)
+                        if (bitString != tempMess && bit32.Count > 0)
                         {
                             for (int i = 0; i < bit32.Count; i++)
                             {
@@ -673,6 +673,7 @@ namespace GSMConf.Controls.AGSTControls
         {
             // Live parsing runs only while parseRealTime is checked and the device is in Read
             // mode. Otherwise the timer stops and a prompt is shown.
+            pgApp.PostEditor();
             if ((bool)row?.Properties?.Value && agDevice.DeviceReadType.Type == Domain.Device.DeviceReadType.Read)
             {
                 timer.Start();
