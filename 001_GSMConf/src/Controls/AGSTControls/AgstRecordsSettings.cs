@@ -300,6 +300,7 @@ namespace GSMConf.Controls.AGSTControls
 
         public bool BeforeWriteConfig()
         {
+            pgRecords.PostEditor();
 
             var success = true;
 
