@@ -457,6 +457,10 @@ namespace GSMConf.Controls.AGSTControls
             config.sim3SelectMode = _oldSimSelectionMode[2];
 
             config.NotifyConfigChanged();
+            rieSelectMode1.EditValue = config.sim1SelectMode;
+            rieSelectMode2.EditValue = config.sim2SelectMode;
+            rieSelectMode3.EditValue = config.sim3SelectMode;
+            gcConfig.RefreshDataSource();
             gcRoaming.RefreshDataSource();
         }
 
