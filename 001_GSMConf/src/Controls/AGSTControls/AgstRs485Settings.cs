@@ -200,8 +200,6 @@ namespace GSMConf.Controls.AGSTControls
                 if (!String.IsNullOrEmpty(picName))
                 {
                     e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(picName, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
-                    config.NotifyConfigChanged();
-                    gvRs485.PostEditor();
                 }
             }
             if (e.Column == gcColorB)
@@ -211,8 +209,6 @@ namespace GSMConf.Controls.AGSTControls
                 if (!String.IsNullOrEmpty(picName))
                 {
                     e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(picName, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
-                    config.NotifyConfigChanged();
-                    gvRs485.PostEditor();
                 }
             }
         }
@@ -403,7 +399,7 @@ namespace GSMConf.Controls.AGSTControls
                     }
                     else
                     {
-                        config.Rs485Buses[i].ag = true;
+                        config.Rs485Buses[i].ag = Equals(e.Value, true);
                     }
                 }
                 gvRs485.PostEditor();
