@@ -237,7 +237,6 @@ namespace GSMConf.Controls.AGSTControls
             catch (Exception exception)
             {
                 logger.LogDebug(exception,"btnClrSecure_Click");
-                throw;
             }
         }
 
@@ -749,15 +748,15 @@ namespace GSMConf.Controls.AGSTControls
                 {
                     // This status returns early, which skips the lock-status re-read and the grid
                     // and password refresh at the end of this method.
-                    if (setSecureCmd.reply.status == Domain.Device.CommandResult.OpenedSuperPassUsed)
+                    if (setSecureCmd.reply?.status == Domain.Device.CommandResult.OpenedSuperPassUsed)
                     {
                         baseLogger.LogDebug("{baseCommand} - статус ответа при установке защиты {status}", setSecureCmd.baseCommand, setSecureCmd.reply.status);
                         return;
                     }
-                    else if (setSecureCmd.reply.status != CommandResult.CommandOk)
+                    else if (setSecureCmd.reply?.status != CommandResult.CommandOk)
                     {
                         logger.LogError(ResourceTextUI.AgstSecureSettings_SetSecureFinish_NotSetSecurity);
-                        if (setSecureCmd != null && setSecureCmd.reply.status == CommandResult.Bug)
+                        if (setSecureCmd != null && setSecureCmd.reply?.status == CommandResult.Bug)
                         {
                             logger.LogError(ResourceTextUI.AgstSecureSettings_SetSecureFinish_PasswordLocked);
                         }
