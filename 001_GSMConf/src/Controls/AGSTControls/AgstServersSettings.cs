@@ -111,8 +111,8 @@ namespace GSMConf.Controls.AGSTControls
 
         private void SetServersFromFile()
         {
-            // The list file is read only while the list is still empty. This is also the only
-            // place serverPath is set.
+            // The list file is read only while the list is still empty. serverPath is also set
+            // here.
             if ( ServerList.Length == 0 )
             {
                 this.serverPath = Session.StoragePath.documentsDir + Path.DirectorySeparatorChar + @"server.txt";
@@ -884,6 +884,7 @@ namespace GSMConf.Controls.AGSTControls
             object sender,
             FormClosedEventArgs e )
         {
+            serverPath ??= Session.StoragePath.documentsDir + Path.DirectorySeparatorChar + @"server.txt";
             serverContent = File.ReadAllText( serverPath );
             ParseFileServers( serverContent );
 
