@@ -344,15 +344,14 @@ namespace GSMConf.Controls.AGSTControls
                     {
                         string[] repl = reply?.reply?.reply?.Split(',');
 
-                        // A reply with fewer than two fields is dropped without logging.
-                        if (repl.Length >= 2)
+                        // A reply with fewer than two fields, or a non-numeric field, is dropped
+                        // without logging.
+                        if (repl.Length >= 2 && int.TryParse(repl[0], out var days1) && int.TryParse(repl[1], out var days2))
                         {
                             // Each field is a day count since the Unix epoch, multiplied by 86400
-                            // to get seconds: 19000 days gives 1,641,600,000 seconds. The
-                            // conversion runs before the zero checks below, so a non-numeric field
-                            // throws here.
-                            string datedriver1 = DateTimeOffset.FromUnixTimeSeconds((Convert.ToInt32(repl[0]) * 86400)).UtcDateTime.ToString();
-                            string datedriver2 = DateTimeOffset.FromUnixTimeSeconds((Convert.ToInt32(repl[1]) * 86400)).UtcDateTime.ToString();
+                            // to get seconds: 19000 days gives 1,641,600,000 seconds.
+                            string datedriver1 = DateTimeOffset.FromUnixTimeSeconds((days1 * 86400)).UtcDateTime.ToString();
+                            string datedriver2 = DateTimeOffset.FromUnixTimeSeconds((days2 * 86400)).UtcDateTime.ToString();
 
                             // Zero means no date for that driver and is shown as text rather than
                             // as the epoch start.
@@ -401,9 +400,9 @@ namespace GSMConf.Controls.AGSTControls
                         {
                             var repl = reply.reply?.reply.Split(',');
 
-                            // One to four comma fields mark the driver ID format, whose second
+                            // Two to four comma fields mark the driver ID format, whose second
                             // field holds the values joined by '*'.
-                            if (repl.Length != 0 && repl.Length < 5)
+                            if (repl.Length > 1 && repl.Length < 5)
                             {
                                 type = 1;
                                 repl = repl[1].Split('*');
