@@ -118,7 +118,8 @@ namespace GSMConf.Controls.AGSTControls
                     config.tkams[gvTkam.GetDataSourceRowIndex(e.RowHandle)].nmb = e.DisplayText;          
                 }
             }
-            else if (e.Column != gcNmb && e.Column != gcClr && e.Column != gcAddRec)
+            else if (e.Column != gcNmb && e.Column != gcClr && e.Column != gcAddRec
+                && !(e.Column == gcPin && config.tkams[nmbRow].serNumCmd > 0))
             {
                 int intAddr;
 
