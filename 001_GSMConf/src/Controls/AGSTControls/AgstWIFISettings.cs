@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using DryIoc;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.Skins;
@@ -37,6 +38,8 @@ namespace GSMConf.Controls.AGSTControls
         public BaseConfig MainConfig { get { return config; } }
 
         readonly InvokeContainer invoker;
+
+        private CancellationTokenSource findSsidCts;
 
         public ModuleTreeItem treeNode { get; }
         /// <summary>
@@ -107,7 +110,7 @@ namespace GSMConf.Controls.AGSTControls
                 return;
             }
 
-            logger.LogWarning(response.command + response.reply?.status.ToString());
+            logger.LogWarning(response?.command + response?.reply?.status.ToString());
         }
 
         private void ChkType_EditValueChanging(object sender, ChangingEventArgs e)
@@ -318,6 +321,7 @@ namespace GSMConf.Controls.AGSTControls
                 if (response?.reply?.reply == "OK")
                 {
                     var res = new CommandEntry();
+                    findSsidCts = new CancellationTokenSource();
                     var firstTask = FindSSID(res);
                     // Caps the whole wait for the SSID list at 60 s. On timeout the method returns
                     // before the list is cleared, so the previous choices stay.
@@ -327,6 +331,7 @@ namespace GSMConf.Controls.AGSTControls
                     }
                     else
                     {
+                        findSsidCts.Cancel();
                         logger.LogError(ResourceTextUI.AgstWIFISettings_SendRequestAndFindSSID_Timeout);
                         return;
                     }
@@ -360,11 +365,16 @@ namespace GSMConf.Controls.AGSTControls
 
         private async Task<CommandEntry> FindSSID(CommandEntry res)
         {
-            while (true)
+            var token = findSsidCts.Token;
+            while (!token.IsCancellationRequested)
             {
                 // The 2 s pause comes before every poll, including the first, so the module has
                 // time to scan after WIFISCANSSID.
                 await Task.Delay(2 * 1000);
+                if (token.IsCancellationRequested)
+                {
+                    break;
+                }
                 res = await agDevice.chat.ProcessCommandBlocked
                 (
                     "GWIFILISTSSID", 10,
