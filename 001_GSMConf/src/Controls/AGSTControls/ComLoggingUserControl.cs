@@ -244,6 +244,10 @@ namespace GSMConf.Controls.AGSTControls
             {
                 this._logger.LogInformation(ResourceTextUI.ComLoggingUserControl_sbConnect_Click_Exception);
                 this._logger.LogDebug(er, ResourceTextUI.ComLoggingUserControl_sbConnect_Click_Exception);
+                if (this._stateConnection == GSMConf.Domain.ComPort.ComStateConnection.UpdateMode)
+                {
+                    this.SetStateConnection(GSMConf.Domain.ComPort.ComStateConnection.Disconnected);
+                }
             }
         }
 
@@ -256,6 +260,7 @@ namespace GSMConf.Controls.AGSTControls
             if (!await this._cdcModeCompliance.UpdateIfNeedCdcMode())
             {
                 // ошибка о том что не получилось войти в cdc, она будет выдана отдельно
+                this.SetStateConnection(GSMConf.Domain.ComPort.ComStateConnection.Disconnected);
                 return;
             }
 
