@@ -253,6 +253,7 @@ namespace GSMConf.Controls.AGSTControls
                 else if (type == 3) //month
                 {
                     EventTimer.shortDays = ValidateYearTimer(sumFlag, EventTimer.shortDays);
+                    shortDays = EventTimer.shortDays;
                     var newHours = EventTimer.NeedParrentShift(shortHours);
                     EventTimer.offshortHours = EventTimer.NumWithZero(EventTimer.StringShift(shortHours, 24));
                     EventTimer.offshortDays = EventTimer.NumWithZero(EventTimer.StringShift(shortDays, 31, newHours, 1));
