@@ -908,6 +908,8 @@ public partial class ManualCommandsControl : BaseControl, IModuleControl
 
     protected override void Dispose(bool disposing)
     {
+        if (disposing)
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged -= StyleChanged;
         if (disposing && (components != null))
         {
             components.Dispose();
