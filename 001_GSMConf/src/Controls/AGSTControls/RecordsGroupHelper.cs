@@ -253,6 +253,7 @@ namespace GSMConf.Controls.AGSTControls
                         }
                     }
                 }
+                _gc.RefreshDataSource();
             }
             // Runs even when the changed row is not a RecordsRowTest.
             _config.NotifyConfigChanged();
