@@ -77,6 +77,12 @@ namespace GSMConf.Controls.AGSTControls
             try
             {
                 base.Assign(item);
+                RepositoryItemMyTrackBarControl source = item as RepositoryItemMyTrackBarControl;
+                if (source != null)
+                {
+                    _autoFixedMaxValueValue = source._autoFixedMaxValueValue;
+                    MaxFixedValue = source.MaxFixedValue;
+                }
             }
             finally
             {
