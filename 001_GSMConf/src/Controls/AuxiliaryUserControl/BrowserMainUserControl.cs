@@ -443,7 +443,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl
 			{
 				//парсим профиль
 				var indata = DeviceProfile.ParseProfileContent(File.ReadAllBytes(this._dirTreeItems[this.gridView1.FocusedRowHandle].Fullpath));
-				if (indata != null)
+				if (indata != null && new FileInfo(this._dirTreeItems[this.gridView1.FocusedRowHandle].Fullpath).Length <= MAX_SIZE_PROFILE_READ_FILE)
 				{
 					indata.CommandContent = this.mmBrowser.Text;
 					//сохраняем
@@ -532,7 +532,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl
 			try
 			{
 				var indata = DeviceProfile.ParseProfileContent(File.ReadAllBytes(this._dirTreeItems[this.gridView1.FocusedRowHandle].Fullpath));
-				if (indata != null)
+				if (indata != null && new FileInfo(this._dirTreeItems[this.gridView1.FocusedRowHandle].Fullpath).Length <= MAX_SIZE_PROFILE_READ_FILE)
 				{
 					//сохраняем
 					indata.CommandContent = this.mmBrowser.Text;
@@ -664,10 +664,8 @@ namespace GSMConf.Controls.AuxiliaryUserControl
 		/// </summary>
 		private async void MakeSearchBrowser()
 		{
-			await Task.Run(() =>
-			{
-				this.SearchBrowser(this.txtSearch.Text, this.mmBrowser.Text, this.mmBrowser.Lines);
-			});
+			await Task.Yield();
+			this.SearchBrowser(this.txtSearch.Text, this.mmBrowser.Text, this.mmBrowser.Lines);
 
 			// ApplaySearch moves the caret and redraws the memo, so it runs after the search
 			// finishes and through Invoke.
@@ -763,8 +761,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl
 					}
 				}
 
-				// SearchBrowser runs inside Task.Run, so the button state is changed through
-				// Invoke on the UI thread.
+				// The button state is changed through Invoke on the UI thread.
 				this.Invoke(new Action(() =>
 				{
 					this.SetEnableMoveSerchResult(true);
