@@ -131,7 +131,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl
 
                     var selectedCells = vBitControl.GetSelectedCells();
                     string binSt = "";
-                    uint binSlitn;
+                    ulong binSlitn;
                     if (selectedCells.Length > 0)
                     {
                         foreach (var c in selectedCells)
@@ -145,9 +145,9 @@ namespace GSMConf.Controls.AuxiliaryUserControl
                         // With nothing selected, the whole bit string is used.
                         binSt = defaultBinStr;
                     }
-                    // More than 32 selected bits makes this throw, and the catch below then leaves
+                    // More than 64 selected bits makes this throw, and the catch below then leaves
                     // the previous result shown.
-                    binSlitn = Convert.ToUInt32(binSt, 2);
+                    binSlitn = Convert.ToUInt64(binSt, 2);
                     if (binSlitn >= 0)
                     {
                         // A comma is accepted as the decimal separator. If the factor doesn't
