@@ -214,6 +214,10 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ComLogging
                 _buffer = replyList[last];
                 replyList.RemoveAt(last);
             }
+            else
+            {
+                replyList.Clear();
+            }
 
             // Runs before the new lines are added, so the list can exceed the cap by one batch.
             // Drops the oldest third: 3001 lines keeps the last 2001.
