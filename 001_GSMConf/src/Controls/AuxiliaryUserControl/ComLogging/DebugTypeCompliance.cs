@@ -40,6 +40,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ComLogging
 
             // Computed before AddStreamType, because after the OR the delta would be empty.
             var descriptionMessage = GetDescription();
+            var previousStreamsTypes = _agstDebugConf.dbgStreams.GetStreamsTypes();
             try
             {
                 // Widens the local config before the command, since the command line is built from
@@ -58,12 +59,14 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ComLogging
             }
             catch (Exception ex)
             {
+                _agstDebugConf.dbgStreams.SetStreamsTypes(previousStreamsTypes);
                 var debugMessage = new DebugMessage(string.Format(ResourceTextUI.DebugTypeCompliance_MakeCompliance_Exception, descriptionMessage),
                                                     ex);
 
                 return debugMessage;
             }
 
+            _agstDebugConf.dbgStreams.SetStreamsTypes(previousStreamsTypes);
             return new DebugMessage(string.Format(ResourceTextUI.DebugTypeCompliance_MakeCompliance_Warning, descriptionMessage),
                                     isError: false);
         }
