@@ -59,18 +59,20 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
         private static void Item_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Starts firing at once and then every second, on a thread-pool thread, with the
-            // editor as state. Any earlier timer held in the field is overwritten here.
+            // editor as state. Any earlier timer held in the field is disposed and replaced here.
+            time?.Dispose();
             time = new System.Threading.Timer(showToolTip, sender, 0, 1000);
 
         }
         /// <summary>
         /// Clearing the field makes the next PrintToolTip pass for a grid-hosted or plain editor
-        /// return before showing a hint. The timer object itself is not disposed here.
+        /// return before showing a hint. The timer object itself is disposed here as well.
         /// </summary>
         private static void Item_EditValueChanging(object sender, ChangingEventArgs e)
         {
             if (time != null)
             {
+                time.Dispose();
                 time = null;
             }
             // Only editors hosted directly in a GridControl, PropertyGridControl or VGridControl
@@ -82,15 +84,20 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
                 {
                     if (gc.ToolTipController != null)
                     {
-                        // HideHint is called on the newly assigned controller. It runs only
-                        // through Invoke, so only when this is called off the control's thread and
-                        // the controller is active.
-                        gc.ToolTipController = new ToolTipControllerCustom();
-                        Action a = () => { gc.ToolTipController.HideHint(); };
-                        if (gc.ToolTipController.Active && gc.InvokeRequired)
+                        // HideHint is called on the controller that showed the hint before it is
+                        // replaced, through Invoke when called off the control's thread, and only
+                        // when the controller is active.
+                        var shown = gc.ToolTipController;
+                        Action a = () => { shown.HideHint(); };
+                        if (shown.Active && gc.InvokeRequired)
                         {
                             gc.Invoke(a);
                         }
+                        else if (shown.Active)
+                        {
+                            a();
+                        }
+                        gc.ToolTipController = new ToolTipControllerCustom();
                     }
 
                 }
@@ -101,12 +108,17 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
                     {
                         if (pg.ToolTipController != null)
                         {
-                            pg.ToolTipController = new ToolTipControllerCustom();
-                            Action a = () => { pg.ToolTipController.HideHint(); };
-                            if (pg.ToolTipController.Active && pg.InvokeRequired)
+                            var shown = pg.ToolTipController;
+                            Action a = () => { shown.HideHint(); };
+                            if (shown.Active && pg.InvokeRequired)
                             {
                                 pg.Invoke(a);
                             }
+                            else if (shown.Active)
+                            {
+                                a();
+                            }
+                            pg.ToolTipController = new ToolTipControllerCustom();
                         }
 
                     }
@@ -117,12 +129,17 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
                         {
                             if (vg.ToolTipController != null)
                             {
-                                vg.ToolTipController = new ToolTipControllerCustom();
-                                Action a = () => { vg.ToolTipController.HideHint(); };
-                                if (vg.ToolTipController.Active && vg.InvokeRequired)
+                                var shown = vg.ToolTipController;
+                                Action a = () => { shown.HideHint(); };
+                                if (shown.Active && vg.InvokeRequired)
                                 {
                                     vg.Invoke(a);
                                 }
+                                else if (shown.Active)
+                                {
+                                    a();
+                                }
+                                vg.ToolTipController = new ToolTipControllerCustom();
                             }
                         }
                     }
@@ -141,6 +158,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
             GridControl gc;
             PropertyGridControl pg;
             VGridControl vg;
+            var fired = time;
             if (time == null)
             {
                 disposed = true;
@@ -181,7 +199,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
                         var index = pg.CalcHitInfo(txt.Location);
                         // The row hint is the row editor's Tag converted to a string; an empty Tag
                         // falls back to the resource text.
-                        var hint = !string.IsNullOrEmpty(index.Row.Properties.RowEdit.Tag?.ToString()) ? index.Row.Properties.RowEdit.Tag?.ToString() : ResourceTextUI.TextEditMaskExtention_PrintToolTip_CheckInput;
+                        var hint = !string.IsNullOrEmpty(index?.Row?.Properties.RowEdit?.Tag?.ToString()) ? index.Row.Properties.RowEdit.Tag.ToString() : ResourceTextUI.TextEditMaskExtention_PrintToolTip_CheckInput;
                         Action a = () => { pg.ToolTipController.ShowHint(hint); };
                         if (pg.ToolTipController.Active && pg.InvokeRequired)
                         {
@@ -201,7 +219,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
                             }
                             var name = txt.Name;
                             var index = vg.CalcHitInfo(txt.Location);
-                            var hint = !string.IsNullOrEmpty(index.Row.Properties.RowEdit.Tag?.ToString()) ? index.Row.Properties.RowEdit.Tag?.ToString() : ResourceTextUI.TextEditMaskExtention_PrintToolTip_CheckInput;
+                            var hint = !string.IsNullOrEmpty(index?.Row?.Properties.RowEdit?.Tag?.ToString()) ? index.Row.Properties.RowEdit.Tag.ToString() : ResourceTextUI.TextEditMaskExtention_PrintToolTip_CheckInput;
                             Action a = () => { vg.ToolTipController.ShowHint(hint); };
 
                             if (vg.ToolTipController.Active && vg.InvokeRequired)
@@ -228,9 +246,9 @@ namespace GSMConf.Controls.AuxiliaryUserControl.ControlExtention
                     }
                 }
             }
-            // Disposes whichever timer the field holds now, which is the newest one if another key
-            // was pressed in the meantime. The early returns above skip this.
-            time?.Dispose();
+            // Disposes the timer the field held when this pass started. The early returns above
+            // skip this.
+            fired?.Dispose();
         }
         /// <summary>
         /// Disposes the current timer but leaves the field non-null, so PrintToolTip still treats
