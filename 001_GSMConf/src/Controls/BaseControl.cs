@@ -230,6 +230,7 @@ namespace GSMConf.Controls
 		internal void RestartUpdateControlStatus()
 		{
 			StartUpdateControlStatus();
+			taskCancel?.Cancel();
 			taskCancel?.Dispose();
 			taskCancel = null;
 		}
@@ -263,7 +264,8 @@ namespace GSMConf.Controls
 				var commands = GetStatusCommands();
 				if (commands != null && commands.Count() > 0)
 				{
-					taskCancel = new CancellationTokenSource();
+					var cts = new CancellationTokenSource();
+					taskCancel = cts;
 					taskList.Add(new MultiCommandTaskEntry
 					{
 						commands = new List<CommandEntry>(commands),
@@ -271,7 +273,7 @@ namespace GSMConf.Controls
 					});
 					agDevice.chat.ProcessControlTasks
 						(taskList, taskCancel.Token, new ChatContext(),
-						OnUpdateControlFromDevFinish);
+						(status, tasks) => { if (taskCancel == cts) OnUpdateControlFromDevFinish(status, tasks); });
 				}
 			}
 			else if (agDevice.DeviceReadType.Type == DeviceReadType.Comparison)
@@ -298,6 +300,9 @@ namespace GSMConf.Controls
 
 		private void OnDisposed(object sender, EventArgs e)
 		{
+			updateStatusTimer.Elapsed -= OnUpdateStatus;
+			updateStatusTimer.Stop();
+			taskCancel?.Cancel();
 			DisposedControl();
 		}
 
