@@ -78,9 +78,10 @@ namespace GSMConf.CustomControl
 
                 if (Data != null && buffia != Data)
                 {
-                    // Regex.Replace substitutes every match of the pattern, not only the one at
-                    // IndexDigital. With the default "^\d*" there is only one.
-                    string NewValue = Pars.Replace(this.Text, Data);
+                    // Only the match at IndexDigital is substituted; other matches keep their text.
+                    // With the default "^\d*" there is only one.
+                    int start = Match[_pattern.IndexDigital].Index;
+                    string NewValue = this.Text.Substring(0, start) + Data + this.Text.Substring(start + buffia.Length);
                     this.Text = NewValue;
                 }
             }
