@@ -95,12 +95,11 @@ namespace GSMConf.CustomControl
             try
             {
                 // In ARM mode any cell edit sets canBusMask to 1 on the bound row. The row handle
-                // is used directly as the list index; failures such as a missing property are
+                // is resolved to its record through the view; failures such as a missing property are
                 // swallowed so editing goes on.
                 if (Session.ApplicationParameter.TypeConfigurator == TypeConf.ARM)
                 {
-                    var inputList = (System.Collections.IList)this.DataSource;
-                    var curRow = inputList[e.RowHandle];
+                    var curRow = ((ColumnView)sender).GetRow(e.RowHandle);
                     curRow.GetType().GetProperty("canBusMask").SetValue(curRow, 1);
                 }
             }
