@@ -1321,7 +1321,7 @@ namespace GSMConf.CustomControl
             List<int> rowHandles = new List<int>();
             // Group rows have negative handles and are skipped without being counted. Near the end
             // of the data the result can be shorter than rowCount.
-            for (int visibleIndex = startVisibleIndex; visibleIndex < DataRowCount && rowHandles.Count < rowCount; visibleIndex++)
+            for (int visibleIndex = startVisibleIndex; visibleIndex < RowCount && rowHandles.Count < rowCount; visibleIndex++)
             {
                 int rowHandle = GetVisibleRowHandle(visibleIndex);
                 if (rowHandle >= 0)
