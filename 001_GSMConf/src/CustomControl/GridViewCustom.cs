@@ -267,7 +267,7 @@ namespace GSMConf.CustomControl
 
             // Visible indexes can point at group rows, hence the IsDataRow filter. Rows hidden by
             // a filter are not checked.
-            for (int i = 0; i < view.DataRowCount; i++)
+            for (int i = 0; i < view.RowCount; i++)
             {
                 int handle = view.GetVisibleRowHandle(i);
                 if (!view.IsDataRow(handle))
@@ -287,7 +287,7 @@ namespace GSMConf.CustomControl
             if (string.IsNullOrEmpty(field))
                 return;
 
-            for (int i = 0; i < view.DataRowCount; i++)
+            for (int i = 0; i < view.RowCount; i++)
             {
                 int handle = view.GetVisibleRowHandle(i);
                 if (!view.IsDataRow(handle))
