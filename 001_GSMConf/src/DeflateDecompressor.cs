@@ -438,7 +438,12 @@ internal sealed class DeflateDecompressor
 
         internal void ReadBytes(byte[] buffer, int offset, int count)
         {
-            int read = stream.Read(buffer, offset, count);
+            int read = 0;
+            int n;
+            while (read < count && (n = stream.Read(buffer, offset + read, count - read)) > 0)
+            {
+                read += n;
+            }
             // Position is in bits. The bytes actually returned are counted, which may be fewer
             // than requested.
             Position += read << 3;
@@ -477,7 +482,7 @@ internal sealed class DeflateDecompressor
 
             if (count >= Size)
             {
-                Array.Copy(data, offset, buffer, 0, Size);
+                Array.Copy(data, offset + count - Size, buffer, 0, Size);
                 position = 0;
                 return;
             }
