@@ -245,7 +245,7 @@ namespace GSMConf
                     ResourceTextUI.DevConfigWrite_OnWriteTaskCompleted_SettingSave,
                     (DateTime.UtcNow - ReadWriteStartTime).TotalSeconds);
             }
-            else if (_cancTocenSource == null)
+            else if (_cancTocenSource == null || !_cancTocenSource.IsCancellationRequested)
             {
                 msg = GlobalText.Error;
             }
@@ -332,12 +332,15 @@ namespace GSMConf
         {
             if (!needServerSettings)
                 return;
-            // No blocked id is passed here, so module "7" is not skipped; the returned message is
-            // ignored.
-            MakeNodeCommandsForWrite(
+            // No blocked id is passed here, so module "7" is not skipped; nothing is moved if it
+            // returns a message or adds no task.
+            int countBefore = tasks.Count;
+            var errorMessage = MakeNodeCommandsForWrite(
                 moduleTree.ToList().Where(m => m.devModuleId == "7"), tasks);
             _dev.ServersSecurityCheckerSetting?.EndCheckingBeforeWrongPassword();
             _dev.RoamingSecurityCheckerSetting?.EndCheckingBeforeWrongPassword();
+            if (errorMessage != null || tasks.Count == countBefore)
+                return;
             // Expects the call above to have appended the module's task as the last entry.
             tasks.Last().commands.ForEach(c => c.reply = new CommandReplyEntry { reply = c.command, status = CommandResult.SUCCESS});
             // Moves that task to index 1, for example [A,B,C,S] becomes [A,S,B,C]; a single-task
