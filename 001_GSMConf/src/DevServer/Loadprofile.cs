@@ -31,6 +31,7 @@ namespace GSMConf.DevServer
 		private readonly Microsoft.Extensions.Logging.ILogger logger;
         private readonly System.Windows.Forms.Timer _searchTimer;
         private Action _pendingSearchAction;
+        private int _profilesRequestId;
 		/// <summary>
 		/// Both callbacks are set by the owner and invoked without a null check.
 		/// </summary>
@@ -260,11 +261,16 @@ namespace GSMConf.DevServer
 				// in the grid.
 				if (row >= 0)
 				{
+					int requestId = ++_profilesRequestId;
 					var device =  GetSelectDevice(row);
                     OverlayHelper.StartWait(tpMain);
-                    var data = await _remoteDeviceService.CheckProfileFromDevice(device);
-					gcDataFiles.DataSource = new BindingList<DataFiles>(data);
-                    OverlayHelper.StopWait(tpMain);
+                    try {
+                        var data = await _remoteDeviceService.CheckProfileFromDevice(device);
+                        if (requestId == _profilesRequestId)
+                            gcDataFiles.DataSource = new BindingList<DataFiles>(data);
+                    } finally {
+                        OverlayHelper.StopWait(tpMain);
+                    }
                 }
 			} catch (Exception ex) {
 				logger.LogWarning(ResourceTextUI.Loadprofile_GetProfiles_Exception);
