@@ -323,11 +323,19 @@ namespace GSMConf.DevServer
 
         private void sbLoadDirectory_Click(object sender, EventArgs e)
         {
-            if (_folderBrowserDialog.ShowDialog() == DialogResult.OK)
+            try
             {
-                // Only the top-level files of the folder are read.
-                var selectedPath = System.IO.Directory.GetFiles(_folderBrowserDialog.SelectedPath);
-                ManyFilesParse(selectedPath);
+                if (_folderBrowserDialog.ShowDialog() == DialogResult.OK)
+                {
+                    // Only the top-level files of the folder are read.
+                    var selectedPath = System.IO.Directory.GetFiles(_folderBrowserDialog.SelectedPath);
+                    ManyFilesParse(selectedPath);
+                }
+            }
+            catch (Exception exception)
+            {
+                _logger.LogWarning(ResourceTextUI.SelectingRemoteDeviceForm_sbLoadFile_Click_Exception);
+                _logger.LogDebug(exception, ResourceTextUI.SelectingRemoteDeviceForm_sbLoadFile_Click_Exception);
             }
         }
 
