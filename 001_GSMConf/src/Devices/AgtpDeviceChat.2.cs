@@ -54,7 +54,7 @@ namespace GSMConf.Devices
             {
                 if (command.Length >= 8)
                 {
-                    if ((command.Substring(0, 7) == "@printer")
+                    if ((command.Substring(0, 8) == "@printer")
                         || (command.Substring(0, 8) == "@evalnet"))
                     {
                         return EncodingDevice.Cp866;
