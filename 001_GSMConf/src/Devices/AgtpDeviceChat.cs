@@ -123,8 +123,7 @@ namespace GSMConf.Devices
                 frame = new AgtpFrame(400, GetNextUID, logger);
                 if (await InitialSendFile(frame, task, file))
                 {
-                    await SendFile(frame, file, task);
-                    return true;
+                    return await SendFile(frame, file, task);
                 }
             }
             catch (CancelException ce)
