@@ -309,7 +309,7 @@ namespace GSMConf.Devices
 
 					ushort packetLen = BitConverter.ToUInt16(content, i);
 					int packLenNext = i + packetLen;
-					if (packLenNext > content.Length)
+					if (packetLen == 0 || packLenNext > content.Length)
 					{
 						logger.LogError(ResourceTextUI.DeviceChat_ParseModulePacket_PacketCorrupted);
 						return false;
@@ -461,7 +461,7 @@ namespace GSMConf.Devices
 						if ((transport as USBTransport).state < AGUsbState.UsbRestoringAfterFault)
 							logger.LogWarning(ResourceTextUI.DeviceChat_RunTask_CancelException);
 
-						invoker.mainForm.Invoke(new Action(() => task.onCompleted(false, new List<MultiCommandTaskEntry>())));
+						invoker.mainForm.Invoke(new Action(() => task.onCompleted?.Invoke(false, new List<MultiCommandTaskEntry>())));
 						return;
 					}
 				}
