@@ -43,7 +43,7 @@ namespace GSMConf.Devices {
 				if (module?.children != null) {
 					foreach (var sub_module in module.children) {
 						if (sub_module.id == id)
-							return module;
+							return sub_module;
 					}
 				}
 			}
