@@ -234,8 +234,8 @@ partial class DeviceStatusMonitor : IDeviceStatus, IDisposable {
                             int chl   = 0;
                             int media = 0;
                             if (values.Length >= 4) {
-                                chl   = Int32.Parse(values[2]);
-                                media = Int32.Parse(values[3]);
+                                Int32.TryParse(values[2], out chl);
+                                Int32.TryParse(values[3], out media);
                             }
 
                             try {
