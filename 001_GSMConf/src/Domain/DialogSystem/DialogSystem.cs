@@ -226,17 +226,17 @@ public class QuestionDialogHandler : IDialogHandler
     /// </summary>
     private void RenamingButtons(XtraMessageShowingArgs e, string[] buttonRenameNmae)
     {
-        if (buttonRenameNmae.Length >= 1)
+        if (buttonRenameNmae.Length >= 1 && e.Buttons.ContainsKey(DialogResult.Yes))
         {
             e.Buttons[DialogResult.Yes].Text = buttonRenameNmae[0];
         }
 
-        if (buttonRenameNmae.Length >= 2)
+        if (buttonRenameNmae.Length >= 2 && e.Buttons.ContainsKey(DialogResult.No))
         {
             e.Buttons[DialogResult.No].Text = buttonRenameNmae[1];
         }
 
-        if (buttonRenameNmae.Length >= 3)
+        if (buttonRenameNmae.Length >= 3 && e.Buttons.ContainsKey(DialogResult.Cancel))
         {
             e.Buttons[DialogResult.Cancel].Text = buttonRenameNmae[2];
         }
