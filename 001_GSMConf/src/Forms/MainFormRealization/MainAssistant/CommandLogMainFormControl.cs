@@ -213,8 +213,6 @@ namespace GSMConf.Forms.MainFormRealization.MainAssistant
 
             // Always exports the command list, whatever tab is open.
             File.WriteAllText(saveFileDialog1.FileName, this.mmCommandList.Text);
-
-            ApplyCommand?.Invoke();
         }
 
         private void btnImport_Click(object sender, EventArgs e)
