@@ -125,8 +125,8 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration
                 btnSendToSelectDevice.Text = ResourceTextUI.RemoteCommandControl_SendToSelectDevice_NotSelectedDevice;
                 return;
             }
-            // The security label always names the focused device, even when others are selected.
-            sbSecurity.Text = string.Format(ResourceTextUI.RemoteCommandControl_SecurityButton_Text_Selected, _focusDevice.serial);
+            // The security label names the focused device, even when others are selected; with none focused it names the first selected.
+            sbSecurity.Text = string.Format(ResourceTextUI.RemoteCommandControl_SecurityButton_Text_Selected, (_focusDevice ?? firstSelectDevice).serial);
 
 
         }
