@@ -272,6 +272,11 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration.RemoteFile
 
         private void txtSearch2_EditValueChanged(object sender, EventArgs e)
         {
+            if (!chkRangeSearch.Checked)
+            {
+                QueueSearchFilter(() => Search(txtSearch1.EditValue));
+                return;
+            }
             QueueSearchFilter(() => AddRangeFilter(txtSearch2.EditValue, txtSearch1?.EditValue?.ToString(), (int)EnumTypeFilterSearch.To));
         }
 
