@@ -60,6 +60,11 @@ public class RemoteLogFileBrowserPresenter : IRemoteFileBrowser
             _selectedDevice = selectedDevice;
 
             await UpdateRemoteFile();
+            if (!ReferenceEquals(_selectedDevice, selectedDevice))
+            {
+                return;
+            }
+
             CreateRemoteBrowserItem();
             _remoteLogFileBrowserControl.LoadFiles(_itemsByDirectory, _selectedDevice.serial);
         }
@@ -72,9 +77,10 @@ public class RemoteLogFileBrowserPresenter : IRemoteFileBrowser
 
     private async Task UpdateRemoteFile()
     {
+        OnlineDevice? device = _selectedDevice;
         try
         {
-            if (_selectedDevice is null)
+            if (device is null)
             {
                 _fileRemoteItems = [];
                 return;
@@ -82,7 +88,7 @@ public class RemoteLogFileBrowserPresenter : IRemoteFileBrowser
 
             StartWait?.Invoke();
 
-            FilesResponse? filesResponse = await _remoteDeviceService.GetRemoteFileList(_selectedDevice.virtual_id);
+            FilesResponse? filesResponse = await _remoteDeviceService.GetRemoteFileList(device.virtual_id);
             // Only the first FileRemoteData entry is read. A null response at any level becomes an
             // empty list.
             var fileRemoteItems  = filesResponse?.FileRemoteData?.FirstOrDefault()?.FileRemoteItems;
@@ -91,10 +97,20 @@ public class RemoteLogFileBrowserPresenter : IRemoteFileBrowser
                 fileRemoteItems = [];
             }
 
+            if (!ReferenceEquals(device, _selectedDevice))
+            {
+                return;
+            }
+
             _fileRemoteItems = fileRemoteItems;
         }
         catch (Exception ex)
         {
+            if (ReferenceEquals(device, _selectedDevice))
+            {
+                _fileRemoteItems = [];
+            }
+
             _logger.LogWarning(ResourceTextUI.RemoteLogFileBrowserPresenter_UpdateRemoteFile_Exception, ex.Message);
             _logger.LogDebug(ex, "Произошла ошибка при запросе информации о защите устройства");
         }
