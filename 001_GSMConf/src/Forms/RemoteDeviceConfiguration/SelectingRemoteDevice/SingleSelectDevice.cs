@@ -160,6 +160,8 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration.SelectingRemoteDevice
 
                 // Blanked so the numeric state is not drawn under the icon.
                 e.DisplayText = ""; 
+                e.DefaultDraw();
+                e.Handled = true;
 
                 // Pending and InsufficientRights share image 1, Offline and InsufficientRightsManufacturer share image 2.
                 // Any other value leaves the cell empty.
