@@ -35,6 +35,9 @@ namespace GSMConf.Forms
         [DllImport("kernel32.dll")]
         static extern int ResumeThread(IntPtr hThread);
 
+        [DllImport("kernel32.dll")]
+        static extern int GetCurrentThreadId();
+
         /// <summary>
         /// uiThreadId must be the OS thread ID, because it is matched against ProcessThread.Id.
         /// Watching starts here. With the defaults, a callback delayed over 300 ms is logged as a
@@ -63,18 +66,26 @@ namespace GSMConf.Forms
 
                 // A new callback is posted on every pass, even while the previous one is still
                 // pending.
-                _control.BeginInvoke(new Action(() =>
+                try
                 {
-                    sw.Stop();
-                    done = true;
-
-                    if (sw.ElapsedMilliseconds > _threshold)
+                    _control.BeginInvoke(new Action(() =>
                     {
-                        _logger.LogDebug("⚠️ UI задержка {ElapsedMilliseconds} мс", sw.ElapsedMilliseconds);
+                        sw.Stop();
+                        done = true;
 
-                        DumpUiThreadStack();
-                    }
-                }));
+                        if (sw.ElapsedMilliseconds > _threshold)
+                        {
+                            _logger.LogDebug("⚠️ UI задержка {ElapsedMilliseconds} мс", sw.ElapsedMilliseconds);
+
+                            DumpUiThreadStack();
+                        }
+                    }));
+                }
+                catch (InvalidOperationException)
+                {
+                    // The control is disposed or its handle is gone; stop watching.
+                    return;
+                }
 
                 Thread.Sleep(_interval);
 
@@ -97,7 +108,7 @@ namespace GSMConf.Forms
                     .Cast<ProcessThread>()
                     .FirstOrDefault(t => t.Id == _uiThreadId);
 
-                if (uiThread == null) return;
+                if (uiThread == null || GetCurrentThreadId() == _uiThreadId) return;
 
                 // THREAD_SUSPEND_RESUME is the access right that SuspendThread and ResumeThread
                 // require.
