@@ -213,8 +213,8 @@ internal class FwUpdateServerInteraction : IDisposable
                 break;
             }
 
-            // если нет прогресса более 250мс, завершаем ожидание
-            if ((DateTime.Now - lastProgressTime).TotalMilliseconds > 250)
+            // если после начала приёма нет прогресса более 250мс, завершаем ожидание
+            if (ansLen > 0 && (DateTime.Now - lastProgressTime).TotalMilliseconds > 250)
             {
                 logger.LogDebug("Нет прогресса более 250мс, завершаем ожидание. Получено {ansLen} байт из {Length}",
                               ansLen, ansBuf.Length);
