@@ -486,7 +486,10 @@ namespace GSMConf
 
                 FirmwareHeader latestLocalFw = getLatestLocalFw(getFwPref(versionFirmware), typeFw);
 
-                isUpdateFwWasStarted = UpdateFwWithLoaderMode(isUpdateFwWasStarted, latestLocalFw);
+                if (latestLocalFw != null)
+                    isUpdateFwWasStarted = UpdateFwWithLoaderMode(isUpdateFwWasStarted, latestLocalFw);
+                else
+                    logger?.LogInformation(ResourceTextUI.FwUpdater_CheckLockalUpdateFWToUpdate_NotExistFileFW);
             }
             return isUpdateFwWasStarted;
         }
