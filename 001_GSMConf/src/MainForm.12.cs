@@ -62,9 +62,9 @@ namespace GSMConf {
                 ClearLogIndicator();
             }
             catch (Exception o) {
-                // Exceptions are logged at debug level only, and the button keeps whatever state
-                // it had.
-                logger.LogDebug(o, "ItemClick");
+                // Exceptions are logged as errors and the write button is turned off.
+                logger.LogError(o, "ItemClick");
+                barCheckButtonWrite.Checked = false;
             }
         }
 
