@@ -330,7 +330,7 @@ namespace GSMConf
             }
             catch (Exception e)
             {
-                logger.LogError(ResourceTextUI.MainForm_SaveAppConfig_exception, e.Message);
+                logger?.LogError(ResourceTextUI.MainForm_SaveAppConfig_exception, e.Message);
             }
             return file;
         }
@@ -432,7 +432,7 @@ namespace GSMConf
                 changeApp = true;
             }
 
-            Task.Run(SettingsMainformControls);
+            Load += (sender, e) => SettingsMainformControls();
 
             // After this subscription every property change rewrites the JSON settings file.
             agk.PropertyChanged += AppConfig_PropertyChanged;
