@@ -337,9 +337,17 @@ public partial class MainForm : XtraForm
         await _updateAppSystem.ChangeTypeReplaceConf();
     }
 
+    private bool closingConfirmed;
+
     private async void MainForm_FormClosing(object sender, FormClosingEventArgs e)
     {
-        e.Cancel = await TryClosing(sender is bool);
+        if (closingConfirmed) return;
+        e.Cancel = true;
+        if (!await TryClosing(sender is bool))
+        {
+            closingConfirmed = true;
+            Close();
+        }
  
     }
     public async Task<bool> TryClosing(bool isFocused)
