@@ -467,9 +467,9 @@ namespace GSMConf
                     // error.
                     if (cmd?.reply?.reply is not null)
                     {
-                        if (cmd.reply.status == CommandResult.Ok)
+                        if (cmd.reply.status == CommandResult.Ok && long.TryParse(cmd.reply.reply, out var seconds))
                         {
-                            var dt = DateTimeOffset.FromUnixTimeSeconds(long.Parse(cmd.reply.reply));
+                            var dt = DateTimeOffset.FromUnixTimeSeconds(seconds);
                             logger.LogInformation(ResourceTextUI.MainForm_barBtnTime_TimeSentSuccessfully, dt.ToLocalTime());
                         }
                         else
