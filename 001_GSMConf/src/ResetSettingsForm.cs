@@ -69,8 +69,8 @@ namespace GSMConf
         private void Unloading()
         {
             textEdit2.Enabled = true;
-            btnOutside.Enabled = true;
-            btnAll.Enabled = true;
+            btnOutside.Enabled = it == null || !(it.secureLevel > 1);
+            btnAll.Enabled = it == null || !(it.secureLevel > 0);
         }
 
         private async void simpleButton1_Click(object sender, EventArgs e)
