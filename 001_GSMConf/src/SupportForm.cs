@@ -53,7 +53,7 @@ namespace GSMConf {
                 try {
                     // The resource text receives the zip's file name as argument {0}.
                     string body = string.Format(ResourceTextConfig.SupportActivity_EmailBody, Path.GetFileName(zipFile));
-                    MailMessage mail = new MailMessage();
+                    using (MailMessage mail = new MailMessage()) {
                     mail.From = new MailAddress("your@mail");
                     mail.To.Add(new MailAddress("support@helpdesk.example"));
                     mail.Subject = ResourceTextUI.SupportForm_simpleButton2_EmailSubject;
@@ -67,6 +67,7 @@ namespace GSMConf {
                     string emlPath = Path.Combine(StoragePath.appDataDir, "SendToSupport", "mymessage.eml");
                     mail.Save(emlPath);
                     Process.Start(emlPath);
+                    }
                 }
                 catch (Exception exception1) {
                     MainForm.logger.LogWarning(ResourceTextUI.SupportForm_simpleButton2_Click_Exception, exception1.GetType().Name, exception1.Message);
