@@ -273,11 +273,13 @@ namespace GSMConf
                     }));
                 }
                 else {
+                    Invoke(new Action(() => {
                     circularProgressBar1.Text = ResourceTextUI.WaitControl_OnProgress_ProgressTextWait;
                     // Without real counts the ring fills over about the show delay: 15 s gives 150
                     // ms per step, 100 steps. A zero delay gives interval 0, which Timer rejects.
                     timercontinous.Interval = _secondsToshow / 100;
                     timercontinous.Start();
+                    }));
                 }
             }
         }
