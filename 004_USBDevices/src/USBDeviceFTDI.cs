@@ -77,12 +77,12 @@ namespace USBDevices
             if (result)
             {
                 // The steps run in order and stop at the first failure; on failure the opened FTDI
-                // object is dropped without being closed.
+                // object is closed and dropped.
                 result = Check(_ft.SetBaudRate(115200), nameof(FTDI.SetBaudRate))
                     && Check(_ft.SetDataCharacteristics(FTDI.FT_DATA_BITS.FT_BITS_8, FTDI.FT_STOP_BITS.FT_STOP_BITS_1, FTDI.FT_PARITY.FT_PARITY_NONE), nameof(FTDI.SetDataCharacteristics))
                     && Check(_ft.SetFlowControl(FTDI.FT_FLOW_CONTROL.FT_FLOW_NONE, 0x0, 0x0), nameof(FTDI.SetFlowControl))
                     && Check(_ft.SetLatency(0x05), nameof(FTDI.SetLatency));
-                if (!result ) {_ft = null; return result ;}
+                if (!result ) {_ft.Close(); _ft = null; return result ;}
                 // ft is assigned before Purge so that Purge sees the new object rather than
                 // returning early.
                 ft = _ft;
