@@ -3,6 +3,7 @@ using System.Linq;
 using GSMConf.Configs.AGST;
 using GSMConf.Devices;
 using GSMConf.Domain;
+using GSMConf.Domain.Command;
 using GSMConf.Domain.Device;
 using Microsoft.Extensions.Logging.Abstractions;
 using Moq;
@@ -124,6 +125,31 @@ namespace GSMConf.Tests.Configs
             config.ParseCommandReplies(Answer(read, new Dictionary<string, string> { ["MODEM1NETMODE"] = "auto" }));
 
             Assert.Equal(0, config.ModemNetType);
+        }
+
+        [Fact]
+        public void EveryTemperatureSensorGetsItsAddressFromTheReply()
+        {
+            var config = new Agst1WireConfig(NullLogger<Agst1WireConfig>.Instance);
+            config.temps.Add(new Agst1WireTemp());
+            config.temps.Add(new Agst1WireTemp());
+
+            config.Addr(1, new CommandReplyEntry { reply = "28FF01,28FF02" }, CommandWorkActions.Parse);
+
+            Assert.Equal("28FF01", config.temps[0].addr);
+            Assert.Equal("28FF02", config.temps[1].addr);
+        }
+
+        [Fact]
+        public void CanBufferRecordWithoutTimeKeepsTheFollowingRecords()
+        {
+            var config = new AgstCanConfig(NullLogger<AgstCanConfig>.Instance);
+            config.GetCanBuffer(1, new CommandReplyEntry { reply = "2:0,1A0,11,1,500:0,2B0,22,1,500" }, CommandWorkActions.DeviceToCurValue);
+
+            config.GetCanBuffer(1, new CommandReplyEntry { reply = "2:0,1A0,33,1:0,2B0,44,1,600" }, CommandWorkActions.DeviceToCurValue);
+
+            Assert.Equal("44", config.Parts["02B01"].Data1);
+            Assert.Equal(600UL, config.Parts["02B01"].time);
         }
     }
 }
