@@ -257,7 +257,7 @@ namespace GSMConf.Controls.AGSTControls
                     var newHours = EventTimer.NeedParrentShift(shortHours);
                     EventTimer.offshortHours = EventTimer.NumWithZero(EventTimer.StringShift(shortHours, 24));
                     EventTimer.offshortDays = EventTimer.NumWithZero(EventTimer.StringShift(shortDays, 31, newHours, 1));
-                    var newDay = EventTimer.NeedParrentShift(shortDays, newHours);
+                    var newDay = EventTimer.NeedParrentShift(shortDays, 31, newHours - 1);
                     var offset = GetOffsetValue<TypeMonth>(newDay);
                     EventTimer.offmonth = offset.ToString();
                     EventTimer.month = sumFlag.ToString();
