@@ -193,7 +193,7 @@ namespace GSMConf.Controls.AGSTControls
                 // A zero or negative voltage skips the division below and leaves the bar empty.
                 if (item.currVolt > 0)
                 {
-                    trackBar.Position = 30 / item.currVolt * 100;
+                    trackBar.Position = item.currVolt * 100 / 30000;
                 }
                 else
                 {
