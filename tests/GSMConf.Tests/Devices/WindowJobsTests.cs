@@ -265,5 +265,28 @@ namespace GSMConf.Tests.Devices
             Assert.Equal("V4Import", gsm.alias);
             Assert.Equal("120", gsm.netInfoPeriod);
         }
+
+        // The CAN filters page's auto setup, with as many CAN ids in the level parameters as there
+        // are filter slots, gives each id a slot of its own, the last one too.
+        [Fact]
+        public async Task AutoFiltersGiveEachIdItsSlot()
+        {
+            var levels = await OpenPage<AgstCanLevelsSettings, AgstCanLevelConf>(tracker.Item);
+            var filters = await OpenPage<AgstCanFiltersSettings, AgstCanFiltersConfig>(tracker.Item);
+            await tracker.OnWindow(() =>
+            {
+                for (var i = 0; i < filters.CANFilters.Count; i++)
+                {
+                    levels.levelParams[i].idConf.idType = CANidType.STANDART_ID_TYPE;
+                    levels.levelParams[i].idConf.idVal = (uint)(0x100 + i);
+                    levels.levelParams[i].idConf.idMask = 0x7FF;
+                }
+                var page = tracker.Item.agDevice.viewInfo.moduleTree.Single(node => node.control is AgstCanFiltersSettings);
+                ((AgstCanFiltersSettings)page.control).buttonSetAutoFilters_Click(null, null);
+                return Task.CompletedTask;
+            });
+
+            Assert.Equal(Enumerable.Range(0x100, filters.CANFilters.Count).Select(id => (uint)id), filters.CANFilters.Select(filter => filter.filtId));
+        }
     }
 }
