@@ -288,5 +288,24 @@ namespace GSMConf.Tests.Devices
 
             Assert.Equal(Enumerable.Range(0x100, filters.CANFilters.Count).Select(id => (uint)id), filters.CANFilters.Select(filter => filter.filtId));
         }
+
+        // The CAN requests page's write check, with the CAN id of an unused request cleared,
+        // passes the page.
+        [Fact]
+        public async Task CanRequestWithAClearedIdPassesTheWriteCheck()
+        {
+            var requests = await OpenPage<AgstCanReqSettings, AgstCanReqConfig>(tracker.Item);
+            var passed = false;
+            await tracker.OnWindow(() =>
+            {
+                requests.reqParams[0].parami2 = "";
+                var page = tracker.Item.agDevice.viewInfo.moduleTree.Single(node => node.control is AgstCanReqSettings);
+                passed = ((IModuleControl)page.control).BeforeWriteConfig();
+                requests.reqParams[0].parami2 = "0";
+                return Task.CompletedTask;
+            });
+
+            Assert.True(passed);
+        }
     }
 }
