@@ -797,7 +797,7 @@ namespace GSMConf.Controls.AGSTControls
 
         private void AgstPropertyGridForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (needOfCan)
+            if (needOfCan && agDevice.CanControl._isStarted)
             {
                 agDevice.CanControl.btnStartReadingCanBuffer_Click(null, null);
             }
