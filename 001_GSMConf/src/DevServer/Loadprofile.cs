@@ -434,7 +434,7 @@ namespace GSMConf.DevServer
             // i is the visible index that HighlightPosition expects; rows that are not data rows
             // are skipped. Pending and InsufficientRights are marked yellow, Error red, and every other
             // state gets no mark.
-            for (int i = 0; i < gvDevices.DataRowCount; i++)
+            for (int i = 0; i < gvDevices.RowCount; i++)
             {
                 int rowHandle = gvDevices.GetVisibleRowHandle(i);
                 if (!gvDevices.IsDataRow(rowHandle))
