@@ -463,7 +463,7 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration
         {
             if (gCommands.DataSource is List<OnlineCommands> onlineCommands && onlineCommands.Any())
             {
-                for (int i = 0; i < gvCommands.DataRowCount; i++)
+                for (int i = 0; i < gvCommands.RowCount; i++)
                 {
                     // i is the visible index, which is the position HighlightPosition marks on the
                     // scrollbar. State 1 is marked yellow and state 3 red.
