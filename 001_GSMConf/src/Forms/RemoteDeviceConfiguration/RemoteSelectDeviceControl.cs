@@ -231,7 +231,7 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration
 
             // i is the visible index used for the marker position. Only Wait and Complete rows get
             // marks.
-            for (int i = 0; i < gvDevices.DataRowCount; i++)
+            for (int i = 0; i < gvDevices.RowCount; i++)
             {
                 int rhandle = gvDevices.GetVisibleRowHandle(i);
                 //если стркока просмотра фактически является строкой данных
