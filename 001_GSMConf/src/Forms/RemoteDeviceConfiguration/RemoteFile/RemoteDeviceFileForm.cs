@@ -164,7 +164,7 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration.RemoteFile
         private void gvDevices_CustomDrawScroll(object sender, ScrollBarCustomDrawEventArgs e)
         {
             if (_onlineDevices == null || _onlineDevices.Count == 0) return;
-            for (int i = 0; i < gvDevices.DataRowCount; i++)
+            for (int i = 0; i < gvDevices.RowCount; i++)
             {
                 int handle = gvDevices.GetVisibleRowHandle(i);
                 if (gvDevices.IsDataRow(handle))
