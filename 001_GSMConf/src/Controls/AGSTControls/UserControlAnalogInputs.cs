@@ -296,6 +296,9 @@ namespace GSMConf.Controls.AGSTControls {
 
         #region Designer        
         protected override void Dispose(bool disposing) {
+            if (disposing) {
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged -= Default_StyleChanged;
+            }
             if (disposing && (components != null)) {
                 components.Dispose();
             }
