@@ -6,6 +6,10 @@ namespace GSMConf.Controls.AGSTControls
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged -= Default_StyleChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
