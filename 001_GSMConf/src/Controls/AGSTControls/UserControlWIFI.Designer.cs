@@ -13,6 +13,10 @@ namespace GSMConf.Controls.AGSTControls
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged -= Default_StyleChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
