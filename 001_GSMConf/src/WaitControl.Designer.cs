@@ -8,6 +8,9 @@ namespace GSMConf
         private CircularProgressBar.CircularProgressBar circularProgressBar1;
 
         protected override void Dispose(bool disposing) {
+            if (disposing) {
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged -= Default_StyleChanged;
+            }
             if (disposing && (components != null)) {
                 components.Dispose();
             }
