@@ -9,6 +9,8 @@ using GSMConf.BaseControls;
 using GSMConf.Configs.AGST;
 using GSMConf.Controls;
 using GSMConf.Controls.AGSTControls;
+using GSMConf.Controls.AuxiliaryUserControl;
+using GSMConf.CustomControl;
 using GSMConf.Devices;
 using GSMConf.Domain;
 using Xunit;
@@ -239,6 +241,35 @@ namespace GSMConf.Tests.Devices
                 using var now = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
                 Assert.StartsWith(packed.ReadToEnd(), now.ReadToEnd());
             });
+        }
+
+        // The browser tab does not show a profile over its size limit (its text is cleared); saving
+        // that profile from the tab keeps the file's commands.
+        [Fact]
+        public async Task BrowserSaveKeepsTheCommandsOfAProfileTooLargeToShow()
+        {
+            string folder = Path.Combine(TestEnvironment.Root, "large");
+            string file = Path.Combine(folder, "large.atg");
+            Directory.CreateDirectory(folder);
+            await Click("btnCreateProfile");
+            await tracker.AnswerFileDialog(file);
+            await WaitFor(() => File.Exists(file));
+            await WaitFor(() => { try { return DeviceProfile.ParseProfileContent(File.ReadAllBytes(file)) != null; } catch (Exception) { return false; } });
+            var content = DeviceProfile.ParseProfileContent(File.ReadAllBytes(file));
+            content.CommandContent += new string(' ', 3 * 1024 * 1024);
+            File.WriteAllBytes(file, DeviceProfile.GetProfileBytes(content));
+
+            await tracker.OnWindow(() =>
+            {
+                var browser = (BrowserMainUserControl)Find("browserMainUserControl1");
+                typeof(BrowserMainUserControl).GetMethod("GetAllProfilesFromDirectory", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(browser, new object[] { folder });
+                var files = (GridViewCustom)typeof(BrowserMainUserControl).GetField("gridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser);
+                files.FocusedRowHandle = 0;
+                ((Button)browser.Controls.Find("btnSaveProfile", true).Single()).PerformClick();
+                return Task.CompletedTask;
+            });
+
+            Assert.Contains("ALIAS=", DeviceProfile.ParseProfileContent(File.ReadAllBytes(file)).CommandContent);
         }
 
         // The command log's list is exported to a file and imported back: the file holds the list,
