@@ -295,6 +295,11 @@ namespace GSMConf.DevServer
         /// </summary>
         private void txtSearch2_EditValueChanging(object sender, ChangingEventArgs e)
         {
+            if (!chkRangeSearch.Checked)
+            {
+                QueueSearchFilter(() => Search(txtSearch1.EditValue));
+                return;
+            }
             // txtSearch1.Text is read when the timer fires, not when the key is pressed.
             QueueSearchFilter(() => AddRangeFilter(e.NewValue, txtSearch1?.Text, 2));
         }
