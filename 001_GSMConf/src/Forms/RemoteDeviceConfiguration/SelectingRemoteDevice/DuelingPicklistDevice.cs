@@ -567,6 +567,8 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration.SelectingRemoteDevice
 
                 // Clearing the text keeps the number from being drawn under the icon.
                 e.DisplayText = "";
+                e.DefaultDraw();
+                e.Handled = true;
 
                 switch ((int)e.CellValue)
                 {
