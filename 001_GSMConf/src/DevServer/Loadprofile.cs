@@ -475,6 +475,8 @@ namespace GSMConf.DevServer
 				rectangle.X += e.Bounds.Width / 2 - rectangle.Width / 2;
 				// The text is cleared so the enum name does not show under the icon.
 				e.DisplayText = "";
+				e.DefaultDraw();
+				e.Handled = true;
 				// Pending and InsufficientRights share image 1, and Offline and InsufficientRightsManufacturer share image 2.
 				switch ((EnumStateDevice)e.CellValue) {
 					case EnumStateDevice.Online:
