@@ -40,7 +40,7 @@ namespace GSMConf
 				var tasks = new List<MultiCommandTaskEntry>();
 				GetAllRecords(tasks, recordsNum);
 				_cancTocenSource = _dev.chat.ProcessControlTasks(tasks, _cancTocenSource.Token, new ChatContext("GetBinDataFromDev"),
-					OnReadBinDataTaskCompleted, _form.ahl);
+					OnReadBinDataTaskCompleted, _form.OnProgressInvoke);
 			}
 			else if (recordsNum == 0)
 			{
@@ -83,7 +83,7 @@ namespace GSMConf
 			{
 				var x = DateTime.Now;
 
-				var binPath = System.IO.Path.Combine(_form.agk.devBinDataPath, _dev.serial);
+				var binPath = System.IO.Path.Combine(_form.appConfig.devBinDataPath, _dev.serial);
 				if (!string.IsNullOrEmpty(customDir)) binPath = customDir;
 
 				System.IO.Directory.CreateDirectory(binPath);

@@ -21,10 +21,10 @@ namespace GSMConf
 			{
 				message = msg;
 				FormPrepare(isEnableCancle, msg);
-				_form.agm.bub();
+				_form.devStatePanel.UpdateState();
 				_form.Refresh();
 				_form.waitControl.Show(msg, this, needText, needCalcProgress, secondsToShow);
-				_form.ahl(0, 0, null);
+				_form.OnProgressInvoke(0, 0, null);
 			}));
 			await Work();
 		}

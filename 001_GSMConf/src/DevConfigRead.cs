@@ -58,7 +58,7 @@ namespace GSMConf
                 if (_dev.DeviceReadType.Type != DeviceReadType.CFG)
                 {
                     _cancTocenSource = _dev.chat.ProcessControlTasks(tasks, _cancTocenSource.Token,
-                        new ChatContext(nameof(Work)), OnReadTaskCompleted, _form.ahl, Stop);
+                        new ChatContext(nameof(Work)), OnReadTaskCompleted, _form.OnProgressInvoke, Stop);
                 }
                 else
                 {

@@ -56,8 +56,6 @@ namespace GSMConf
             }
         }
 
-        public void bub(IAGDevice dev = null) => UpdateState(dev);
-
         public void RefreshDeviceState(IAGDevice dev = null) => UpdateState(dev);
 
         public void RefreshDevice(IAGDevice dev) => UpdateState(dev);

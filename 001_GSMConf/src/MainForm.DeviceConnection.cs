@@ -116,7 +116,7 @@ namespace GSMConf
         /// </summary>
         private void CheckConnectionDevice()
         {
-            if (agw.EditValue is ConnectedDeviceItem item && item.agDevice?.isConnected == true)
+            if (cbDevices.EditValue is ConnectedDeviceItem item && item.agDevice?.isConnected == true)
             {
                 InvokeReadSettings();
             }

@@ -77,7 +77,7 @@ namespace GSMConf
             if (startconnectDevice == false)
             {
                 startconnectDevice = true;
-                await LoadProfile(agk.pathAutoProfile);
+                await LoadProfile(appConfig.pathAutoProfile);
             }
 
             if (usbList == null)
@@ -283,7 +283,7 @@ namespace GSMConf
         {
             Invoke(new Action(() =>
             {
-                agw.ItemIndex = ApplyProfileToDev();
+                cbDevices.ItemIndex = ApplyProfileToDev();
 
             }));
         }

@@ -372,7 +372,7 @@ namespace GSMConf
                     && devItem?.agDevice?.DeviceReadType?.Type == GSMConf.Domain.Device.DeviceReadType.Default)
                 {
                     barBtnSetDefault.Visibility = BarItemVisibility.Always;
-                    agu = new ResetSetForm(devItem.agDevice, this);
+                    resetSetForm = new ResetSetForm(devItem.agDevice, this);
                 }
                 else
                 {

@@ -58,13 +58,13 @@ public partial class MainForm : XtraForm
     {
         try
         {
-            if (agk.showAboutForm)
+            if (appConfig.showAboutForm)
             {
                 // Waits 5 s before opening. The flag is cleared only after the form is shown, so a
                 // failure leaves it set for the next start.
                 await Task.Delay(5000);
                 ShowAboutForm(true);
-                agk.showAboutForm = false;
+                appConfig.showAboutForm = false;
             }
         }
         catch (Exception e)
@@ -95,25 +95,25 @@ public partial class MainForm : XtraForm
         logger.LogDebug(@"Событие открытия папки с логами программы Button_Click{item}", e.Item.Caption);
         // Creates the folder first so the shell has something to open. This does nothing if the
         // folder exists.
-        Directory.CreateDirectory(agk.progLogPath);
+        Directory.CreateDirectory(appConfig.progLogPath);
         if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-            Process.Start(agk.progLogPath);
+            Process.Start(appConfig.progLogPath);
     }
 
     private void barButtonShowDevProfilesPath_ItemClick(object sender, ItemClickEventArgs e)
     {
         logger.LogDebug(@"Событие открытия папки с профилями устройств Button_Click{item}", e.Item.Caption);
-        Directory.CreateDirectory(agk.devicesConfigsPath);
+        Directory.CreateDirectory(appConfig.devicesConfigsPath);
         if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-            Process.Start(agk.devicesConfigsPath);
+            Process.Start(appConfig.devicesConfigsPath);
     }
 
     private void barButtonBinDirOpen_ItemClick(object sender, ItemClickEventArgs e)
     {
         logger.LogDebug(@"Событие открытия обычного бинарного файла Button_Click{item}", e.Item.Caption);
-        Directory.CreateDirectory(agk.devBinDataPath);
+        Directory.CreateDirectory(appConfig.devBinDataPath);
         if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-            Process.Start(agk.devBinDataPath);
+            Process.Start(appConfig.devBinDataPath);
     }
 
     public void MainForm_HelpRequested(string help = null)
@@ -270,7 +270,7 @@ public partial class MainForm : XtraForm
             {
                 GetNextNode(tvModules.FocusedNode, false);
             }
-            else if ((e.KeyCode == Keys.F12) && agk.screenshot)
+            else if ((e.KeyCode == Keys.F12) && appConfig.screenshot)
             {
                 ScrenshotAllpage();
                 e.Handled = true;
@@ -314,7 +314,7 @@ public partial class MainForm : XtraForm
     /// count 10 and 13 matches, one call leaves 12. Filter compares Extension exactly, dot
     /// included, such as ".log". Any IO error, such as a missing folder, is swallowed.
     /// </summary>
-    internal static void ahv(int count, string path, string filter = null)
+    internal static void DeleteOldestFileOverCount(int count, string path, string filter = null)
     {
         try
         {
@@ -380,17 +380,17 @@ public partial class MainForm : XtraForm
         barManager.AutoSaveInRegistry = false;
         barManager.SaveLayoutToRegistry();
         UpdateHotBarsSource();
-        agk.lastTheme = LookAndFeel.ActiveSvgPaletteName;
+        appConfig.lastTheme = LookAndFeel.ActiveSvgPaletteName;
         // A height under 50 (for example a minimized window) keeps the last stored size.
-        agk.formSize = Size.Height < 50 ? agk.formSize : Size;
+        appConfig.formSize = Size.Height < 50 ? appConfig.formSize : Size;
         // A minimized state is never stored, so the next start does not open minimized.
-        agk.windowState = (int) (WindowState == FormWindowState.Minimized ? (FormWindowState) agk.windowState : WindowState);
-        agk.Servers = serverForm.GetServers();
+        appConfig.windowState = (int) (WindowState == FormWindowState.Minimized ? (FormWindowState) appConfig.windowState : WindowState);
+        appConfig.Servers = serverForm.GetServers();
         // A location off every screen, such as one on a detached monitor, is reset to the primary
         // working area.
-        agk.formLocation = IsPointOnAnyScreen(Location) ? Location : Screen.PrimaryScreen.WorkingArea.Location;
+        appConfig.formLocation = IsPointOnAnyScreen(Location) ? Location : Screen.PrimaryScreen.WorkingArea.Location;
         // Called after every field above is set, so listeners see the full state.
-        agk.NotifyConfigChanged();
+        appConfig.NotifyConfigChanged();
         return false;
     }
 
@@ -401,7 +401,7 @@ public partial class MainForm : XtraForm
         {
             if (second.ItemLinks.FirstOrDefault(link => link.Item.Tag.Equals(i))?.Item is BarEditItem hotBarItem)
             {
-                agk.hotKeys[i - 2] = (int) hotBarItem.EditValue;
+                appConfig.hotKeys[i - 2] = (int) hotBarItem.EditValue;
             }
         }
     }
@@ -439,7 +439,7 @@ public partial class MainForm : XtraForm
 
     private void barCheckUseLargeFont_CheckedChanged(object sender, ItemClickEventArgs e)
     {
-        agk.largeFont = barCheckUseLargeFont.Checked;
+        appConfig.largeFont = barCheckUseLargeFont.Checked;
         ChangeFontIfNeed(null, null);
         waitControl = overlay.CreateWaitControl(this);
         BigFontChanged?.Invoke(barCheckUseLargeFont.Checked);
@@ -451,7 +451,7 @@ public partial class MainForm : XtraForm
         barFwVer.ItemAppearance.SetFont(new Font(new FontFamily(@"Segoe UI"), 11, FontStyle.Regular));
         bartime.ItemAppearance.SetFont(new Font(new FontFamily(@"Segoe UI"), 11, FontStyle.Regular));
         // serverForm can be null here.
-        serverForm?.SetLargeFont(agk.largeFont.Value);
+        serverForm?.SetLargeFont(appConfig.largeFont.Value);
     }
 
     public void ClearRegistry()
@@ -472,9 +472,9 @@ public partial class MainForm : XtraForm
     private void barBtnOpenAtgFolder_ItemClick(object sender, ItemClickEventArgs e)
     {
         logger.LogDebug(@"Событие открытия папки с профилями бинарных файлов Button_Click{item}", e.Item.Caption);
-        Directory.CreateDirectory(agk.devDbfPath);
+        Directory.CreateDirectory(appConfig.devDbfPath);
         if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-            Process.Start(agk.devDbfPath);
+            Process.Start(appConfig.devDbfPath);
     }
 
     private void barButtonCheckFwUpdata_ItemClick(object sender, ItemClickEventArgs e)
@@ -490,7 +490,7 @@ public partial class MainForm : XtraForm
 
     private async void barButtonUpdateFwToStable_ItemClick(object sender, ItemClickEventArgs e)
     {
-        var item = agw.EditValue;
+        var item = cbDevices.EditValue;
         // Acts only when the selected value is a connected device. Its transport is closed after
         // the update attempt.
         if (item is ConnectedDeviceItem it)
@@ -546,7 +546,7 @@ public partial class MainForm : XtraForm
         container.Register<CrashReportSessionLogParse>(Reuse.Scoped);
         container.Register<ModuleTreeItem>(Reuse.Scoped);
         container.Register<ModuleControlFactory>(Reuse.Scoped);
-        container.UseInstance(agk);
+        container.UseInstance(appConfig);
         var invokeContainer = new InvokeContainer()
         {
             mainForm = this
@@ -586,13 +586,13 @@ public partial class MainForm : XtraForm
     {
         // One version controller is shared by the loader and the installer.
         var versionController = new VersionControllerForUpdates(logger);
-        var progressLog = new ProgressScaleLog(ahg, logger);
-        var loaderNewVersionApp = new LoaderApplicationInstallation(agk, logger, progressLog, versionController);
-        var installerNewVersionApp = new InstallerApplication(logger, agk, versionController);
+        var progressLog = new ProgressScaleLog(listBoxLog, logger);
+        var loaderNewVersionApp = new LoaderApplicationInstallation(appConfig, logger, progressLog, versionController);
+        var installerNewVersionApp = new InstallerApplication(logger, appConfig, versionController);
         var cleanerOldAppVersions = new CleanerOldApplicationVersion(logger);
         var appSystem = new UpdateAppSystem();
         var deinstallerApp = new DeinstallerApplication(logger);
-        appSystem.Initialize(logger, agk, loaderNewVersionApp, installerNewVersionApp, cleanerOldAppVersions, deinstallerApp);
+        appSystem.Initialize(logger, appConfig, loaderNewVersionApp, installerNewVersionApp, cleanerOldAppVersions, deinstallerApp);
         appSystem.ShowWaitNewUrl += ShowWaitNewUrl;
         return appSystem;
     }
@@ -600,19 +600,19 @@ public partial class MainForm : XtraForm
     private Domain.SecurityDevice.SecurityService CreateSecurityService()
     {
         var generatorPassword = new Domain.SecurityDevice.GeneratorPassword();
-        var securitySettings = new Domain.SecurityDevice.SecurityService(logger, generatorPassword, agk);
+        var securitySettings = new Domain.SecurityDevice.SecurityService(logger, generatorPassword, appConfig);
         return securitySettings;
     }
 
     private ILogger CreateLogger()
     {
         // Must run before the public CreateLogger overload, which builds on this static logger.
-        ApplicationParameter.ApplicationLogger = new ApplicationLogger(new LoggerSinkWriter.LogTextSink(ahg, cicLog), agk.progLogPath, agk.progDebugLogPath);
-        ProfilerDeviceChat.Initialize(agk);
+        ApplicationParameter.ApplicationLogger = new ApplicationLogger(new LoggerSinkWriter.LogTextSink(listBoxLog, cicLog), appConfig.progLogPath, appConfig.progDebugLogPath);
+        ProfilerDeviceChat.Initialize(appConfig);
 
         var loggerApp = ApplicationParameter.ApplicationLogger.CreateLogger();
         // The warning is logged only when running as administrator with profiling on.
-        if (ApplicationParameter.IsAdministrator && agk.IsProfilingDeviceChat)
+        if (ApplicationParameter.IsAdministrator && appConfig.IsProfilingDeviceChat)
         {
             loggerApp.LogWarning(ResourceTextUI.MainForm_CreateLogger_ProfilingEnabled);
         }
@@ -635,7 +635,7 @@ public partial class MainForm : XtraForm
     /// </summary>
     private void ChangeFontIfNeed(object sender, System.ComponentModel.PropertyChangedEventArgs e)
     {
-        if (agk.largeFont == true)
+        if (appConfig.largeFont == true)
         {
             AppearanceObject.DefaultFont = new Font(@"Segoe UI", 10, FontStyle.Regular);
             AppearanceObject.DefaultMenuFont = new Font(@"Verdana", 14, FontStyle.Regular);

@@ -46,7 +46,7 @@ namespace GSMConf
                 // and the profile extension.
                 var filenamedType = $"{dev.serial.Split('_').First()}_{now:yyMMdd}_{now:HHmmss}{ConfiguratorTypeConstant.FormatProfile}";
                 var dirThisToSave = string.Join(@"\", filenamedType.Split('\\').RemoveAt(filenamedType.Split('\\').Length - 1));
-                var fileOpenDialog = new FileDialogCustom.SaveFileDialogManager(agk, FileDialogCustom.IdentifierDialogIndex.Position15,
+                var fileOpenDialog = new FileDialogCustom.SaveFileDialogManager(appConfig, FileDialogCustom.IdentifierDialogIndex.Position15,
                     dirThisToSave);
                 var sfd = fileOpenDialog.GetSaveFileDialog();
                 sfd.Filter = $"{ConfiguratorTypeConstant.FormatProfile} (*{ConfiguratorTypeConstant.FormatProfile})|*{ConfiguratorTypeConstant.FormatProfile}";
@@ -85,7 +85,7 @@ namespace GSMConf
                 // The dialog starts in the folder of fullpath, which is everything before its last
                 // backslash.
                 var dirThisToSave = string.Join(@"\", fullpath.Split('\\').RemoveAt(fullpath.Split('\\').Length - 1));
-                var fileOpenDialog = new FileDialogCustom.SaveFileDialogManager(agk, FileDialogCustom.IdentifierDialogIndex.Position14,
+                var fileOpenDialog = new FileDialogCustom.SaveFileDialogManager(appConfig, FileDialogCustom.IdentifierDialogIndex.Position14,
                     dirThisToSave);
                 var sfd = fileOpenDialog.GetSaveFileDialog();
                 sfd.Filter = $"{ConfiguratorTypeConstant.FormatProfile} (*{ConfiguratorTypeConstant.FormatProfile})|*{ConfiguratorTypeConstant.FormatProfile}";
@@ -119,7 +119,7 @@ namespace GSMConf
         {
 
             var now = DateTime.Now;
-            var writedir = Path.Combine(agk.devicesConfigsPath, dev.serial.Split('_').First());
+            var writedir = Path.Combine(appConfig.devicesConfigsPath, dev.serial.Split('_').First());
             // The per-serial folder is created even when custompath is given and the file goes
             // elsewhere.
             Directory.CreateDirectory(writedir);
@@ -167,7 +167,7 @@ namespace GSMConf
         /// <returns>The full path to the file that was saved</returns>
         internal string SaveDbfPasswordToFolder(IAGDevice dev, string devSrvPass)
         {
-            string dirname = agk.devDbfPath;
+            string dirname = appConfig.devDbfPath;
 
             Directory.CreateDirectory(dirname);
             // There is one file per serial, and File.WriteAllText replaces its previous content.
@@ -186,7 +186,7 @@ namespace GSMConf
         /// <returns>The full path to the file</returns>
         private string GetProfilePath()
         {
-            var fileOpenDialog = new FileDialogCustom.OpenFileDialogManager(agk, FileDialogCustom.IdentifierDialogIndex.Position5, null, true);
+            var fileOpenDialog = new FileDialogCustom.OpenFileDialogManager(appConfig, FileDialogCustom.IdentifierDialogIndex.Position5, null, true);
 
             var ofd = fileOpenDialog.GetOpenFileDialog();
 
@@ -295,11 +295,11 @@ namespace GSMConf
 
                 string serialDefault = null;
 
-                if (agk.pathAutoProfile == sourceFile)
+                if (appConfig.pathAutoProfile == sourceFile)
                 {
                     serialDefault = ResourceTextUI.Profile_Defualt;
                 }
-                // AddConnectionDevice changes connectedDevices and agw, so it runs through Invoke
+                // AddConnectionDevice changes connectedDevices and cbDevices, so it runs through Invoke
                 // on the form's thread.
                 Invoke((Action)(() =>
                 {
@@ -325,14 +325,14 @@ namespace GSMConf
                 
             };
             connectedDevices.Add(newItem);
-            agw.ItemIndex = connectedDevices.Count - 1;
+            cbDevices.ItemIndex = connectedDevices.Count - 1;
         }
 
         public void CloseDefaultProfileifNeed()
         {
             // Only the auto profile in the first slot is closed. Any other first item is left
             // open.
-            if (connectedDevices.Count > 0 && connectedDevices[0].agDevice.profilepath == agk.pathAutoProfile)
+            if (connectedDevices.Count > 0 && connectedDevices[0].agDevice.profilepath == appConfig.pathAutoProfile)
             {
                 CloseProfile(null);
             }
@@ -347,8 +347,8 @@ namespace GSMConf
         {
             try
             {
-                var currentEdit = agw.EditValue;
-                // Settings are loaded only into the item selected in agw. With no selection, the
+                var currentEdit = cbDevices.EditValue;
+                // Settings are loaded only into the item selected in cbDevices. With no selection, the
                 // error is logged and false is returned.
                 if (currentEdit is ConnectedDeviceItem it)
                 {
@@ -394,7 +394,7 @@ namespace GSMConf
 
                     if (it.agDevice.DeviceReadType.Type == DeviceReadType.ReadProfile)
                     {
-                        if (it.agDevice.profilepath == agk.pathAutoProfile)
+                        if (it.agDevice.profilepath == appConfig.pathAutoProfile)
                         {
                             logger.LogInformation(ResourceTextUI.MainForm_LoadConfFromProfile_ReadDefualtProfile);
                         }
@@ -497,7 +497,7 @@ namespace GSMConf
         {
             try
             {
-                if (agw.EditValue is ConnectedDeviceItem it)
+                if (cbDevices.EditValue is ConnectedDeviceItem it)
                 {
                     List<MultiCommandTaskEntry> taskEntries = new List<MultiCommandTaskEntry>();
                     MakeNodeCommandsForRead(it.agDevice.viewInfo.moduleTree, taskEntries);
@@ -623,27 +623,27 @@ namespace GSMConf
                 switch (i)
                 {
                     case 0:
-                        agj.Add(barSrvState1);
+                        statusBarItems.Add(barSrvState1);
                         break;
                     case 1:
-                        agj.Add(barSrvState2);
+                        statusBarItems.Add(barSrvState2);
                         break;
                     case 2:
-                        agj.Add(barSrvState3);
+                        statusBarItems.Add(barSrvState3);
                         break;
                     case 3:
-                        agj.Add(barSrvState4);
+                        statusBarItems.Add(barSrvState4);
                         break;
                     case 4:
-                        agj.Add(barSrvState5);
+                        statusBarItems.Add(barSrvState5);
                         break;
                     case 5:
-                        agj.Add(barSrvState6);
+                        statusBarItems.Add(barSrvState6);
                         break;
                 }
-                // agj must be empty on entry, because agj[i] assumes the bar just added sits at
+                // statusBarItems must be empty on entry, because statusBarItems[i] assumes the bar just added sits at
                 // index i. UnInitDevState clears it so the next device starts again from index 0.
-                agj[i].Visibility = BarItemVisibility.Never;
+                statusBarItems[i].Visibility = BarItemVisibility.Never;
             }
 
             // Every handler attached here is detached in UnInitDevState under the same AGSTA and
@@ -767,7 +767,7 @@ namespace GSMConf
 
         private void UnInitDevState(ConnectedDeviceItem it)
         {
-            agw.ClosePopup();
+            cbDevices.ClosePopup();
             it.devStatus.OnUpdateGsmState -= OnUpdateStatusConnection;
             it.devStatus.OnUpdateFlagsState -= OnUpdateFlagsStatus;
             it.devStatus.OnUpdateServerState -= OnUpdateServerStatus;
@@ -796,8 +796,8 @@ namespace GSMConf
             barSrvState4.Visibility = BarItemVisibility.Never;
             barSrvState5.Visibility = BarItemVisibility.Never;
             barSrvState6.Visibility = BarItemVisibility.Never;
-            // Clearing here keeps InitDevState's agj[i] indexing in step with the bars it appends.
-            agj.Clear();
+            // Clearing here keeps InitDevState's statusBarItems[i] indexing in step with the bars it appends.
+            statusBarItems.Clear();
 
         }
     }

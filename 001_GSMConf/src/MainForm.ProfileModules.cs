@@ -53,7 +53,7 @@ namespace GSMConf {
                 }
             }
             if (visible == BarItemVisibility.Always)
-                agt = new ResetPasForm(it, this);
+                resetPasForm = new ResetPasForm(it, this);
             barBtnResetPas.Visibility = visible;
 
         }
@@ -107,7 +107,7 @@ namespace GSMConf {
                     DeviceProfileContent content = DeviceProfile.ParseProfileContent(File.ReadAllBytes(this.autoLoadedProfilePath));
                     string[] contents = content.CommandContent.Split(new[] {"\r\n"}, StringSplitOptions.None);
                     CommandEntry pass = null;
-                    if (agk.AutoOverrideDefaultSrvPass)
+                    if (appConfig.AutoOverrideDefaultSrvPass)
                     {
                         pass = await it.agDevice.chat.ProcessCommandBlocked("+CGSN=?", 2, new ChatContext("read from device", "+CGSN=?"));
                     }
@@ -126,7 +126,7 @@ namespace GSMConf {
                         taskEntries.SelectMany(x => x.commands)
                             .Where(x => x.IsSupported()).ToDictionary(r => r.baseCommand, r => r.secCommand);
 
-                    if (agk.AutoOverrideDefaultSrvPass)
+                    if (appConfig.AutoOverrideDefaultSrvPass)
                     {
 
                         if (pass?.reply?.reply == "ok")
@@ -188,7 +188,7 @@ namespace GSMConf {
                         it.agDevice.secureControl.DeviceSecurity.SetPassword(device.agDevice.secureControl.DeviceSecurity.Password);
                     }
 
-                    if ((agk.saveLastPass) && (it.agDevice.secureControl.DeviceSecurity.IsExitBaseFileLastPassword() && !it.agDevice.secureControl.DeviceSecurity.IsDevLocked()))
+                    if ((appConfig.saveLastPass) && (it.agDevice.secureControl.DeviceSecurity.IsExitBaseFileLastPassword() && !it.agDevice.secureControl.DeviceSecurity.IsDevLocked()))
                         it.agDevice.secureControl.SetPasswordFromFile(it.agDevice.secureControl.DeviceSecurity.GetBaseFileLastPassword());
                     content.CommandContent = string.Join("\r\n", contents);
                     // SaveProfileForm returns the path that was written. Later iterations and the
@@ -227,14 +227,14 @@ namespace GSMConf {
 
             if (it == null)
             {
-                ConnectedDeviceItem edit = agw.EditValue as ConnectedDeviceItem;
+                ConnectedDeviceItem edit = cbDevices.EditValue as ConnectedDeviceItem;
                 if (edit != null)
                 {
                     it = edit;
                 }
             }
 
-            agw.EditValue = null;
+            cbDevices.EditValue = null;
             
             if (it != null)
             {
@@ -245,7 +245,7 @@ namespace GSMConf {
 
             if (connectedDevices.Count > 0)
             {
-                agw.ItemIndex = connectedDevices.Count - 1;
+                cbDevices.ItemIndex = connectedDevices.Count - 1;
             }
             else
             {
@@ -255,9 +255,9 @@ namespace GSMConf {
             pcContainerControl.Controls.Clear();
             // The shared status captions are cleared only after the last device is closed.
             if (connectedDevices.Count == 0) { 
-                agm.bub();
+                devStatePanel.UpdateState();
                 barFwVer.Caption = "";
-                ahc.Caption = "";
+                lblAhcProductID.Caption = "";
             }
         }
 
@@ -324,7 +324,7 @@ namespace GSMConf {
                     {
                         dd.Instance.Moduleconf = (achiCtrl as BaseControl).GetModuleConfig();
                     }
-                    ConnectedDeviceItem it = agw.EditValue as ConnectedDeviceItem;
+                    ConnectedDeviceItem it = cbDevices.EditValue as ConnectedDeviceItem;
                     if (it != null && tvModules.FocusedNode != null)
                     {
                         // The node id and module id are stored so the same page can be focused
@@ -558,7 +558,7 @@ namespace GSMConf {
                 }
                 else
                 {
-                    if (agk.saveLastPass)
+                    if (appConfig.saveLastPass)
                         ctrl.LoadPasswordFromFile(false);
                 }
             }
@@ -700,8 +700,8 @@ namespace GSMConf {
                     return 0;
                 }
                 //Получение всех настроек из модуля
-                ConnectedDeviceItem edit = agw.EditValue as ConnectedDeviceItem;
-                // Values come only from the device in agw, and only when its read type is Lazy.
+                ConnectedDeviceItem edit = cbDevices.EditValue as ConnectedDeviceItem;
+                // Values come only from the device in cbDevices, and only when its read type is Lazy.
                 // Otherwise commands stays null and no onFinished is called.
                 if (edit != null && edit.agDevice.DeviceReadType.Type == DeviceReadType.Lazy)
                 {

@@ -31,16 +31,16 @@ namespace GSMConf
     {
         private void barBtnResetPas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (agt == null)
+            if (resetPasForm == null)
             {
                 logger.LogWarning(ResourceTextUI.MainForm_barBtnResetPas_CannotResetProtection);
                 return;
             }
             // An already visible window is left as it is, without being brought to front.
-            if (!agt.Visible)
+            if (!resetPasForm.Visible)
             {
-                agt.Show(this);
-                agt.BringToFront();
+                resetPasForm.Show(this);
+                resetPasForm.BringToFront();
             }
         }
 
@@ -50,10 +50,10 @@ namespace GSMConf
             {
                 // A new licence form is made only when none exists or the last one was disposed.
                 // An open instance is neither shown again nor brought to front.
-                if (fvv == null || fvv?.IsDisposed == true)
+                if (licenseLoadForm == null || licenseLoadForm?.IsDisposed == true)
                 {
-                    fvv = new LicenseLoadForm(logger, LicenseManager, StoragePath.documentsDir);
-                    fvv.Show(this);
+                    licenseLoadForm = new LicenseLoadForm(logger, LicenseManager, StoragePath.documentsDir);
+                    licenseLoadForm.Show(this);
                 }
             }
             catch (Exception ex)
@@ -103,7 +103,7 @@ namespace GSMConf
         {
             try
             {
-                ConnectedDeviceItem connectedDeviceItem = agw.EditValue as ConnectedDeviceItem;
+                ConnectedDeviceItem connectedDeviceItem = cbDevices.EditValue as ConnectedDeviceItem;
                 if (connectedDeviceItem != null)
                 {
                     // Factory reset is allowed only for eWR devices. Protection level 2 or higher
@@ -120,8 +120,8 @@ namespace GSMConf
                         {
                             logger.LogWarning(ResourceTextUI.MainForm_barBtnSetDefault_ProtectionLevel1);
                         }
-                        agu.Show(this);
-                        agu.BringToFront();
+                        resetSetForm.Show(this);
+                        resetSetForm.BringToFront();
                     }
                     else
                     {
@@ -257,8 +257,8 @@ namespace GSMConf
         {
             try
             {
-                agk.LanguageItem.ChangeType();
-                agk.NotifyConfigChanged();
+                appConfig.LanguageItem.ChangeType();
+                appConfig.NotifyConfigChanged();
                 UpdateButtonLanguage();
 
                 List<DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand> commands = new List<DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand>()
@@ -308,21 +308,21 @@ namespace GSMConf
                     // Cancel runs the same three calls as the start of the method, in the same
                     // order, so the config notification and the button image follow this second
                     // ChangeType.
-                    agk.LanguageItem.ChangeType();
-                    agk.NotifyConfigChanged();
+                    appConfig.LanguageItem.ChangeType();
+                    appConfig.NotifyConfigChanged();
                     UpdateButtonLanguage();
                 }
             }
             catch (Exception ex)
             {
                 logger.LogWarning(ResourceTextUI.MainForm_bbiLanguage_ItemClick_Exception);
-                logger.LogDebug(ex, ResourceTextUI.MainForm_bbiLanguage_ItemClick_Exception + " {Culture}", agk.LanguageItem.Culture);
+                logger.LogDebug(ex, ResourceTextUI.MainForm_bbiLanguage_ItemClick_Exception + " {Culture}", appConfig.LanguageItem.Culture);
             }
         }
 
         private void UpdateButtonLanguage()
         {
-            switch (agk.LanguageItem.GetLanguageType())
+            switch (appConfig.LanguageItem.GetLanguageType())
             {
                 case LanguageType.Ru:
                     bbiLanguage.ImageOptions.SvgImage = ResourcesFiles.GSMConfPro_32_Ru;

@@ -35,12 +35,12 @@ namespace GSMConf
                 LicenseManager = new GSMConf.Forms.License.LicenseManager(agk, logger);
                 fwUpdater = new FwUpdater(logger, GSMConf.Domain.Session.StoragePath.usbFwLoaderPath, this);
                 ApplySettingWindow();
-                commandLogMainFormControl1.Initialize(agk);
+                commandLogMainFormControl1.Initialize(appConfig);
                 commandLogMainFormControl1.ApplyCommand += InsertCommandList;
                 commandLogMainFormControl1.TakeCommand += SetCommandToListView;
                 commandLogMainFormControl1.SendCommandToServer += SendCommandToServer;
-                agk.PropertyChanged += ChangeFontIfNeed;
-                barAutoSetTime.Checked = agk.WriteTime;
+                appConfig.PropertyChanged += ChangeFontIfNeed;
+                barAutoSetTime.Checked = appConfig.WriteTime;
                 // Calling the handler directly applies the stored auto-time setting now, since
                 // setting Checked alone may not raise it.
                 barAutoSetTime_CheckedChanged(null, null);
@@ -69,16 +69,16 @@ namespace GSMConf
                 // The bar layout is saved to both locations when the stored version is missing,
                 // empty or matches this check. The version is then overwritten with the running
                 // one, so the block runs once per such state.
-                if (agk.CurrentVersionApplication == null
-                    || agk.CurrentVersionApplication.IsEmpty
-                    || agk.CurrentVersionApplication.IsVersion(1, 0, 72, 73, 74))
+                if (appConfig.CurrentVersionApplication == null
+                    || appConfig.CurrentVersionApplication.IsEmpty
+                    || appConfig.CurrentVersionApplication.IsVersion(1, 0, 72, 73, 74))
                 {
                     barManager.SaveLayoutToRegistry();
                     barManager.SaveLayoutToRegistry(GSMConf.Domain.Session.StoragePath.appDataDir);
-                    agk.CurrentVersionApplication = VersionInformation.Parse(Application.ProductVersion);
-                    agk.NotifyConfigChanged();
+                    appConfig.CurrentVersionApplication = VersionInformation.Parse(Application.ProductVersion);
+                    appConfig.NotifyConfigChanged();
                 }
-                dd.Instance.formatHEX = agk.formatHEX;
+                dd.Instance.formatHEX = appConfig.formatHEX;
                 ExecuteChangeVersion();
                 // Removes a second main top-docked bar, never the main menu itself. FirstOrDefault
                 // yields null when there is none, so the removal is guarded.
@@ -88,16 +88,16 @@ namespace GSMConf
                     barManager.Bars.Remove(barLikf);
                 }
                 wsvcTimerControl.Initialize();
-                ccParseCommand.IsCollapse = !agk.mmvisible;
+                ccParseCommand.IsCollapse = !appConfig.mmvisible;
                 _lastSplitterPositionLog = GetDefaultPositionSplitLog();
                 // ShowLog is nullable: null gives !null = null, then ?? false, so the log is
                 // expanded by default.
-                cicLog.IsCollapse = !agk.ShowLog ?? false;
+                cicLog.IsCollapse = !appConfig.ShowLog ?? false;
                 _lastSplitterPsoitionBrowser = GetDefaultPositionSplitBrowser();
                 cbbiBrowser.IsCollapse = true;
-                barCeAutoRead.Checked = agk.autoLoadSettings;
+                barCeAutoRead.Checked = appConfig.autoLoadSettings;
                 // The profile path is kept only when auto-read is off; it is replayed below.
-                if (!agk.autoLoadSettings) autoLoadedProfilePath = agk.autoLoadedProfilePath;
+                if (!appConfig.autoLoadSettings) autoLoadedProfilePath = appConfig.autoLoadedProfilePath;
                 // Moving the button needs at least four links after removal (index 3). A failure
                 // is only logged at debug level so the rest of startup still runs.
                 try
@@ -114,7 +114,7 @@ namespace GSMConf
                 // USB notifications need the window handle, which exists once the form is shown.
                 UsbNotification.RegisterUsbDeviceNotification(this.Handle);
                 RegisterModuleControls();
-                serverForm = new ServerSettings(this, agk?.largeFont ?? false);
+                serverForm = new ServerSettings(this, appConfig?.largeFont ?? false);
                 reLogContextMenuSet();
                 CommandListMenuSet();
                 UpdateButtonLanguage();
@@ -128,21 +128,21 @@ namespace GSMConf
                 var monitorSize = Screen.PrimaryScreen.Bounds.Size;
                 // Asked only once, on a primary screen narrower than 1200 px with large font on.
                 // shownLargeFont is set whatever the answer.
-                if (monitorSize.Width < 1200 && (agk.largeFont ?? false) && !(agk.shownLargeFont ?? false))
+                if (monitorSize.Width < 1200 && (appConfig.largeFont ?? false) && !(appConfig.shownLargeFont ?? false))
                 {
                     var request = new DialogRequest(DialogKind.Question, ResourceTextUI.MainForm_MainForm_Shown_LargeFontDialogTitle, ResourceTextUI.MainForm_MainForm_Shown_LargeFontDialogMessage);
                     var answer = await dd.DialogManager.DialogEnqueueSingleDetachedAsync(request, "TMS.UI.Button.Yes", "TMS.UI.Button.No");
                     if (answer.DialogResult == DialogResult.Yes)
                     {
-                        agk.largeFont = false;
-                        agk.largeImages = false;
+                        appConfig.largeFont = false;
+                        appConfig.largeImages = false;
                         barCheckUseLargeFont.Checked = false;
                         barCheckUseLargeIcons.Checked = false;
                         ChangeFontIfNeed(null, null);
                     }
-                    agk.shownLargeFont = true;
+                    appConfig.shownLargeFont = true;
                 }
-                if (!agk.userAgree)
+                if (!appConfig.userAgree)
                     ShowUserAgrement();
                 var screenSize = Size;
                 CheckUpdatesConfTimer.Tick += CheckUpdatesConfTimer_Tick;
@@ -154,7 +154,7 @@ namespace GSMConf
                 // 1,000,000,000 ms is about 11.6 days, so tooltips stay up until the pointer
                 // leaves.
                 GSMConf.FormHelper.ControlHelper.ToolTipController.AutoPopDelay = 1000000000;
-                agx.Visibility = BarItemVisibility.Never;
+                srvState6.Visibility = BarItemVisibility.Never;
                 barItemProgress.Visibility = BarItemVisibility.Never;
             }
             catch (Exception ex)
@@ -169,17 +169,17 @@ namespace GSMConf
         /// </summary>
         private void MainForm_Load(object sender, EventArgs e)
         {
-            if (AppTheme.IsDarkTheme(agk?.lastTheme))
+            if (AppTheme.IsDarkTheme(appConfig?.lastTheme))
             {
-                agk.lastTheme = LookAndFeelHelper.Office22DarkSkinName;
+                appConfig.lastTheme = LookAndFeelHelper.Office22DarkSkinName;
                 SetDarkStyle(null, null);
             }
             else
             {
-                agk.lastTheme = "LightSkinName";
+                appConfig.lastTheme = "LightSkinName";
             }
 
-            browserMainUserControl1.Initialize(agk, this, logger);
+            browserMainUserControl1.Initialize(appConfig, this, logger);
             // Called with nulls to compute the initial action bar offset before any resize
             // happens.
             MainForm_ClientSizeChanged(null, null);
@@ -205,7 +205,7 @@ namespace GSMConf
             var user = new UserAgreeForm(filePath);
             user.WindowState = FormWindowState.Maximized;
             if ((int)user.ShowDialog() >= 0) 
-                agk.userAgree = true;
+                appConfig.userAgree = true;
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace GSMConf
                         device.Disabled = false;
                     // Auto-read fires only on the transition from locked to unlocked, after 2 s,
                     // not on every call.
-                    if (!wasEnabled && tvModules.Enabled && agk.autoLoadSettings)
+                    if (!wasEnabled && tvModules.Enabled && appConfig.autoLoadSettings)
                     {
                         await Task.Delay(2000);
                         InvokeReadSettings();
@@ -275,8 +275,8 @@ namespace GSMConf
                 barButtonBinDirOpen.Caption = ResourceTextUI.MainForm_AdaptiveGlonarusConf_barButtonBinDirOpen_Caption;
                 barBtnOpenAtgFolder.Visibility = BarItemVisibility.Never;
                 barButtonSms.Caption = ResourceTextUI.MainForm_AdaptiveGlonarusConf_barButtonSms_Caption;
-                agk.showAboutForm = false;
-                agk.IsReloadNewVersionParameter = false;
+                appConfig.showAboutForm = false;
+                appConfig.IsReloadNewVersionParameter = false;
             }
         }
 
@@ -322,9 +322,9 @@ namespace GSMConf
         {
             try
             {
-                Size = agk.formSize.Value;
-                WindowState = (FormWindowState)agk.windowState;
-                var targetLocation = agk.formLocation ?? Location;
+                Size = appConfig.formSize.Value;
+                WindowState = (FormWindowState)appConfig.windowState;
+                var targetLocation = appConfig.formLocation ?? Location;
                 Location = targetLocation;
                 await CheckCorrectPositionWindow(targetLocation);
             }
@@ -391,12 +391,12 @@ namespace GSMConf
                         bsender.Checked = false;
                         return;
                     }
-                    ago = new DevLogRead(this, currentConnectedDevice.agDevice, bsender);
-                    await ago.Start(true, ResourceTextUI.MainForm_barCheckButtonReadLogs_ReadFiles, false, true, 10);
+                    devLogRead = new DevLogRead(this, currentConnectedDevice.agDevice, bsender);
+                    await devLogRead.Start(true, ResourceTextUI.MainForm_barCheckButtonReadLogs_ReadFiles, false, true, 10);
                 }
                 else
                 {
-                    ago?.Stop(ResourceTextUI.MainForm_ReadingStopped);
+                    devLogRead?.Stop(ResourceTextUI.MainForm_ReadingStopped);
                 }
             }
             catch (Exception ex)
@@ -408,8 +408,8 @@ namespace GSMConf
         private void barButtonShowDevLogPath_ItemClick(object sender, ItemClickEventArgs e)
         {
             logger.LogDebug($"Click on the {e.Item.Caption} ...");
-            Directory.CreateDirectory(agk.devLogsPath);
-            var psi = new System.Diagnostics.ProcessStartInfo { FileName = agk.devLogsPath, UseShellExecute = true };
+            Directory.CreateDirectory(appConfig.devLogsPath);
+            var psi = new System.Diagnostics.ProcessStartInfo { FileName = appConfig.devLogsPath, UseShellExecute = true };
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                 System.Diagnostics.Process.Start(psi);
         }
@@ -436,21 +436,21 @@ namespace GSMConf
                         barCheckButtonRead.Checked = false;
                         return;
                     }
-                    // Stops a running agr operation, if any, before the new read starts.
-                    agr?.Stop("");
-                    agp = new DevConfigRead(this, currentConnectedDevice.agDevice, barCheckButtonRead);
+                    // Stops a running devConfigRestart operation, if any, before the new read starts.
+                    devConfigRestart?.Stop("");
+                    devConfigRead = new DevConfigRead(this, currentConnectedDevice.agDevice, barCheckButtonRead);
                     // The flag is cleared before the read starts, so WaitEndLoadConfigRead blocks
                     // until this read reports its end.
                     StartLoadConfigReadFromProcess();
-                    agp.EndLoadConfigRead += EndLoadConfigReadFromProcess; 
-                    await agp.Start(false, ResourceTextUI.MainForm_barCheckButtonRead_ReadSettings, true, true, 15);
+                    devConfigRead.EndLoadConfigRead += EndLoadConfigReadFromProcess; 
+                    await devConfigRead.Start(false, ResourceTextUI.MainForm_barCheckButtonRead_ReadSettings, true, true, 15);
                 }
             }
             catch (Exception ex)
             {
                 logger.LogError(ResourceTextUI.MainForm_barCheckButtonRead_ReadSettingsError, ex.Message);
                 logger.LogDebug("Ошибка при выполнении операции чтения настроек: " + ex.Message);
-                agp.Stop(ResourceTextUI.MainForm_barCheckButtonRead_ReadError);
+                devConfigRead.Stop(ResourceTextUI.MainForm_barCheckButtonRead_ReadError);
             }
         }
 
@@ -496,7 +496,7 @@ namespace GSMConf
             // change.
             if ((int)barItemProgress.EditValue == 100)
             {
-                agx.Caption = string.Empty;
+                srvState6.Caption = string.Empty;
             }
             barItemProgress.Visibility = BarItemVisibility.Never;
         }

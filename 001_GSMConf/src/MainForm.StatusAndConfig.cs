@@ -38,8 +38,8 @@ namespace GSMConf
         private bool isProfile;
         internal ResourceLoadManager ResourceLoader
         {
-            get => ags;
-            private set => ags = value;
+            get => resourceLoadManager;
+            private set => resourceLoadManager = value;
         }
 
         public static ILogger logger { get; private set; }
@@ -54,12 +54,12 @@ namespace GSMConf
         /// <summary>
         /// This is null when nothing is selected or the selected item is not a ConnectedDeviceItem.
         /// </summary>
-        public IAGDevice selDev => this.agw.EditValue is ConnectedDeviceItem deviceItem ? deviceItem.agDevice : null;
+        public IAGDevice selDev => this.cbDevices.EditValue is ConnectedDeviceItem deviceItem ? deviceItem.agDevice : null;
 
         internal LicenseLoadForm LicenseForm
         {
-            get => agv;
-            private set => agv = value;
+            get => licenseLoadForm;
+            private set => licenseLoadForm = value;
         }
 
         /// <summary>
@@ -90,19 +90,19 @@ namespace GSMConf
             logger.LogInformation(ResourceTextUI.MainForm_Constructor_VersionStarted, ApplicationParameter.GetApplicationFullVersionName());
             _updateAppSystem = CreateUpdateAppSystem();
             SecurityService = CreateSecurityService();
-            ResourceLoader = new ResourceLoadManager(agk, logger);
+            ResourceLoader = new ResourceLoadManager(appConfig, logger);
             ResourceLoader.LoadResource();
 
             // The registry is cleared after a new version is loaded or when the about form is
             // flagged to show.
-            if (agk.IsReloadNewVersionParameter ||
-                agk.showAboutForm)
+            if (appConfig.IsReloadNewVersionParameter ||
+                appConfig.showAboutForm)
             {
                 ClearRegistry();
             }
             ResourceLoader.UpdateNeedResource();
 
-            Directory.CreateDirectory(agk.sessionPath);
+            Directory.CreateDirectory(appConfig.sessionPath);
 
             connectedDevices = new BindingList<ConnectedDeviceItem>
             {
@@ -110,7 +110,7 @@ namespace GSMConf
             };
 
             EndLoadConfigRead += FirstEndLoadConfig;
-            _storageControlUserManipulation = new StorageControlUserManipulation(agk, this);
+            _storageControlUserManipulation = new StorageControlUserManipulation(appConfig, this);
             supportForm = new SupportForm(this);
             canForm = new CanForm(this);
             _updateAppSystem.DeleteNewest();
@@ -163,7 +163,7 @@ namespace GSMConf
             // A null status hides every server item at once.
             if (status == null)
             {
-                foreach (BarStaticItem barItem in agj)
+                foreach (BarStaticItem barItem in statusBarItems)
                 {
                     barItem.Visibility = BarItemVisibility.Never;
                 }
@@ -175,8 +175,8 @@ namespace GSMConf
             // state.
             if (status.MaxState == ServerConnectionState.FatalError)
             {
-                if (agj.Count > 0)
-                    agj[status.srvIndex].Visibility = BarItemVisibility.Never;
+                if (statusBarItems.Count > 0)
+                    statusBarItems[status.srvIndex].Visibility = BarItemVisibility.Never;
 
                 return;
             }
@@ -184,8 +184,8 @@ namespace GSMConf
             ServerConnectionState sstate = status.MaxState;
             int imageIndex;
 
-            // Each server has three images in agz: srvIndex*3 for normal, +1 for lost session or
-            // not connected, +2 for stopped. Server 1 uses 3, 4 and 5, so agz needs 3 entries per
+            // Each server has three images in svgLevelIndicator: srvIndex*3 for normal, +1 for lost session or
+            // not connected, +2 for stopped. Server 1 uses 3, 4 and 5, so svgLevelIndicator needs 3 entries per
             // server.
             if (sstate == ServerConnectionState.StopMond)
             {
@@ -207,12 +207,12 @@ namespace GSMConf
                 imageIndex = status.srvIndex * 3 + 1;
             }
 
-            agj[status.srvIndex].ImageOptions.SvgImage = agz[imageIndex];
+            statusBarItems[status.srvIndex].ImageOptions.SvgImage = svgLevelIndicator[imageIndex];
             // The caption shows a 1-based number, so srvIndex 0 is shown as server 1.
-            agj[status.srvIndex].Caption = string.Format(ResourceTextUI.MainForm_barServer_StateServer, status.srvIndex + 1);
-            agj[status.srvIndex].Hint = EnumHelper.GetHint(sstate);
-            agj[status.srvIndex].PaintStyle = BarItemPaintStyle.CaptionGlyph;
-            agj[status.srvIndex].Visibility = BarItemVisibility.Always;
+            statusBarItems[status.srvIndex].Caption = string.Format(ResourceTextUI.MainForm_barServer_StateServer, status.srvIndex + 1);
+            statusBarItems[status.srvIndex].Hint = EnumHelper.GetHint(sstate);
+            statusBarItems[status.srvIndex].PaintStyle = BarItemPaintStyle.CaptionGlyph;
+            statusBarItems[status.srvIndex].Visibility = BarItemVisibility.Always;
         }
 
         private void OnUpdateBSVoltageStatus(BSVoltageStatus status)
@@ -258,7 +258,7 @@ namespace GSMConf
             }
 
             checkFlagState(status.USBPwr, barIpwrUSB, svgUSBpwr);
-            checkFlagState(status.GNSstatus, barLnavState, agy,
+            checkFlagState(status.GNSstatus, barLnavState, svgSwitchState,
                 new string[]
                 {
                     ResourceTextUI.MainForm_barNavigation_LocationDetection, 
@@ -326,7 +326,7 @@ namespace GSMConf
             try
             {
                 Directory.CreateDirectory(StoragePath.appDataDir);
-                File.WriteAllText(file, JsonConvert.SerializeObject(dd.mainForm.agk, Formatting.Indented));
+                File.WriteAllText(file, JsonConvert.SerializeObject(dd.mainForm.appConfig, Formatting.Indented));
             }
             catch (Exception e)
             {
@@ -338,13 +338,13 @@ namespace GSMConf
         private void barParamButton_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Only one property form is open at a time. The closed handler resets propForm so the
-            // next click creates a new one. The form edits a copy of agk, and changes come back
+            // next click creates a new one. The form edits a copy of appConfig, and changes come back
             // through SaveConfig.
             if (propForm == null)
             {
                 propForm = new PropertyForm(this);
                 propForm.SaveConfig += SaveConfFromPropertyForm;
-                propForm.Conf.CopyFrom(agk);
+                propForm.Conf.CopyFrom(appConfig);
                 propForm.FormClosed += new FormClosedEventHandler(PropertyForm_ClosedEvent);
                 propForm.Show(this);
             }
@@ -360,18 +360,18 @@ namespace GSMConf
             if (barCheckUseLargeIcons.Checked)
             {
                 this.barManager.LargeIcons = true;
-                agk.largeImages = true;
+                appConfig.largeImages = true;
             }
             else
             {
                 this.barManager.LargeIcons = false;
-                agk.largeImages = false;
+                appConfig.largeImages = false;
             }
 
             // Large icons give 44x24 and small ones 28x14. The new-device button is 4 px bigger:
             // 48x28 or 32x18.
-            Size size = new Size(agk.largeImages.Value ? 44 : 28,
-                agk.largeImages.Value ? 24 : 14);
+            Size size = new Size(appConfig.largeImages.Value ? 44 : 28,
+                appConfig.largeImages.Value ? 24 : 14);
             barBtnNew.Size = new Size(size.Width + 4, size.Height + 4);
             barBtnNew.ImageOptions.SvgImageSize = size;
 
@@ -386,11 +386,11 @@ namespace GSMConf
         /// </summary>
         private void LoadConfig()
         {
-            agk = ApplicationParameter.ApplicationConfiguration;
+            appConfig = ApplicationParameter.ApplicationConfiguration;
 
             // An empty updatePath selects the built-in update address for the configurator type.
             // The beta address is built in; the ServerAddresses setting can replace it.
-            if (string.IsNullOrEmpty(agk.updatePath))
+            if (string.IsNullOrEmpty(appConfig.updatePath))
             {
                 if (ApplicationParameter.TypeConfigurator == TypeConf.Ust)
                 {
@@ -403,7 +403,7 @@ namespace GSMConf
             }
             else
             {
-                UpdateAppSystem.UpdatesUrl = agk.updatePath;
+                UpdateAppSystem.UpdatesUrl = appConfig.updatePath;
             }
 
             // Ссылка на бета версию
@@ -419,29 +419,29 @@ namespace GSMConf
             //Если в файле настроек не указан размер формы, то задаем размер по умолчанию
             bool changeApp = AppConfigurationManager.IsUpdated;
             // The changeApp flag records defaults applied here so they are written back below.
-            if (!agk.formSize.HasValue)
+            if (!appConfig.formSize.HasValue)
             {
-                agk.formSize = new Size(1200, 800);
+                appConfig.formSize = new Size(1200, 800);
                 changeApp = true;
             }
             // Any state other than Maximized or Normal, such as Minimized, is stored as Normal so
             // the window never opens minimized.
-            if (agk.windowState != (Int32)FormWindowState.Maximized && agk.windowState != (Int32)FormWindowState.Normal)
+            if (appConfig.windowState != (Int32)FormWindowState.Maximized && appConfig.windowState != (Int32)FormWindowState.Normal)
             {
-                agk.windowState = (Int32)FormWindowState.Normal;
+                appConfig.windowState = (Int32)FormWindowState.Normal;
                 changeApp = true;
             }
 
             Load += (sender, e) => SettingsMainformControls();
 
             // After this subscription every property change rewrites the JSON settings file.
-            agk.PropertyChanged += AppConfig_PropertyChanged;
+            appConfig.PropertyChanged += AppConfig_PropertyChanged;
             CheckAllDirAppConf();
             if (changeApp)
             {
                 // Notifying saves the corrected values. IsUpdated is then reset so the same change
                 // is not handled again.
-                agk.NotifyConfigChanged();
+                appConfig.NotifyConfigChanged();
                 AppConfigurationManager.IsUpdated = false;
             }
         }
@@ -451,23 +451,23 @@ namespace GSMConf
         /// </summary>
         private void SettingsMainformControls()
         {
-            barManager.LargeIcons = agk.largeImages.GetValueOrDefault();
-            barCheckUseLargeIcons.Checked = agk.largeImages.GetValueOrDefault();
-            barCheckUseLargeFont.Checked = agk.largeFont.GetValueOrDefault();
-            chiShowLog.Checked = agk.ShowLog.GetValueOrDefault();
+            barManager.LargeIcons = appConfig.largeImages.GetValueOrDefault();
+            barCheckUseLargeIcons.Checked = appConfig.largeImages.GetValueOrDefault();
+            barCheckUseLargeFont.Checked = appConfig.largeFont.GetValueOrDefault();
+            chiShowLog.Checked = appConfig.ShowLog.GetValueOrDefault();
         }
 
         private void CheckAllDirAppConf()
         {
-            agk.devicesConfigsPath = CheckDirectory(agk.devicesConfigsPath, StoragePath.documentsDir + @"configs",
+            appConfig.devicesConfigsPath = CheckDirectory(appConfig.devicesConfigsPath, StoragePath.documentsDir + @"configs",
                 ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_Profile);
-            agk.devDbfPath = CheckDirectory(agk.devDbfPath, StoragePath.documentsDir + @"devDbf",
+            appConfig.devDbfPath = CheckDirectory(appConfig.devDbfPath, StoragePath.documentsDir + @"devDbf",
                 ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_Profile);
-            agk.progLogPath = CheckDirectory(agk.progLogPath, StoragePath.appDataDir + @"logs",
+            appConfig.progLogPath = CheckDirectory(appConfig.progLogPath, StoragePath.appDataDir + @"logs",
                 ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_Log);
-            agk.progDebugLogPath = CheckDirectory(agk.progDebugLogPath, StoragePath.appDataDir + @"debuglogs",
+            appConfig.progDebugLogPath = CheckDirectory(appConfig.progDebugLogPath, StoragePath.appDataDir + @"debuglogs",
                 ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_DebugLog);
-            agk.devLogsPath = CheckDirectory(agk.devLogsPath, StoragePath.documentsDir + @"devlogs",
+            appConfig.devLogsPath = CheckDirectory(appConfig.devLogsPath, StoragePath.documentsDir + @"devlogs",
                 ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_DeviceLog);
 
             // The default bin folder depends on the configurator type.
@@ -475,10 +475,10 @@ namespace GSMConf
                 StoragePath.documentsDir + @"bins\ZKA00" :
                 StoragePath.documentsDir + @"bins\AG031";
 
-            agk.devBinDataPath = CheckDirectory(agk.devBinDataPath, defaultPathBin,
+            appConfig.devBinDataPath = CheckDirectory(appConfig.devBinDataPath, defaultPathBin,
                 ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_BinFile);
 
-            agk.PassPath = CheckDirectory(agk.PassPath, StoragePath.documentsDir + @"pass",
+            appConfig.PassPath = CheckDirectory(appConfig.PassPath, StoragePath.documentsDir + @"pass",
                 ResourceTextUI.MainForm_CheckDirectory_ExceptionSave_Password);
         }
 
@@ -497,7 +497,7 @@ namespace GSMConf
             }
             catch (Exception)
             {
-                agk.isUpdate = true;
+                appConfig.isUpdate = true;
                 // The logger is still null when this runs from the constructor.
                 if (logger != null)
                 {
@@ -524,7 +524,7 @@ namespace GSMConf
         {
             // Equal values mean the panel state no longer matches ShowLog, for example collapsed
             // while logs should be shown. Only then are the button and panel refreshed.
-            if (cicLog.IsCollapse == agk?.ShowLog)
+            if (cicLog.IsCollapse == appConfig?.ShowLog)
             {
                 UpdateLogCheckValue();
                 UpdateCollapse();
@@ -546,11 +546,11 @@ namespace GSMConf
         {
             // The stored version is re-parsed when it is missing, empty or differs from the
             // running product version.
-            if (agk.CurrentVersionApplication == null ||
-                agk.CurrentVersionApplication.IsEmpty ||
-                !agk.CurrentVersionApplication.IsVersion(Application.ProductVersion))
+            if (appConfig.CurrentVersionApplication == null ||
+                appConfig.CurrentVersionApplication.IsEmpty ||
+                !appConfig.CurrentVersionApplication.IsVersion(Application.ProductVersion))
             {
-                agk.CurrentVersionApplication = VersionInformation.Parse(Application.ProductVersion);
+                appConfig.CurrentVersionApplication = VersionInformation.Parse(Application.ProductVersion);
             }
         }
 
@@ -562,17 +562,17 @@ namespace GSMConf
             ChangeVersionProcessor changeVersionProcessor = new ChangeVersionProcessor(new List<IChangeVersionHandler>
             {
                 new RemoveGridStyleChangeVersion(StoragePath.appDataDir),
-            }, agk.CurrentVersionApplication, agk.LastVersionApplication);
+            }, appConfig.CurrentVersionApplication, appConfig.LastVersionApplication);
             try
             {
                 changeVersionProcessor.Process();
                 // The last version advances only after every handler succeeds. After a failure it
                 // keeps its previous value.
-                agk.LastVersionApplication = agk.CurrentVersionApplication;
+                appConfig.LastVersionApplication = appConfig.CurrentVersionApplication;
             }
             catch (Exception ex)
             {
-                string strformat = VersionInformation.MessageSwitching(agk.CurrentVersionApplication, agk.LastVersionApplication);
+                string strformat = VersionInformation.MessageSwitching(appConfig.CurrentVersionApplication, appConfig.LastVersionApplication);
                 string message = string.Format(ResourceTextUI.MainForm_UpdateLastVersion_Exception,
                     strformat is not null ?
                     ButtonConstant.HiphenWithSpace + strformat :

@@ -424,40 +424,25 @@ namespace GSMConf
         private DevExpress.XtraBars.BarButtonItem bbiLanguage;
         private BarStaticItem lblAhcProductID;
         internal BarCheckItem barCheckButtonReadRecords;
-        private BarButtonItem barBtnUnlock1;
+        internal BarButtonItem barBtnUnlock1;
         private BarStaticItem srvState6;
         private DevExpress.Utils.SvgImageCollection svgSwitchState;
         private DevExpress.Utils.SvgImageCollection svgLevelIndicator;
         private DevExpress.Utils.SvgImageCollection svgStatusIndicator;
-        private DevExpress.Utils.SvgImageCollection svgToolIcons;
+        internal DevExpress.Utils.SvgImageCollection svgToolIcons;
 
         // The other names the files give these fields.
-        internal DevExpress.XtraEditors.LookUpEdit agw => cbDevices;
-        internal ListBoxLogControl ahg => listBoxLog;
-        private BarStaticItem ahc => lblAhcProductID;
         private BarStaticItem barSerial => lblAhcProductID;
-        private DevExpress.Utils.SvgImageCollection agy => svgSwitchState;
-        private DevExpress.Utils.SvgImageCollection agz => svgLevelIndicator;
-        private System.Collections.Generic.List<DevExpress.XtraBars.BarStaticItem> agj => statusBarItems;
         private BarCheckItem barCheckButtonReadRec => barCheckButtonReadRecords;
         private BarCheckItem barButtonReadRecords => barCheckButtonReadRecords;
-        private ResourceLoadManager ags { get => resourceLoadManager; set => resourceLoadManager = value; }
-        private LicenseLoadForm agv { get => licenseLoadForm; set => licenseLoadForm = value; }
-        private LicenseLoadForm fvv { get => licenseLoadForm; set => licenseLoadForm = value; }
-        private GSMConf.ResetPasForm agt { get => resetPasForm; set => resetPasForm = value; }
-        private GSMConf.ResetSetForm agu { get => resetSetForm; set => resetSetForm = value; }
-        private DevLogRead ago { get => devLogRead; set => devLogRead = value; }
-        private DevConfigRead agp { get => devConfigRead; set => devConfigRead = value; }
         private DevConfigWrite devClassWrite { get => devConfigWrite; set => devConfigWrite = value; }
         private DevConfigWrite deviceWrite { get => devConfigWrite; set => devConfigWrite = value; }
-        internal DevConfigRestart agr { get => devConfigRestart; set => devConfigRestart = value; }
         private DevConfigRestart deviceRestart { get => devConfigRestart; set => devConfigRestart = value; }
         private BinDataRead binDataReadProcess { get => binDataRead; set => binDataRead = value; }
         internal DevExpress.XtraEditors.LookUpEdit deviceBarCombo => cbDevices;
         internal DevExpress.XtraEditors.LookUpEdit barItemDevices => cbDevices;
         internal ListBoxLogControl lcLog => listBoxLog;
         internal BarStaticItem barStaticItemStatus => srvState6;
-        internal BarStaticItem agx => srvState6;
         private BarStaticItem barDeviceName => lblAhcProductID;
         internal BarButtonItem ahf => barBtnUnlock1;
         private BarButtonItem barBtnLicenseByIMEI => barBtnUnlock1;
@@ -473,23 +458,19 @@ namespace GSMConf
         private ListBoxLogControl beLogFilter => listBoxLog;
         private ListBoxLogControl wsvcTimerControl => listBoxLog;
         private CustomControl.TreeListCustom fioTreeViewCtrl => tvModules;
-        internal DevExpress.Utils.SvgImageCollection ahe => svgToolIcons;
         internal DevExpress.Utils.SvgImageCollection serverStateImages => svgLevelIndicator;
         internal DevExpress.Utils.SvgImageCollection navStatusImages => svgSwitchState;
         internal DevExpress.Utils.SvgImageCollection antStatusImages => svgStatusIndicator;
         private ResourceLoadManager resourceExtension => resourceLoadManager;
         private ResourceLoadManager startupScore => resourceLoadManager;
-        internal DeviceStatePanel agm => devStatePanel;
         internal DeviceStatePanel devicePanel => devStatePanel;
         internal DeviceStatePanel deviceManager => devStatePanel;
         internal DeviceStatePanel memoryMonitor => devStatePanel;
 
         // The other names the files give these methods.
-        internal Action<int, int, string> ahl => OnProgressInvoke;
         internal Action<int, int, string> ShowProgress => OnProgressInvoke;
         internal Action<int, int, string> UpdateProgress => OnProgressInvoke;
         internal Action<int, int, string> UpdateReadProgress => OnProgressFileExecuteMillBytes;
-        internal Action<int, int, string> ahm => OnProgressFileExecuteMillBytes;
         internal Action<int, int, string> UpdateWriteProgress => OnProgressFileExecuteBytes;
         internal Task<bool> LoadOrApplyProfile(string filePath) => TryLoadStartProfile(filePath);
         internal string SaveWrittenProfile(IAGDevice dev, byte[] profBytes) => SaveBinProfileToFolder(dev, profBytes);

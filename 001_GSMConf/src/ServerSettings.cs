@@ -89,7 +89,7 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
 
     public ServerSettings(MainForm mainForm, bool largeFont)
     {
-        _onlineConf = new OnlineConfig(mainForm.agk?.Servers);
+        _onlineConf = new OnlineConfig(mainForm.appConfig?.Servers);
         _onlineConf.InputDataAuthorization += InputDataAuthorization;
         _onlineConf.MakeConnectionToServer += MakeConnectionToServer;
         _mainForm = mainForm;
@@ -103,7 +103,7 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
         _remoteAuthorizationList.Add(remoteAuthorizationControl1);
         _currentIRemoteAuthorization = remoteAuthorizationControl1;
         _autoSaveTimerSession = new AutoSaveTimerSession();
-        _sessionRemoteDeviceService.Initialize(_logger, mainForm.agk, _onlineConf, _autoSaveTimerSession, _remoteDeviceService);
+        _sessionRemoteDeviceService.Initialize(_logger, mainForm.appConfig, _onlineConf, _autoSaveTimerSession, _remoteDeviceService);
         // SetServer pushes the server into the services created above, so it must follow them.
         SetServer(new Server());
         remoteAuthorizationControl1.Initialize(_onlineConf, _logger);
@@ -121,7 +121,7 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
     private void ServerSettings_Load(object sender, EventArgs e)
     {
         // The font setting is re-read from the configuration, replacing the constructor value.
-        _largeFont = _mainForm.agk?.largeFont ?? default;
+        _largeFont = _mainForm.appConfig?.largeFont ?? default;
         _mainForm.BigFontChanged += MainForm_BigFontChanged;
         MainForm_BigFontChanged(_largeFont);
         SetAuthToDefault();
@@ -1312,7 +1312,7 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
                         // saved.
                         try
                         {
-                            string path = $"{_mainForm.agk.devicesConfigsPath}\\{device.virtual_id}";
+                            string path = $"{_mainForm.appConfig.devicesConfigsPath}\\{device.virtual_id}";
                             // The first date is the file's date on the server and the second is
                             // the local save time. Repeated downloads of the same day's profile
                             // therefore get distinct names.
@@ -1453,7 +1453,7 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
 
                 SetServer(editServer);
                 // Persists the server list to the configuration.
-                _mainForm.agk.Servers = _onlineConf.servers;
+                _mainForm.appConfig.Servers = _onlineConf.servers;
 
                 // A token refresh leaves the connected UI as it is; only a full sign-in reapplies
                 // it.
@@ -1653,7 +1653,7 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
     {
         try
         {
-            var openFileDialogManager = new OpenFileDialogManager(_mainForm.agk, IdentifierDialogIndex.Position8, _mainForm.agk.sessionPath, false);
+            var openFileDialogManager = new OpenFileDialogManager(_mainForm.appConfig, IdentifierDialogIndex.Position8, _mainForm.appConfig.sessionPath, false);
             OpenFileDialog openFileDialog = openFileDialogManager.GetOpenFileDialog();
             openFileDialog.Filter = "Session files(*.ses)|*.ses";
             if (openFileDialog.ShowDialog() != DialogResult.Cancel)
@@ -1678,7 +1678,7 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
             {
                 return;
             }
-            if (!_mainForm.agk.IsAutoOpenRemoteSession)
+            if (!_mainForm.appConfig.IsAutoOpenRemoteSession)
             {
                 return;
             }
@@ -1701,9 +1701,9 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
 
     private void LoadLastSession()
     {
-        if (!string.IsNullOrEmpty(_mainForm.agk?.lastSessionServerPath))
+        if (!string.IsNullOrEmpty(_mainForm.appConfig?.lastSessionServerPath))
         {
-            if (LoadServerFromSession(_mainForm.agk?.lastSessionServerPath))
+            if (LoadServerFromSession(_mainForm.appConfig?.lastSessionServerPath))
             {
                 // Without a refresh token the password is needed, so focus goes to the password
                 // field.
@@ -1717,9 +1717,9 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
             }
 
             // An unreadable last session is forgotten so it is not tried on the next show.
-            if (_mainForm.agk != null)
+            if (_mainForm.appConfig != null)
             {
-                _mainForm.agk.lastSessionServerPath = string.Empty;
+                _mainForm.appConfig.lastSessionServerPath = string.Empty;
             }
 
             _currentIRemoteAuthorization.FocusDefault();
@@ -1749,7 +1749,7 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
             {
                 if (!await LoadSessionData(true))
                 {
-                    _mainForm.agk.lastSessionServerPath = loadPath;
+                    _mainForm.appConfig.lastSessionServerPath = loadPath;
                 }
             }
         }
@@ -2117,10 +2117,10 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
         {
             if (_onlineConf.onlineDevices.Any(dev => dev.fullCommands.Count > 0))
             {
-                var saveFileDialogManager = new SaveFileDialogManager(_mainForm.agk, IdentifierDialogIndex.Position13, _mainForm.agk.sessionPath);
+                var saveFileDialogManager = new SaveFileDialogManager(_mainForm.appConfig, IdentifierDialogIndex.Position13, _mainForm.appConfig.sessionPath);
                 SaveFileDialog saveFileDialog1 = saveFileDialogManager.GetSaveFileDialog();
                 // Created first so the dialog's initial folder exists.
-                Directory.CreateDirectory(_mainForm.agk.sessionPath);
+                Directory.CreateDirectory(_mainForm.appConfig.sessionPath);
 
                 saveFileDialog1.Filter = "Session files(*.ses)|*.ses";
                 saveFileDialog1.FileName = $"{DateTime.Now:yyyyMMddHHmmttss}.ses";

@@ -344,7 +344,7 @@ namespace GSMConf.DevServer
             try
             {
                 var idx = IdentifierDialogIndex.Position7;
-                var dialogManager = new OpenFileDialogManager(dd.mainForm.agk, idx, null, false);
+                var dialogManager = new OpenFileDialogManager(dd.mainForm.appConfig, idx, null, false);
                 var dialog = dialogManager.GetOpenFileDialog();
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {

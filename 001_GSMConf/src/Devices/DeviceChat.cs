@@ -72,9 +72,9 @@ namespace GSMConf.Devices
 				{
 					if (action != null)
 						action("");
-					if (dd.mainForm.agr != null)
+					if (dd.mainForm.devConfigRestart != null)
 					{
-						dd.mainForm.agr.Stop("");
+						dd.mainForm.devConfigRestart.Stop("");
 					}
 
 					return null;

@@ -76,7 +76,7 @@ namespace GSMConf.Forms
         }
         private void rieDefProfPath_DoubleClick(object sender, EventArgs e)
         {
-            var openFileDialog = new FileDialogCustom.OpenFileDialogManager(dd.mainForm.agk, 
+            var openFileDialog = new FileDialogCustom.OpenFileDialogManager(dd.mainForm.appConfig, 
                 FileDialogCustom.IdentifierDialogIndex.Position11, Conf.pathAutoProfile, false);
             var dialogInfo = openFileDialog.GetOpenFileDialog();
             dialogInfo.Filter = $"Database files (*{ConfiguratorTypeConstant.FormatProfile})|*{ConfiguratorTypeConstant.FormatProfile};";

@@ -40,9 +40,9 @@ namespace GSMConf.Tests.Devices
             TConfig config = default;
             await tracker.OnWindow(() =>
             {
-                if (tracker.Form.agw.EditValue != item)
+                if (tracker.Form.cbDevices.EditValue != item)
                 {
-                    tracker.Form.agw.EditValue = item;
+                    tracker.Form.cbDevices.EditValue = item;
                 }
                 var page = item.agDevice.viewInfo.moduleTree.Single(node => node.control is TPage);
                 tracker.Form.tvModules.SetFocusedNode(tracker.Form.tvModules.FindNodeByFieldValue("devModuleId", page.devModuleId));

@@ -116,7 +116,7 @@ namespace GSMConf.Controls.AGSTControls
                 var name = GetColorName(rowIndexEditor, true);
                 if (!string.IsNullOrEmpty(name))
                 {
-                    e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(name, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
+                    e.Cache.DrawImage(invoker.mainForm.svgToolIcons.GetImage(name, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
                 }
             }
             else if (e.Column == gcNumber)

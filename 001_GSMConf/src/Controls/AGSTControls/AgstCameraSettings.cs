@@ -452,7 +452,7 @@ namespace GSMConf.Controls.AGSTControls
             };
 
 
-                await FileProcess.ReadFile(tasks, 3600 * 24, invoker.mainForm.ahm);
+                await FileProcess.ReadFile(tasks, 3600 * 24, invoker.mainForm.OnProgressFileExecuteMillBytes);
                 
                 // On cancellation, the method returns before any bytes are assembled or written.
                 if (FileProcess._cancTocenSource.IsCancellationRequested)
@@ -523,14 +523,14 @@ namespace GSMConf.Controls.AGSTControls
                     File.WriteAllBytes(fullname, file);
                     FileProcess.Stop(ResourceTextUI.AgstCameraSettings_ReadFileFromFullPath_ProcessStop);
                     logger.LogInformation(ResourceTextUI.AgstCameraSettings_ReadFileFromFullPath_ProgressSuccessfully, fullpath);
-                    invoker.mainForm.agm.bub(agDevice);
+                    invoker.mainForm.devStatePanel.UpdateState(agDevice);
                     invoker.mainForm.barItemProgress.EditValue = 100;
                     return fullname;
                 }
                 else
                 {
                     FileProcess.Stop(String.Format(ResourceTextUI.AgstCameraSettings_ReadFileFromFullPath_FiledProcess, Path.GetFileName(fullpath)));
-                    invoker.mainForm.agm.bub(agDevice);
+                    invoker.mainForm.devStatePanel.UpdateState(agDevice);
                     invoker.mainForm.barItemProgress.EditValue = 100;
                 }
             }

@@ -243,7 +243,7 @@ public class AgstCanIdForm : DevExpress.XtraEditors.XtraForm
     /// </summary>
     private void ResizeGroupData()
     {
-        bool largeFont = dd.mainForm.agk.largeFont.GetValueOrDefault();
+        bool largeFont = dd.mainForm.appConfig.largeFont.GetValueOrDefault();
         int h1 = largeFont ? 64 : 57;
         int h2 = largeFont ? 32 : 29;
         tpMainA.SetRowVisible(groupData, canBufferPart.Count > 0);

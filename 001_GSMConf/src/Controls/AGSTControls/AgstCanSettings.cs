@@ -154,7 +154,7 @@ namespace GSMConf.Controls.AGSTControls
             var tasks = new List<MultiCommandTaskEntry>() { new MultiCommandTaskEntry() { commands = commands } };
             var source = new System.Threading.CancellationTokenSource();
             source = new System.Threading.CancellationTokenSource();
-            agDevice.chat.ProcessControlTasks(tasks, source.Token, new(nameof(TimerSendCommands)), ParseResultCAN, invoker.mainForm.ahl);
+            agDevice.chat.ProcessControlTasks(tasks, source.Token, new(nameof(TimerSendCommands)), ParseResultCAN, invoker.mainForm.OnProgressInvoke);
         }
 
         private void ParseResultCAN(bool taskStatus, List<MultiCommandTaskEntry> tasks)
@@ -354,7 +354,7 @@ namespace GSMConf.Controls.AGSTControls
                 var result = GetColorNameH(gvCAN.GetDataSourceRowIndex(e.RowHandle), true);
                 if (!string.IsNullOrEmpty(result))
                 {
-                    e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(result, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
+                    e.Cache.DrawImage(invoker.mainForm.svgToolIcons.GetImage(result, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
                     // Each draw of a colour cell that has an image raises NotifyConfigChanged and
                     // posts the editor.
                     config.NotifyConfigChanged();
@@ -366,7 +366,7 @@ namespace GSMConf.Controls.AGSTControls
                 var result = GetColorNameL(gvCAN.GetDataSourceRowIndex(e.RowHandle), true);
                 if (!string.IsNullOrEmpty(result))
                 {
-                    e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(result, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
+                    e.Cache.DrawImage(invoker.mainForm.svgToolIcons.GetImage(result, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
                     config.NotifyConfigChanged();
                     gvCAN.PostEditor();
                 }

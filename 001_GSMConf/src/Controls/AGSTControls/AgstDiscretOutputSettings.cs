@@ -137,7 +137,7 @@ namespace GSMConf.Controls.AGSTControls
                     Size DStoSize = new(32, 18); 
                     // The image is centred horizontally. For a 60 px cell the offset is (60 - 32)
                     // / 2 = 14 px.
-                    e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(colorName: colorName, finalSize: DStoSize), (e.Bounds.X + (e.Bounds.Width - DStoSize.Width) / 2), (e.Bounds.Y + 2));
+                    e.Cache.DrawImage(invoker.mainForm.svgToolIcons.GetImage(colorName: colorName, finalSize: DStoSize), (e.Bounds.X + (e.Bounds.Width - DStoSize.Width) / 2), (e.Bounds.Y + 2));
                     config.NotifyConfigChanged();
                     gvDiscrOutputs.PostEditor(); // Перезапись состояния ячейки в DataSorce
                 }
@@ -196,7 +196,7 @@ namespace GSMConf.Controls.AGSTControls
             config.ParseCommandReplies(commands, false); // передаём ответы 
             config.NotifyConfigChanged(); // Обновляем ConfigChanged
             gcDiscrOutputs.RefreshDataSource(); // Обновить DataSource, что-бы не перезагружать конфигурацию
-            invoker.mainForm.agw.Focus(); // Переставляем фокус на другой элемент для того-бы обновить рисунки
+            invoker.mainForm.cbDevices.Focus(); // Переставляем фокус на другой элемент для того-бы обновить рисунки
             config.configReaded = true;
         }
 

@@ -207,7 +207,7 @@ namespace GSMConf.Controls.AGSTControls
 
                 if (!string.IsNullOrEmpty(colorName))
                 {
-                    Image ImgSmb = invoker.mainForm.ahe.GetImage(colorName, new Size(32, 18), null);
+                    Image ImgSmb = invoker.mainForm.svgToolIcons.GetImage(colorName, new Size(32, 18), null);
                     e.Cache.DrawImage(ImgSmb, e.Bounds.X, e.Bounds.Y);
                     config.NotifyConfigChanged();
                     gvDiscrInputs.PostEditor();

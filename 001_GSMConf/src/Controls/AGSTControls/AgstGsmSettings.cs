@@ -339,7 +339,7 @@ namespace GSMConf.Controls.AGSTControls {
         }
 
         private void simpleButton1_Click(object sender, EventArgs e) {
-            if (this.invoker.mainForm.agw.EditValue is ConnectedDeviceItem) {
+            if (this.invoker.mainForm.cbDevices.EditValue is ConnectedDeviceItem) {
                 agDevice.chat.ProcessCommand("GMODEM1IMEI", this.FlagsStatusReceived, new ChatContext(), false);
                 this.logger.LogInformation(ResourceTextUI.AgstGsmSettings_simpleButton1_Click_successfully);
             }
@@ -637,7 +637,7 @@ namespace GSMConf.Controls.AGSTControls {
         }
 
         private void buttonGetIMEI2_Click(object sender, EventArgs e) {
-            if (this.invoker.mainForm.agw.EditValue is ConnectedDeviceItem) {
+            if (this.invoker.mainForm.cbDevices.EditValue is ConnectedDeviceItem) {
                 agDevice.chat.ProcessCommand("GMODEM2IMEI", this.FlagsStatusReceived2, new ChatContext(), false);
                 this.logger.LogInformation(ResourceTextUI.AgstGsmSettings_buttonGetIMEI2_Click_successfully);
             }

@@ -351,7 +351,7 @@ namespace GSMConf.Controls.AGSTControls
                 {
                     // A 32×18 image is drawn at the cell origin, inside the fixed 40-pixel column
                     // width.
-                    e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(path, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
+                    e.Cache.DrawImage(invoker.mainForm.svgToolIcons.GetImage(path, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
                     config.NotifyConfigChanged();
                     gvRS232.PostEditor();
                 }
@@ -365,7 +365,7 @@ namespace GSMConf.Controls.AGSTControls
 
                 if (!String.IsNullOrEmpty(path))
                 {
-                    e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(path, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
+                    e.Cache.DrawImage(invoker.mainForm.svgToolIcons.GetImage(path, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
                     config.NotifyConfigChanged();
                     gvRS232.PostEditor();
                 }

@@ -199,7 +199,7 @@ namespace GSMConf.Controls.AGSTControls
                 var picName = GetColorNameA(rowhandle);
                 if (!String.IsNullOrEmpty(picName))
                 {
-                    e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(picName, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
+                    e.Cache.DrawImage(invoker.mainForm.svgToolIcons.GetImage(picName, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
                 }
             }
             if (e.Column == gcColorB)
@@ -208,7 +208,7 @@ namespace GSMConf.Controls.AGSTControls
                 var picName = GetColorNameB(rowhandle);
                 if (!String.IsNullOrEmpty(picName))
                 {
-                    e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(picName, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
+                    e.Cache.DrawImage(invoker.mainForm.svgToolIcons.GetImage(picName, new Size(32, 18)), e.Bounds.X, e.Bounds.Y);
                 }
             }
         }

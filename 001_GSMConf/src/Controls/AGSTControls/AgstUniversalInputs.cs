@@ -221,7 +221,7 @@ namespace GSMConf.Controls.AGSTControls
                 {
                     // Centres the 32x18 wire image in the cell, e.g. a 90 px wide cell puts it at
                     // X + 29, 4 px below the top.
-                    e.Cache.DrawImage(invoker.mainForm.ahe.GetImage(friendly_name, new Size(32, 18)),
+                    e.Cache.DrawImage(invoker.mainForm.svgToolIcons.GetImage(friendly_name, new Size(32, 18)),
                         e.Bounds.X + (e.Bounds.Width - 32) / 2, e.Bounds.Y + 4);
                     
                     config.NotifyConfigChanged();

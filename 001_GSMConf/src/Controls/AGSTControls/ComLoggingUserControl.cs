@@ -401,7 +401,7 @@ namespace GSMConf.Controls.AGSTControls
         {
             // The flag is read per chunk as it arrives. Toggling it changes only later data;
             // stored entries keep their form.
-            if (!dd.mainForm.agk.IsWriteTimeComPort)
+            if (!dd.mainForm.appConfig.IsWriteTimeComPort)
             {
                 return data;
             }
@@ -607,7 +607,7 @@ namespace GSMConf.Controls.AGSTControls
             string fileName = GSMConf.Controls.AuxiliaryUserControl.ComLogging.GeneratorLogFile.CreateStandardFileName();
 
             var saveFileDialogManager = new GSMConf.CustomControl.FileDialogCustom.SaveFileDialogManager(
-                dd.mainForm.agk,
+                dd.mainForm.appConfig,
                 GSMConf.CustomControl.FileDialogCustom.IdentifierDialogIndex.Position16,
                 Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             var saveFileDialog = saveFileDialogManager.GetSaveFileDialog();
@@ -768,13 +768,13 @@ namespace GSMConf.Controls.AGSTControls
         private void sbWriteDateTime_Click(object sender, EventArgs e)
         {
             // Flipping this flag affects only text received afterwards.
-            dd.mainForm.agk.IsWriteTimeComPort = !dd.mainForm.agk.IsWriteTimeComPort;
+            dd.mainForm.appConfig.IsWriteTimeComPort = !dd.mainForm.appConfig.IsWriteTimeComPort;
             this.UpdateWriteDateTimeButton();
         }
 
         private void UpdateWriteDateTimeButton()
         {
-            if (dd.mainForm.agk.IsWriteTimeComPort)
+            if (dd.mainForm.appConfig.IsWriteTimeComPort)
             {
                 this.sbWriteDateTime.ImageOptions.SvgImage = this.sicTimestamp[0];
             }

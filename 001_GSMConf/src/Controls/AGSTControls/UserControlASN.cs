@@ -149,7 +149,7 @@ public partial class UserControlASN : BaseControl, IModuleControl
 
     public void BeforeControlShow()
     {
-        var _item = invoker.mainForm.agw.EditValue as ConnectedDeviceItem;
+        var _item = invoker.mainForm.cbDevices.EditValue as ConnectedDeviceItem;
         if (_item != null) _item.devStatus.OnUpdateServerState += DevStatus_OnUpdateServerState;
     }
 

@@ -58,9 +58,9 @@ namespace GSMConf.Controls.AGSTControls {
             this.Default_StyleChanged(null, null);
         }
         private void Default_StyleChanged(object sender, EventArgs e) {
-            // Runs once on load and again on every skin change, to follow the main form's ahg
+            // Runs once on load and again on every skin change, to follow the main form's listBoxLog
             // colour.
-            this.BackColor = invoker.mainForm.ahg.BackColor;
+            this.BackColor = invoker.mainForm.listBoxLog.BackColor;
         }
         public IEnumerable<CommandEntry> GetReadCommands(DeviceReadType readFromDevType) {
             return null;

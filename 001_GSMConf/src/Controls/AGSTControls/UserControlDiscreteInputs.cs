@@ -83,7 +83,7 @@ namespace GSMConf.Controls.AGSTControls
 
         private void Default_StyleChanged(object sender, EventArgs e)
         {
-            BackColor = invoker.mainForm.ahg.BackColor;
+            BackColor = invoker.mainForm.listBoxLog.BackColor;
         }
 
         #region IModuleControl implementation

@@ -66,7 +66,7 @@ namespace GSMConf.Controls.AGSTControls
 
         void Default_StyleChanged(object sender, EventArgs e)
         {
-            BackColor = invoker.mainForm.ahg.BackColor;
+            BackColor = invoker.mainForm.listBoxLog.BackColor;
         }
 
 

@@ -110,7 +110,7 @@ namespace GSMConf.Forms.RemoteDeviceConfiguration
         void UpdateData()
         {
             // Rebinds the auto-open check box after each connect or disconnect.
-            cheAutoLoad.SetDataSource(dd.mainForm.agk, nameof(dd.mainForm.agk.IsAutoOpenRemoteSession), false);
+            cheAutoLoad.SetDataSource(dd.mainForm.appConfig, nameof(dd.mainForm.appConfig.IsAutoOpenRemoteSession), false);
         }
 
         public bool IsCheckSaveServer()

@@ -127,7 +127,7 @@ public class SessionRemoteDeviceService
         string output = JsonConvert.SerializeObject(sessionConnection, Formatting.Indented);
         // The folder must exist before the retention cleanup runs and before the file is written.
         Directory.CreateDirectory(_appConfig.sessionPath);
-        MainForm.ahv(50, _appConfig.sessionPath, null);
+        MainForm.DeleteOldestFileOverCount(50, _appConfig.sessionPath, null);
         File.WriteAllText(path, output);
     }
 

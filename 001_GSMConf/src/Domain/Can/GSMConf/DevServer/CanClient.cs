@@ -40,7 +40,7 @@ namespace GSMConf.Domain.Can.GSMConf.DevServer
             {
                 bool isCanWifli = false;
                 //Тест канального подключения
-                if (mainForm.agw.EditValue is
+                if (mainForm.cbDevices.EditValue is
                     ConnectedDeviceItem item)
                 {
                     // A missing agDevice counts as not CanWifli, because the null-conditional
