@@ -40,7 +40,7 @@ internal sealed class DeflateDecompressor
         private const int MaxLengthSymbol = 285;
 
         private BitReader reader;
-        private agb tables;
+        private HuffmanTrees tables;
         private bool isFinalBlock;
         private int storedRemaining;
         private long blockStart;
@@ -126,8 +126,8 @@ internal sealed class DeflateDecompressor
             else if (blockType == FixedBlock)
             {
                 storedRemaining = 0;
-                // Fixed blocks reuse the shared afv.ftv tables and read none from the stream.
-                tables = afv.ftv;
+                // Fixed blocks reuse the shared DeflateTables.FixedTrees tables and read none from the stream.
+                tables = DeflateTables.FixedTrees;
                 endOfBlock = false;
             }
             else if (blockType == DynamicBlock)
@@ -136,7 +136,7 @@ internal sealed class DeflateDecompressor
                 HuffmanCode[] distanceCodes;
                 ReadDynamicCodes(reader, out literalCodes, out distanceCodes);
                 storedRemaining = 0;
-                tables = afv.fub(literalCodes, distanceCodes);
+                tables = DeflateTables.BuildTrees(literalCodes, distanceCodes);
                 endOfBlock = false;
             }
 
@@ -174,7 +174,7 @@ internal sealed class DeflateDecompressor
 
                 while (count > 0)
                 {
-                    int symbol = DecodeSymbol(reader, tables.fus);
+                    int symbol = DecodeSymbol(reader, tables.LiteralTree);
                     // The end symbol is not output. Once it is seen, the next call returns 0.
                     endOfBlock = symbol == EndOfBlockSymbol;
                     if (endOfBlock)
@@ -193,7 +193,7 @@ internal sealed class DeflateDecompressor
                         // Symbols 257..285 are a length followed by a distance code; together they
                         // copy earlier output.
                         int length = DecodeLength(reader, symbol);
-                        int distance = DecodeDistance(reader, tables.fut);
+                        int distance = DecodeDistance(reader, tables.DistanceTree);
                         pendingDistance = distance;
                         pendingLength = length;
                         CopyPending(buffer, ref offset, ref count);
@@ -257,23 +257,23 @@ internal sealed class DeflateDecompressor
         }
 
         /// <summary>
-        /// Descends while fuo is set, taking fur on a 1 bit and fuq on a 0 bit, and returns fup of
+        /// Descends while IsInner is set, taking One on a 1 bit and Zero on a 0 bit, and returns Symbol of
         /// the node reached.
         /// </summary>
-        private static int DecodeSymbol(BitReader reader, aga node)
+        private static int DecodeSymbol(BitReader reader, HuffmanNode node)
         {
-            while (node != null && node.fuo)
+            while (node != null && node.IsInner)
             {
-                node = reader.ReadBits(1) > 0 ? node.fur : node.fuq;
+                node = reader.ReadBits(1) > 0 ? node.One : node.Zero;
             }
-            return node.fup;
+            return node.Symbol;
         }
 
         private static int DecodeLength(BitReader reader, int symbol)
         {
             int baseLength;
             int extraBits;
-            afv.fub(symbol, out baseLength, out extraBits);
+            DeflateTables.GetLengthBase(symbol, out baseLength, out extraBits);
             if (extraBits > 0)
             {
                 return baseLength + reader.ReadBits(extraBits);
@@ -281,11 +281,11 @@ internal sealed class DeflateDecompressor
             return baseLength;
         }
 
-        private static int DecodeDistance(BitReader reader, aga tree)
+        private static int DecodeDistance(BitReader reader, HuffmanNode tree)
         {
             int code = DecodeSymbol(reader, tree);
-            int baseDistance = afv.ftz[code];
-            int extraBits = afv.fua[code];
+            int baseDistance = DeflateTables.DistanceBase[code];
+            int extraBits = DeflateTables.DistanceExtraBits[code];
             if (extraBits <= 0)
             {
                 return baseDistance;
@@ -301,16 +301,16 @@ internal sealed class DeflateDecompressor
             int literalCount = reader.ReadBits(5) + 257;
             int distanceCount = reader.ReadBits(5) + 1;
             int codeLengthCount = reader.ReadBits(4) + 4;
-            int[] order = afv.ftw;
+            int[] order = DeflateTables.CodeLengthOrder;
             int[] codeLengthLengths = new int[19];
 
-            // Code-length lengths arrive in afv.ftw order; entries not sent stay 0.
+            // Code-length lengths arrive in DeflateTables.CodeLengthOrder order; entries not sent stay 0.
             for (int i = 0; i < codeLengthCount; i++)
             {
                 codeLengthLengths[order[i]] = reader.ReadBits(3);
             }
 
-            aga codeLengthTree = afv.fzy(afv.fub(codeLengthLengths));
+            HuffmanNode codeLengthTree = DeflateTables.BuildTree(DeflateTables.CodesFromLengths(codeLengthLengths));
             // Literal and distance lengths form one sequence, so a repeat run may cross from one
             // table into the other.
             int[] lengths = ReadCodeLengths(reader, codeLengthTree, literalCount + distanceCount);
@@ -320,17 +320,17 @@ internal sealed class DeflateDecompressor
             {
                 literalCodes[i].Length = lengths[i];
             }
-            afv.fub(literalCodes);
+            DeflateTables.AssignCanonicalCodes(literalCodes);
 
             distanceCodes = new HuffmanCode[distanceCount];
             for (int i = 0; i < distanceCount; i++)
             {
                 distanceCodes[i].Length = lengths[i + literalCount];
             }
-            afv.fub(distanceCodes);
+            DeflateTables.AssignCanonicalCodes(distanceCodes);
         }
 
-        private static int[] ReadCodeLengths(BitReader reader, aga tree, int count)
+        private static int[] ReadCodeLengths(BitReader reader, HuffmanNode tree, int count)
         {
             int[] lengths = new int[count];
             int index = 0;

@@ -1,5 +1,5 @@
 /// <summary>
-/// ReadDynamicCodes sets only Length before handing the array to afv.fub.
+/// ReadDynamicCodes sets only Length before handing the array to DeflateTables.AssignCanonicalCodes.
 /// </summary>
 internal struct HuffmanCode
 {

@@ -2,17 +2,17 @@
 /// The tables of the deflate decoder: fixed trees, code-length order, length and distance bases,
 /// and the building of canonical Huffman codes and of their decoding trees.
 /// </summary>
-internal static class afv
+internal static class DeflateTables
 {
     /// <summary>
     /// Order in which the lengths of the code-length codes arrive.
     /// </summary>
-    internal static readonly int[] ftw = { 16, 17, 18, 0, 8, 7, 9, 6, 10, 5, 11, 4, 12, 3, 13, 2, 14, 1, 15 };
+    internal static readonly int[] CodeLengthOrder = { 16, 17, 18, 0, 8, 7, 9, 6, 10, 5, 11, 4, 12, 3, 13, 2, 14, 1, 15 };
 
     /// <summary>
     /// Base distance of each distance code.
     /// </summary>
-    internal static readonly int[] ftz =
+    internal static readonly int[] DistanceBase =
     {
         1, 2, 3, 4, 5, 7, 9, 13, 17, 25, 33, 49, 65, 97, 129, 193, 257, 385, 513, 769, 1025, 1537, 2049,
         3073, 4097, 6145, 8193, 12289, 16385, 24577
@@ -21,7 +21,7 @@ internal static class afv
     /// <summary>
     /// Extra bits read after each distance code.
     /// </summary>
-    internal static readonly int[] fua =
+    internal static readonly int[] DistanceExtraBits =
     {
         0, 0, 0, 0, 1, 1, 2, 2, 3, 3, 4, 4, 5, 5, 6, 6, 7, 7, 8, 8, 9, 9, 10, 10, 11, 11, 12, 12, 13, 13
     };
@@ -41,21 +41,21 @@ internal static class afv
     /// The trees of a fixed block: literals and lengths 0..143 take 8 bits, 144..255 9 bits,
     /// 256..279 7 bits and 280..287 8 bits; the 30 distance codes take 5 bits.
     /// </summary>
-    internal static readonly agb ftv = fub(FixedLiteralCodes(), FixedDistanceCodes());
+    internal static readonly HuffmanTrees FixedTrees = BuildTrees(FixedLiteralCodes(), FixedDistanceCodes());
 
-    internal static agb fub(HuffmanCode[] literalCodes, HuffmanCode[] distanceCodes)
+    internal static HuffmanTrees BuildTrees(HuffmanCode[] literalCodes, HuffmanCode[] distanceCodes)
     {
-        return new agb
+        return new HuffmanTrees
         {
-            fus = fzy(literalCodes),
-            fut = fzy(distanceCodes)
+            LiteralTree = BuildTree(literalCodes),
+            DistanceTree = BuildTree(distanceCodes)
         };
     }
 
     /// <summary>
     /// Base length and extra bits of a length symbol (257..285).
     /// </summary>
-    internal static void fub(int symbol, out int baseLength, out int extraBits)
+    internal static void GetLengthBase(int symbol, out int baseLength, out int extraBits)
     {
         baseLength = LengthBase[symbol - 257];
         extraBits = LengthExtraBits[symbol - 257];
@@ -64,14 +64,14 @@ internal static class afv
     /// <summary>
     /// Codes for the given code lengths, one per symbol.
     /// </summary>
-    internal static HuffmanCode[] fub(int[] lengths)
+    internal static HuffmanCode[] CodesFromLengths(int[] lengths)
     {
         var codes = new HuffmanCode[lengths.Length];
         for (int i = 0; i < lengths.Length; i++)
         {
             codes[i].Length = lengths[i];
         }
-        fub(codes);
+        AssignCanonicalCodes(codes);
         return codes;
     }
 
@@ -79,7 +79,7 @@ internal static class afv
     /// Gives each symbol of non-zero length its canonical code: shorter codes first, and within
     /// one length in symbol order.
     /// </summary>
-    internal static void fub(HuffmanCode[] codes)
+    internal static void AssignCanonicalCodes(HuffmanCode[] codes)
     {
         int maxLength = 0;
         foreach (HuffmanCode code in codes)
@@ -118,11 +118,11 @@ internal static class afv
 
     /// <summary>
     /// The decoding tree of the codes: from the root, each code's bits from the highest lead to the
-    /// leaf of its symbol (a 0 bit to fuq, a 1 bit to fur).
+    /// leaf of its symbol (a 0 bit to Zero, a 1 bit to One).
     /// </summary>
-    internal static aga fzy(HuffmanCode[] codes)
+    internal static HuffmanNode BuildTree(HuffmanCode[] codes)
     {
-        var root = new aga { fuo = true };
+        var root = new HuffmanNode { IsInner = true };
         for (int symbol = 0; symbol < codes.Length; symbol++)
         {
             int length = codes[symbol].Length;
@@ -131,34 +131,34 @@ internal static class afv
                 continue;
             }
 
-            aga node = root;
+            HuffmanNode node = root;
             for (int bit = length - 1; bit > 0; bit--)
             {
                 bool one = ((codes[symbol].Code >> bit) & 1) != 0;
-                aga next = one ? node.fur : node.fuq;
+                HuffmanNode next = one ? node.One : node.Zero;
                 if (next == null)
                 {
-                    next = new aga { fuo = true };
+                    next = new HuffmanNode { IsInner = true };
                     if (one)
                     {
-                        node.fur = next;
+                        node.One = next;
                     }
                     else
                     {
-                        node.fuq = next;
+                        node.Zero = next;
                     }
                 }
                 node = next;
             }
 
-            var leaf = new aga { fup = symbol };
+            var leaf = new HuffmanNode { Symbol = symbol };
             if ((codes[symbol].Code & 1) != 0)
             {
-                node.fur = leaf;
+                node.One = leaf;
             }
             else
             {
-                node.fuq = leaf;
+                node.Zero = leaf;
             }
         }
         return root;
@@ -171,7 +171,7 @@ internal static class afv
         {
             lengths[i] = i < 144 ? 8 : i < 256 ? 9 : i < 280 ? 7 : 8;
         }
-        return fub(lengths);
+        return CodesFromLengths(lengths);
     }
 
     private static HuffmanCode[] FixedDistanceCodes()
@@ -181,6 +181,6 @@ internal static class afv
         {
             lengths[i] = 5;
         }
-        return fub(lengths);
+        return CodesFromLengths(lengths);
     }
 }
