@@ -11,7 +11,7 @@ namespace GSMConf
     /// </summary>
     public class ChildForm : BaseChildrenForm
     {
-        protected readonly XtraForm blc;
+        protected readonly XtraForm parentForm;
         private bool _needShow;
 
         public ChildForm()
@@ -19,11 +19,11 @@ namespace GSMConf
         }
 
         /// <summary>
-        /// Only this constructor attaches the handlers, so blc is only used when it was set here.
+        /// Only this constructor attaches the handlers, so parentForm is only used when it was set here.
         /// </summary>
         public ChildForm(XtraForm form)
         {
-            blc = form;
+            parentForm = form;
             MinimizeBox = false;
             MaximizeBox = false;
             FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -32,15 +32,15 @@ namespace GSMConf
         }
 
         /// <summary>
-        /// The first activation only focuses and arms _needShow. The next one shows blc and raises
+        /// The first activation only focuses and arms _needShow. The next one shows parentForm and raises
         /// both windows, with this one on top.
         /// </summary>
         private void ChildForm_Activated(object sender, EventArgs e)
         {
             if ((Visible || Focused) && _needShow)
             {
-                blc.Show();
-                blc.BringToFront();
+                parentForm.Show();
+                parentForm.BringToFront();
                 BringToFront();
                 _needShow = false;
             }
@@ -52,13 +52,13 @@ namespace GSMConf
         }
 
         /// <summary>
-        /// Hides the window and arms _needShow, so the next activation brings blc back as well.
+        /// Hides the window and arms _needShow, so the next activation brings parentForm back as well.
         /// </summary>
         private void ChildForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             _needShow = true;
             Visible = false;
-            blc.Focus();
+            parentForm.Focus();
         }
     }
 }
