@@ -539,11 +539,11 @@ namespace GSMConf
         {
             nodes.ForEach(item =>
             {
-                NewMethod(task, item);
+                AddNodeReadCommands(task, item);
             });
         }
 
-        private static void NewMethod(List<MultiCommandTaskEntry> task, ModuleTreeItem item)
+        private static void AddNodeReadCommands(List<MultiCommandTaskEntry> task, ModuleTreeItem item)
         {
             if (item.control is IModuleControl c)
             {
