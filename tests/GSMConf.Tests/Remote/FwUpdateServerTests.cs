@@ -34,8 +34,10 @@ namespace GSMConf.Tests.Remote
             ServerFrame(data.Length + 28, 6, version,
                 BitConverter.GetBytes(data.Length).Concat(BitConverter.GetBytes(0u)).Concat(data).Concat(BitConverter.GetBytes(dataCrc)).ToArray());
 
-        [Fact]
-        public async Task AvailableVersionIsAskedFromTheServerTheSettingNamesAndItsAnswerRead()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(600)] // the first bytes come later than 250 ms, well within the 60 s timeout
+        public async Task AvailableVersionIsAskedFromTheServerTheSettingNamesAndItsAnswerRead(int answerDelay)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -52,6 +54,7 @@ namespace GSMConf.Tests.Remote
                     read += stream.Read(query, read, query.Length - read);
                 }
 
+                Thread.Sleep(answerDelay);
                 var answer = ServerFrame(16, 2, "ATXX-13.40",
                     BitConverter.GetBytes(65536).Concat(new byte[4]).Concat(BitConverter.GetBytes(0x5F5E1000u)).ToArray());
                 stream.Write(answer, 0, answer.Length);
@@ -77,43 +80,6 @@ namespace GSMConf.Tests.Remote
             Assert.Equal("ATXX-13.40", header.fwVersion.sourceVersion);
             Assert.Equal(65536, header.fwSize);
             Assert.Equal(0x5F5E1000u, header.fwDate);
-        }
-
-        [Fact]
-        public async Task AvailableVersionIsReadWhenTheServerAnswersAfterAPause()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            ApplicationParameter.ApplicationConfiguration.ServerAddresses["fwupdate.example:24874"] = $"127.0.0.1:{port}";
-            var server = new Thread(() =>
-            {
-                using var client = listener.AcceptTcpClient();
-                var stream = client.GetStream();
-                var query = new byte[29];
-                for (int read = 0; read < query.Length;)
-                {
-                    read += stream.Read(query, read, query.Length - read);
-                }
-
-                // The first bytes come later than 250 ms, well within the 60 s timeout.
-                Thread.Sleep(600);
-                var answer = ServerFrame(16, 2, "ATXX-13.40",
-                    BitConverter.GetBytes(65536).Concat(new byte[4]).Concat(BitConverter.GetBytes(0x5F5E1000u)).ToArray());
-                stream.Write(answer, 0, answer.Length);
-                Thread.Sleep(500);
-            });
-            server.Start();
-
-            FirmwareHeader header;
-            using (var interaction = new FwUpdateServerInteraction(NullLogger.Instance))
-            {
-                header = await interaction.GetAvailableVersionOnServer(0, "ATXX", UpdatesType.STABLE_FW, Serial, "ATXX");
-            }
-            server.Join();
-            listener.Stop();
-
-            Assert.Equal("ATXX-13.40", header?.fwVersion.sourceVersion);
         }
 
         [Fact]
