@@ -178,7 +178,7 @@ namespace GSMConf
         private void CommandListMenuSet()
         {
             ConnectedDeviceItem item = null;
-            ConnectedDeviceItem val = deviceBarCombo.EditValue as ConnectedDeviceItem;
+            ConnectedDeviceItem val = cbDevices.EditValue as ConnectedDeviceItem;
             if (val != null)
             {
                 item = val;
@@ -273,7 +273,7 @@ namespace GSMConf
         {
             try
             {
-                ConnectedDeviceItem val = deviceBarCombo.EditValue as ConnectedDeviceItem;
+                ConnectedDeviceItem val = cbDevices.EditValue as ConnectedDeviceItem;
                 if (val != null)
                 {
                     if (val.agDevice.DeviceReadType.Type != DeviceReadType.BootStrap)
@@ -423,7 +423,7 @@ namespace GSMConf
         /// </summary>
         private void barBtnUnlock1_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ConnectedDeviceItem val = deviceBarCombo.EditValue as ConnectedDeviceItem;
+            ConnectedDeviceItem val = cbDevices.EditValue as ConnectedDeviceItem;
             if (val != null)
             {
                 if (_unlockForm != null && _unlockForm.Visible && !_unlockForm.IsDisposed)
@@ -456,7 +456,7 @@ namespace GSMConf
         /// </summary>
         private async void BarBtnTime_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ConnectedDeviceItem val = deviceBarCombo.EditValue as ConnectedDeviceItem;
+            ConnectedDeviceItem val = cbDevices.EditValue as ConnectedDeviceItem;
             if (val != null)
             {
                 if (val.agDevice.DeviceReadType.Type != DeviceReadType.BootStrap)
@@ -496,7 +496,7 @@ namespace GSMConf
             if (!barCeAutoRead.Checked)
             {
                 string result = null;
-                ConnectedDeviceItem val = deviceBarCombo.EditValue as ConnectedDeviceItem;
+                ConnectedDeviceItem val = cbDevices.EditValue as ConnectedDeviceItem;
                 if (val != null)
                 {
                     try
@@ -587,7 +587,7 @@ namespace GSMConf
             // The folder is created even when no device is selected. CreateDirectory does nothing
             // if it already exists.
             Directory.CreateDirectory(folder + (Path.DirectorySeparatorChar + "All_Screenshot"));
-            if (deviceBarCombo.EditValue is ConnectedDeviceItem)
+            if (cbDevices.EditValue is ConnectedDeviceItem)
             {
                 TreeListNode filemanager = null!;
                 if (tvModules.FindNodeByFieldValue("devModuleId", "100") != null)
@@ -681,7 +681,7 @@ namespace GSMConf
                     {
                         e.Effect = DragDropEffects.Copy;
                         dragAndDropAssistant1.DragDropMessage = ResourceTextUI.MainForm_tvModules_OpenProfile;
-                        ConnectedDeviceItem val = deviceBarCombo.EditValue as ConnectedDeviceItem;
+                        ConnectedDeviceItem val = cbDevices.EditValue as ConnectedDeviceItem;
                         // The message changes to "apply" only when a device in Normal read mode
                         // has an open transport.
                         if (val != null
@@ -738,7 +738,7 @@ namespace GSMConf
         /// </summary>
         private async void btnCreateProfile_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ConnectedDeviceItem val = deviceBarCombo.EditValue as ConnectedDeviceItem;
+            ConnectedDeviceItem val = cbDevices.EditValue as ConnectedDeviceItem;
             if (val != null)
             {
                 deviceWrite = new DevConfigWrite(this, val.agDevice, barCheckButtonWrite, true);
@@ -798,7 +798,7 @@ namespace GSMConf
         /// </summary>
         private void barButtonItem13_ItemClick_1(object sender, ItemClickEventArgs e)
         {
-            ConnectedDeviceItem val = deviceBarCombo.EditValue as ConnectedDeviceItem;
+            ConnectedDeviceItem val = cbDevices.EditValue as ConnectedDeviceItem;
             if (val != null)
             {
                 string text = DeviceProfile.CheckDifProfile(val.agDevice);

@@ -457,7 +457,7 @@ namespace GSMConf
             this.tpLeft.ResumeLayout(false);
             this.rpModules.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tvModules)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.SortConfigurationModuleComboBoxEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbDevices.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.sccParseCommand.Panel1).EndInit();
             this.sccParseCommand.Panel1.ResumeLayout(false);
             this.sccParseCommand.Panel1.PerformLayout();

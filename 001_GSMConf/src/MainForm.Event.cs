@@ -45,7 +45,7 @@ namespace GSMConf
             {
                 if(filePath != null)
                 {
-                    var device = ((BaseEdit)barItemDevices).EditValue as ConnectedDeviceItem;
+                    var device = cbDevices.EditValue as ConnectedDeviceItem;
                     if(device != null &&
                        device is not null &&
                        device.agDevice?.DeviceReadType?.Type == DeviceReadType.RS232 &&
@@ -160,7 +160,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
             try
             {
                 logger.LogDebug("ПАНЕЛЬ ~ {c}", e.Item.Caption);
-                if(((BaseEdit)barItemDevices).EditValue is ConnectedDeviceItem selectedDevice)
+                if(cbDevices.EditValue is ConnectedDeviceItem selectedDevice)
                 {
                     // The license is read by reversing the message string, Base64-decoding it and
                     // XOR-ing each byte with 0x5A. Its first 8 bytes form the value. Fewer than 8
@@ -227,7 +227,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
             try
             {
                 logger.LogDebug("ПАНЕЛЬ ~ {c}", e.Item.Caption);
-                if(((BaseEdit)barItemDevices).EditValue is ConnectedDeviceItem selectedDevice)
+                if(cbDevices.EditValue is ConnectedDeviceItem selectedDevice)
                 {
                     // Same license decoding and bit test as for erasing records.
                     var pack = Convert.FromBase64String(new string(LicenseManager.GetMessage(selectedDevice.agDevice).Reverse().ToArray()));
@@ -295,7 +295,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
                                 barCheckButtonReadRec.Checked);
                 if(barCheckButtonReadRec.Checked)
                 {
-                    var device = ((BaseEdit)barItemDevices).EditValue as ConnectedDeviceItem;
+                    var device = cbDevices.EditValue as ConnectedDeviceItem;
                     if(device == null)
                     {
                         logger.LogError(ResourceTextUI.MainForm_barCheckButtonReadRec_ReadImpossible);

@@ -439,8 +439,6 @@ namespace GSMConf
         private DevConfigWrite deviceWrite { get => devConfigWrite; set => devConfigWrite = value; }
         private DevConfigRestart deviceRestart { get => devConfigRestart; set => devConfigRestart = value; }
         private BinDataRead binDataReadProcess { get => binDataRead; set => binDataRead = value; }
-        internal DevExpress.XtraEditors.LookUpEdit deviceBarCombo => cbDevices;
-        internal DevExpress.XtraEditors.LookUpEdit barItemDevices => cbDevices;
         internal ListBoxLogControl lcLog => listBoxLog;
         internal BarStaticItem barStaticItemStatus => srvState6;
         private BarStaticItem barDeviceName => lblAhcProductID;
@@ -454,7 +452,6 @@ namespace GSMConf
         internal DevExpress.XtraEditors.LookUpEdit deviceLookUp => cbDevices;
         internal DevExpress.XtraEditors.LookUpEdit devicesEdit => cbDevices;
         private DevExpress.XtraEditors.LookUpEdit barBleDevicesComboBox => cbDevices;
-        private DevExpress.XtraEditors.LookUpEdit SortConfigurationModuleComboBoxEdit => cbDevices;
         private ListBoxLogControl beLogFilter => listBoxLog;
         private ListBoxLogControl wsvcTimerControl => listBoxLog;
         private CustomControl.TreeListCustom fioTreeViewCtrl => tvModules;
