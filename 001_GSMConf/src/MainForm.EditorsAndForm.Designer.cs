@@ -474,7 +474,7 @@ namespace GSMConf
             this.pcParseCommand.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pcLogPaddingContoler)).EndInit();
             this.pcLogPaddingContoler.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.beLogFilter)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.listBoxLog)).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.sccBrowser.Panel1).EndInit();
             this.sccBrowser.Panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)this.sccBrowser.Panel2).EndInit();

@@ -87,7 +87,7 @@ namespace GSMConf
                 {
                     barManager.Bars.Remove(barLikf);
                 }
-                wsvcTimerControl.Initialize();
+                listBoxLog.Initialize();
                 ccParseCommand.IsCollapse = !appConfig.mmvisible;
                 _lastSplitterPositionLog = GetDefaultPositionSplitLog();
                 // ShowLog is nullable: null gives !null = null, then ?? false, so the log is
