@@ -177,7 +177,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
                     {
                         // The tree is cleared before the question is asked. It is rebuilt below
                         // whatever the answer, and the progress bar still ends at 100.
-                        fioTreeViewCtrl.ClearTree();
+                        tvModules.ClearTree();
                         barItemProgress.EditValue = 20;
                         DialogRequest rq = new DialogRequest(DialogKind.QuestionFullScreen,
                                                              ResourceTextUI.MainForm_Attention,
@@ -209,7 +209,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
                             }
                         }
                         barItemProgress.EditValue = 100;
-                        fioTreeViewCtrl.UpdateTree(selectedDevice.agDevice);
+                        tvModules.UpdateTree(selectedDevice.agDevice);
                     } else
                     {
                         logger.LogError(ResourceTextUI.MainForm_barButtonClrRecords_DeleteBinDataImpossible);
@@ -245,7 +245,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
                         if(rs.DialogResult == DialogResult.Yes)
                         {
                             barButtonClrRecords.Caption = ResourceTextUI.MainForm_barButtonFlashFormat_DeletingFiles;
-                            fioTreeViewCtrl.ClearTree();
+                            tvModules.ClearTree();
                             barItemProgress.EditValue = 50;
                             LongProcess = new LongDevProcess(this, selectedDevice.agDevice);
                             // The flash command's timeout is 5, against 60 for erasing records.
@@ -269,7 +269,7 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
                             }
                         }
                         barItemProgress.EditValue = 100;
-                        fioTreeViewCtrl.UpdateTree(selectedDevice.agDevice);
+                        tvModules.UpdateTree(selectedDevice.agDevice);
                     } else
                     {
                         logger.LogError(ResourceTextUI.MainForm_barButtonFlashFormat_DeleteLogsImpossible);

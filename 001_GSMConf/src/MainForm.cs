@@ -452,7 +452,6 @@ namespace GSMConf
         internal DevExpress.XtraEditors.LookUpEdit deviceLookUp => cbDevices;
         internal DevExpress.XtraEditors.LookUpEdit devicesEdit => cbDevices;
         private DevExpress.XtraEditors.LookUpEdit barBleDevicesComboBox => cbDevices;
-        private CustomControl.TreeListCustom fioTreeViewCtrl => tvModules;
         internal DevExpress.Utils.SvgImageCollection serverStateImages => svgLevelIndicator;
         internal DevExpress.Utils.SvgImageCollection navStatusImages => svgSwitchState;
         internal DevExpress.Utils.SvgImageCollection antStatusImages => svgStatusIndicator;
