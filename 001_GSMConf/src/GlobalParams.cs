@@ -53,8 +53,8 @@ public class GlobalParams : GlobalParamsBase, INotifyPropertyChanged, System.IDi
         get {
             // Only a positive setting counts. A missing form or settings, or a value of zero or
             // less, gives 0.
-            if (mainForm?.AppSettingsManager?.AutoUpdateDeviceType > 0) {
-                return mainForm.AppSettingsManager.AutoUpdateDeviceType;
+            if (mainForm?.appConfig?.AutoUpdateDeviceType > 0) {
+                return mainForm.appConfig.AutoUpdateDeviceType;
             }
             return 0;
         }

@@ -95,7 +95,7 @@ namespace GSMConf
                 BarEditItem item = second.ItemLinks.FirstOrDefault(n => n.Item.Name == hotKeysTextBoxName + "" + i)?.Item as BarEditItem;
                 if (item != null)
                 {
-                    item.EditValue = modulesConf.hotKeys[i - 2];
+                    item.EditValue = appConfig.hotKeys[i - 2];
                     // The handler is attached after the initial EditValue is set, so loading
                     // stored values does not trigger UpdateHotBarsSource.
                     item.EditValueChanged += It_EditValueChanged;
@@ -211,7 +211,7 @@ namespace GSMConf
         /// </summary>
         private void OpenQuickTab(int nmb)
         {
-            string id = modulesConf.hotKeys[nmb].ToString();
+            string id = appConfig.hotKeys[nmb].ToString();
             ShowTabByDevModuleId(id);
         }
 
@@ -517,7 +517,7 @@ namespace GSMConf
                     if (result != null)
                     {
                         autoLoadedProfilePath = result;
-                        modulesConf.autoLoadedProfilePath = autoLoadedProfilePath;
+                        appConfig.autoLoadedProfilePath = autoLoadedProfilePath;
                         barCeAutoRead.ImageOptions.SvgImage = (SvgImage)svgConsistConf[0];
                         barCeAutoRead.Caption =
                         ResourceTextUI.MainForm_barCeAutoRead_AutoReadDisabled;
@@ -547,7 +547,7 @@ namespace GSMConf
                 btnLoadAutoProfile.ImageOptions.SvgImage = (SvgImage)svgConsistConf[2];
             }
             // The final checked state is stored in every branch.
-            modulesConf.autoLoadSettings = barCeAutoRead.Checked;
+            appConfig.autoLoadSettings = barCeAutoRead.Checked;
 
         }
 
@@ -642,12 +642,12 @@ namespace GSMConf
             if (barAutoSetTime.Checked)
             {
                 barAutoSetTime.ImageOptions.SvgImage = ResourcesFiles.___Set_time_active;
-                modulesConf.WriteTime = true;
+                appConfig.WriteTime = true;
             }
             else
             {
                 barAutoSetTime.ImageOptions.SvgImage = ResourcesFiles.___Set_time_inactive;
-                modulesConf.WriteTime = false;
+                appConfig.WriteTime = false;
             }
         }
 
@@ -756,9 +756,9 @@ namespace GSMConf
             {
                 SetMinPositionSplitBrowser();
             }
-            separatorControl2.Location = new(0, modulesConf.largeFont == true ? 38 : 36);
+            separatorControl2.Location = new(0, appConfig.largeFont == true ? 38 : 36);
             separatorControl2.Width = Width;
-            DevActionBar.BarItemHorzIndent = modulesConf.largeFont == true ? 5 : 3;
+            DevActionBar.BarItemHorzIndent = appConfig.largeFont == true ? 5 : 3;
         }
         private void barSubItemServer_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -783,7 +783,7 @@ namespace GSMConf
         /// </summary>
         private void barSendFileToServer_ItemClick(object sender, ItemClickEventArgs e)
         {
-            OpenFileDialogManager fileDialogManager = new(modulesConf, IdentifierDialogIndex.Position6, null, false);
+            OpenFileDialogManager fileDialogManager = new(appConfig, IdentifierDialogIndex.Position6, null, false);
             OpenFileDialog openFileDialog = fileDialogManager.GetOpenFileDialog();
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {

@@ -107,7 +107,7 @@ namespace GSMConf
                 cbDevices.Properties.ShowDropDown = DevExpress.XtraEditors.Controls.ShowDropDown.SingleClick;
                 // The automatic default profile shows its Text, and its button and drop-down are
                 // turned off.
-                if (agDevice.profilepath == profileSettings.pathAutoProfile)
+                if (agDevice.profilepath == appConfig.pathAutoProfile)
                 {
                     cbDevices.Properties.DisplayMember = "serialDefault";
                     barSerial.Caption = ResourceTextUI.MainForm_CbDevices_SelectedIndexChanged_ProfileByDefualt;

@@ -83,16 +83,16 @@ namespace GSMConf {
             ChangeCollapseBrowser(false);
             barManager.StatusBar.Visible = true;
             barManager.StatusBar.DockStyle = BarDockStyle.Bottom;
-            AppSettingsManager.ShowLog = true;
-            AppSettingsManager.largeFont = true;
+            appConfig.ShowLog = true;
+            appConfig.largeFont = true;
             barCheckUseLargeFont.Checked = true;
-            AppSettingsManager.largeImages = true;
+            appConfig.largeImages = true;
             _storageControlUserManipulation.ClearAllSplitContrainerControl();
             sccModelsControl.SplitterPosition = 250;
             _lastSplitterPositionLog = GetDefaultPositionSplitLog();
             cicLog.IsCollapse = false;
             UserLookAndFeel.Default.SkinName = Constants.PortalSkins.DefaultSkinName;
-            AppSettingsManager.NotifyConfigChanged();
+            appConfig.NotifyConfigChanged();
 
             // The reset settings are already applied before this question. Answering No keeps them
             // and only skips the restart.

@@ -117,11 +117,8 @@ namespace GSMConf
         // The other names the files give the settings object.
         internal AppConfig agk { get => appConfig; set => appConfig = value; }
         internal AppConfig config => appConfig;
-        internal AppConfig modulesConf => appConfig;
         internal AppConfig appSettings => appConfig;
-        internal AppConfig AppSettingsManager => appConfig;
         internal AppConfig Settings => appConfig;
-        private AppConfig profileSettings => appConfig;
 
         internal GSMConf.View.IV mainView;
 
