@@ -49,21 +49,21 @@ namespace GSMConf
 
                 cbDevices.Properties.DisplayMember = "serial";
                 cbDevices.Properties.DataSource = connectedDevices;
-                topPanelControl.AppendBarItemToLinks(barCheckButtonWrite);
-                topPanelControl.AppendBarItemToLinks(barButtonClrRecords);
-                topPanelControl.AppendBarItemToLinks(barButtonClrRecords);
-                topPanelControl.AppendBarItemToLinks(barButtonFlashFormat);
-                topPanelControl.AppendBarItemToLinks(barButtonFlashFormat);
-                topPanelControl.AppendBarItemToLinks(barCheckButtonReadLogs);
-                topPanelControl.AppendBarItemToLinks(barCheckButtonReadLogsTop2);
-                topPanelControl.AppendBarItemToLinks(barCheckButtonRead);
-                topPanelControl.AppendBarItemToLinks(barCheckRestart);
-                topPanelControl.AppendBarItemToLinks(barButtonUpdateFwToStable);
-                topPanelControl.AppendBarItemToLinks(barCheckButtonReadLogsTop);
-                topPanelControl.AppendBarItemToLinks(barButtonFlashFormatTop);
-                topPanelControl.AppendBarItemToLinks(barBtnTime);
-                topPanelControl.AppendBarItemToLinks(barBtnSetDefault);
-                topPanelControl.AppendBarItemToLinks();
+                DevActionBar.AppendBarItemToLinks(barCheckButtonWrite);
+                DevActionBar.AppendBarItemToLinks(barButtonClrRecords);
+                DevActionBar.AppendBarItemToLinks(barButtonClrRecords);
+                DevActionBar.AppendBarItemToLinks(barButtonFlashFormat);
+                DevActionBar.AppendBarItemToLinks(barButtonFlashFormat);
+                DevActionBar.AppendBarItemToLinks(barCheckButtonReadLogs);
+                DevActionBar.AppendBarItemToLinks(barCheckButtonReadLogsTop);
+                DevActionBar.AppendBarItemToLinks(barCheckButtonRead);
+                DevActionBar.AppendBarItemToLinks(barCheckRestart);
+                DevActionBar.AppendBarItemToLinks(barButtonUpdateFwToStable);
+                DevActionBar.AppendBarItemToLinks(barCheckButtonReadLogsTop);
+                DevActionBar.AppendBarItemToLinks(barButtonFlashFormatTop);
+                DevActionBar.AppendBarItemToLinks(barBtnTime);
+                DevActionBar.AppendBarItemToLinks(barBtnSetDefault);
+                DevActionBar.AppendBarItemToLinks();
                 barManager.AllowCustomization = false;
                 barManager.RegistryPath = GSMConf.Domain.Session.StoragePath.documentsDir;
                 // The bar layout is saved to both locations when the stored version is missing,

@@ -441,9 +441,7 @@ namespace GSMConf
         private BarStaticItem barDeviceName => lblAhcProductID;
         internal BarButtonItem ahf => barBtnUnlock1;
         private BarButtonItem barBtnLicenseByIMEI => barBtnUnlock1;
-        private BarCheckItem barCheckButtonReadLogsTop2 => barCheckButtonReadLogsTop;
         internal BarCheckItem readProgress => barCheckButtonReadRecords;
-        private Bar topPanelControl => DevActionBar;
         private BarLinkContainerItem ModuleConnection => barLinkContainerItem1;
         internal DevExpress.XtraEditors.LookUpEdit deviceSelector => cbDevices;
         internal DevExpress.XtraEditors.LookUpEdit deviceLookUp => cbDevices;
