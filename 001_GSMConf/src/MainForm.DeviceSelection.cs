@@ -358,7 +358,7 @@ namespace GSMConf
                         OpenAppNote.Visibility = BarItemVisibility.Always;
                     }
                     BinField.Visibility = BarItemVisibility.Always;
-                    barButtonReadRecords.Visibility = BarItemVisibility.Always;
+                    barCheckButtonReadRecords.Visibility = BarItemVisibility.Always;
                     barButtonClrRecords.Visibility = BarItemVisibility.Always;
                     barButtonBinDirOpen.Visibility = BarItemVisibility.Always;
                     barButtonFlashFormatTop.Visibility = BarItemVisibility.Always;

@@ -292,14 +292,14 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
             {
                 logger.LogDebug("ПАНЕЛЬ ~ {c}; {x}",
                                 e.Item.Caption,
-                                barCheckButtonReadRec.Checked);
-                if(barCheckButtonReadRec.Checked)
+                                barCheckButtonReadRecords.Checked);
+                if(barCheckButtonReadRecords.Checked)
                 {
                     var device = cbDevices.EditValue as ConnectedDeviceItem;
                     if(device == null)
                     {
                         logger.LogError(ResourceTextUI.MainForm_barCheckButtonReadRec_ReadImpossible);
-                        barCheckButtonReadRec.Checked = false;
+                        barCheckButtonReadRecords.Checked = false;
                         return;
                     }
                     // Same license decoding as the erase handlers. Here a clear 0x00080000 bit
@@ -313,10 +313,10 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
                     if((License & 0x00080000) == 0x00000000)
                     {
                         logger.LogError(ResourceTextUI.MainForm_barCheckButtonReadRec_ReadImpossible);
-                        barCheckButtonReadRec.Checked = false;
+                        barCheckButtonReadRecords.Checked = false;
                         return;
                     }
-                    binDataReadProcess = new BinDataRead(this, device.agDevice, barCheckButtonReadRec);
+                    binDataReadProcess = new BinDataRead(this, device.agDevice, barCheckButtonReadRecords);
                     await binDataReadProcess.Start(true, ResourceTextUI.MainForm_barCheckButtonReadRec_ReadData, true, true, 10);
                 } else
                 {

@@ -430,8 +430,6 @@ namespace GSMConf
 
         // The other names the files give these fields.
         private BarStaticItem barSerial => lblAhcProductID;
-        private BarCheckItem barCheckButtonReadRec => barCheckButtonReadRecords;
-        private BarCheckItem barButtonReadRecords => barCheckButtonReadRecords;
         private DevConfigWrite devClassWrite { get => devConfigWrite; set => devConfigWrite = value; }
         private DevConfigWrite deviceWrite { get => devConfigWrite; set => devConfigWrite = value; }
         private DevConfigRestart deviceRestart { get => devConfigRestart; set => devConfigRestart = value; }
@@ -441,7 +439,6 @@ namespace GSMConf
         private BarStaticItem barDeviceName => lblAhcProductID;
         internal BarButtonItem ahf => barBtnUnlock1;
         private BarButtonItem barBtnLicenseByIMEI => barBtnUnlock1;
-        internal BarCheckItem readProgress => barCheckButtonReadRecords;
         private BarLinkContainerItem ModuleConnection => barLinkContainerItem1;
         internal DevExpress.XtraEditors.LookUpEdit deviceSelector => cbDevices;
         internal DevExpress.XtraEditors.LookUpEdit deviceLookUp => cbDevices;

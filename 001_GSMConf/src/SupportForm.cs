@@ -218,7 +218,7 @@ namespace GSMConf {
 
         private async Task MakeBin(List<string> files, ConnectedDeviceItem it) {
             try {
-                var binRead = new BinDataRead(form, it.agDevice, form.readProgress, dirSupport);
+                var binRead = new BinDataRead(form, it.agDevice, form.barCheckButtonReadRecords, dirSupport);
                 await binRead.Start(true, ResourceTextConfig.SupportForm_MakeBin_ReadMessage);
                 await CheckStop(binRead);
                 string[] allFiles = Directory.GetFiles(dirSupport);
