@@ -23,7 +23,7 @@ namespace GSMConf
         public IDeviceTransport devTransport;
 
         /// <summary>
-        /// The item's link in the main form's ModuleConnection, removed when the item closes.
+        /// The item's link in the main form's barLinkContainerItem1, removed when the item closes.
         /// </summary>
         public DevExpress.XtraBars.BarItemLink cbDevicesListControl { get; set; }
 

@@ -239,7 +239,7 @@ namespace GSMConf {
             if (it != null)
             {
                 // Invoke runs the menu change on the UI thread.
-                Invoke(new Action(() => this.ModuleConnection.ItemLinks.Remove(it.cbDevicesListControl)));
+                Invoke(new Action(() => this.barLinkContainerItem1.ItemLinks.Remove(it.cbDevicesListControl)));
                 DisposeProfileModule(it);
             }
 
@@ -249,7 +249,7 @@ namespace GSMConf {
             }
             else
             {
-                Invoke(new Action(() => this.ModuleConnection.ItemLinks.Clear()));
+                Invoke(new Action(() => this.barLinkContainerItem1.ItemLinks.Clear()));
                 
             }
             pcContainerControl.Controls.Clear();

@@ -439,7 +439,6 @@ namespace GSMConf
         private BarStaticItem barDeviceName => lblAhcProductID;
         internal BarButtonItem ahf => barBtnUnlock1;
         private BarButtonItem barBtnLicenseByIMEI => barBtnUnlock1;
-        private BarLinkContainerItem ModuleConnection => barLinkContainerItem1;
         internal DevExpress.XtraEditors.LookUpEdit deviceSelector => cbDevices;
         internal DevExpress.XtraEditors.LookUpEdit deviceLookUp => cbDevices;
         internal DevExpress.XtraEditors.LookUpEdit devicesEdit => cbDevices;
