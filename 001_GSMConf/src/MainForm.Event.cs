@@ -134,10 +134,10 @@ ResourceTextUI.MainForm_SaveConfFromPropertyForm_DialogMessage);
                 {
                     if(conf.IsUpdateRemoteResource)
                     {
-                        startupScore.StartUpdateRemoteResource(true);
+                        resourceLoadManager.StartUpdateRemoteResource(true);
                     } else
                     {
-                        startupScore.StopUpdateRemoteResource();
+                        resourceLoadManager.StopUpdateRemoteResource();
                     }
                 }
                 // Directories are checked and listeners notified only when CopyFrom returns true.

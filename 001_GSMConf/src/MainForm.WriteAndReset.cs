@@ -76,7 +76,7 @@ namespace GSMConf {
             for (int i = 0; i < 2; i++) {
                 // The default style file is rewritten before the view reloads from it, so the
                 // layout returns to the shipped default.
-                resourceExtension.CopyResource(Resources.widgetstyle, StoragePath.controlStylePath);
+                resourceLoadManager.CopyResource(Resources.widgetstyle, StoragePath.controlStylePath);
                 userCtrl?.RestoreControl();
                 userCtrl?.view?.RestoreLayoutFromXml(StoragePath.controlStylePath);
             }

@@ -446,8 +446,6 @@ namespace GSMConf
         internal DevExpress.Utils.SvgImageCollection serverStateImages => svgLevelIndicator;
         internal DevExpress.Utils.SvgImageCollection navStatusImages => svgSwitchState;
         internal DevExpress.Utils.SvgImageCollection antStatusImages => svgStatusIndicator;
-        private ResourceLoadManager resourceExtension => resourceLoadManager;
-        private ResourceLoadManager startupScore => resourceLoadManager;
         internal DeviceStatePanel devicePanel => devStatePanel;
         internal DeviceStatePanel deviceManager => devStatePanel;
         internal DeviceStatePanel memoryMonitor => devStatePanel;
