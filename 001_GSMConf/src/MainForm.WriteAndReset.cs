@@ -56,8 +56,8 @@ namespace GSMConf {
                     barCheckButtonWrite.Checked = false;
                     return;
                 }
-                devClassWrite = new(this, connectedDeviceItem.agDevice, barCheckButtonWrite, false);
-                await devClassWrite.Start(true, ResourceTextUI.MainForm_barCheckButtonWrite_WriteSettings,
+                devConfigWrite = new(this, connectedDeviceItem.agDevice, barCheckButtonWrite, false);
+                await devConfigWrite.Start(true, ResourceTextUI.MainForm_barCheckButtonWrite_WriteSettings,
                     true, true, 15);
                 ClearLogIndicator();
             }

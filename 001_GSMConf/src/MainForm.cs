@@ -430,7 +430,6 @@ namespace GSMConf
 
         // The other names the files give these fields.
         private BarStaticItem barSerial => lblAhcProductID;
-        private DevConfigWrite devClassWrite { get => devConfigWrite; set => devConfigWrite = value; }
         private DevConfigWrite deviceWrite { get => devConfigWrite; set => devConfigWrite = value; }
         private DevConfigRestart deviceRestart { get => devConfigRestart; set => devConfigRestart = value; }
         private BinDataRead binDataReadProcess { get => binDataRead; set => binDataRead = value; }
