@@ -58,8 +58,6 @@ namespace GSMConf
 
         public void RefreshDeviceState(IAGDevice dev = null) => UpdateState(dev);
 
-        public void RefreshDevice(IAGDevice dev) => UpdateState(dev);
-
         public void UpdateMemoryInfo(IAGDevice dev) => UpdateState(dev);
 
         private void Show(string text)

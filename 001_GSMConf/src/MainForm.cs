@@ -446,7 +446,6 @@ namespace GSMConf
         internal DevExpress.Utils.SvgImageCollection navStatusImages => svgSwitchState;
         internal DevExpress.Utils.SvgImageCollection antStatusImages => svgStatusIndicator;
         internal DeviceStatePanel devicePanel => devStatePanel;
-        internal DeviceStatePanel deviceManager => devStatePanel;
         internal DeviceStatePanel memoryMonitor => devStatePanel;
 
         // The other names the files give these methods.

@@ -867,7 +867,7 @@ public partial class ManualCommandsControl : BaseControl, IModuleControl
         ConnectedDeviceItem cdi = invoker.mainForm.deviceLookUp.EditValue as ConnectedDeviceItem;
         if (cdi != null)
         {
-            invoker.mainForm.deviceManager.RefreshDevice(cdi.agDevice);
+            invoker.mainForm.devStatePanel.UpdateState(cdi.agDevice);
         }
 
         foreach (var cmdEntry in tasks)
