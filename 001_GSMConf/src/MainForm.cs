@@ -458,7 +458,6 @@ namespace GSMConf
         internal string SaveServerPasswordFile(IAGDevice dev, string devSrvPass) => SaveDbfPasswordToFolder(dev, devSrvPass);
         internal string SaveProfileFile(IAGDevice dev, byte[] profBytes) => SaveBinProfileDialog(dev, profBytes);
         internal string SaveDeviceProfileToFile(IAGDevice dev, byte[] profBytes, string filepath) => SaveBinProfileDialog(dev, profBytes, filepath);
-        internal string SaveDevionCustomLocation(DeviceProfileContent dev, string filepath, string fullpath, bool fileIsOpen) => SaveBinProfileDialog(dev, filepath, fullpath, fileIsOpen);
 
         /// <summary>
         /// Memory of the selected device in the status bar.

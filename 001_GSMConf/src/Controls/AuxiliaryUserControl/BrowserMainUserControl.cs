@@ -504,7 +504,7 @@ namespace GSMConf.Controls.AuxiliaryUserControl
 					this.teCaption.Text = this._dirTreeItems[this.gridView1.FocusedRowHandle].Fullpath.Split('\\').LastOrDefault().Split('_').FirstOrDefault() + "-" + indata.Version;
 					indata.CommandContent = this.mmBrowser.Text;
 					//открываем окно сохранения
-					this._mainForm.SaveDevionCustomLocation(indata, this._dirTreeItems[this.gridView1.FocusedRowHandle].Fullpath.Split('\\').LastOrDefault(), this._dirTreeItems[this.gridView1.FocusedRowHandle].Fullpath, false);
+					this._mainForm.SaveBinProfileDialog(indata, this._dirTreeItems[this.gridView1.FocusedRowHandle].Fullpath.Split('\\').LastOrDefault(), this._dirTreeItems[this.gridView1.FocusedRowHandle].Fullpath, false);
 				}
 			}
 			catch (Exception ex)
