@@ -1,6 +1,11 @@
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
+using Xunit;
+
+// Mono can crash when test classes on several threads load assemblies at the same time (seen:
+// SIGSEGV in mono_assembly_load_reference), so the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace GSMConf.Tests
 {
