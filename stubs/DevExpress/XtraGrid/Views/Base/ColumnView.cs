@@ -537,6 +537,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var item = GetRowCellRepositoryItem(focusedRowHandle, column);
             var editor = item.CreateEditor();
             editor.EditValue = GetRowCellValue(focusedRowHandle, column);
+            editor.IsModified = false;
             int rowHandle = focusedRowHandle;
             editor.EditValueChanged += (s, e) =>
             {
@@ -561,7 +562,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool PostEditor()
         {
             var editor = ActiveEditor;
-            if (editor == null)
+            if (editor == null || !editor.IsModified)
                 return true;
             var column = FocusedColumn;
             object value = editor.EditValue;
@@ -578,6 +579,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 value = e.Value;
             }
+            // Posted once: a CellValueChanged handler that posts again finds nothing new to post.
+            editor.IsModified = false;
             if (!Equals(value, GetRowCellValue(focusedRowHandle, column)))
                 SetRowCellValue(focusedRowHandle, column, value);
             return true;
