@@ -72,6 +72,32 @@ namespace GSMConf.Tests.Devices
             Assert.Equal("+70001234567", reread.SimTab[1].number);
         }
 
+        // Past the licence check: a counting period set on discrete input 2 is shared with input 1
+        // (the pair's one command, PERIODCOUNT12); the page's write sends it and a later read of
+        // the page gives it to both inputs.
+        [Fact]
+        public async Task CountingPeriodOfAnInputPairIsWrittenAndReadBack()
+        {
+            var module = tracker.Device.GetModuleConfig<AgstDiscreteInputsSettings>();
+            AgstDiscreteInputsConfig NewPage()
+            {
+                var config = new AgstDiscreteInputsConfig(NullLogger<AgstDiscreteInputsConfig>.Instance);
+                config.CreateAndFillSupportedInputs(module.confParams[HardModuleParamType.kDevVer], module.confParams[HardModuleParamType.kInpOutCount]);
+                return config;
+            }
+            var page = NewPage();
+            Assert.True(await RunBatch(page.GetReadCommandList(module, false, tracker.Device), replies => page.ParseCommandReplies(replies)));
+            page.getInpByNmb(2).periodWr = 60;
+
+            Assert.Equal(60, page.getInpByNmb(1).periodWr);
+            Assert.True(await RunBatch(page.GetFullCommandsToWrite(module, false)));
+            var reread = NewPage();
+            await RunBatch(reread.GetReadCommandList(module, false, tracker.Device), replies => reread.ParseCommandReplies(replies));
+
+            Assert.Equal(60, reread.getInpByNmb(1).periodWr);
+            Assert.Equal(60, reread.getInpByNmb(2).periodWr);
+        }
+
         // The clock is put far back, then the time button's command (Unix seconds after "q") sets
         // it; the device's own clock read then shows the present.
         [Fact]

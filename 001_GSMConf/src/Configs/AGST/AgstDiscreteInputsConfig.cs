@@ -149,29 +149,29 @@ namespace GSMConf.Configs.AGST
                 AgstDiscrInput inpUnlocked = null;
                 switch (inpLocked.nmbr)
                 {
-                    case 0:
-                        inpUnlocked = getInpByNmb(1);
-                        break;
                     case 1:
-                        inpUnlocked = getInpByNmb(0);
-                        break;
-                    case 2:
-                        inpUnlocked = getInpByNmb(3);
-                        break;
-                    case 3:
                         inpUnlocked = getInpByNmb(2);
                         break;
-                    case 4:
-                        inpUnlocked = getInpByNmb(5);
+                    case 2:
+                        inpUnlocked = getInpByNmb(1);
                         break;
-                    case 5:
+                    case 3:
                         inpUnlocked = getInpByNmb(4);
                         break;
+                    case 4:
+                        inpUnlocked = getInpByNmb(3);
+                        break;
+                    case 5:
+                        inpUnlocked = getInpByNmb(6);
+                        break;
                     case 6:
-                        inpUnlocked = getInpByNmb(7);
+                        inpUnlocked = getInpByNmb(5);
                         break;
                     case 7:
-                        inpUnlocked = getInpByNmb(6);
+                        inpUnlocked = getInpByNmb(8);
+                        break;
+                    case 8:
+                        inpUnlocked = getInpByNmb(7);
                         break;
                     default:
                         break;
