@@ -297,6 +297,26 @@ namespace GSMConf.Tests.Devices
             Assert.Equal("120", gsm.netInfoPeriod);
         }
 
+        // The GSM page's write check puts a network info period above its range at the upper bound
+        // that the warning names.
+        [Fact]
+        public async Task PeriodAboveItsRangeIsWrittenAsTheBound()
+        {
+            var gsm = await OpenPage<AgstGsmSettings, AgstGsmConfig>(tracker.Item);
+            var before = gsm.netInfoPeriod;
+            await tracker.OnWindow(() =>
+            {
+                gsm.netInfoPeriod = "5000";
+                var page = tracker.Item.agDevice.viewInfo.moduleTree.Single(node => node.control is AgstGsmSettings);
+                ((IModuleControl)page.control).BeforeWriteConfig();
+                return Task.CompletedTask;
+            });
+            var checkedPeriod = gsm.netInfoPeriod;
+            gsm.netInfoPeriod = before;
+
+            Assert.Equal("3600", checkedPeriod);
+        }
+
         // The CAN filters page's auto setup, with as many CAN ids in the level parameters as there
         // are filter slots, gives each id a slot of its own, the last one too.
         [Fact]

@@ -1,5 +1,6 @@
 using GSMConf.Domain.Validation;
 using Microsoft.Extensions.Logging;
+using System.Globalization;
 
 namespace GSMConf.Controls.Utility
 {
@@ -15,12 +16,13 @@ namespace GSMConf.Controls.Utility
                 return period;
             }
 
-            // Out-of-range input is only logged with its corrected value; period is always
+            // Out-of-range input is logged and replaced by the nearest bound; unparsable text is
             // returned unchanged.
             var vres = IntValidation.ValidateValue(period, min, max);
             if (vres.IsNotNullValue && vres.IsChanged)
             {
                 MainForm.logger.LogWarning(ResourceTextUI.PeriodValidationHelper_GetVerifiedPeriodValueInt_ChangeData, message, vres.Value);
+                return vres.Value.ToString();
             }
             return period;
         }
@@ -38,6 +40,7 @@ namespace GSMConf.Controls.Utility
             if (vres.IsNotNullValue && vres.IsChanged)
             {
                 MainForm.logger.LogWarning(ResourceTextUI.PeriodValidationHelper_GetVerifiedPeriodValueFloat_Change, message, vres.Value);
+                return vres.Value.ToString(CultureInfo.InvariantCulture);
             }
             return period;
         }
