@@ -16,8 +16,10 @@ namespace GSMConf.Devices {
 				return;
 			}
 
-			if (state < WIFIStages.STAGE_WIFI_NET_ON)
+			if (state < WIFIStages.STAGE_WIFI_NET_ON) {
 				bar.ImageOptions.SvgImage = svg[0];
+				return;
+			}
 
 			if (signalQuality > 4)
 				bar.ImageOptions.SvgImage = svg[4];

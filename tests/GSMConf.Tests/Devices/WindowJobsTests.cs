@@ -317,6 +317,31 @@ namespace GSMConf.Tests.Devices
             Assert.Equal("3600", checkedPeriod);
         }
 
+        // The status bar's WiFi item shows the switched-off image while the device's WiFi has not
+        // joined a network, whatever signal it hears, and a signal image once it has (five images,
+        // as the window's WiFi collection holds).
+        [Fact]
+        public async Task WifiItemShowsASignalOnlyOnceTheNetworkIsJoined()
+        {
+            var images = new DevExpress.Utils.SvgImageCollection();
+            for (var i = 0; i < 5; i++)
+            {
+                images.Add(i.ToString(), "image");
+            }
+            DevExpress.Utils.Svg.SvgImage searching = null, joined = null;
+            await tracker.OnWindow(() =>
+            {
+                new WifiStatus { state = WIFIStages.STAGE_WIFI_NET_SEARCHING, signalQuality = 5 }.ChangeBar(tracker.Form.lblWifi, images);
+                searching = tracker.Form.lblWifi.ImageOptions.SvgImage;
+                new WifiStatus { state = WIFIStages.STAGE_WIFI_NET_ON, signalQuality = 5 }.ChangeBar(tracker.Form.lblWifi, images);
+                joined = tracker.Form.lblWifi.ImageOptions.SvgImage;
+                return Task.CompletedTask;
+            });
+
+            Assert.Same(images[0], searching);
+            Assert.Same(images[4], joined);
+        }
+
         // The CAN filters page's auto setup, with as many CAN ids in the level parameters as there
         // are filter slots, gives each id a slot of its own, the last one too.
         [Fact]
