@@ -342,6 +342,31 @@ namespace GSMConf.Tests.Devices
             Assert.Same(images[4], joined);
         }
 
+        // The outputs panel shows an output that the read found switched on without switching it on
+        // again: the device's output stays as it is.
+        [Fact]
+        public async Task OutputsPanelShowsAStateWithoutSendingIt()
+        {
+            var panel = (UserControlOutput)tracker.Form.ProfileManagerSession.CommunicationControlSession
+                .GetCommunicationControls(tracker.Device).Single(control => control is UserControlOutput);
+            var outputs = (AgstDiscreteOutputsConfig)((IModuleControl)tracker.Device.viewInfo.moduleTree.Single(node => node.control is AgstDiscretOutputSettings).control).MainConfig;
+            await tracker.Chat.ProcessCommandBlocked("OUT1=0;", 2, new ChatContext("test"));
+            await tracker.OnWindow(() =>
+            {
+                outputs.outputs[0].state = '0';
+                panel.CreateControl();
+                panel.BeforeControlShow();
+                outputs.outputs[0].state = '1';
+                panel.BeforeControlShow();
+                outputs.outputs[0].state = '0';
+                return Task.CompletedTask;
+            });
+
+            var output = await tracker.Chat.ProcessCommandBlocked("GOUT1;", 2, new ChatContext("test"));
+
+            Assert.Equal("0", output.reply.reply);
+        }
+
         // The CAN filters page's auto setup, with as many CAN ids in the level parameters as there
         // are filter slots, gives each id a slot of its own, the last one too.
         [Fact]

@@ -344,10 +344,6 @@ public partial class AgstControlInputs : BaseControl, IModuleControl
             indicators.AddNew();
 
             CheckButton btn = groupIndicators.Controls["btnIndicators" + i.ToString()] as CheckButton;
-            // This is subscribed before Checked is set from the device reply. A reported 1
-            // therefore raises BtnIndicators_CheckedChanged, which sends INDICATOR{i}=1 back to
-            // the device.
-            btn.CheckedChanged += BtnIndicators_CheckedChanged;
             btn.Visible = true;
             btn.Cursor = Cursors.Hand;
 
@@ -379,6 +375,8 @@ public partial class AgstControlInputs : BaseControl, IModuleControl
             {
                 baseLogger.LogWarning(ResourceTextUI.AgstControlInputs_MobileControlInidcatorsInit_CommandNotOk, i);
             }
+            // Subscribed once Checked shows the device's state, so a reported 1 is not sent back.
+            btn.CheckedChanged += BtnIndicators_CheckedChanged;
 
             TextEdit txt = groupIndicators.Controls["indicatorsTextEdit" + i.ToString()] as TextEdit;
             // Every indicator starts with an impulse duration of "0", whatever the device holds.

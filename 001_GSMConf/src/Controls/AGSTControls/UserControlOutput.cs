@@ -137,11 +137,10 @@ namespace GSMConf.Controls.AGSTControls
             foreach (var item in outputConf.outputs)
             {
                 var btnImage = groupControl2.Controls["btn" + counter.ToString()] as CheckButton;
-                // Handlers are wired only when loadform is true, which happens only from the
-                // one-time Load event, so they are never attached twice.
+                // The icon's click handler is wired only when loadform is true, which happens only
+                // from the one-time Load event, so it is never attached twice.
                 if (loadform)
                 {
-                    btnImage.CheckedChanged += Btn_CheckedChanged;
                     btnImage.Visible = true;
                     btnImage.Cursor = System.Windows.Forms.Cursors.Hand;
                     var bi = groupControl2.Controls["svgImageBox" + counter.ToString()] as SvgImageBox;
@@ -155,7 +154,9 @@ namespace GSMConf.Controls.AGSTControls
 
                 // Only '0' counts as off; any other state character shows as on. Index 0 is the
                 // check icon and index 1 the close icon, following the order they are added to
-                // svgImageCollection1.
+                // svgImageCollection1. The switch handler is detached meanwhile, so showing the
+                // state sends nothing to the device.
+                btnImage.CheckedChanged -= Btn_CheckedChanged;
                 if (item.state == '0')
                 {
                     btnImage.Checked = false;
@@ -167,6 +168,7 @@ namespace GSMConf.Controls.AGSTControls
                     btnImage.Checked = true;
                     btnImage.ImageOptions.SvgImage = svgImageCollection1[0];
                 }
+                btnImage.CheckedChanged += Btn_CheckedChanged;
                 counter++;
             }
         }
