@@ -487,8 +487,10 @@ namespace GSMConf.Devices
 						if (!await SendCommand(task.task.command, timeOut, task.cancellToken, task.ChatContext))
 							result = false;
 
-						// Called whether or not the send succeeded.
+						// Called whether or not the send succeeded. The power callback is the board
+						// power's, the source the status bar's voltage shows.
 						invoker.mainForm.Invoke(new Action(() => task.task.onFinished?.Invoke(task.task.command)));
+						invoker.mainForm.Invoke(new Action(() => task.task.onFinishedWithPower?.Invoke(task.task.command, Domain.Configs.PowerSrc.External)));
 					}
 				}
 

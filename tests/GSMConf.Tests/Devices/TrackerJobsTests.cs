@@ -98,6 +98,20 @@ namespace GSMConf.Tests.Devices
             Assert.Equal(60, reread.getInpByNmb(2).periodWr);
         }
 
+        // The status bar's battery voltage question, sent with the callback that also takes the
+        // power source, gets the device's answer to that callback.
+        [Fact]
+        public async Task BatteryVoltageAnswerReachesThePowerCallback()
+        {
+            var answered = new TaskCompletionSource<CommandEntry>();
+            tracker.Chat.ProcessCommand("get battery voltage 20", new CommandTaskFinishedWithPower((command, source) => answered.TrySetResult(command)), new ChatContext("test"));
+
+            var answer = await Task.WhenAny(answered.Task, Task.Delay(5000)) == answered.Task ? answered.Task.Result : null;
+
+            Assert.Equal(CommandResult.Ok, answer?.reply?.status);
+            Assert.False(string.IsNullOrEmpty(answer.reply.reply));
+        }
+
         // The clock is put far back, then the time button's command (Unix seconds after "q") sets
         // it; the device's own clock read then shows the present.
         [Fact]
