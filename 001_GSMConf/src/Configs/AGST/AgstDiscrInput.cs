@@ -178,7 +178,7 @@ namespace GSMConf.Configs.AGST
             else if (action == CommandWorkActions.SAVE)
             {
                 // Only the name is saved. The first four fields are written as zeros.
-                return string.Format("INPUT0{0}=0,0,0,0,{1};", nmbr, name);
+                return string.Format("INPUT{0}=0,0,0,0,{1};", nmbr, name);
             }
             return null;
         }
