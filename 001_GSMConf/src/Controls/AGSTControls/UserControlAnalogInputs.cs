@@ -202,7 +202,7 @@ namespace GSMConf.Controls.AGSTControls {
 
                 // Threshold is 10 times the fraction of the bar width: 50 px into a 200 px bar
                 // gives 2.5. The end checks below override it.
-                analogConf.analogInputs[counter - 1].porog = (maxporog * (currentSetPoint / progrBar.Width)).ToString();
+                analogConf.analogInputs[counter - 1].porog = (maxporog * (currentSetPoint / progrBar.Width)).ToString(CultureInfo.InvariantCulture);
                 // Within one marker width of the right end, the value snaps to 10 and the marker
                 // stops flush with the bar end.
                 if (newX >= progrBar.Location.X + progrBar.Width - buffSepar.Width) {
