@@ -323,14 +323,13 @@ namespace GSMConf
                     barButtonShowDevLogPath.Visibility = BarItemVisibility.Always;
                     LOG.Visibility = BarItemVisibility.Always;
                 }
-                // Unlike the blocks above, these lookups are not null-checked: a missing node
-                // throws, and the outer catch skips the remaining toolbar and reset-default steps.
+                // As in the blocks above, a module missing from the tree is skipped.
                 if (agDevice.TypeDevevice.HasFlag(GSMConf.Domain.TypeDevevice.ASN1))
                 {
-                    tvModules.FindNodeByFieldValue("devModuleId", "72").Visible = false;
-                    tvModules.FindNodeByFieldValue("devModuleId", "131").Visible = false;
-                    tvModules.FindNodeByFieldValue("devModuleId", "259").Visible = false;
-                    tvModules.FindNodeByFieldValue("devModuleId", "515").Visible = false;
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "72") != null) tvModules.FindNodeByFieldValue("devModuleId", "72").Visible = false;
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "131") != null) tvModules.FindNodeByFieldValue("devModuleId", "131").Visible = false;
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "259") != null) tvModules.FindNodeByFieldValue("devModuleId", "259").Visible = false;
+                    if (tvModules.FindNodeByFieldValue("devModuleId", "515") != null) tvModules.FindNodeByFieldValue("devModuleId", "515").Visible = false;
                     barCheckRestart.Visibility = BarItemVisibility.Never;
                     barBtnTime.Visibility = BarItemVisibility.Never;
                     barButtonCheckFwUpdata.Visibility = BarItemVisibility.Never;
