@@ -227,6 +227,11 @@ namespace GSMConf
                         }
                         await SendDataFromDevToNewDev(devItem);
                     }
+                    // A device selected while the steps above were awaited has the form now.
+                    if (cbDevices.EditValue != devItem)
+                    {
+                        return;
+                    }
                     devStatePanel.UpdateState(devItem.agDevice);
                     // Only root nodes are searched, so a stored nested node is not refocused by
                     // this loop.
