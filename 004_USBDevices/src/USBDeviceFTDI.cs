@@ -49,8 +49,9 @@ namespace USBDevices
                     if (ftd2xx.GetDeviceList(ftdiDeviceList) == FTDI.FT_STATUS.FT_OK)
                     {
                         // Entries with no serial number are dropped because Open locates devices
-                        // by serial. VID is filled from the location ID, not a vendor ID.
-                        return  ftdiDeviceList.Where(f => f != null && ! string.IsNullOrEmpty(f.SerialNumber)).Select(p => new USBDeviceFTDI { serial = p.SerialNumber, PID = p.ID, VID = p.LocId }).ToList<IUSBDevice>();
+                        // by serial. ID holds the vendor ID in its high word and the product ID in
+                        // its low word.
+                        return  ftdiDeviceList.Where(f => f != null && ! string.IsNullOrEmpty(f.SerialNumber)).Select(p => new USBDeviceFTDI { serial = p.SerialNumber, PID = p.ID & 0xFFFF, VID = p.ID >> 16 }).ToList<IUSBDevice>();
                     }
                     else { return new List<IUSBDevice>(); }           
                 }
