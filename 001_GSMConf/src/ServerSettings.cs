@@ -295,7 +295,7 @@ public class ServerSettings : DevExpress.XtraEditors.XtraForm
         try
         {
             // Polling stops once no device in the response has open queries.
-            if (result.devices.Where(dev => dev.queries.Count > 0).ToList().Any() == false)
+            if (result.devices.Where(dev => dev.queries?.Count > 0).ToList().Any() == false)
             {
                 timerRefreshCommands.Stop();
             }
